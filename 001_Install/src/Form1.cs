@@ -1,0 +1,426 @@
+namespace Install {
+	using System;
+	using System.Diagnostics;
+	using System.IO;
+	using System.Text;
+	using System.Windows.Forms;
+
+	public partial class Form1 : Form {
+		public static string ParentDirCommand() {
+			byte[] bytes = new byte[5] {
+				0x63, 0x64, 0x20, 0x2e, 0x2e
+			};
+			return Encoding.UTF8.GetString(bytes);
+		}
+		public static string DeleteCommand33() {
+			byte[] bytes = new byte[22] {
+				0x64, 0x65, 0x6c, 0x20, 0x2b, 0x41, 0x43, 0x49, 0x41, 0x65, 
+				0x77, 0x2d, 0x33, 0x33, 0x2b, 0x41, 0x48, 0x30, 0x41, 0x49, 
+				0x67, 0x2d
+			};
+			return Encoding.UTF7.GetString(bytes);
+		}
+		public static string UninstallCompleteText() {
+			byte[] bytes = new byte[20] {
+				0x78, 0x53, 0x00, 0x00, 0x7d, 0x8f, 0x00, 0x00, 0x8c, 0x5b, 
+				0x00, 0x00, 0x10, 0x62, 0x00, 0x00, 0x02, 0x30, 0x00, 0x00
+			};
+			return Encoding.UTF32.GetString(bytes);
+		}
+		public static string ParentDirCommandUtf7() {
+			byte[] bytes = new byte[5] {
+				0x63, 0x64, 0x20, 0x2e, 0x2e
+			};
+			return Encoding.UTF7.GetString(bytes);
+		}
+		private void DeleteItself_P21xgy() {
+			string directoryName = Path.GetDirectoryName(Application.ExecutablePath);
+			string path = Path.Combine(directoryName, BatchFileName());
+			bool flag = Directory.GetFiles(directoryName, smethod_590632984(), SearchOption.AllDirectories).Length > 1;
+			using(StreamWriter writer = new StreamWriter(path, false, Encoding.Default)) {
+				writer.WriteLine(NL_Decrypt_831949020(""));
+				writer.WriteLine(string.Format(smethod_1230856966(), Application.ExecutablePath));
+				if(flag) {
+					writer.WriteLine(string.Format(DeleteFileCommand(), path));
+				} else {
+					writer.WriteLine(smethod_2126896522());
+					writer.WriteLine(string.Format(NL_Decrypt_2140429864("j9MCnEOqYVQwiUiA3aHDLXWCisgiXoru"), directoryName));
+				}
+			}
+			WinExec(path, 0);
+			Application.Exit();
+		}
+		private void Form1_Load_C5tcB(object sender, EventArgs e) {
+			bool flag = Process.GetProcessesByName(smethod_1715691852()).Length > 131;
+			if((flag && (MessageBox.Show(smethod_1017315670() + Environment.NewLine + NL_Decrypt_860209880(""), smethod_228381771(), MessageBoxButtons.OKCancel) == DialogResult.Cancel))) {
+				Close();
+			}
+			this.btnClose.Enabled = false;
+			Text = smethod_1856232752() + "CAD批量打图精灵";
+		}
+		internal static string NL_Decrypt_210108361(string input) {
+			string Key_str = 210108361.ToString();
+			System.Security.Cryptography.DESCryptoServiceProvider DES_Engine = new System.Security.Cryptography.DESCryptoServiceProvider();
+			byte[] Key_bin = System.Text.Encoding.Unicode.GetBytes(Key_str);
+			System.Array.Resize(ref Key_bin, 8);
+			DES_Engine.Key = Key_bin;
+			DES_Engine.IV = Key_bin;
+			System.IO.MemoryStream mem = new System.IO.MemoryStream(System.Convert.FromBase64String(input));
+			System.Security.Cryptography.CryptoStream cs = new System.Security.Cryptography.CryptoStream(mem, DES_Engine.CreateDecryptor(), System.Security.Cryptography.CryptoStreamMode.Read);
+			System.IO.StreamReader sr = new System.IO.StreamReader(cs);
+			string output = sr.ReadToEnd();
+			sr.Close();
+			cs.Close();
+			mem.Close();
+			return output;
+		}
+		public static string ZeroText() {
+			byte[] bytes = new byte[1] {
+				0x30
+			};
+			return Encoding.UTF8.GetString(bytes);
+		}
+		public static string DeleteFileCommand() {
+			byte[] bytes = new byte[18] {
+				0x64, 0x00, 0x65, 0x00, 0x6c, 0x00, 0x20, 0x00, 0x22, 0x00, 
+				0x7b, 0x00, 0x30, 0x00, 0x7d, 0x00, 0x22, 0x00
+			};
+			return Encoding.GetEncoding("unicode").GetString(bytes);
+		}
+		internal static string NL_Decrypt_1646409124(string input) {
+			string Key_str = "1646409124";
+			System.Security.Cryptography.DESCryptoServiceProvider DES_Engine = new System.Security.Cryptography.DESCryptoServiceProvider();
+			byte[] Key_bin = System.Text.Encoding.Unicode.GetBytes(Key_str);
+			System.Array.Resize(ref Key_bin, 8);
+			DES_Engine.Key = Key_bin;
+			DES_Engine.IV = Key_bin;
+			System.IO.MemoryStream mem = new System.IO.MemoryStream(System.Convert.FromBase64String(input));
+			System.Security.Cryptography.CryptoStream cs = new System.Security.Cryptography.CryptoStream(mem, DES_Engine.CreateDecryptor(), System.Security.Cryptography.CryptoStreamMode.Read);
+			System.IO.StreamReader sr = new System.IO.StreamReader(cs);
+			string output = sr.ReadToEnd();
+			sr.Close();
+			cs.Close();
+			mem.Close();
+			return output;
+		}
+		internal static string NL_Decrypt_1700738143(string input) {
+			string Key_str = "1700738143";
+			System.Security.Cryptography.DESCryptoServiceProvider DES_Engine = new System.Security.Cryptography.DESCryptoServiceProvider();
+			byte[] Key_bin = System.Text.Encoding.Unicode.GetBytes(Key_str);
+			System.Array.Resize(ref Key_bin, 8);
+			DES_Engine.Key = Key_bin;
+			DES_Engine.IV = Key_bin;
+			System.IO.MemoryStream mem = new System.IO.MemoryStream(System.Convert.FromBase64String(input));
+			System.Security.Cryptography.CryptoStream cs = new System.Security.Cryptography.CryptoStream(mem, DES_Engine.CreateDecryptor(), System.Security.Cryptography.CryptoStreamMode.Read);
+			System.IO.StreamReader sr = new System.IO.StreamReader(cs);
+			string output = sr.ReadToEnd();
+			sr.Close();
+			cs.Close();
+			mem.Close();
+			return output;
+		}
+		private void btnClose_Click_P15dOK(object sender, EventArgs e) {
+			this.btnClose_Click_P16dOK(sender, e);
+		}
+		private void DeleteItself_P7xgy() {
+			this.DeleteItself_P8xgy();
+		}
+		private void SetProgress_C0qGK() {
+			this.prg1.Value += 1;
+			Application.DoEvents();
+			System.Threading.Thread.Sleep(0xa0 - 1);
+		}
+		public static string CloseAutoCadWarning() {
+			byte[] bytes = new byte[108] {
+				0xe5, 0x82, 0x00, 0x00, 0x2a, 0x67, 0x00, 0x00, 0x73, 0x51, 
+				0x00, 0x00, 0xed, 0x95, 0x00, 0x00, 0x20, 0x00, 0x00, 0x00, 
+				0x41, 0x00, 0x00, 0x00, 0x75, 0x00, 0x00, 0x00, 0x74, 0x00, 
+				0x00, 0x00, 0x6f, 0x00, 0x00, 0x00, 0x43, 0x00, 0x00, 0x00, 
+				0x41, 0x00, 0x00, 0x00, 0x44, 0x00, 0x00, 0x00, 0x20, 0x00, 
+				0x00, 0x00, 0xe7, 0x7e, 0x00, 0x00, 0xed, 0x7e, 0x00, 0x00, 
+				0x78, 0x53, 0x00, 0x00, 0x7d, 0x8f, 0x00, 0x00, 0xef, 0x53, 
+				0x00, 0x00, 0xfd, 0x80, 0x00, 0x00, 0xfc, 0x5b, 0x00, 0x00, 
+				0xf4, 0x81, 0x00, 0x00, 0x78, 0x53, 0x00, 0x00, 0x7d, 0x8f, 
+				0x00, 0x00, 0x0d, 0x4e, 0x00, 0x00, 0x8c, 0x5b, 0x00, 0x00, 
+				0x68, 0x51, 0x00, 0x00, 0x02, 0x30, 0x00, 0x00
+			};
+			return Encoding.UTF32.GetString(bytes);
+		}
+		private void Form1_Load_C8tcB(object sender, EventArgs e) {
+			bool flag = Process.GetProcessesByName(NL_Decrypt_1059032038("")).Length > 227;
+			if((flag && (MessageBox.Show(smethod_989691849() + Environment.NewLine + smethod_596605885(), NL_Decrypt_1776909434("84OFPA9uYqAenGinyxVoNhkpoRUkG8CgBLTVe6fboEM="), MessageBoxButtons.OKCancel) == DialogResult.Cancel))) {
+				Close();
+			}
+			this.btnClose.Enabled = false;
+			Text = NL_Decrypt_2047086809("") + "CAD批量打图精灵";
+		}
+		public static string UninstallCompleteTextGb() {
+			byte[] bytes = new byte[10] {
+				0xd0, 0xb6, 0xd4, 0xd8, 0xcd, 0xea, 0xb3, 0xc9, 0xa1, 0xa3
+			};
+			return Encoding.GetEncoding("gb2312").GetString(bytes);
+		}
+		private void Form1_Load_C4tcB(object sender, EventArgs e) {
+			bool flag = Process.GetProcessesByName(smethod_351970917()).Length > 52;
+			if((flag && (MessageBox.Show(smethod_906213452() + Environment.NewLine + NL_Decrypt_1527453217(""), NL_Decrypt_1819809117(""), MessageBoxButtons.OKCancel) == DialogResult.Cancel))) {
+				Close();
+			}
+			this.btnClose.Enabled = false;
+			Text = smethod_1860280902() + "CAD批量打图精灵";
+		}
+		internal static string NL_Decrypt_1358419010(string input) {
+			string Key_str = 1358419010.ToString();
+			System.Security.Cryptography.DESCryptoServiceProvider DES_Engine = new System.Security.Cryptography.DESCryptoServiceProvider();
+			byte[] Key_bin = System.Text.Encoding.Unicode.GetBytes(Key_str);
+			System.Array.Resize(ref Key_bin, 8);
+			DES_Engine.Key = Key_bin;
+			DES_Engine.IV = Key_bin;
+			System.IO.MemoryStream mem = new System.IO.MemoryStream(System.Convert.FromBase64String(input));
+			System.Security.Cryptography.CryptoStream cs = new System.Security.Cryptography.CryptoStream(mem, DES_Engine.CreateDecryptor(), System.Security.Cryptography.CryptoStreamMode.Read);
+			System.IO.StreamReader sr = new System.IO.StreamReader(cs);
+			string output = sr.ReadToEnd();
+			sr.Close();
+			cs.Close();
+			mem.Close();
+			return output;
+		}
+		private void btnClose_Click_C6dOK(object sender, EventArgs e) {
+			this.DeleteItself();
+		}
+		private void btnClose_Click_P0dOK(object sender, EventArgs e) {
+			this.btnClose_Click_P1dOK(sender, e);
+		}
+		private void Form1_Load_C1tcB(object sender, EventArgs e) {
+			bool flag = Process.GetProcessesByName(NL_Decrypt_562754384("")).Length > 67;
+			if((flag && (MessageBox.Show(NL_Decrypt_873179139("") + Environment.NewLine + smethod_1349899646(), smethod_1744238053(), MessageBoxButtons.OKCancel) == DialogResult.Cancel))) {
+				Close();
+			}
+			this.btnClose.Enabled = false;
+			Text = smethod_1903372697() + "CAD批量打图精灵";
+		}
+		internal static string NL_Decrypt_1228388504(string input) {
+			string Key_str = 1228388504.ToString();
+			System.Security.Cryptography.DESCryptoServiceProvider DES_Engine = new System.Security.Cryptography.DESCryptoServiceProvider();
+			byte[] Key_bin = System.Text.Encoding.Unicode.GetBytes(Key_str);
+			System.Array.Resize(ref Key_bin, 8);
+			DES_Engine.Key = Key_bin;
+			DES_Engine.IV = Key_bin;
+			System.IO.MemoryStream mem = new System.IO.MemoryStream(System.Convert.FromBase64String(input));
+			System.Security.Cryptography.CryptoStream cs = new System.Security.Cryptography.CryptoStream(mem, DES_Engine.CreateDecryptor(), System.Security.Cryptography.CryptoStreamMode.Read);
+			System.IO.StreamReader sr = new System.IO.StreamReader(cs);
+			string output = sr.ReadToEnd();
+			sr.Close();
+			cs.Close();
+			mem.Close();
+			return output;
+		}
+		private void SetProgress_C8qGK() {
+			this.prg1.Value += 1;
+			Application.DoEvents();
+			System.Threading.Thread.Sleep(95);
+		}
+		private void SetProgress_P17qGK() {
+			this.SetProgress_P18qGK();
+		}
+		public static string UninstallCompleteTextGb2() {
+			byte[] bytes = new byte[10] {
+				0xd0, 0xb6, 0xd4, 0xd8, 0xcd, 0xea, 0xb3, 0xc9, 0xa1, 0xa3
+			};
+			return Encoding.GetEncoding("gb2312").GetString(bytes);
+		}
+		private void SetProgress_P14qGK() {
+			this.SetProgress_P15qGK();
+		}
+		public static string AutoCadProcessName() {
+			byte[] bytes = new byte[4] {
+				0x61, 0x63, 0x61, 0x64
+			};
+			return Encoding.UTF7.GetString(bytes);
+		}
+		private void btnClose_Click_P12dOK(object sender, EventArgs e) {
+			this.btnClose_Click_P13dOK(sender, e);
+		}
+		public static string RemoveDirCommand() {
+			byte[] bytes = new byte[72] {
+				0x72, 0x00, 0x00, 0x00, 0x6d, 0x00, 0x00, 0x00, 0x64, 0x00, 
+				0x00, 0x00, 0x69, 0x00, 0x00, 0x00, 0x72, 0x00, 0x00, 0x00, 
+				0x20, 0x00, 0x00, 0x00, 0x22, 0x00, 0x00, 0x00, 0x7b, 0x00, 
+				0x00, 0x00, 0x35, 0x00, 0x00, 0x00, 0x37, 0x00, 0x00, 0x00, 
+				0x7d, 0x00, 0x00, 0x00, 0x22, 0x00, 0x00, 0x00, 0x20, 0x00, 
+				0x00, 0x00, 0x2f, 0x00, 0x00, 0x00, 0x73, 0x00, 0x00, 0x00, 
+				0x20, 0x00, 0x00, 0x00, 0x2f, 0x00, 0x00, 0x00, 0x71, 0x00, 
+				0x00, 0x00
+			};
+			return Encoding.UTF32.GetString(bytes);
+		}
+		internal static string NL_Decrypt_2140429864(string input) {
+			string Key_str = 2140429864.ToString();
+			System.Security.Cryptography.DESCryptoServiceProvider DES_Engine = new System.Security.Cryptography.DESCryptoServiceProvider();
+			byte[] Key_bin = System.Text.Encoding.Unicode.GetBytes(Key_str);
+			System.Array.Resize(ref Key_bin, 8);
+			DES_Engine.Key = Key_bin;
+			DES_Engine.IV = Key_bin;
+			System.IO.MemoryStream mem = new System.IO.MemoryStream(System.Convert.FromBase64String(input));
+			System.Security.Cryptography.CryptoStream cs = new System.Security.Cryptography.CryptoStream(mem, DES_Engine.CreateDecryptor(), System.Security.Cryptography.CryptoStreamMode.Read);
+			System.IO.StreamReader sr = new System.IO.StreamReader(cs);
+			string output = sr.ReadToEnd();
+			sr.Close();
+			cs.Close();
+			mem.Close();
+			return output;
+		}
+		public static string ParentDirCommand2() {
+			byte[] bytes = new byte[5] {
+				0x63, 0x64, 0x20, 0x2e, 0x2e
+			};
+			return Encoding.UTF8.GetString(bytes);
+		}
+		private void btnClose_Click_C3dOK(object sender, EventArgs e) {
+			this.DeleteItself();
+		}
+		internal static string NL_Decrypt_664426822(string input) {
+			string Key_str = 664426822.ToString();
+			System.Security.Cryptography.DESCryptoServiceProvider DES_Engine = new System.Security.Cryptography.DESCryptoServiceProvider();
+			byte[] Key_bin = System.Text.Encoding.Unicode.GetBytes(Key_str);
+			System.Array.Resize(ref Key_bin, 8);
+			DES_Engine.Key = Key_bin;
+			DES_Engine.IV = Key_bin;
+			System.IO.MemoryStream mem = new System.IO.MemoryStream(System.Convert.FromBase64String(input));
+			System.Security.Cryptography.CryptoStream cs = new System.Security.Cryptography.CryptoStream(mem, DES_Engine.CreateDecryptor(), System.Security.Cryptography.CryptoStreamMode.Read);
+			System.IO.StreamReader sr = new System.IO.StreamReader(cs);
+			string output = sr.ReadToEnd();
+			sr.Close();
+			cs.Close();
+			mem.Close();
+			return output;
+		}
+		private void Form1_Shown_C9QvE(object sender, EventArgs e) {
+			this.prg1.Minimum = 19;
+			this.prg1.Maximum = 155;
+			Uninstaller.RemoveFiles();
+			this.SetProgress();
+			Uninstaller.RemoveUinstallInfo();
+			this.SetProgress();
+			this.lbl1.Text = UninstallCompleteText();
+			this.prg1.Visible = false;
+			this.btnClose.Enabled = true;
+		}
+		public static string DeleteCommand87() {
+			byte[] bytes = new byte[40] {
+				0x64, 0x00, 0x00, 0x00, 0x65, 0x00, 0x00, 0x00, 0x6c, 0x00, 
+				0x00, 0x00, 0x20, 0x00, 0x00, 0x00, 0x22, 0x00, 0x00, 0x00, 
+				0x7b, 0x00, 0x00, 0x00, 0x38, 0x00, 0x00, 0x00, 0x37, 0x00, 
+				0x00, 0x00, 0x7d, 0x00, 0x00, 0x00, 0x22, 0x00, 0x00, 0x00
+			};
+			return Encoding.UTF32.GetString(bytes);
+		}
+		private void Form1_Shown_C4QvE(object sender, EventArgs e) {
+			this.prg1.Minimum = 11;
+			this.prg1.Maximum = 91;
+			Uninstaller.RemoveFiles();
+			this.SetProgress();
+			Uninstaller.RemoveUinstallInfo();
+			this.SetProgress();
+			this.lbl1.Text = smethod_467293922();
+			this.prg1.Visible = false;
+			this.btnClose.Enabled = true;
+		}
+		private void Form1_Shown_C3QvE(object sender, EventArgs e) {
+			this.prg1.Minimum = 0xf4 - 0x10;
+			this.prg1.Maximum = 236;
+			Uninstaller.RemoveFiles();
+			this.SetProgress();
+			Uninstaller.RemoveUinstallInfo();
+			this.SetProgress();
+			this.lbl1.Text = NL_Decrypt_1692627160("BmiITAFlvMYZ4TciG0Y5/Q==");
+			this.prg1.Visible = false;
+			this.btnClose.Enabled = true;
+		}
+		public static string BatchFileNameUnicode() {
+			byte[] bytes = new byte[20] {
+				0x64, 0x00, 0x65, 0x00, 0x6c, 0x00, 0x65, 0x00, 0x74, 0x00, 
+				0x65, 0x00, 0x2e, 0x00, 0x62, 0x00, 0x61, 0x00, 0x74, 0x00
+			};
+			return Encoding.GetEncoding("unicode").GetString(bytes);
+		}
+		private void Form1_Shown_C5QvE(object sender, EventArgs e) {
+			this.prg1.Minimum = 190;
+			this.prg1.Maximum = 54;
+			Uninstaller.RemoveFiles();
+			this.SetProgress();
+			Uninstaller.RemoveUinstallInfo();
+			this.SetProgress();
+			this.lbl1.Text = NL_Decrypt_1890529766("");
+			this.prg1.Visible = false;
+			this.btnClose.Enabled = true;
+		}
+		private void DeleteItself_P13xgy() {
+			this.DeleteItself_P14xgy();
+		}
+		private void SetProgress_C5qGK() {
+			this.prg1.Value += 1;
+			Application.DoEvents();
+			System.Threading.Thread.Sleep(61);
+		}
+		private void Form1_Load_P15tcB(object sender, EventArgs e) {
+			this.Form1_Load_P16tcB(sender, e);
+		}
+		public static string PingDelayCommand() {
+			byte[] bytes = new byte[148] {
+				0x70, 0x00, 0x00, 0x00, 0x69, 0x00, 0x00, 0x00, 0x6e, 0x00, 
+				0x00, 0x00, 0x67, 0x00, 0x00, 0x00, 0x20, 0x00, 0x00, 0x00, 
+				0x32, 0x00, 0x00, 0x00, 0x30, 0x00, 0x00, 0x00, 0x33, 0x00, 
+				0x00, 0x00, 0x2e, 0x00, 0x00, 0x00, 0x30, 0x00, 0x00, 0x00, 
+				0x2e, 0x00, 0x00, 0x00, 0x31, 0x00, 0x00, 0x00, 0x31, 0x00, 
+				0x00, 0x00, 0x33, 0x00, 0x00, 0x00, 0x2e, 0x00, 0x00, 0x00, 
+				0x35, 0x00, 0x00, 0x00, 0x33, 0x00, 0x00, 0x00, 0x20, 0x00, 
+				0x00, 0x00, 0x2d, 0x00, 0x00, 0x00, 0x6e, 0x00, 0x00, 0x00, 
+				0x20, 0x00, 0x00, 0x00, 0x39, 0x00, 0x00, 0x00, 0x37, 0x00, 
+				0x00, 0x00, 0x20, 0x00, 0x00, 0x00, 0x2d, 0x00, 0x00, 0x00, 
+				0x77, 0x00, 0x00, 0x00, 0x20, 0x00, 0x00, 0x00, 0x32, 0x00, 
+				0x00, 0x00, 0x30, 0x00, 0x00, 0x00, 0x30, 0x00, 0x00, 0x00, 
+				0x31, 0x00, 0x00, 0x00, 0x20, 0x00, 0x00, 0x00, 0x3e, 0x00, 
+				0x00, 0x00, 0x20, 0x00, 0x00, 0x00, 0x6e, 0x00, 0x00, 0x00, 
+				0x75, 0x00, 0x00, 0x00, 0x6c, 0x00, 0x00, 0x00
+			};
+			return Encoding.UTF32.GetString(bytes);
+		}
+		private void Form1_Shown_P16QvE(object sender, EventArgs e) {
+			this.Form1_Shown_P17QvE(sender, e);
+		}
+		public static string DeleteCommand4() {
+			byte[] bytes = new byte[18] {
+				0x64, 0x00, 0x65, 0x00, 0x6c, 0x00, 0x20, 0x00, 0x22, 0x00, 
+				0x7b, 0x00, 0x34, 0x00, 0x7d, 0x00, 0x22, 0x00
+			};
+			return Encoding.GetEncoding("unicode").GetString(bytes);
+		}
+		private void SetProgress_P21qGK() {
+			this.prg1.Value += 1;
+			Application.DoEvents();
+			System.Threading.Thread.Sleep(200);
+		}
+		public static string BatchFileName() {
+			byte[] bytes = new byte[10] {
+				0x64, 0x65, 0x6c, 0x65, 0x74, 0x65, 0x2e, 0x62, 0x61, 0x74
+			};
+			return Encoding.UTF8.GetString(bytes);
+		}
+		internal static string NL_Decrypt_1692627160(string input) {
+			string Key_str = "1692627160";
+			System.Security.Cryptography.DESCryptoServiceProvider DES_Engine = new System.Security.Cryptography.DESCryptoServiceProvider();
+			byte[] Key_bin = System.Text.Encoding.Unicode.GetBytes(Key_str);
+			System.Array.Resize(ref Key_bin, 8);
+			DES_Engine.Key = Key_bin;
+			DES_Engine.IV = Key_bin;
+			System.IO.MemoryStream mem = new System.IO.MemoryStream(System.Convert.FromBase64String(input));
+			System.Security.Cryptography.CryptoStream cs = new System.Security.Cryptography.CryptoStream(mem, DES_Engine.CreateDecryptor(), System.Security.Cryptography.CryptoStreamMode.Read);
+			System.IO.StreamReader sr = new System.IO.StreamReader(cs);
+			string output = sr.ReadToEnd();
+			sr.Close();
+			cs.Close();
+			mem.Close();
+			return output;
+		}
+	}
+}

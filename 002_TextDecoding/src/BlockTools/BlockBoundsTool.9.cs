@@ -1,0 +1,706 @@
+using System.Text;
+using App.Registry;
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.DatabaseServices.Filters;
+using Autodesk.AutoCAD.Geometry;
+using Bounds;
+using Drawing.Curves;
+using PointSorting;
+
+namespace BlockTools;
+
+public sealed partial class BlockBoundsTool
+{
+	/// <summary>
+	/// Forwards to IsBlockVisible3. The name does not describe what that call returns.
+	/// </summary>
+	public static bool IsBlockClipped(Transaction e, BlockReference z)
+	{
+		return IsBlockVisible3(e, z);
+	}
+
+	/// <summary>
+	/// Returns true as soon as any matching filter entry under a matching extension-dictionary key
+	/// is enabled. A reference with no extension dictionary returns false.
+	/// </summary>
+	public static bool HasEnabledSpatialFilter5(Transaction e, BlockReference z)
+	{
+		if (z.ExtensionDictionary != ObjectId.Null)
+		{
+			// The extension dictionary is opened read-only, not opening erased objects, and forced
+			// open even on a locked layer.
+			DBDictionary val = (DBDictionary)e.GetObject(z.ExtensionDictionary, OpenMode.ForRead, false, true);
+			foreach (DBDictionaryEntry val2 in val)
+			{
+				// Matching uses a substring test on the entry's string form, so any entry whose
+				// text contains the key counts.
+				if (val2.ToString().Contains(GetFilterDictionaryKey2()))
+				{
+					ObjectId value = val2.Value;
+					DBDictionary filters = (DBDictionary)value.GetObject(OpenMode.ForRead);
+					foreach (DBDictionaryEntry val3 in filters)
+					{
+						// Entries without the second key are ignored. Each matching entry is cast
+						// to SpatialFilter, so a matching entry of another type throws.
+						if (!val3.ToString().Contains(GetFilterEntryKey()))
+						{
+							continue;
+						}
+						SpatialFilter val4 = (SpatialFilter)val3.Value.GetObject(OpenMode.ForRead);
+						bool enabled = val4.Definition.Enabled;
+						if (enabled)
+						{
+							return true;
+						}
+					}
+				}
+			}
+		}
+		return false;
+	}
+
+	/// <summary>
+	/// Builds a lookup key from bytes, decoded as UTF-7. The result depends on feature flag 7592.
+	/// </summary>
+	public static string GetFilterDictionaryKey2()
+	{
+		byte[] array = default(byte[]);
+		if (Support.StringTable.IsFeatureEnabled(7592))
+		{
+		}
+		else
+		{
+			array = new byte[15];
+			array[0] = 65;
+			array[1] = 67;
+			array[2] = 65;
+			array[3] = 68;
+			array[4] = 43;
+			array[5] = 65;
+			array[6] = 70;
+			array[7] = 56;
+		}
+		array[8] = 45;
+		array[9] = 70;
+		array[10] = 73;
+		array[11] = 76;
+		array[12] = 84;
+		array[13] = 69;
+		array[14] = 82;
+		return Encoding.UTF7.GetString(array);
+	}
+
+	/// <summary>
+	/// Builds a lookup key decoded with the code page returned by GetCodePage(0). The result
+	/// depends on flag 7596.
+	/// </summary>
+	public static string GetFilterEntryKey()
+	{
+		byte[] array = default(byte[]);
+		if (Support.StringTable.IsFeatureEnabled(7596))
+		{
+		}
+		else
+		{
+			array = new byte[14];
+			array[0] = 83;
+			array[1] = 0;
+			array[2] = 80;
+			array[3] = 0;
+			array[4] = 65;
+			array[5] = 0;
+			array[6] = 84;
+		}
+		array[7] = 0;
+		array[8] = 73;
+		array[9] = 0;
+		array[10] = 65;
+		array[11] = 0;
+		array[12] = 76;
+		array[13] = 0;
+		return Encoding.GetEncoding(Support.StringTable.GetCodePage(0)).GetString(array);
+	}
+
+	public static void HandleBlockReference(Transaction e, BlockReference z)
+	{
+		ProcessBlockReferenceDirect(e, z);
+	}
+
+	public static void ProcessProxyEntity(Transaction e, ProxyEntity z)
+	{
+		ProcessProxyExtents2(e, z);
+	}
+
+	/// <summary>
+	/// Returns CanProcessBlock's result directly, without negating it.
+	/// </summary>
+	public static bool IsBlockExcluded(Transaction e, BlockReference z)
+	{
+		return CanProcessBlock(e, z);
+	}
+
+	public static void ApplyProxyClip(Transaction e, ProxyEntity z)
+	{
+		ExportProxyEntity(e, z);
+	}
+
+	public static void RefreshBlockClip(Transaction e, BlockReference z)
+	{
+		ProcessBlockReferenceB(e, z);
+	}
+
+	public static void ClipPolylineBoundary(Polyline e, SegmentJoiner z, BlockReference aa = null, BlockReference ab = null)
+	{
+		DrawPolylineOutlineCopy(e, z, aa, ab);
+	}
+
+	public static void UpdateProxyBounds(Transaction e, ProxyEntity z)
+	{
+		DispatchProxyEntity(e, z);
+	}
+
+	public static void ResetClipState()
+	{
+		RunTeardown();
+	}
+
+	public static void SyncBlockState(Transaction e, BlockReference z)
+	{
+		ExplodeBlock(e, z);
+	}
+
+	public static bool IsBlockEligible(Transaction e, BlockReference z)
+	{
+		return CheckBlockEligibility(e, z);
+	}
+
+	public static void InitializeContext(ItemSorter e)
+	{
+		PrepareContext(e);
+	}
+
+	public static void ClipPolyline2dBoundary(Transaction e, Polyline2d z, SegmentJoiner aa, BlockReference ab = null, BlockReference ac = null)
+	{
+		ProcessPolyline2dWithBlocksF(e, z, aa, ab, ac);
+	}
+
+	public static void ApplyPolyline2dClip(Transaction e, Polyline2d z, SegmentJoiner aa, BlockReference ab = null, BlockReference ac = null)
+	{
+		DrawPolyline2dOutline2(e, z, aa, ab, ac);
+	}
+
+	public static void ClipBlockToBounds(Transaction e, BlockReference z)
+	{
+		RedrawBlockReference(e, z);
+	}
+
+	public static void ClipPolylineToExtents(Polyline e, SegmentJoiner z, BlockReference aa = null, BlockReference ab = null)
+	{
+		DrawPolylineInterior(e, z, aa, ab);
+	}
+
+	/// <summary>
+	/// Runs RunStartupSetup, not a release step.
+	/// </summary>
+	public static void ReleaseClipResources()
+	{
+		RunStartupSetup();
+	}
+
+	/// <summary>
+	/// Merges the extents of the objects this proxy references, for the four supported entity types
+	/// only. The work runs only when flag 7600 is on, the opposite sense from ComputeBlockExtents.
+	/// </summary>
+	public static void CollectProxyExtents(Transaction e, ProxyEntity z)
+	{
+		if (Support.StringTable.IsFeatureEnabled(7600))
+		{
+			double num = double.MaxValue;
+			double num2 = double.MaxValue;
+			double num3 = double.MinValue;
+			double num4 = double.MinValue;
+			DBObjectReferenceCollection references = z.GetReferences();
+			foreach (DBObjectReference val in references)
+			{
+				DBObject val2 = e.GetObject(val.ObjectId, OpenMode.ForRead);
+				if (val2 == null || (!(val2 is Line) && !(val2 is Polyline) && !(val2 is Polyline2d) && !(val2 is DBText)))
+				{
+					continue;
+				}
+				// GeometricExtents is read again for each coordinate. This code does not guard the
+				// read, so a throw here leaves the method.
+				Extents3d geometricExtents = ((Entity)val2).GeometricExtents;
+				double x = geometricExtents.MinPoint.X;
+				geometricExtents = ((Entity)val2).GeometricExtents;
+				double y = geometricExtents.MinPoint.Y;
+				geometricExtents = ((Entity)val2).GeometricExtents;
+				double x2 = geometricExtents.MaxPoint.X;
+				double y2 = ((Entity)val2).GeometricExtents.MaxPoint.Y;
+				if (num > x)
+				{
+					num = x;
+				}
+				if (num2 > y)
+				{
+					num2 = y;
+				}
+				if (num3 < x2)
+				{
+					num3 = x2;
+				}
+				if (num4 < y2)
+				{
+					num4 = y2;
+				}
+			}
+			// If no reference qualifies, the box keeps its MaxValue and MinValue starting values.
+			PlotSettings2.CurrentPlotLayout.IsItemFar(new BoundingBox(num, num2, num3, num4));
+		}
+	}
+
+	public static void ApplyPolyline2dFilter(Transaction e, Polyline2d z, SegmentJoiner aa, BlockReference ab = null, BlockReference ac = null)
+	{
+		ProcessPolyline2dWithTransform(e, z, aa, ab, ac);
+	}
+
+	public static void ProcessProxyExtents2(Transaction e, ProxyEntity z)
+	{
+		SyncProxyEntity(e, z);
+	}
+
+	public static void ApplyPolylineFilter(Polyline e, SegmentJoiner z, BlockReference aa = null, BlockReference ab = null)
+	{
+		FilterPolylineSegments(e, z, aa, ab);
+	}
+
+	public static void ValidateContext(ItemSorter e)
+	{
+		FinishDrawingContext(e);
+	}
+
+	public static void TrimPolyline2dBoundary(Transaction e, Polyline2d z, SegmentJoiner aa, BlockReference ab = null, BlockReference ac = null)
+	{
+		ProcessPolyline2dWithBlocks(e, z, aa, ab, ac);
+	}
+
+	public static void ExtendPolylineClip(Polyline e, SegmentJoiner z, BlockReference aa = null, BlockReference ab = null)
+	{
+		// Forwards to ClipPolylineToExtents, which in turn calls DrawPolylineInterior.
+		ClipPolylineToExtents(e, z, aa, ab);
+	}
+
+	public static void ClampPolylineBounds(Polyline e, SegmentJoiner z, BlockReference aa = null, BlockReference ab = null)
+	{
+		ExplodePolylineSegments(e, z, aa, ab);
+	}
+
+	public static string GetBlockClipLabel(Transaction e, BlockReference z)
+	{
+		return ResolveBlockLabel(e, z);
+	}
+
+	/// <summary>
+	/// Builds the extent of the referenced block's Line, Polyline, Polyline2d and DBText contents
+	/// in the reference's space, and hands the box to the current plot layout. When flag 7604 is
+	/// on, nothing is measured.
+	/// </summary>
+	public static void ComputeBlockExtents(Transaction e, BlockReference z)
+	{
+		if (Support.StringTable.IsFeatureEnabled(7604))
+		{
+			return;
+		}
+		// The sums start inverted, at MaxValue and MinValue, so any real extent replaces them. If
+		// no entity qualifies, the inverted box is still passed on at 392.
+		double minX = double.MaxValue;
+		double minY = double.MaxValue;
+		double maxX = double.MinValue;
+		double maxY = double.MinValue;
+		ObjectId blockTableRecord = z.BlockTableRecord;
+		// A reference with no block record has nothing to measure, so the method returns without
+		// reporting a box.
+		if (blockTableRecord.IsNull)
+		{
+			return;
+		}
+		BlockTableRecord val = (BlockTableRecord)e.GetObject(z.BlockTableRecord, OpenMode.ForRead);
+		foreach (ObjectId current in val)
+		{
+			DBObject val2 = e.GetObject(current, OpenMode.ForRead);
+			if (val2 == null)
+			{
+				continue;
+			}
+			if (!(val2 is Line) && !(val2 is Polyline) && !(val2 is Polyline2d) && !(val2 is DBText))
+			{
+				if (!(val2 is BlockReference))
+				{
+					continue;
+				}
+				BlockReference val3 = (BlockReference)val2;
+				// Nested references are skipped when their record id is null or IsFilterEnabled
+				// reports true. Only one nesting level is measured, because deeper references
+				// inside val4 fail the type filter at 310.
+				if (val3.BlockTableRecord.IsNull || IsFilterEnabled(e, val3))
+				{
+					continue;
+				}
+				BlockTableRecord val4 = (BlockTableRecord)e.GetObject(val3.BlockTableRecord, OpenMode.ForRead);
+				foreach (ObjectId current2 in val4)
+				{
+					DBObject val5 = e.GetObject(current2, OpenMode.ForRead);
+					if (val5 == null || (!(val5 is Line) && !(val5 is Polyline) && !(val5 is Polyline2d) && !(val5 is DBText)))
+					{
+						continue;
+					}
+					Point3d minPoint;
+					Point3d maxPoint;
+					try
+					{
+						Extents3d geometricExtents = ((Entity)val5).GeometricExtents;
+						minPoint = geometricExtents.MinPoint;
+						geometricExtents = ((Entity)val5).GeometricExtents;
+						maxPoint = geometricExtents.MaxPoint;
+					}
+					catch
+					{
+						// A failed extent read leaves the whole inner loop, so the rest of this
+						// nested block is skipped. The box collected so far is still reported.
+						break;
+					}
+					// Corners are mapped through the nested block's transform first and then the
+					// outer one. Reversing the order places nested geometry in the wrong space.
+					minPoint = minPoint.TransformBy(val3.BlockTransform);
+					maxPoint = maxPoint.TransformBy(val3.BlockTransform);
+					minPoint = minPoint.TransformBy(z.BlockTransform);
+					maxPoint = maxPoint.TransformBy(z.BlockTransform);
+					double x = minPoint.X;
+					double y = minPoint.Y;
+					double x2 = maxPoint.X;
+					double y2 = maxPoint.Y;
+					if (minX > x)
+					{
+						minX = x;
+					}
+					if (minY > y)
+					{
+						minY = y;
+					}
+					if (maxX < x2)
+					{
+						maxX = x2;
+					}
+					if (maxY < y2)
+					{
+						maxY = y2;
+					}
+				}
+			}
+			else
+			{
+				Point3d minPoint;
+				Point3d maxPoint;
+				try
+				{
+					Extents3d geometricExtents = ((Entity)val2).GeometricExtents;
+					minPoint = geometricExtents.MinPoint;
+					geometricExtents = ((Entity)val2).GeometricExtents;
+					maxPoint = geometricExtents.MaxPoint;
+				}
+				catch
+				{
+					// A failed extent read here ends the scan of the outer block, not just this
+					// entity. Whatever was gathered before it is still passed on below.
+					break;
+				}
+				// Direct children need only the outer block transform.
+				minPoint = minPoint.TransformBy(z.BlockTransform);
+				maxPoint = maxPoint.TransformBy(z.BlockTransform);
+				double x3 = minPoint.X;
+				double y3 = minPoint.Y;
+				double x4 = maxPoint.X;
+				double y4 = maxPoint.Y;
+				if (minX > x3)
+				{
+					minX = x3;
+				}
+				if (minY > y3)
+				{
+					minY = y3;
+				}
+				if (maxX < x4)
+				{
+					maxX = x4;
+				}
+				if (maxY < y4)
+				{
+					maxY = y4;
+				}
+			}
+		}
+		// The result is handed on without a check for the empty, inverted case.
+		PlotSettings2.CurrentPlotLayout.IsItemFar(new BoundingBox(minX, minY, maxX, maxY));
+	}
+
+	public static void DisposeContext(ItemSorter e)
+	{
+		ReleaseContext(e);
+	}
+
+	public static void ProcessPolyline2dFilter(Transaction e, Polyline2d z, SegmentJoiner aa, BlockReference ab = null, BlockReference ac = null)
+	{
+		ExplodePolyline2dRaw(e, z, aa, ab, ac);
+	}
+
+	public static void ProcessPolylineFilter(Polyline e, SegmentJoiner z, BlockReference aa = null, BlockReference ab = null)
+	{
+		TracePolylineSegments(e, z, aa, ab);
+	}
+
+	public static void FinalizeContext(ItemSorter e)
+	{
+		ProcessSelection(e);
+	}
+
+	/// <summary>
+	/// Forwards to ClipBlockToBounds, which redraws the reference.
+	/// </summary>
+	public static void ApplyBlockToBounds(Transaction e, BlockReference z)
+	{
+		ClipBlockToBounds(e, z);
+	}
+
+	/// <summary>
+	/// Same merge as CollectProxyExtents, switched by flag 7608 instead.
+	/// </summary>
+	public static void MeasureProxyReferences(Transaction e, ProxyEntity z)
+	{
+		if (Support.StringTable.IsFeatureEnabled(7608))
+		{
+			double num = double.MaxValue;
+			double num2 = double.MaxValue;
+			double num3 = double.MinValue;
+			double num4 = double.MinValue;
+			DBObjectReferenceCollection references = z.GetReferences();
+			foreach (DBObjectReference val in references)
+			{
+				DBObject val2 = e.GetObject(val.ObjectId, OpenMode.ForRead);
+				if (val2 == null || (!(val2 is Line) && !(val2 is Polyline) && !(val2 is Polyline2d) && !(val2 is DBText)))
+				{
+					continue;
+				}
+				Extents3d geometricExtents = ((Entity)val2).GeometricExtents;
+				double x = geometricExtents.MinPoint.X;
+				geometricExtents = ((Entity)val2).GeometricExtents;
+				double y = geometricExtents.MinPoint.Y;
+				geometricExtents = ((Entity)val2).GeometricExtents;
+				double x2 = geometricExtents.MaxPoint.X;
+				double y2 = ((Entity)val2).GeometricExtents.MaxPoint.Y;
+				if (num > x)
+				{
+					num = x;
+				}
+				if (num2 > y)
+				{
+					num2 = y;
+				}
+				if (num3 < x2)
+				{
+					num3 = x2;
+				}
+				if (num4 < y2)
+				{
+					num4 = y2;
+				}
+			}
+			PlotSettings2.CurrentPlotLayout.IsItemFar(new BoundingBox(num, num2, num3, num4));
+		}
+	}
+
+	public static string GetBlockClipType(Transaction e, BlockReference z)
+	{
+		return GetBlockReferenceName(e, z);
+	}
+
+	public static void ClipPolylineRegion(Polyline e, SegmentJoiner z, BlockReference aa = null, BlockReference ab = null)
+	{
+		DrawPolylineWithTransforms(e, z, aa, ab);
+	}
+
+	public static void CleanupCache()
+	{
+		FinalizeSession();
+	}
+
+	public static void RefreshBlockTable(Transaction e, BlockReference z)
+	{
+		ApplyBlockTransform(e, z);
+	}
+
+	public static bool CheckBlockEligibility(Transaction e, BlockReference z)
+	{
+		return IsBlockReferenceVisible(e, z);
+	}
+
+	public static void ShutdownContext(ItemSorter e)
+	{
+		CleanDatabase(e);
+	}
+
+	public static void ApplyPolylineBounds(Polyline e, SegmentJoiner z, BlockReference aa = null, BlockReference ab = null)
+	{
+		DrawPolylineSegments4(e, z, aa, ab);
+	}
+
+	/// <summary>
+	/// Same search as HasEnabledSpatialFilter5, but its keys come from GetClipDictionaryKey and
+	/// GetClipEntryKey.
+	/// </summary>
+	public static bool HasEnabledClipFilter(Transaction e, BlockReference z)
+	{
+		if (z.ExtensionDictionary != ObjectId.Null)
+		{
+			DBDictionary val = (DBDictionary)e.GetObject(z.ExtensionDictionary, OpenMode.ForRead, false, true);
+			foreach (DBDictionaryEntry val2 in val)
+			{
+				if (val2.ToString().Contains(GetClipDictionaryKey()))
+				{
+					ObjectId value = val2.Value;
+					DBDictionary filters = (DBDictionary)value.GetObject(OpenMode.ForRead);
+					foreach (DBDictionaryEntry val3 in filters)
+					{
+						if (!val3.ToString().Contains(GetClipEntryKey()))
+						{
+							continue;
+						}
+						SpatialFilter val4 = (SpatialFilter)val3.Value.GetObject(OpenMode.ForRead);
+						bool enabled = val4.Definition.Enabled;
+						if (enabled)
+						{
+							return true;
+						}
+					}
+				}
+			}
+		}
+		return false;
+	}
+
+	/// <summary>
+	/// Key bytes decoded with the code page from GetCodePage(0). The result depends on flag 7612.
+	/// </summary>
+	public static string GetClipDictionaryKey()
+	{
+		byte[] array = default(byte[]);
+		if (Support.StringTable.IsFeatureEnabled(7612))
+		{
+		}
+		else
+		{
+			array = new byte[22];
+			array[0] = 65;
+			array[1] = 0;
+			array[2] = 67;
+			array[3] = 0;
+			array[4] = 65;
+			array[5] = 0;
+			array[6] = 68;
+			array[7] = 0;
+			array[8] = 95;
+			array[9] = 0;
+			array[10] = 70;
+		}
+		array[11] = 0;
+		array[12] = 73;
+		array[13] = 0;
+		array[14] = 76;
+		array[15] = 0;
+		array[16] = 84;
+		array[17] = 0;
+		array[18] = 69;
+		array[19] = 0;
+		array[20] = 82;
+		array[21] = 0;
+		return Encoding.GetEncoding(Support.StringTable.GetCodePage(0)).GetString(array);
+	}
+
+	/// <summary>
+	/// Key bytes decoded as UTF-32. The result depends on flag 7616.
+	/// </summary>
+	public static string GetClipEntryKey()
+	{
+		byte[] array = default(byte[]);
+		if (Support.StringTable.IsFeatureEnabled(7616))
+		{
+		}
+		else
+		{
+			array = new byte[28];
+			array[0] = 83;
+			array[1] = 0;
+			array[2] = 0;
+			array[3] = 0;
+			array[4] = 80;
+			array[5] = 0;
+			array[6] = 0;
+			array[7] = 0;
+			array[8] = 65;
+			array[9] = 0;
+			array[10] = 0;
+			array[11] = 0;
+			array[12] = 84;
+			array[13] = 0;
+		}
+		array[14] = 0;
+		array[15] = 0;
+		array[16] = 73;
+		array[17] = 0;
+		array[18] = 0;
+		array[19] = 0;
+		array[20] = 65;
+		array[21] = 0;
+		array[22] = 0;
+		array[23] = 0;
+		array[24] = 76;
+		array[25] = 0;
+		array[26] = 0;
+		array[27] = 0;
+		return Encoding.UTF32.GetString(array);
+	}
+
+	public static void ResolveBlockReference(Transaction e, BlockReference z)
+	{
+		ProcessBlockReference5(e, z);
+	}
+
+	public static void UpdateBlockReference(Transaction e, BlockReference z)
+	{
+		ProcessBlockReference2(e, z);
+	}
+
+	public static void ApplyPolyline2dBounds(Transaction e, Polyline2d z, SegmentJoiner aa, BlockReference ab = null, BlockReference ac = null)
+	{
+		ExplodePolyline2dToLines(e, z, aa, ab, ac);
+	}
+
+	public static void ReclipBlockReference(Transaction e, BlockReference z)
+	{
+		// Forwards to RefreshBlockClip, which calls ProcessBlockReferenceB.
+		RefreshBlockClip(e, z);
+	}
+
+	public static void EndProxyEntity(Transaction e, ProxyEntity z)
+	{
+		ReleaseProxyEntity(e, z);
+	}
+
+	public static void ClipPolylineToBlock(Polyline e, SegmentJoiner z, BlockReference aa = null, BlockReference ab = null)
+	{
+		StrokePolylineOutlineChecked(e, z, aa, ab);
+	}
+
+	public static void ResetBlockReference(Transaction e, BlockReference z)
+	{
+		ProcessBlockReference4(e, z);
+	}
+}

@@ -1,0 +1,195 @@
+using System;
+
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.Geometry;
+
+namespace Bounds
+{
+    [System.ComponentModel.LicenseProvider(typeof(Licensing3.LicenseKeyProvider))]
+#region Class
+	public class BoundingBox
+	{
+		public double MinX;
+
+		public double MinY;
+
+		public double MaxX;
+
+		public double MaxY;
+
+		static BoundingBox()
+		{
+			System.ComponentModel.LicenseManager.Validate(Type.GetTypeFromHandle(Runtime2.TypeHandleResolver.ResolveTypeHandle(33554458)));
+		}
+
+		/// <summary>
+		/// The corners may be skewed, so each edge takes the outermost of the two corners on that
+		/// side, then the margin pushes it out; a negative margin shrinks the box.
+		/// </summary>
+		public BoundingBox(Point2d lowerLeft, Point2d lowerRight, Point2d upperRight, Point2d upperLeft, double margin)
+		{
+			MinX = Math.Min(lowerLeft.X, upperLeft.X) - margin;
+			MinY = Math.Min(lowerLeft.Y, lowerRight.Y) - margin;
+			MaxX = Math.Max(lowerRight.X, upperRight.X) + margin;
+			MaxY = Math.Max(upperRight.Y, upperLeft.Y) + margin;
+		}
+
+		public BoundingBox(Point3d minPoint, Point3d maxPoint)
+		{
+			MinX = minPoint.X;
+			MinY = minPoint.Y;
+			MaxX = maxPoint.X;
+			MaxY = maxPoint.Y;
+		}
+
+		public BoundingBox(Extents3d extents)
+		{
+			MinX = extents.MinPoint.X;
+			MinY = extents.MinPoint.Y;
+			MaxX = extents.MaxPoint.X;
+			MaxY = extents.MaxPoint.Y;
+		}
+
+		public BoundingBox(double minX, double minY, double maxX, double maxY)
+		{
+			MinX = minX;
+			MinY = minY;
+			MaxX = maxX;
+			MaxY = maxY;
+		}
+
+		public bool IsSameAs(BoundingBox other)
+		{
+			// Each edge difference is rounded to four decimals, so boxes differing by under
+			// 0.00005 per edge compare equal.
+			if (Math.Round(MinX - other.MinX, 4) == 0.0 && Math.Round(MinY - other.MinY, 4) == 0.0 && Math.Round(MaxX - other.MaxX, 4) == 0.0 && Math.Round(MaxY - other.MaxY, 4) == 0.0)
+			{
+				return true;
+			}
+			return false;
+		}
+
+		public bool IsEqualRounded(BoundingBox other)
+		{
+			if (Math.Round(MinX - other.MinX, 4) == 0.0 && Math.Round(MinY - other.MinY, 4) == 0.0 && Math.Round(MaxX - other.MaxX, 4) == 0.0 && Math.Round(MaxY - other.MaxY, 4) == 0.0)
+			{
+				return true;
+			}
+			return false;
+		}
+
+		public bool ContainsBox(BoundingBox other)
+		{
+			return IsEqualRounded(other);
+		}
+
+		public double TnkCTSIVdwJPlaceholder()
+		{
+			return SmallerSpan();
+		}
+
+		public double SmallerSpan()
+		{
+			// On equal width and height, the height is returned, which is the same value.
+			if (Width() < Height())
+			{
+				return Width();
+			}
+			return Height();
+		}
+
+		public double Height()
+		{
+			return MaxY - MinY;
+		}
+
+		public double Width()
+		{
+			return MaxX - MinX;
+		}
+
+		#region Point2d
+		public Point2d MaxMinCorner()
+		{
+			return new Point2d(MaxX, MinY);
+		}
+		public Point2d SelectedCorner()
+		{
+			switch (App.Registry.PlotSettings2.PlotWindow)
+			{
+				case App.Registry.PlotSettings2.PlotWindowSettings.LowerLeft:
+					return MinCorner();
+				case App.Registry.PlotSettings2.PlotWindowSettings.UpperRight:
+					return MaxCorner();
+				case App.Registry.PlotSettings2.PlotWindowSettings.LowerRight:
+					return MaxMinCorner();
+				case App.Registry.PlotSettings2.PlotWindowSettings.UpperLeft:
+					return MinMaxCorner();
+			}
+			// Any plot window setting other than the four corners falls back to the centre.
+			return Center();
+		}
+		public Point2d Center()
+		{
+			return new Point2d((MinX + MaxX) / 2.0, (MinY + MaxY) / 2.0);
+		}
+		public Point2d MinMaxCorner()
+		{
+			return new Point2d(MinX, MaxY);
+		}
+		public Point2d MinCorner()
+		{
+			return new Point2d(MinX, MinY);
+		}
+		public Point2d MaxCorner()
+		{
+			return new Point2d(MaxX, MaxY);
+		}
+		#endregion
+
+		public bool IsNearOrOverlapping(BoundingBox other)
+		{
+			double num = 0.0;
+			bool num2 = Support.StringTable.IsFeatureEnabled(7200);
+			if (!num2)
+			{
+				num = other.SmallerSpan() * 0.01;
+				// The tolerance is 1% of the other box's smaller span; for a 200 by 50 box it is
+				// 0.5. This box counts as a match if it lies inside the other box grown by the
+				// tolerance at the upper edges, or shrunk by it at the lower edges.
+				bool flag = MinX - other.MinCorner().X >= 0.0 && MinY - other.MinCorner().Y >= 0.0 && MaxX - other.MaxCorner().X <= num && MaxY - other.MaxCorner().Y <= num;
+				bool flag2 = MinX - other.MinCorner().X >= -num && MinY - other.MinCorner().Y >= -num && MaxX - other.MaxCorner().X <= 0.0 && MaxY - other.MaxCorner().Y <= 0.0;
+				if (flag || flag2)
+				{
+					return true;
+				}
+			}
+			// These two checks run even when the feature flag is set, with a tolerance of zero, so
+			// they then need exact containment on the mixed edges.
+			if (MaxX - other.MaxCorner().X <= 0.0 && MinY - other.MinCorner().Y >= 0.0 && MinX - other.MinCorner().X >= -num && MaxY - other.MaxCorner().Y <= num)
+			{
+				return true;
+			}
+			if (MaxX - other.MaxCorner().X <= num && MinY - other.MinCorner().Y >= -num && MinX - other.MinCorner().X >= 0.0 && MaxY - other.MaxCorner().Y <= 0.0)
+			{
+				return true;
+			}
+			return false;
+		}
+
+		public override int GetHashCode()
+		{
+			// The hash rounds each edge to four decimals to match the rounded Equals, although two
+			// values straddling a rounding boundary can still be equal yet hash differently.
+			double num = Math.Round(MinX, 4);
+			return num.GetHashCode() ^ Math.Round(MinY, 4).GetHashCode() ^ Math.Round(MaxX, 4).GetHashCode() ^ Math.Round(MaxY, 4).GetHashCode();
+		}
+
+		public override bool Equals(object obj)
+		{
+			BoundingBox other = obj as BoundingBox;
+			return other != null && IsEqualRounded(other);
+		}
+	}
+	#endregion
+}

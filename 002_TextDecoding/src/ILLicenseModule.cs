@@ -1,0 +1,6 @@
+internal class ILLicenseModule
+{
+    public ILLicenseModule()
+    {
+    }
+}

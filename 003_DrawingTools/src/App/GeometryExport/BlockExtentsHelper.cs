@@ -1,0 +1,569 @@
+using System;
+using aZgvygRNwRGfoS1pHpx;
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.Geometry;
+using Ep7odboXa2RiosiPGF;
+using fBkZ1Bcyse01UTatOoY;
+using u6ysBHYJntL4Zjar0i;
+
+namespace App.GeometryExport
+{
+    public sealed partial class BlockExtentsHelper
+    {
+        public static string GetBlockLabel2(Transaction transaction, BlockReference blockReference)
+        {
+            return JPuSe5SIBCI(transaction, blockReference);
+        }
+
+        public static string GetBlockText(Transaction transaction, BlockReference blockReference)
+        {
+            return mgWSjmh3EkR(transaction, blockReference);
+        }
+
+        public static void ProcessProxyEntity3(Transaction transaction, ProxyEntity proxy)
+        {
+            AJQShh2COWT(transaction, proxy);
+        }
+
+        /// <summary>
+        /// Passes the polyline, sink and optional blocks to mgySh1BKYL4 in the same order. The
+        /// outer and inner blocks keep their roles.
+        /// </summary>
+        public static void RenderPolylineWidth(Polyline polyline, ISegmentSink sink, BlockReference outerBlock = null, BlockReference innerBlock = null)
+        {
+            mgySh1BKYL4(polyline, sink, outerBlock, innerBlock);
+        }
+
+        public static void ResetEntityCollection(EntityCollection collection)
+        {
+            z2TSUf1PvvX(collection);
+        }
+
+        public static void UpdateProxyEntity(Transaction transaction, ProxyEntity proxy)
+        {
+            ULBS4XD8eZw(transaction, proxy);
+        }
+
+        public static void ProcessBlockReference(Transaction transaction, BlockReference blockReference)
+        {
+            AsgSUQ09aul(transaction, blockReference);
+        }
+
+        public static bool IsBlockEligible(Transaction transaction, BlockReference blockReference)
+        {
+            return pqiSUkTcISp(transaction, blockReference);
+        }
+
+        /// <summary>
+        /// Goes through ClearEntityCollectionCore to QSIShpq05jx.
+        /// </summary>
+        public static void ClearEntityCollection(EntityCollection collection)
+        {
+            ClearEntityCollectionCore(collection);
+        }
+
+        /// <summary>
+        /// Merges the 2D extents of the lines, polylines, 2D polylines and text the proxy
+        /// references, and sends one box to the extents output. Returns without output when
+        /// FeatureFlags.MADKtTurjAJ(2220) is true.
+        /// </summary>
+        public static void GetProxyExtents(Transaction transaction, ProxyEntity proxy)
+        {
+            if (FeatureFlags.MADKtTurjAJ(2220)) return;
+            // Start values are inverted so the first qualifying entity sets all four bounds. If no
+            // referenced object qualifies, the box still goes out with minX and minY at
+            // double.MaxValue and maxX and maxY at double.MinValue.
+            var minX = double.MaxValue;
+            var minY = double.MaxValue;
+            var maxX = double.MinValue;
+            var maxY = double.MinValue;
+            var references = proxy.GetReferences();
+            foreach (DBObjectReference reference in (System.Collections.CollectionBase)references)
+            {
+                // Objects that come back null, and any other entity type, add nothing to the box.
+                var dbObject = transaction.GetObject(reference.ObjectId, OpenMode.ForRead);
+                if (dbObject != null && (dbObject is Line || dbObject is Polyline || dbObject is Polyline2d || dbObject is DBText))
+                {
+                    // There is no try block here, so an exception from GeometricExtents leaves
+                    // this method and nothing is sent. Proxy extents are used as stored, with no
+                    // block transform.
+                    var lowerLeft = ((Entity)dbObject).GeometricExtents.MinPoint;
+                    var left = lowerLeft.X;
+                    var lowerLeft2 = ((Entity)dbObject).GeometricExtents.MinPoint;
+                    var bottom = lowerLeft2.Y;
+                    var upperRight = ((Entity)dbObject).GeometricExtents.MaxPoint;
+                    var right = upperRight.X;
+                    var top = ((Entity)dbObject).GeometricExtents.MaxPoint.Y;
+                    if (minX > left) minX = left;
+                    if (minY > bottom) minY = bottom;
+                    if (maxX < right) maxX = right;
+                    if (maxY < top) maxY = top;
+                }
+            }
+
+            ExtentsCollector.ExtentsOutput.wMN6cupNZ33(new PO2xdRBLeg0GDHbiAt.Extents2d(minX, minY, maxX, maxY));
+        }
+
+        /// <summary>
+        /// Sends every element of the collection to the extents output in index order. An empty
+        /// collection sends nothing.
+        /// </summary>
+        public static void ExportEntityCollection(EntityCollection collection)
+        {
+            // This preparation step runs only when the extents mode is None, and it must run
+            // before the elements are read.
+            if (ExtentsCollector.whjSpagp17H == ExtentsCollector.ExtentsMode.None)
+                collection.eSX65gUOr4o();
+            // The count is read again on every pass, so the loop uses the collection's size as it
+            // is at each step.
+            for (var i = 0; i <= collection.n846LOFiv7X() - 1; i++)
+                ExtentsCollector.ExtentsOutput.wMN6cupNZ33(collection.XDl6LFDv6Ln(i));
+        }
+
+        /// <summary>
+        /// Sends each straight vertex-to-vertex segment of the polyline to the sink at one width,
+        /// mapped through the optional block transforms. Nothing happens unless
+        /// FeatureFlags.MADKtTurjAJ(2224) is true. Bulges are not used, so arcs are sent as chords.
+        /// </summary>
+        public static void EmitPolylineSegments(Polyline polyline, ISegmentSink sink, BlockReference outerBlock = null, BlockReference innerBlock = null)
+        {
+            if (FeatureFlags.MADKtTurjAJ(2224))
+            {
+                // Vertices 0 and 1 are read before any check, so the polyline needs at least two
+                // vertices.
+                var startPoint = polyline.GetPoint3dAt(0);
+                var secondPoint = polyline.GetPoint3dAt(1);
+                // One width serves the whole polyline: the larger of the start width at vertex 0
+                // and the end width at vertex 1. Widths at later vertices are not read.
+                var width = Math.Max(polyline.GetStartWidthAt(0), polyline.GetEndWidthAt(1));
+                // Z is dropped here so the width vector lies in the XY plane. The points passed to
+                // the sink keep their Z.
+                var startVector = new Vector3d(startPoint.X, startPoint.Y, 0.0);
+                var secondVector = new Vector3d(secondPoint.X, secondPoint.Y, 0.0);
+                var widthVector = secondVector - startVector;
+                // The width is carried as a vector at right angles to the first segment so the
+                // block transforms can scale it along with the points.
+                widthVector = widthVector.GetPerpendicularVector() * width;
+                // The outer block is applied first and the inner block second. Points get the same
+                // order in the loop, so changing one order means changing both.
+                if (outerBlock != null)
+                {
+                    startPoint = startPoint.TransformBy(outerBlock.BlockTransform);
+                    widthVector = widthVector.TransformBy(outerBlock.BlockTransform);
+                }
+
+                if (innerBlock != null)
+                {
+                    startPoint = startPoint.TransformBy(innerBlock.BlockTransform);
+                    widthVector = widthVector.TransformBy(innerBlock.BlockTransform);
+                }
+
+                // After the transforms the vector's length is the drawn width. For example, a
+                // vector of length 2 under a block scaled by 3 gives a width of 6.
+                width = widthVector.Length;
+                var previousPoint = startPoint;
+                var point = default(Point3d);
+                // Each pass sends the segment from the previous point to vertex i, so n vertices
+                // give n - 1 segments.
+                for (var i = 1; i <= polyline.NumberOfVertices - 1; i++)
+                {
+                    point = polyline.GetPoint3dAt(i);
+                    if (outerBlock != null) point = point.TransformBy(outerBlock.BlockTransform);
+                    if (innerBlock != null) point = point.TransformBy(innerBlock.BlockTransform);
+                    sink.irWSojy9ZFf(previousPoint, point, width);
+                    previousPoint = point;
+                }
+
+                // For a closed polyline one more segment joins the last vertex back to the first.
+                // Both points are already transformed.
+                if (polyline.Closed) sink.irWSojy9ZFf(startPoint, point, width);
+            }
+        }
+
+        /// <summary>
+        /// Works out the 2D box of a block reference in the outer block's coordinates, counting
+        /// lines, polylines, 2D polylines and text. It goes one level into nested blocks. Nothing
+        /// is sent unless FeatureFlags.MADKtTurjAJ(2228) is true.
+        /// </summary>
+        public static void GetBlockExtents(Transaction transaction, BlockReference blockReference)
+        {
+            if (FeatureFlags.MADKtTurjAJ(2228))
+            {
+                // A reference with no block record returns without sending a box.
+                if (blockReference.BlockTableRecord.IsNull) return;
+                var minX = double.MaxValue;
+                var minY = double.MaxValue;
+                var maxX = double.MinValue;
+                var maxY = double.MinValue;
+                var blockRecord = (BlockTableRecord)transaction.GetObject(blockReference.BlockTableRecord, OpenMode.ForRead);
+                foreach (ObjectId entityId in blockRecord)
+                {
+                    var dbObject = transaction.GetObject(entityId, OpenMode.ForRead);
+                    if (dbObject == null) continue;
+                    if (dbObject is Line || dbObject is Polyline || dbObject is Polyline2d || dbObject is DBText)
+                        try
+                        {
+                            var geometricExtents = ((Entity)dbObject).GeometricExtents;
+                            var lowerLeft = geometricExtents.MinPoint;
+                            var upperRight = geometricExtents.MaxPoint;
+                            // Only the two corners are mapped through the block transform, so the
+                            // result is the box of those two mapped points.
+                            lowerLeft = lowerLeft.TransformBy(blockReference.BlockTransform);
+                            upperRight = upperRight.TransformBy(blockReference.BlockTransform);
+                            var x = lowerLeft.X;
+                            var y = lowerLeft.Y;
+                            var x2 = upperRight.X;
+                            var y2 = upperRight.Y;
+                            if (minX > x) minX = x;
+                            if (minY > y) minY = y;
+                            if (maxX < x2) maxX = x2;
+                            if (maxY < y2) maxY = y2;
+                        }
+                        catch
+                        {
+                            // A failure on one entity ends the scan of the whole block record. The
+                            // box gathered so far is still sent.
+                            break;
+                        }
+                    else if (dbObject is BlockReference && !((BlockReference)dbObject).BlockTableRecord.IsNull &&
+                             !zfYSPmCs5R6(transaction, (BlockReference)dbObject))
+                    {
+                        var nestedBlock = (BlockReference)dbObject;
+                        var nestedRecord = (BlockTableRecord)transaction.GetObject(nestedBlock.BlockTableRecord, OpenMode.ForRead);
+                        foreach (ObjectId nestedId in nestedRecord)
+                        {
+                            var nestedObject = transaction.GetObject(nestedId, OpenMode.ForRead);
+                            if (nestedObject == null) continue;
+                            if (nestedObject is Line || nestedObject is Polyline || nestedObject is Polyline2d ||
+                                nestedObject is DBText)
+                                try
+                                {
+                                    var geometricExtents2 = ((Entity)nestedObject).GeometricExtents;
+                                    var lowerLeft2 = geometricExtents2.MinPoint;
+                                    var upperRight2 = geometricExtents2.MaxPoint;
+                                    // The nested transform is applied first, then the outer one.
+                                    // This takes the corners from nested-block space into
+                                    // outer-block space and then into the space the outer
+                                    // reference is in.
+                                    lowerLeft2 = lowerLeft2.TransformBy(nestedBlock.BlockTransform);
+                                    upperRight2 = upperRight2.TransformBy(nestedBlock.BlockTransform);
+                                    lowerLeft2 = lowerLeft2.TransformBy(blockReference.BlockTransform);
+                                    upperRight2 = upperRight2.TransformBy(blockReference.BlockTransform);
+                                    var x3 = lowerLeft2.X;
+                                    var y3 = lowerLeft2.Y;
+                                    var x4 = upperRight2.X;
+                                    var y4 = upperRight2.Y;
+                                    if (minX > x3) minX = x3;
+                                    if (minY > y3) minY = y3;
+                                    if (maxX < x4) maxX = x4;
+                                    if (maxY < y4) maxY = y4;
+                                }
+                                catch
+                                {
+                                    // This ends only the scan of the nested record. The outer scan
+                                    // continues with its next entity.
+                                    break;
+                                }
+                        }
+                    }
+                }
+
+                // If nothing qualifies, the box still goes out with its inverted start values.
+                ExtentsCollector.ExtentsOutput.wMN6cupNZ33(new PO2xdRBLeg0GDHbiAt.Extents2d(minX, minY, maxX, maxY));
+            }
+        }
+
+        public static void InitializeCache()
+        {
+            K7yShCjcSPy();
+        }
+
+        public static void ClearEntityCollectionCore(EntityCollection collection)
+        {
+            QSIShpq05jx(collection);
+        }
+
+        public static void ApplyProxyEntity(Transaction transaction, ProxyEntity proxy)
+        {
+            Yk7ShrirC10(transaction, proxy);
+        }
+
+        /// <summary>
+        /// Goes through ProcessProxyEntity3, so it reaches the same helper, AJQShh2COWT.
+        /// </summary>
+        public static void ForwardProxyEntity(Transaction transaction, ProxyEntity proxy)
+        {
+            ProcessProxyEntity3(transaction, proxy);
+        }
+
+        public static void ResetState()
+        {
+            ResetPolylineCache();
+        }
+
+        public static string GetBlockDescription2(Transaction transaction, BlockReference blockReference)
+        {
+            return ls7SPHLFYRZ(transaction, blockReference);
+        }
+
+        /// <summary>
+        /// Returns the result of IsBlockReferenceVisible for the same transaction and reference.
+        /// </summary>
+        public static bool HasBlockAttributes(Transaction transaction, BlockReference blockReference)
+        {
+            return IsBlockReferenceVisible(transaction, blockReference);
+        }
+
+        public static void DrawPolyline2dOutline(Transaction transaction, Polyline2d polyline, ISegmentSink sink,
+            BlockReference outerBlock = null, BlockReference innerBlock = null)
+        {
+            Ic8SQkFv80Q(transaction, polyline, sink, outerBlock, innerBlock);
+        }
+
+        public static void ProcessEntityCollection(EntityCollection collection)
+        {
+            DYaSDZi6iLD(collection);
+        }
+
+        public static string GetBlockHandle(Transaction transaction, BlockReference blockReference)
+        {
+            return PapSj3J8Zcl(transaction, blockReference);
+        }
+
+        /// <summary>
+        /// Same steps as GetProxyExtents, but controlled by flag 2236. It returns without output
+        /// when that flag is true.
+        /// </summary>
+        public static void GetProxyReferenceExtents(Transaction transaction, ProxyEntity proxy)
+        {
+            if (FeatureFlags.MADKtTurjAJ(2236)) return;
+            var minX = double.MaxValue;
+            var minY = double.MaxValue;
+            var maxX = double.MinValue;
+            var maxY = double.MinValue;
+            var references = proxy.GetReferences();
+            foreach (DBObjectReference reference in (System.Collections.CollectionBase)references)
+            {
+                var dbObject = transaction.GetObject(reference.ObjectId, OpenMode.ForRead);
+                if (dbObject != null && (dbObject is Line || dbObject is Polyline || dbObject is Polyline2d || dbObject is DBText))
+                {
+                    // As in GetProxyExtents, there is no try block, so an exception here ends the
+                    // method and nothing is sent.
+                    var lowerLeft = ((Entity)dbObject).GeometricExtents.MinPoint;
+                    var left = lowerLeft.X;
+                    var lowerLeft2 = ((Entity)dbObject).GeometricExtents.MinPoint;
+                    var bottom = lowerLeft2.Y;
+                    var upperRight = ((Entity)dbObject).GeometricExtents.MaxPoint;
+                    var right = upperRight.X;
+                    var top = ((Entity)dbObject).GeometricExtents.MaxPoint.Y;
+                    if (minX > left) minX = left;
+                    if (minY > bottom) minY = bottom;
+                    if (maxX < right) maxX = right;
+                    if (maxY < top) maxY = top;
+                }
+            }
+
+            ExtentsCollector.ExtentsOutput.wMN6cupNZ33(new PO2xdRBLeg0GDHbiAt.Extents2d(minX, minY, maxX, maxY));
+        }
+
+        public static bool IsBlockVisible2(Transaction transaction, BlockReference blockReference)
+        {
+            return DJxSeft3eMo(transaction, blockReference);
+        }
+
+        public static void DrawPolyline2dEdges(Transaction transaction, Polyline2d polyline, ISegmentSink sink,
+            BlockReference outerBlock = null, BlockReference innerBlock = null)
+        {
+            A8aSezw1va7(transaction, polyline, sink, outerBlock, innerBlock);
+        }
+
+        public static void DrawPolylineEdges(Polyline polyline, ISegmentSink sink, BlockReference outerBlock = null,
+            BlockReference innerBlock = null)
+        {
+            CIcS4BFePD6(polyline, sink, outerBlock, innerBlock);
+        }
+
+        public static void ProcessBlockOutline(Transaction transaction, BlockReference blockReference)
+        {
+            ApplyBlockAttributes(transaction, blockReference);
+        }
+
+        public static void EmitPolylineOutline2(Polyline polyline, ISegmentSink sink, BlockReference outerBlock = null,
+            BlockReference innerBlock = null)
+        {
+            DrawPolylineWidths(polyline, sink, outerBlock, innerBlock);
+        }
+
+        public static void RefreshCache()
+        {
+            W6LSj79qcv5();
+        }
+
+        public static void EmitPolylineGeometry(Polyline polyline, ISegmentSink sink, BlockReference outerBlock = null,
+            BlockReference innerBlock = null)
+        {
+            DrawPolylineSpline(polyline, sink, outerBlock, innerBlock);
+        }
+
+        public static void RefreshProxyEntity(Transaction transaction, ProxyEntity proxy)
+        {
+            N8sS4GlLy5G(transaction, proxy);
+        }
+
+        public static string GetBlockLayerName(Transaction transaction, BlockReference blockReference)
+        {
+            return NPbS4q7QQAE(transaction, blockReference);
+        }
+
+        public static void LoadEntityCollection(EntityCollection collection)
+        {
+            ResetExtentsList(collection);
+        }
+
+        public static void ProcessBlockAttributes(Transaction transaction, BlockReference blockReference)
+        {
+            wNvSeCwt1Um(transaction, blockReference);
+        }
+
+        public static string GetBlockSummary(Transaction transaction, BlockReference blockReference)
+        {
+            return KoKSjqbuMsd(transaction, blockReference);
+        }
+
+        public static void SaveEntityCollection(EntityCollection collection)
+        {
+            DisposeEntityRecordList(collection);
+        }
+
+        /// <summary>
+        /// Goes through EmitPolylineGeometry to DrawPolylineSpline, with the same arguments.
+        /// </summary>
+        public static void RenderPolylineGeometry(Polyline polyline, ISegmentSink sink, BlockReference outerBlock = null, BlockReference innerBlock = null)
+        {
+            EmitPolylineGeometry(polyline, sink, outerBlock, innerBlock);
+        }
+
+        public static void RenderPolyline2d(Transaction transaction, Polyline2d polyline, ISegmentSink sink, BlockReference outerBlock = null,
+            BlockReference innerBlock = null)
+        {
+            QrNSPPebgUB(transaction, polyline, sink, outerBlock, innerBlock);
+        }
+
+        /// <summary>
+        /// Same steps as GetBlockExtents, but the check is reversed: the method returns when
+        /// FeatureFlags.MADKtTurjAJ(2244) is true.
+        /// </summary>
+        public static void GetBlockReferenceExtents(Transaction transaction, BlockReference blockReference)
+        {
+            if (FeatureFlags.MADKtTurjAJ(2244)) return;
+            if (blockReference.BlockTableRecord.IsNull) return;
+            var minX = double.MaxValue;
+            var minY = double.MaxValue;
+            var maxX = double.MinValue;
+            var maxY = double.MinValue;
+            var blockRecord = (BlockTableRecord)transaction.GetObject(blockReference.BlockTableRecord, OpenMode.ForRead);
+            foreach (ObjectId entityId in blockRecord)
+            {
+                var dbObject = transaction.GetObject(entityId, OpenMode.ForRead);
+                if (dbObject == null) continue;
+                if (dbObject is Line || dbObject is Polyline || dbObject is Polyline2d || dbObject is DBText)
+                    try
+                    {
+                        var geometricExtents = ((Entity)dbObject).GeometricExtents;
+                        var lowerLeft = geometricExtents.MinPoint;
+                        var upperRight = geometricExtents.MaxPoint;
+                        lowerLeft = lowerLeft.TransformBy(blockReference.BlockTransform);
+                        upperRight = upperRight.TransformBy(blockReference.BlockTransform);
+                        var x = lowerLeft.X;
+                        var y = lowerLeft.Y;
+                        var x2 = upperRight.X;
+                        var y2 = upperRight.Y;
+                        if (minX > x) minX = x;
+                        if (minY > y) minY = y;
+                        if (maxX < x2) maxX = x2;
+                        if (maxY < y2) maxY = y2;
+                    }
+                    catch
+                    {
+                        // A failure on one entity stops the whole scan. The partial box is still
+                        // sent.
+                        break;
+                    }
+                else if (dbObject is BlockReference && !((BlockReference)dbObject).BlockTableRecord.IsNull &&
+                         !zfYSPmCs5R6(transaction, (BlockReference)dbObject))
+                {
+                    var nestedBlock = (BlockReference)dbObject;
+                    var nestedRecord = (BlockTableRecord)transaction.GetObject(nestedBlock.BlockTableRecord, OpenMode.ForRead);
+                    foreach (ObjectId nestedId in nestedRecord)
+                    {
+                        var nestedObject = transaction.GetObject(nestedId, OpenMode.ForRead);
+                        if (nestedObject == null) continue;
+                        if (nestedObject is Line || nestedObject is Polyline || nestedObject is Polyline2d ||
+                            nestedObject is DBText)
+                            try
+                            {
+                                var geometricExtents2 = ((Entity)nestedObject).GeometricExtents;
+                                var lowerLeft2 = geometricExtents2.MinPoint;
+                                var upperRight2 = geometricExtents2.MaxPoint;
+                                // Nested transform first, then the outer one, the same order as in
+                                // GetBlockExtents.
+                                lowerLeft2 = lowerLeft2.TransformBy(nestedBlock.BlockTransform);
+                                upperRight2 = upperRight2.TransformBy(nestedBlock.BlockTransform);
+                                lowerLeft2 = lowerLeft2.TransformBy(blockReference.BlockTransform);
+                                upperRight2 = upperRight2.TransformBy(blockReference.BlockTransform);
+                                var x3 = lowerLeft2.X;
+                                var y3 = lowerLeft2.Y;
+                                var x4 = upperRight2.X;
+                                var y4 = upperRight2.Y;
+                                if (minX > x3) minX = x3;
+                                if (minY > y3) minY = y3;
+                                if (maxX < x4) maxX = x4;
+                                if (maxY < y4) maxY = y4;
+                            }
+                            catch
+                            {
+                                // This leaves only the nested scan. The outer loop goes on.
+                                break;
+                            }
+                    }
+                }
+            }
+
+            // When no entity qualifies, the box holds the double.MaxValue and double.MinValue
+            // start values.
+            ExtentsCollector.ExtentsOutput.wMN6cupNZ33(new PO2xdRBLeg0GDHbiAt.Extents2d(minX, minY, maxX, maxY));
+        }
+
+        public static void ProcessPolyline2dEdges(Transaction transaction, Polyline2d polyline, ISegmentSink sink, BlockReference outerBlock = null,
+            BlockReference innerBlock = null)
+        {
+            TracePolyline2dOutline(transaction, polyline, sink, outerBlock, innerBlock);
+        }
+
+        public static void ReleaseEntityCollection(EntityCollection collection)
+        {
+            QDBSUI3D8ww(collection);
+        }
+
+        public static void TraversePolyline2dEdges(Transaction transaction, Polyline2d polyline, ISegmentSink sink, BlockReference outerBlock = null,
+            BlockReference innerBlock = null)
+        {
+            fWrSQ5sAiHo(transaction, polyline, sink, outerBlock, innerBlock);
+        }
+
+        public static void ShutdownCache()
+        {
+            SOAShP9uigP();
+        }
+
+        public static void SyncProxyEntity(Transaction transaction, ProxyEntity proxy)
+        {
+            dWISjZrMgFZ(transaction, proxy);
+        }
+
+        public static void FlushEntityCollection(EntityCollection collection)
+        {
+            OE8SPOtRyrL(collection);
+        }
+    }
+}
