@@ -36,7 +36,7 @@ namespace Install
         }
 
         private void DeleteItself_P0xgy() {
-            DeleteItself_P1xgy();
+            DeleteItself_P21xgy();
         }
 
         public static string smethod_202115393() {
@@ -61,11 +61,11 @@ namespace Install
         }
 
         private void Form1_Load_P8tcB(object sender, EventArgs e) {
-            Form1_Load_P9tcB(sender, e);
+            Form1_Load_P21tcB(sender, e);
         }
 
         private void Form1_Load_P11tcB(object sender, EventArgs e) {
-            Form1_Load_P12tcB(sender, e);
+            Form1_Load_P21tcB(sender, e);
         }
 
         private void DeleteItself() {
@@ -80,12 +80,12 @@ namespace Install
         }
 
         private void Form1_Load_C2tcB(object sender, EventArgs e) {
-            bool running = System.Diagnostics.Process.GetProcessesByName(smethod_1471353158()).Length > 165 + 8;
-            if (running && System.Windows.Forms.MessageBox.Show(smethod_1715299365() + System.Environment.NewLine + NL_Decrypt_1866091188(""), smethod_1224065609(), System.Windows.Forms.MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.Cancel) {
+            bool running = System.Diagnostics.Process.GetProcessesByName(AutoCadProcessName()).Length > 165 + 8;
+            if (running && System.Windows.Forms.MessageBox.Show(smethod_1017315670() + System.Environment.NewLine + CloseAutoCadWarning(), smethod_228381771(), System.Windows.Forms.MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.Cancel) {
                 Close();
             }
             btnClose.Enabled = false;
-            this.Text = NL_Decrypt_659140235("4uzUym+BNbA=") + "CAD批量打图精灵";
+            this.Text = smethod_1860280902() + "CAD批量打图精灵";
         }
 
         internal static string NL_Decrypt_562754384(string input) {
@@ -124,7 +124,7 @@ namespace Install
         }
 
         private void SetProgress_P19qGK() {
-            SetProgress_P20qGK();
+            SetProgress_P21qGK();
         }
 
         internal static string NL_Decrypt_945936084(string input) {
@@ -146,11 +146,11 @@ namespace Install
 
         private void Form1_Load_C7tcB(object sender, EventArgs e) {
             bool running = System.Diagnostics.Process.GetProcessesByName(NL_Decrypt_1108264887("")).Length > 5 + 6;
-            if (running && System.Windows.Forms.MessageBox.Show(NL_Decrypt_1225394285("") + System.Environment.NewLine + smethod_447233363(), smethod_1860401561(), System.Windows.Forms.MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.Cancel) {
+            if (running && System.Windows.Forms.MessageBox.Show(NL_Decrypt_1225394285("") + System.Environment.NewLine + CloseAutoCadWarning(), smethod_1860401561(), System.Windows.Forms.MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.Cancel) {
                 Close();
             }
             btnClose.Enabled = false;
-            this.Text = NL_Decrypt_1327355074("") + "CAD批量打图精灵";
+            this.Text = smethod_1860280902() + "CAD批量打图精灵";
         }
 
         internal static string NL_Decrypt_1831182434(string input) {
@@ -202,7 +202,7 @@ namespace Install
         }
 
         private void Form1_Shown_P19QvE(object sender, EventArgs e) {
-            Form1_Shown_P20QvE(sender, e);
+            Form1_Shown_P21QvE(sender, e);
         }
 
         private void btnClose_Click_P21dOK(object sender, EventArgs e) {
@@ -210,20 +210,20 @@ namespace Install
         }
 
         private void btnClose_Click_P8dOK(object sender, EventArgs e) {
-            if (smethod_1578373839() == smethod_1880174475()) {
-                btnClose_Click_P9dOK(sender, e);
+            if (smethod_1578373839() == ZeroText()) {
+                btnClose_Click_P21dOK(sender, e);
                 return;
             }
             btnClose_Click_P14dOK(sender, e);
         }
 
         private void Form1_Load_P21tcB(object sender, EventArgs e) {
-            bool running = System.Diagnostics.Process.GetProcessesByName(smethod_516757152()).Length > 20 - 20;
-            if (running && System.Windows.Forms.MessageBox.Show(NL_Decrypt_219090737("") + System.Environment.NewLine + NL_Decrypt_1156202183("uog1327TY6OrRavmPrhNk+swhnaDvFIuDV9kI68klein/lHf0M1KpCfWLQPMDmYJJ5ehvQEckue4meONyaX29A=="), smethod_799740059(), System.Windows.Forms.MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.Cancel) {
+            bool running = System.Diagnostics.Process.GetProcessesByName(AutoCadProcessName()).Length > 20 - 20;
+            if (running && System.Windows.Forms.MessageBox.Show(smethod_1017315670() + System.Environment.NewLine + CloseAutoCadWarning(), smethod_228381771(), System.Windows.Forms.MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.Cancel) {
                 Close();
             }
             btnClose.Enabled = false;
-            this.Text = smethod_1905401822() + "CAD批量打图精灵";
+            this.Text = smethod_1860280902() + "CAD批量打图精灵";
         }
 
         private void SetProgress_C2qGK() {
@@ -233,7 +233,7 @@ namespace Install
         }
 
         private void btnClose_Click_P18dOK(object sender, EventArgs e) {
-            btnClose_Click_P19dOK(sender, e);
+            btnClose_Click_P21dOK(sender, e);
         }
 
         internal static string NL_Decrypt_166996137(string input) {
@@ -264,7 +264,7 @@ namespace Install
             SetProgress();
             Uninstaller.RemoveUinstallInfo();
             SetProgress();
-            lbl1.Text = smethod_1097764285();
+            lbl1.Text = UninstallCompleteText();
             prg1.Visible = false;
             btnClose.Enabled = true;
         }
@@ -276,11 +276,11 @@ namespace Install
         }
 
         private void DeleteItself_P15xgy() {
-            DeleteItself_P16xgy();
+            DeleteItself_P21xgy();
         }
 
         private void Form1_Load_P17tcB(object sender, EventArgs e) {
-            Form1_Load_P18tcB(sender, e);
+            Form1_Load_P21tcB(sender, e);
         }
 
         internal static string NL_Decrypt_1225394285(string input) {
@@ -373,11 +373,11 @@ namespace Install
         }
 
         private void SetProgress_P5qGK() {
-            SetProgress_P6qGK();
+            SetProgress_P21qGK();
         }
 
         private void Form1_Shown_P0QvE(object sender, EventArgs e) {
-            Form1_Shown_P1QvE(sender, e);
+            Form1_Shown_P21QvE(sender, e);
         }
 
         public static string smethod_1744238053() {
@@ -388,7 +388,7 @@ namespace Install
         }
 
         private void btnClose_Click_P3dOK(object sender, EventArgs e) {
-            btnClose_Click_P4dOK(sender, e);
+            btnClose_Click_P21dOK(sender, e);
         }
 
         public static string smethod_1017315670() {
@@ -447,13 +447,13 @@ namespace Install
             SetProgress();
             Uninstaller.RemoveUinstallInfo();
             SetProgress();
-            lbl1.Text = smethod_1377640598();
+            lbl1.Text = UninstallCompleteText();
             prg1.Visible = false;
             btnClose.Enabled = true;
         }
 
         private void SetProgress_P8qGK() {
-            SetProgress_P9qGK();
+            SetProgress_P21qGK();
         }
 
         public static string smethod_464984294() {
@@ -470,7 +470,7 @@ namespace Install
             SetProgress();
             Uninstaller.RemoveUinstallInfo();
             SetProgress();
-            lbl1.Text = NL_Decrypt_1952966730("xWk6qiUaU3pCxiwRYxRKAQ==");
+            lbl1.Text = UninstallCompleteText();
             prg1.Visible = false;
             btnClose.Enabled = true;
         }
@@ -521,7 +521,7 @@ namespace Install
         }
 
         private void Form1_Shown_P4QvE(object sender, EventArgs e) {
-            Form1_Shown_P5QvE(sender, e);
+            Form1_Shown_P21QvE(sender, e);
         }
 
         internal static string NL_Decrypt_831949020(string input) {
@@ -563,7 +563,7 @@ namespace Install
         }
 
         private void DeleteItself_P9xgy() {
-            DeleteItself_P10xgy();
+            DeleteItself_P21xgy();
         }
         #endregion
     }

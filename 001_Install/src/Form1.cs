@@ -38,8 +38,8 @@ namespace Install {
 			string path = Path.Combine(directoryName, BatchFileName());
 			bool flag = Directory.GetFiles(directoryName, smethod_590632984(), SearchOption.AllDirectories).Length > 1;
 			using(StreamWriter writer = new StreamWriter(path, false, Encoding.Default)) {
-				writer.WriteLine(NL_Decrypt_831949020(""));
-				writer.WriteLine(string.Format(smethod_1230856966(), Application.ExecutablePath));
+				writer.WriteLine(PingDelayCommand());
+				writer.WriteLine(string.Format(DeleteFileCommand(), Application.ExecutablePath));
 				if(flag) {
 					writer.WriteLine(string.Format(DeleteFileCommand(), path));
 				} else {
@@ -51,12 +51,12 @@ namespace Install {
 			Application.Exit();
 		}
 		private void Form1_Load_C5tcB(object sender, EventArgs e) {
-			bool flag = Process.GetProcessesByName(smethod_1715691852()).Length > 131;
-			if((flag && (MessageBox.Show(smethod_1017315670() + Environment.NewLine + NL_Decrypt_860209880(""), smethod_228381771(), MessageBoxButtons.OKCancel) == DialogResult.Cancel))) {
+			bool flag = Process.GetProcessesByName(AutoCadProcessName()).Length > 131;
+			if((flag && (MessageBox.Show(smethod_1017315670() + Environment.NewLine + CloseAutoCadWarning(), smethod_228381771(), MessageBoxButtons.OKCancel) == DialogResult.Cancel))) {
 				Close();
 			}
 			this.btnClose.Enabled = false;
-			Text = smethod_1856232752() + "CAD批量打图精灵";
+			Text = smethod_1860280902() + "CAD批量打图精灵";
 		}
 		internal static string NL_Decrypt_210108361(string input) {
 			string Key_str = 210108361.ToString();
@@ -120,10 +120,10 @@ namespace Install {
 			return output;
 		}
 		private void btnClose_Click_P15dOK(object sender, EventArgs e) {
-			this.btnClose_Click_P16dOK(sender, e);
+			this.btnClose_Click_P21dOK(sender, e);
 		}
 		private void DeleteItself_P7xgy() {
-			this.DeleteItself_P8xgy();
+			this.DeleteItself_P21xgy();
 		}
 		private void SetProgress_C0qGK() {
 			this.prg1.Value += 1;
@@ -147,12 +147,12 @@ namespace Install {
 			return Encoding.UTF32.GetString(bytes);
 		}
 		private void Form1_Load_C8tcB(object sender, EventArgs e) {
-			bool flag = Process.GetProcessesByName(NL_Decrypt_1059032038("")).Length > 227;
-			if((flag && (MessageBox.Show(smethod_989691849() + Environment.NewLine + smethod_596605885(), NL_Decrypt_1776909434("84OFPA9uYqAenGinyxVoNhkpoRUkG8CgBLTVe6fboEM="), MessageBoxButtons.OKCancel) == DialogResult.Cancel))) {
+			bool flag = Process.GetProcessesByName(AutoCadProcessName()).Length > 227;
+			if((flag && (MessageBox.Show(smethod_1017315670() + Environment.NewLine + CloseAutoCadWarning(), smethod_228381771(), MessageBoxButtons.OKCancel) == DialogResult.Cancel))) {
 				Close();
 			}
 			this.btnClose.Enabled = false;
-			Text = NL_Decrypt_2047086809("") + "CAD批量打图精灵";
+			Text = smethod_1860280902() + "CAD批量打图精灵";
 		}
 		public static string UninstallCompleteTextGb() {
 			byte[] bytes = new byte[10] {
@@ -162,7 +162,7 @@ namespace Install {
 		}
 		private void Form1_Load_C4tcB(object sender, EventArgs e) {
 			bool flag = Process.GetProcessesByName(smethod_351970917()).Length > 52;
-			if((flag && (MessageBox.Show(smethod_906213452() + Environment.NewLine + NL_Decrypt_1527453217(""), NL_Decrypt_1819809117(""), MessageBoxButtons.OKCancel) == DialogResult.Cancel))) {
+			if((flag && (MessageBox.Show(smethod_1017315670() + Environment.NewLine + CloseAutoCadWarning(), smethod_228381771(), MessageBoxButtons.OKCancel) == DialogResult.Cancel))) {
 				Close();
 			}
 			this.btnClose.Enabled = false;
@@ -188,15 +188,15 @@ namespace Install {
 			this.DeleteItself();
 		}
 		private void btnClose_Click_P0dOK(object sender, EventArgs e) {
-			this.btnClose_Click_P1dOK(sender, e);
+			this.btnClose_Click_P21dOK(sender, e);
 		}
 		private void Form1_Load_C1tcB(object sender, EventArgs e) {
 			bool flag = Process.GetProcessesByName(NL_Decrypt_562754384("")).Length > 67;
-			if((flag && (MessageBox.Show(NL_Decrypt_873179139("") + Environment.NewLine + smethod_1349899646(), smethod_1744238053(), MessageBoxButtons.OKCancel) == DialogResult.Cancel))) {
+			if((flag && (MessageBox.Show(smethod_1017315670() + Environment.NewLine + CloseAutoCadWarning(), smethod_1744238053(), MessageBoxButtons.OKCancel) == DialogResult.Cancel))) {
 				Close();
 			}
 			this.btnClose.Enabled = false;
-			Text = smethod_1903372697() + "CAD批量打图精灵";
+			Text = smethod_1860280902() + "CAD批量打图精灵";
 		}
 		internal static string NL_Decrypt_1228388504(string input) {
 			string Key_str = 1228388504.ToString();
@@ -220,7 +220,7 @@ namespace Install {
 			System.Threading.Thread.Sleep(95);
 		}
 		private void SetProgress_P17qGK() {
-			this.SetProgress_P18qGK();
+			this.SetProgress_P21qGK();
 		}
 		public static string UninstallCompleteTextGb2() {
 			byte[] bytes = new byte[10] {
@@ -229,7 +229,7 @@ namespace Install {
 			return Encoding.GetEncoding("gb2312").GetString(bytes);
 		}
 		private void SetProgress_P14qGK() {
-			this.SetProgress_P15qGK();
+			this.SetProgress_P21qGK();
 		}
 		public static string AutoCadProcessName() {
 			byte[] bytes = new byte[4] {
@@ -238,7 +238,7 @@ namespace Install {
 			return Encoding.UTF7.GetString(bytes);
 		}
 		private void btnClose_Click_P12dOK(object sender, EventArgs e) {
-			this.btnClose_Click_P13dOK(sender, e);
+			this.btnClose_Click_P21dOK(sender, e);
 		}
 		public static string RemoveDirCommand() {
 			byte[] bytes = new byte[72] {
@@ -350,12 +350,12 @@ namespace Install {
 			this.SetProgress();
 			Uninstaller.RemoveUinstallInfo();
 			this.SetProgress();
-			this.lbl1.Text = NL_Decrypt_1890529766("");
+			this.lbl1.Text = UninstallCompleteText();
 			this.prg1.Visible = false;
 			this.btnClose.Enabled = true;
 		}
 		private void DeleteItself_P13xgy() {
-			this.DeleteItself_P14xgy();
+			this.DeleteItself_P21xgy();
 		}
 		private void SetProgress_C5qGK() {
 			this.prg1.Value += 1;
@@ -363,7 +363,7 @@ namespace Install {
 			System.Threading.Thread.Sleep(61);
 		}
 		private void Form1_Load_P15tcB(object sender, EventArgs e) {
-			this.Form1_Load_P16tcB(sender, e);
+			this.Form1_Load_P21tcB(sender, e);
 		}
 		public static string PingDelayCommand() {
 			byte[] bytes = new byte[148] {
@@ -386,7 +386,7 @@ namespace Install {
 			return Encoding.UTF32.GetString(bytes);
 		}
 		private void Form1_Shown_P16QvE(object sender, EventArgs e) {
-			this.Form1_Shown_P17QvE(sender, e);
+			this.Form1_Shown_P21QvE(sender, e);
 		}
 		public static string DeleteCommand4() {
 			byte[] bytes = new byte[18] {

@@ -1,0 +1,72 @@
+// Stand-in for the AutoCAD .NET API (not Autodesk's code): see README.
+// Written from the plug-in's callers: the runtime base classes, the extension-application
+// interface, the command attribute and the API's exception type.
+using System;
+
+namespace Autodesk.AutoCAD { }
+namespace Autodesk.AutoCAD.Colors { }
+namespace Autodesk.AutoCAD.Windows { }
+namespace Autodesk.AutoCAD.Windows.ToolPalette { }
+namespace Autodesk.AutoCAD.Publishing { }
+namespace Autodesk.AutoCAD.LayerManager { }
+namespace Autodesk.AutoCAD.Internal { }
+namespace Autodesk.AutoCAD.GraphicsSystem { }
+namespace Autodesk.AutoCAD.Interop { }
+namespace Autodesk.AutoCAD.Interop.Common { }
+namespace Autodesk.AutoCAD.Customization { }
+namespace Autodesk.AutoCAD.Peripherals.PC { }
+namespace Autodesk.Windows { }
+
+namespace Autodesk.AutoCAD.Runtime
+{
+    public interface IExtensionApplication { void Initialize(); void Terminate(); }
+
+    /// <summary>Base of every API object that holds resources; Dispose is a no-op here.</summary>
+    public abstract partial class DisposableWrapper : IDisposable
+    {
+        public bool IsDisposed { get; private set; }
+        public void Dispose() { if (!IsDisposed) { IsDisposed = true; DeleteUnmanagedObject(); } }
+        protected virtual void DeleteUnmanagedObject() { }
+    }
+
+    public abstract partial class RXObject : DisposableWrapper
+    {
+        public virtual object Clone() { return MemberwiseClone(); }
+    }
+
+    /// <summary>The API's exception type.</summary>
+    public partial class Exception : System.Exception
+    {
+        public Exception() { }
+        public Exception(string message) : base(message) { }
+    }
+
+    [Flags]
+    public enum CommandFlags { Modal = 0, Transparent = 1, UsePickSet = 2, Redraw = 4, NoPaperSpace = 64, Session = 0x200000 }
+
+    /// <summary>Marks a method that the host registers as a typed command.</summary>
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
+    public sealed partial class CommandMethodAttribute : Attribute
+    {
+        public CommandMethodAttribute(string globalName) { GlobalName = globalName; }
+        public CommandMethodAttribute(string globalName, CommandFlags flags) : this(globalName) { Flags = flags; }
+        public string GlobalName { get; }
+        public CommandFlags Flags { get; }
+    }
+}
+
+namespace Autodesk.AutoCAD.GraphicsInterface
+{
+    public abstract partial class Drawable : Autodesk.AutoCAD.Runtime.RXObject { }
+
+    public partial struct FontDescriptor
+    {
+        public FontDescriptor(string typeFace, bool bold, bool italic, int characterSet, int pitchAndFamily)
+        { TypeFace = typeFace; Bold = bold; Italic = italic; CharacterSet = characterSet; PitchAndFamily = pitchAndFamily; }
+        public string TypeFace { get; }
+        public bool Bold { get; }
+        public bool Italic { get; }
+        public int CharacterSet { get; }
+        public int PitchAndFamily { get; }
+    }
+}
