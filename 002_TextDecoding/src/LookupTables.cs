@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 
-[LicenseProvider(typeof(global::Licensing3.LicenseKeyProvider))]
+[LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
 internal class LookupTables
 {
     internal static Dictionary<string, int> FirstTable;

@@ -130,7 +130,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
                     return p2;
                 case "INSERT":
                     var r = new BlockReference(Pt(w[2]), Block(w[1]).ObjectId);
-                    if (w.Count > 3)
+                    if (w.Count > 3 && w[3] != "clipoff")
                     {
                         double[] s = w[3].Split(',').Select(Num).ToArray();
                         r.ScaleX = s[0]; r.ScaleY = s.Length > 1 ? s[1] : s[0]; r.ScaleZ = s[0];

@@ -3,19 +3,20 @@
 // interface, the command attribute and the API's exception type.
 using System;
 
+// A namespace that holds no public type does not exist in the built dll, so each gets a marker class.
 namespace Autodesk.AutoCAD { }
-namespace Autodesk.AutoCAD.Colors { }
-namespace Autodesk.AutoCAD.Windows { }
-namespace Autodesk.AutoCAD.Windows.ToolPalette { }
-namespace Autodesk.AutoCAD.Publishing { }
-namespace Autodesk.AutoCAD.LayerManager { }
-namespace Autodesk.AutoCAD.Internal { }
-namespace Autodesk.AutoCAD.GraphicsSystem { }
-namespace Autodesk.AutoCAD.Interop { }
-namespace Autodesk.AutoCAD.Interop.Common { }
-namespace Autodesk.AutoCAD.Customization { }
-namespace Autodesk.AutoCAD.Peripherals.PC { }
-namespace Autodesk.Windows { }
+namespace Autodesk.AutoCAD.Colors { public static class NamespaceMarker { } }
+namespace Autodesk.AutoCAD.Windows { public static class NamespaceMarker { } }
+namespace Autodesk.AutoCAD.Windows.ToolPalette { public static class NamespaceMarker { } }
+namespace Autodesk.AutoCAD.Publishing { public static class NamespaceMarker { } }
+namespace Autodesk.AutoCAD.LayerManager { public static class NamespaceMarker { } }
+namespace Autodesk.AutoCAD.Internal { public static class NamespaceMarker { } }
+namespace Autodesk.AutoCAD.GraphicsSystem { public static class NamespaceMarker { } }
+namespace Autodesk.AutoCAD.Interop { public static class NamespaceMarker { } }
+namespace Autodesk.AutoCAD.Interop.Common { public static class NamespaceMarker { } }
+namespace Autodesk.AutoCAD.Customization { public static class NamespaceMarker { } }
+namespace Autodesk.AutoCAD.Peripherals.PC { public static class NamespaceMarker { } }
+namespace Autodesk.Windows { public static class NamespaceMarker { } }
 
 namespace Autodesk.AutoCAD.Runtime
 {

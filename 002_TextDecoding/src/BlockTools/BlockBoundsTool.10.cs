@@ -88,26 +88,16 @@ namespace BlockTools
             TransformEntityCollection(sorter);			
 		}
 
-		public static void ResetState2()
-        {
-            ResetStateCore();			
-		}
-
-		public static void DrawPolyline2dOutline(Autodesk.AutoCAD.DatabaseServices.Transaction transaction, Autodesk.AutoCAD.DatabaseServices.Polyline2d polyline, Drawing.Curves.SegmentJoiner joiner, Autodesk.AutoCAD.DatabaseServices.BlockReference block = null, Autodesk.AutoCAD.DatabaseServices.BlockReference parentBlock = null)
-        {
-            BuildPolyline2dOutline(transaction, polyline, joiner, block, parentBlock);			
-		}
-
 		public static void CollectAllEntities(PointSorting.ItemSorter sorter)
         {
             // Items are sorted only for plotter media; on other media they are passed in their
             // stored order.
             if (App.Registry.PlotSettings2.CurrentMedia == App.Registry.PlotSettings2.MediaSettings.Plotter)
 			{
-				sorter.SortItems();
+				sorter.Sort();
 			}
 			// The upper bound is the count minus one, so an empty sorter runs no iterations.
-			for (int index = 0; index <= (sorter.GetItemCount() - 1); index++)
+			for (int index = 0; index <= (sorter.GetCount() - 1); index++)
 			{
 				// The return value is discarded; the call is made for its effect on the layout.
 				App.Registry.PlotSettings2.CurrentPlotLayout.IsItemFar(sorter.GetItem(index));
@@ -247,21 +237,6 @@ namespace BlockTools
             return GetBlockRecordName2(transaction, blockReference);						
 		}
 
-		public static void RunInitialization()
-        {
-            ClearAllCaches();			
-		}
-
-		public static void ReleaseResources()
-        {
-            ResetCommand();			
-		}
-
-		public static void FlushCache()
-        {
-            FlushCacheCore();			
-		}
-
 		public static void TraceVertexPath(Autodesk.AutoCAD.DatabaseServices.Transaction transaction, Autodesk.AutoCAD.DatabaseServices.Polyline2d polyline, Drawing.Curves.SegmentJoiner joiner, Autodesk.AutoCAD.DatabaseServices.BlockReference block = null, Autodesk.AutoCAD.DatabaseServices.BlockReference parentBlock = null)
         {
             if (Support.StringTable.IsFeatureEnabled(7632))
@@ -317,11 +292,6 @@ namespace BlockTools
 		public static void ExplodeBlock(Autodesk.AutoCAD.DatabaseServices.Transaction transaction, Autodesk.AutoCAD.DatabaseServices.BlockReference blockReference)
         {
             ValidateBlockReference(transaction, blockReference);			
-		}
-
-		public static void CleanupTemporaryData()
-        {
-            RunDeferredSetup();			
 		}
 
 		public static void ProcessProxyEntity7(Autodesk.AutoCAD.DatabaseServices.Transaction transaction, Autodesk.AutoCAD.DatabaseServices.ProxyEntity proxy)
@@ -486,11 +456,6 @@ namespace BlockTools
             ProcessPolyline2dWithBlocks2(transaction, polyline, joiner, block, parentBlock);			
 		}
 
-		public static void ShutdownServices()
-        {
-            ShutdownServicesCore();			
-		}
-
 		public static void LoadEntities(PointSorting.ItemSorter sorter)
         {
             ProcessDatabaseEntries(sorter);			
@@ -595,11 +560,11 @@ namespace BlockTools
             // Sorting happens only when the current media is the plotter.
             if (App.Registry.PlotSettings2.CurrentMedia == App.Registry.PlotSettings2.MediaSettings.Plotter)
 			{
-				sorter.SortItems();
+				sorter.Sort();
 			}
 			// Every item is passed to the layout once, in the order the sorter holds after any
 			// sorting.
-			for (int index = 0; index <= (sorter.GetItemCount() - 1); index++)
+			for (int index = 0; index <= (sorter.GetCount() - 1); index++)
 			{
 				App.Registry.PlotSettings2.CurrentPlotLayout.IsItemFar(sorter.GetItem(index));
 			}			
@@ -654,9 +619,5 @@ namespace BlockTools
 			}			
 		}
 
-		public static void FinalizeSession()
-        {
-            InitializeBlockFilters();			
-		}
 	}
 }

@@ -28,7 +28,7 @@ namespace BlockTools
         
         public static bool IsBlockMatch(Autodesk.AutoCAD.DatabaseServices.Transaction transaction, Autodesk.AutoCAD.DatabaseServices.BlockReference blockReference)
         {
-            return CheckBlockMatch(transaction, blockReference);
+            return HasEnabledSpatialFilter(transaction, blockReference);
         }
         
         public static bool HasBlockAttribute(Autodesk.AutoCAD.DatabaseServices.Transaction transaction, Autodesk.AutoCAD.DatabaseServices.BlockReference blockReference)
@@ -49,11 +49,6 @@ namespace BlockTools
         public static void ApplyBlockChange(Autodesk.AutoCAD.DatabaseServices.Transaction transaction, Autodesk.AutoCAD.DatabaseServices.BlockReference blockReference)
         {
             ShowNestedBlockBounds(transaction, blockReference);
-        }
-        
-        public static void UpdateBlockReference2(Autodesk.AutoCAD.DatabaseServices.Transaction transaction, Autodesk.AutoCAD.DatabaseServices.BlockReference blockReference)
-        {
-            ExportBlockReference(transaction, blockReference);
         }
         
         /// <summary>

@@ -24,11 +24,6 @@ namespace BlockTools
             ProcessBlock(transaction, blockRef);
         }
 
-        public static void RestoreSettings()
-        {
-            ResetSettings();
-        }
-
         public static void PrepareEntityList(ItemSorter sorter)
         {
             ProcessDocument(sorter);
@@ -203,11 +198,6 @@ namespace BlockTools
             }
         }
 
-        public static void RunDeferredSetup()
-        {
-            ResetClipState();
-        }
-
         /// <summary>
         /// Turns a wide polyline into straight segments with one shared width, in world
         /// coordinates. The polyline needs at least two vertices, because vertex 1 is read before
@@ -327,11 +317,6 @@ namespace BlockTools
             ExportPolylineSegments2(polyline, joiner, outerBlock, innerBlock);
         }
 
-        public static void RunStartupSetup()
-        {
-            ShutdownSettings();
-        }
-
         public static void BuildPolyline2dOutline(Transaction transaction, Polyline2d polyline, SegmentJoiner joiner, BlockReference outerBlock = null, BlockReference innerBlock = null)
         {
             DrawPolyline2dOutline(transaction, polyline, joiner, outerBlock, innerBlock);
@@ -352,7 +337,7 @@ namespace BlockTools
 
         public static void DrawPolyline2dOutline(Transaction transaction, Polyline2d polyline, SegmentJoiner joiner, BlockReference outerBlock = null, BlockReference innerBlock = null)
         {
-            RenderPolyline2dOutline(transaction, polyline, joiner, outerBlock, innerBlock);
+            DrawVertexPath(transaction, polyline, joiner, outerBlock, innerBlock);
         }
 
         public static void ValidateEntityList(ItemSorter sorter)
@@ -368,11 +353,6 @@ namespace BlockTools
             return record.Name;
         }
 
-        public static void RunDeferredCleanup()
-        {
-            ResetState2();
-        }
-
         public static void ProcessProxyReferences(Transaction transaction, ProxyEntity proxy)
         {
             ProcessProxyEntity8(transaction, proxy);
@@ -380,7 +360,7 @@ namespace BlockTools
 
         public static bool IsBlockProcessable(Transaction transaction, BlockReference blockRef)
         {
-            return IsBlockSupported(transaction, blockRef);
+            return HasEnabledSpatialFilter(transaction, blockRef);
         }
 
         public static void TracePolylineOutline(Polyline polyline, SegmentJoiner joiner, BlockReference outerBlock = null, BlockReference innerBlock = null)
@@ -476,11 +456,6 @@ namespace BlockTools
             }
         }
 
-        public static void RunFinalizeSetup()
-        {
-            ResetFilterCache();
-        }
-
         public static void ReleaseProxyEntity(Transaction transaction, ProxyEntity proxy)
         {
             ProcessProxyEntity7(transaction, proxy);
@@ -499,11 +474,6 @@ namespace BlockTools
         public static void DispatchProxyEntity(Transaction transaction, ProxyEntity proxy)
         {
             ProcessProxyEntity3(transaction, proxy);
-        }
-
-        public static void RunTeardown()
-        {
-            CleanupCache();
         }
 
         /// <summary>
@@ -565,12 +535,7 @@ namespace BlockTools
 
         public static void FinishProxyEntity(Transaction transaction, ProxyEntity proxy)
         {
-            CompleteProxyEntity(transaction, proxy);
-        }
-
-        public static void RunShutdown()
-        {
-            ShutdownCore();
+            ComputeReferencesExtents(transaction, proxy);
         }
 
         public static string ReadBlockStatusText(Transaction transaction, BlockReference blockRef)
@@ -605,11 +570,6 @@ namespace BlockTools
 
         }
 
-        public static void RunShutdownSequence()
-        {
-            RunShutdown();
-        }
-
         public static void ValidateEntityListInput(ItemSorter sorter)
         {
             ValidateEntityList(sorter);
@@ -635,12 +595,7 @@ namespace BlockTools
 
         public static void TracePolyline2dOutline(Transaction transaction, Polyline2d polyline, SegmentJoiner joiner, BlockReference outerBlock = null, BlockReference innerBlock = null)
         {
-            TracePolyline2dSegments(transaction, polyline, joiner, outerBlock, innerBlock);
-        }
-
-        public static void RunPostProcessing()
-        {
-            PostProcess();
+            DrawVertexPath(transaction, polyline, joiner, outerBlock, innerBlock);
         }
 
         public static string DecodeByteArrayText()

@@ -422,7 +422,7 @@ namespace BlockTools
 		}
 		public static bool CanExplodeBlock(Transaction e, BlockReference z)
 		{
-			return f0JP3JvAHMU(e, z);
+			return HasEnabledSpatialFilter(e, z);
 		}
 		public static void ReleaseDatabase(ItemSorter e)
 		{
@@ -459,10 +459,6 @@ namespace BlockTools
 		public static void ProcessOpenDatabase(ItemSorter e)
 		{
 			ValidateEntityListInput(e);
-		}
-		public static void FinishProcessing()
-		{
-			RunPostProcessing();
 		}
 		/// <summary>
 		/// Collects Line, Polyline and Polyline2d geometry from the referenced block, and from
@@ -567,10 +563,6 @@ namespace BlockTools
 				}
 			}
 		}
-		public static void ShutdownSettings()
-		{
-			SjCPCDEKHVe();
-		}
 		public static void ProcessProxyEntityChildren(Transaction e, ProxyEntity z)
 		{
 			RefreshProxyEntity(e, z);
@@ -581,18 +573,18 @@ namespace BlockTools
 		}
 		/// <summary>
 		/// Runs only the per-item layout check over every item in the sorter. When the media
-		/// setting equals -1, the sorter is first called with zjXCH0OyJxG before the loop.
+		/// setting equals -1, the sorter is first sorted (Sort) before the loop.
 		/// </summary>
 		public static void ProcessAllEntities(ItemSorter e)
 		{
 			if (App.Registry.PlotSettings2.DFOY0MrnCkE == (App.Registry.PlotSettings2.MediaSettings)(-1))
 			{
-				e.zjXCH0OyJxG();
+				e.Sort();
 			}
 			// The upper bound is count - 1 with <=, so an empty sorter runs no iterations.
-			for (int peasoup = 0; peasoup <= e.oZKCfl976TC() - 1; peasoup++)
+			for (int peasoup = 0; peasoup <= e.GetCount() - 1; peasoup++)
 			{
-				App.Registry.PlotSettings2.CurrentPlotLayout.IsItemFar(e.i7SCfRxnjaL(peasoup));
+				App.Registry.PlotSettings2.CurrentPlotLayout.IsItemFar(e.GetItem(peasoup));
 			}
 		}
 		public static void ExplodePolylineBlock(Polyline e, SegmentJoiner z, BlockReference aa = null, BlockReference ab = null)
@@ -630,10 +622,6 @@ namespace BlockTools
 		public static string GetBlockReferenceType(Transaction e, BlockReference z)
 		{
 			return GetBlockName3(e, z);
-		}
-		public static void ResetSettings()
-		{
-			ShutdownExporter();
 		}
 		/// <summary>
 		/// Same vertex walk as DrawPolyline2dVertices, controlled by its own feature number.

@@ -205,7 +205,7 @@ namespace BlockTools
         }
         public static bool CanProcessBlock(Transaction transaction, BlockReference blockReference)
         {
-            return CanProcessBlockCore(transaction, blockReference);
+            return HasEnabledSpatialFilter(transaction, blockReference);
         }
         public static bool ShouldSkipBlock(Transaction transaction, BlockReference blockReference)
         {
@@ -213,7 +213,7 @@ namespace BlockTools
         }
         public static bool IsBlockVisible2(Transaction transaction, BlockReference blockReference)
         {
-            return IsBlockVisibleCore(transaction, blockReference);
+            return HasEnabledSpatialFilter(transaction, blockReference);
         }
         public static void DrawPolylineOutline2(Polyline polyline, SegmentJoiner joiner, BlockReference block = null, BlockReference parentBlock = null)
         {
@@ -221,7 +221,7 @@ namespace BlockTools
         }
         public static void DrawPolyline2dOutline2(Transaction transaction, Polyline2d polyline, SegmentJoiner joiner, BlockReference block = null, BlockReference parentBlock = null)
         {
-            DrawPolyline2dOutlineCore(transaction, polyline, joiner, block, parentBlock);
+            DrawVertexPath(transaction, polyline, joiner, block, parentBlock);
         }
         public static void FlushDrawingContext(ItemSorter sorter)
         {
@@ -243,10 +243,6 @@ namespace BlockTools
         {
             UpdateProxyEntity(transaction, proxy);
         }
-        public static void ResetCaches()
-        {
-            ClearCaches();
-        }
         public static void DrawPolyline2dEdges(Transaction transaction, Polyline2d polyline, SegmentJoiner joiner, BlockReference block = null, BlockReference parentBlock = null)
         {
             ProcessPolyline2dFilter(transaction, polyline, joiner, block, parentBlock);
@@ -257,11 +253,11 @@ namespace BlockTools
         }
         public static void ProcessProxyGeometry(Transaction transaction, ProxyEntity proxy)
         {
-            ProcessProxyGeometryCore(transaction, proxy);
+            ComputeReferencesExtents(transaction, proxy);
         }
         public static string GetBlockLayerName(Transaction transaction, BlockReference blockReference)
         {
-            return GetBlockLayerNameCore(transaction, blockReference);
+            return GetBlockName(transaction, blockReference);
         }
         public static void DrawVertexPath(Transaction transaction, Polyline2d polyline, SegmentJoiner joiner, BlockReference block = null, BlockReference parentBlock = null)
         {
@@ -313,17 +309,13 @@ namespace BlockTools
         {
             TrimPolyline2dBoundary(transaction, polyline, joiner, block, parentBlock);
         }
-        public static void ClearCachedState2()
-        {
-            ClearCachedState();
-        }
         public static bool IsBlockHidden(Transaction transaction, BlockReference blockReference)
         {
-            return IsBlockHiddenCore(transaction, blockReference);
+            return HasEnabledSpatialFilter(transaction, blockReference);
         }
         public static void ProcessProxyNode(Transaction transaction, ProxyEntity proxy)
         {
-            ProcessProxyNodeCore(transaction, proxy);
+            ComputeReferencesExtents(transaction, proxy);
         }
         public static void ProcessProxyItem(Transaction transaction, ProxyEntity proxy)
         {
@@ -344,43 +336,6 @@ namespace BlockTools
         public static bool IsBlockAnnotated(Transaction transaction, BlockReference blockReference)
         {
             return HasBlockTransform(transaction, blockReference);
-        }
-        public static void ClearAllCaches()
-        {
-            ResetCaches();
-        }
-        public static bool HasEnabledSpatialFilter(Transaction transaction, BlockReference blockReference)
-        {
-            // With no extension dictionary there can be no filter, so the result is false.
-            if (blockReference.ExtensionDictionary != ObjectId.Null)
-            {
-                // The last argument opens the dictionary even if it is erased.
-                DBDictionary extensionDictionary = (DBDictionary)transaction.GetObject(blockReference.ExtensionDictionary, OpenMode.ForRead, false, true);
-                foreach (DBDictionaryEntry filterEntry in extensionDictionary)
-                {
-                    // Entries are matched by a substring of their ToString text, not by exact key.
-                    if (filterEntry.ToString().Contains(GetFilterEntryKey()))
-                    {
-                        ObjectId filterDictionaryId = filterEntry.Value;
-                        DBDictionary filterDictionary = (DBDictionary)filterDictionaryId.GetObject(OpenMode.ForRead);
-                        foreach (DBDictionaryEntry spatialEntry in filterDictionary)
-                        {
-                            if (spatialEntry.ToString().Contains(GetSpatialFilterEntryName()))
-                            {
-                                SpatialFilter spatialFilter = (SpatialFilter)spatialEntry.Value.GetObject(OpenMode.ForRead);
-                                // The first enabled spatial filter ends the search with true.
-                                // Disabled filters let the search go on.
-                                bool enabled = spatialFilter.Definition.Enabled;
-                                if (enabled)
-                                {
-                                    return true;
-                                }
-                            }
-                        }
-                    }
-                }
-            }
-            return false;
         }
         public static string GetFilterEntryKey()
         {
@@ -408,7 +363,7 @@ namespace BlockTools
         }
         public static void ProcessProxyData(Transaction transaction, ProxyEntity proxy)
         {
-            ProcessProxyDataCore(transaction, proxy);
+            ComputeReferencesExtents(transaction, proxy);
         }
         public static void ProcessBlockAttributes(Transaction transaction, BlockReference blockReference)
         {
@@ -416,7 +371,7 @@ namespace BlockTools
         }
         public static void ReleaseDrawingContext(ItemSorter sorter)
         {
-            ReleaseContextCore(sorter);
+            CollectEntityItems(sorter);
         }
         public static void DrawPolylineEdges2(Polyline polyline, SegmentJoiner joiner, BlockReference block = null, BlockReference parentBlock = null)
             {

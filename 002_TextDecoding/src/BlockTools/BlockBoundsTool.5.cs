@@ -17,22 +17,14 @@ namespace BlockTools
 		/* Methods */
 		public static void RunEntityCommand(ItemSorter sorter)
 		{
-			ExecuteEntityCommand(sorter);
+			CollectEntityItems(sorter);
 		}
 
-
-		/// <summary>
-		/// Starting the command reloads the block cache.
-		/// </summary>
-		public static void StartCommand()
-		{
-			ReloadBlockCache();
-		}
 
 
 		public static void ProcessBlock(Transaction transaction, BlockReference blockRef)
 		{
-			ProcessBlockCore(transaction, blockRef);
+			ComputeBlockExtents2(transaction, blockRef);
 		}
 
 
@@ -90,14 +82,6 @@ namespace BlockTools
 		}
 
 
-		/// <summary>
-		/// A restart is the same as a start: the block cache is reloaded.
-		/// </summary>
-		public static void RestartCommand()
-		{
-			StartCommand();
-		}
-
 
 		public static string GetBlockLabel3(Transaction transaction, BlockReference blockRef)
 		{
@@ -131,7 +115,7 @@ namespace BlockTools
 
 		public static void ProcessBlockEntities(Transaction transaction, BlockReference blockRef)
 		{
-			ProcessBlockEntities3(transaction, blockRef);
+			ComputeBlockExtents2(transaction, blockRef);
 		}
 
 
@@ -158,7 +142,7 @@ namespace BlockTools
 							if (filterEntry.ToString().Contains(GetSpatialFilterKey()))
 							{
 								SpatialFilter filter = (SpatialFilter)filterEntry.Value.GetObject(OpenMode.ForRead);
-								FilterDefinition definition = filter.Definition;
+								SpatialFilterDefinition definition = filter.Definition;
 								if (definition.Enabled)
 								{
 									return true;
@@ -232,11 +216,6 @@ namespace BlockTools
 			return IsBlockReferenceLocked(transaction, blockRef);
 		}
 
-
-		public static void ResetCommand()
-		{
-			ResetStateC();
-		}
 
 
 		public static void DrawPolylineGeometry(Polyline polyline, SegmentJoiner joiner, BlockReference outerBlock = null, BlockReference innerBlock = null)

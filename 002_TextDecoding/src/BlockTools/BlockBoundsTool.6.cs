@@ -58,10 +58,6 @@ public sealed partial class BlockBoundsTool
     }
     public static string GetOuterFilterKey() => Encoding.UTF32.GetString(new byte[] { 65, 0, 0, 0, 67, 0, 0, 0, 65, 0, 0, 0, 68, 0, 0, 0, 95, 0, 0, 0, 70, 0, 0, 0, 73, 0, 0, 0, 76, 0, 0, 0, 84, 0, 0, 0, 69, 0, 0, 0, 82, 0, 0, 0, });
     public static string GetInnerFilterKey() => Encoding.UTF7.GetString(new byte[] { 83, 80, 65, 84, 73, 65, 76, });
-    public static void ResetState()
-    {
-        CleanupTemporaryData();
-    }
     /// <summary>
     /// The two trailing references are optional and are passed through unchanged, nulls included.
     /// </summary>
@@ -71,7 +67,7 @@ public sealed partial class BlockBoundsTool
     }
     public static void ProcessBlockReference3(Transaction e, BlockReference z)
     {
-        ProcessBlockReferenceCore(e, z);
+        ComputeBlockExtents2(e, z);
     }
     public static void ProcessProxyEntity6(Transaction e, ProxyEntity z)
     {
@@ -140,10 +136,6 @@ public sealed partial class BlockBoundsTool
     {
         ClampPolylineBounds(e, z, aa, ab);
     }
-    public static string GetBlockName(Transaction e, BlockReference z)
-    {
-        return GetBlockNameOf(e, z);
-    }
     public static void ProcessPolylineWithBlocksB(Polyline e, SegmentJoiner z, BlockReference aa = null, BlockReference ab = null)
     {
         ApplyPolylineFilter(e, z, aa, ab);
@@ -200,11 +192,11 @@ public sealed partial class BlockBoundsTool
     public static string GetInnerFilterKeyB() => Encoding.GetEncoding(Support.StringTable.GetCodePage(0)).GetString(new byte[] { 83, 0, 80, 0, 65, 0, 84, 0, 73, 0, 65, 0, 76, 0, });
     public static void ProcessProxyEntityC(Transaction e, ProxyEntity z)
     {
-        ProcessProxyEntityCore(e, z);
+        ComputeReferencesExtents(e, z);
     }
     public static void ProcessPolyline2dWithBlocksE(Transaction e, Polyline2d z, SegmentJoiner aa, BlockReference ab = null, BlockReference ac = null)
     {
-        ProcessPolyline2dCore(e, z, aa, ab, ac);
+        DrawVertexPath(e, z, aa, ab, ac);
     }
     public static void ProcessContextB(ItemSorter e)
     {
@@ -249,21 +241,9 @@ public sealed partial class BlockBoundsTool
     {
         SaveSelection(e);
     }
-    public static void ResetStateB()
-    {
-        InitializeExporter();
-    }
-    public static void ResetStateC()
-    {
-        RunDeferredCleanup();
-    }
     public static void ProcessPolyline2dWithBlocksF(Transaction e, Polyline2d z, SegmentJoiner aa, BlockReference ab = null, BlockReference ac = null)
     {
         ApplyPolyline2dFilter(e, z, aa, ab, ac);
-    }
-    public static void ResetStateD()
-    {
-        ResetCachedState();
     }
     /// <summary>
     /// Works out the plan-view outline of a block reference in world coordinates and hands it to

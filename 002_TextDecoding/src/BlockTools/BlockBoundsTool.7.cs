@@ -255,24 +255,9 @@ namespace BlockTools
 
         public static bool IsBlockFilterActive(Transaction e, BlockReference z) => IsBlockVisible2(e, z);
 
-        public static void ReloadBlockCache()
-        {
-            RebuildBlockCache();
-        }
-
         public static void ProcessSelection(PointSorting.ItemSorter e)
         {
             FlushDrawingContext(e);
-        }
-
-        public static void ClearCachedState()
-        {
-            ClearStateCache();
-        }
-
-        public static void ResetBlockState()
-        {
-            ResetExporter();
         }
 
         public static void UpdateProxyEntity(Transaction e, ProxyEntity z)
@@ -309,15 +294,13 @@ namespace BlockTools
             }
         }
 
-        public static void ReleaseDrawingContext(PointSorting.ItemSorter e) => DisposeDrawingContext(e);
-
         public static void ValidateProxyEntity(Transaction e, ProxyEntity z) => ProcessProxyEntityE(e, z);
 
         public static bool CheckBlockBounds(Transaction e, BlockReference z) => IsBlockReferenceProcessed(e, z);
 
         public static void UpdateBlockReference3(Transaction e, BlockReference z) => ApplyBlockScale(e, z);
 
-        public static void RedrawBlockReference(Transaction e, BlockReference z) => RegenerateBlockReference(e, z);
+        public static void RedrawBlockReference(Transaction e, BlockReference z) => ComputeBlockExtents2(e, z);
 
         public static string GetBlockLabel(Transaction e, BlockReference z) => GetBlockSourceName(e, z);
 
@@ -443,14 +426,7 @@ namespace BlockTools
             return Encoding.UTF7.GetString(vs);
         }
 
-        public static string GetBlockDescription(Transaction e, BlockReference z) => GetBlockPath(e, z);
-
         public static void LoadSelection(PointSorting.ItemSorter e) => ProcessContext2(e);
-
-        public static void InitializeBlockFilters()
-        {
-            RunFinalizeSetup();
-        }
 
         /// <summary>
         /// Forwards through CheckBlockBounds to IsBlockReferenceProcessed. CanBlockBeClipped adds
@@ -462,71 +438,7 @@ namespace BlockTools
 
         public static void ExplodeProxyEntity(Transaction e, ProxyEntity z) => ProcessProxyEntity4(e, z);
 
-        /// <summary>
-        /// Turns a 2D polyline into straight segments on the joiner, running only while feature
-        /// 7552 is enabled. ab is the reference directly holding the polyline and ac the one
-        /// holding ab. Either may be null.
-        /// </summary>
-        public static void AddPolyline2dSegments(Transaction e, Polyline2d z, SegmentJoiner aa, BlockReference ab = null, BlockReference ac = null)
-        {
-            if (Support.StringTable.IsFeatureEnabled(7552))
-            {
-                bool firstAdd = true;
-                Autodesk.AutoCAD.Geometry.Point3d firstPt = Autodesk.AutoCAD.Geometry.Point3d.Origin;
-                Autodesk.AutoCAD.Geometry.Point3d lastTempPt = Autodesk.AutoCAD.Geometry.Point3d.Origin;
-                Autodesk.AutoCAD.Geometry.Point3d tempPt = Autodesk.AutoCAD.Geometry.Point3d.Origin;
-
-                foreach (ObjectId vertexId in z)
-                {
-                    var vertex = (Vertex2d)e.GetObject(vertexId, OpenMode.ForRead);
-                    Autodesk.AutoCAD.Geometry.Point3d pos = vertex.Position;
-                    // Z is forced to 0 before any transform, so the elevation of the vertices is
-                    // not carried into the segments. Bulges are not read, so curved spans become
-                    // straight chords.
-                    tempPt = new Autodesk.AutoCAD.Geometry.Point3d(pos.X, vertex.Position.Y, 0);
-
-                    if (ab != null)
-                    {
-                        // ab is applied before ac, so the point moves from the inner block's space
-                        // outward, in the same order as the nested bounds above.
-                        tempPt = tempPt.TransformBy(ab.BlockTransform);
-                    }
-
-                    if (ac != null)
-                    {
-                        tempPt = tempPt.TransformBy(ac.BlockTransform);
-                    }
-
-                    // The first vertex only opens the chain. Each later vertex adds a segment from
-                    // the one before it, so n vertices give n-1 segments.
-                    if (firstAdd)
-                    {
-                        firstPt = tempPt;
-                        firstAdd = false;
-                    }
-                    else
-                    {
-                        aa.AddSegmentFromPoints3D2(lastTempPt, tempPt, 0);
-                    }
-
-                    lastTempPt = tempPt;
-                }
-
-                // A closed polyline gets one more segment, from the first vertex to the last one
-                // reached. Four vertices then give four segments.
-                if (z.Closed)
-                    aa.AddSegmentFromPoints3D2(firstPt, tempPt, 0);
-            }
-        }
-
         public static void SaveSelection(PointSorting.ItemSorter e) => PrepareEntityList(e);
-
-        public static string GetBlockName3(Transaction e, BlockReference z) => GetBlockLayerName(e, z);
-
-        public static void ResetFilterCache()
-        {
-            ClearFilterEntries();
-        }
 
         public static void DrawPolyline2d(Transaction e, Polyline2d z, SegmentJoiner aa, BlockReference ab = null, BlockReference ac = null) => ApplyPolyline2dBounds(e, z, aa, ab, ac);
 
@@ -714,7 +626,7 @@ namespace BlockTools
             }
         }
 
-        public static string GetBlockComment(Transaction e, BlockReference z) => ReadBlockComment(e, z);
+        public static string GetBlockComment(Transaction e, BlockReference z) => GetBlockName(e, z);
 
         public static void DrawPolyline2dOutline3(Transaction e, Polyline2d z, SegmentJoiner aa, BlockReference ab = null, BlockReference ac = null) => DrawPolyline2dOutline(e, z, aa, ab, ac);
 

@@ -166,13 +166,6 @@ namespace BlockTools
   public static void ExportPolyline2dPoints(Transaction tr, Polyline2d pline, SegmentJoiner joiner, BlockReference blockRef = null, BlockReference parentRef = null) {
    ExportPolyline2dVertices(tr, pline, joiner, blockRef, parentRef);
   }
-  public static void ResetBlock() {
-   ResetBlockState();
-  }
-  public static void ExportPolyline(Polyline pline, SegmentJoiner joiner, BlockReference blockRef = null, BlockReference parentRef = null) {
-   ExportPolylineSegments(pline, joiner, blockRef, parentRef);
-  }
-  public static void ResetDrawing() { ResetDrawingStateAlt(); }
   public static void ProcessProxy(Transaction tr, ProxyEntity proxy) { ProcessProxyEntity9(tr, proxy); }
 
   /// <summary>
@@ -186,10 +179,8 @@ namespace BlockTools
    return btr.Name;
   }
 
-  public static void ResetSecondaryState() { ResetStateB(); }
   public static string DescribeBlock(Transaction tr, BlockReference blkRef) { return GetBlockDescription2(tr, blkRef); }
   public static bool IsNestedBlock(Transaction tr, BlockReference blkRef) { return IsBlockNested(tr, blkRef); }
-  public static void Shutdown() { ShutdownServices(); }
 
   /// <summary>
   /// Like the plain polyline path, but every segment carries the polyline's width, measured after
@@ -249,7 +240,6 @@ namespace BlockTools
    for (int i = 0; i <= sorter.GetCount() - 1; i++) PlotSettings2.CurrentPlotLayout.IsItemFar(sorter.GetItem(i));
   }
 
-  public static void ResetDisplayState() { ResetStateD(); }
   public static void ReleaseBlock(Transaction tr, BlockReference blkRef) { ReleaseBlockReference(tr, blkRef); }
 
   public static void ReportProxyExtentsAlt(Transaction tr, ProxyEntity proxy) {
@@ -290,7 +280,6 @@ namespace BlockTools
   }
 
   public static bool IsValidBlock(Transaction tr, BlockReference blkRef) { return IsBlockReferenceValid(tr, blkRef); }
-  public static string GetBlockLayer(Transaction tr, BlockReference blkRef) { return GetBlockLayer2(tr, blkRef); }
   public static bool HasAttributes(Transaction tr, BlockReference blkRef) { return HasBlockAttributes(tr, blkRef); }
   public static string GetBlockDescriptionText(Transaction tr, BlockReference blkRef) { return GetBlockDescription(tr, blkRef); }
   public static void ProcessProxyBounds(Transaction tr, ProxyEntity proxy) { ProcessProxyExtents(tr, proxy); }
@@ -300,17 +289,11 @@ namespace BlockTools
    for (int i = 0; i <= sorter.GetCount() - 1; i++) PlotSettings2.CurrentPlotLayout.IsItemFar(sorter.GetItem(i));
   }
 
-  public static void ProcessContext(ItemSorter sorter) { ProcessDrawingContext(sorter); }
   public static string GetBlockLabelText(Transaction tr, BlockReference blkRef) { return GetBlockLabel(tr, blkRef); }
-  public static void Reset() { ResetState(); }
-  public static string GetBlockHandle(Transaction tr, BlockReference blkRef) { return GetBlockReferenceHandle(tr, blkRef); }
   public static void ExportPolyline2dEntity(Transaction tr, Polyline2d pline, SegmentJoiner joiner, BlockReference blockRef = null, BlockReference parentRef = null) {
    ExportPolyline2d(tr, pline, joiner, blockRef, parentRef);
   }
   public static void ProcessProxyAlt(Transaction tr, ProxyEntity proxy) { ProcessProxyEntityAlt(tr, proxy); }
-  public static void UpdateBlockReference(Transaction tr, BlockReference blkRef) { UpdateBlockReference2(tr, blkRef); }
-  public static void Release() { ReleaseResources(); }
-  public static string GetBlockLabel(Transaction tr, BlockReference blkRef) { return ReadBlockLabel(tr, blkRef); }
   public static void ReleaseBlock2(Transaction tr, BlockReference blkRef) { ReleaseBlock(tr, blkRef); }
 
   public static void ReportProxyExtents2(Transaction tr, ProxyEntity proxy) {
@@ -339,8 +322,6 @@ namespace BlockTools
    }
   }
 
-  public static void ResetBlock2() { ResetBlock(); }
-  public static void Restart() { RestartCommand(); }
 
   public static bool HasActiveClip2(Transaction T, BlockReference BlkRef) {
    if (BlkRef.ExtensionDictionary != ObjectId.Null) {

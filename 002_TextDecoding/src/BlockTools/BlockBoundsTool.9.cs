@@ -90,37 +90,6 @@ public sealed partial class BlockBoundsTool
 		return Encoding.UTF7.GetString(array);
 	}
 
-	/// <summary>
-	/// Builds a lookup key decoded with the code page returned by GetCodePage(0). The result
-	/// depends on flag 7596.
-	/// </summary>
-	public static string GetFilterEntryKey()
-	{
-		byte[] array = default(byte[]);
-		if (Support.StringTable.IsFeatureEnabled(7596))
-		{
-		}
-		else
-		{
-			array = new byte[14];
-			array[0] = 83;
-			array[1] = 0;
-			array[2] = 80;
-			array[3] = 0;
-			array[4] = 65;
-			array[5] = 0;
-			array[6] = 84;
-		}
-		array[7] = 0;
-		array[8] = 73;
-		array[9] = 0;
-		array[10] = 65;
-		array[11] = 0;
-		array[12] = 76;
-		array[13] = 0;
-		return Encoding.GetEncoding(Support.StringTable.GetCodePage(0)).GetString(array);
-	}
-
 	public static void HandleBlockReference(Transaction e, BlockReference z)
 	{
 		ProcessBlockReferenceDirect(e, z);
@@ -159,11 +128,6 @@ public sealed partial class BlockBoundsTool
 		DispatchProxyEntity(e, z);
 	}
 
-	public static void ResetClipState()
-	{
-		RunTeardown();
-	}
-
 	public static void SyncBlockState(Transaction e, BlockReference z)
 	{
 		ExplodeBlock(e, z);
@@ -176,7 +140,7 @@ public sealed partial class BlockBoundsTool
 
 	public static void InitializeContext(ItemSorter e)
 	{
-		PrepareContext(e);
+		CollectEntityItems(e);
 	}
 
 	public static void ClipPolyline2dBoundary(Transaction e, Polyline2d z, SegmentJoiner aa, BlockReference ab = null, BlockReference ac = null)
@@ -197,14 +161,6 @@ public sealed partial class BlockBoundsTool
 	public static void ClipPolylineToExtents(Polyline e, SegmentJoiner z, BlockReference aa = null, BlockReference ab = null)
 	{
 		DrawPolylineInterior(e, z, aa, ab);
-	}
-
-	/// <summary>
-	/// Runs RunStartupSetup, not a release step.
-	/// </summary>
-	public static void ReleaseClipResources()
-	{
-		RunStartupSetup();
 	}
 
 	/// <summary>
@@ -270,7 +226,7 @@ public sealed partial class BlockBoundsTool
 
 	public static void ApplyPolylineFilter(Polyline e, SegmentJoiner z, BlockReference aa = null, BlockReference ab = null)
 	{
-		FilterPolylineSegments(e, z, aa, ab);
+		DrawPolylineWithWidth(e, z, aa, ab);
 	}
 
 	public static void ValidateContext(ItemSorter e)
@@ -444,7 +400,7 @@ public sealed partial class BlockBoundsTool
 
 	public static void DisposeContext(ItemSorter e)
 	{
-		ReleaseContext(e);
+		CollectEntityItems(e);
 	}
 
 	public static void ProcessPolyline2dFilter(Transaction e, Polyline2d z, SegmentJoiner aa, BlockReference ab = null, BlockReference ac = null)
@@ -454,7 +410,7 @@ public sealed partial class BlockBoundsTool
 
 	public static void ProcessPolylineFilter(Polyline e, SegmentJoiner z, BlockReference aa = null, BlockReference ab = null)
 	{
-		TracePolylineSegments(e, z, aa, ab);
+		DrawPolylineWithWidth(e, z, aa, ab);
 	}
 
 	public static void FinalizeContext(ItemSorter e)
@@ -525,11 +481,6 @@ public sealed partial class BlockBoundsTool
 	public static void ClipPolylineRegion(Polyline e, SegmentJoiner z, BlockReference aa = null, BlockReference ab = null)
 	{
 		DrawPolylineWithTransforms(e, z, aa, ab);
-	}
-
-	public static void CleanupCache()
-	{
-		FinalizeSession();
 	}
 
 	public static void RefreshBlockTable(Transaction e, BlockReference z)

@@ -10,7 +10,7 @@ using Drawing.Curves;
 using PointSorting;
 
 namespace BlockTools {
-    [LicenseProvider(typeof(Licensing3.LicenseKeyProvider))]
+    [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
     public sealed partial class BlockBoundsTool {
         /// <summary>
         /// Forwards through ProcessPolyline2dInBlockCore to DrawPolyline2dEdges. The optional
@@ -20,10 +20,7 @@ namespace BlockTools {
             ProcessPolyline2dInBlockCore(transaction, polyline, joiner, outerBlock, innerBlock);
         }
         public static string ReadBlockName(Transaction transaction, BlockReference blockReference) {
-            return ReadBlockNameCore(transaction, blockReference);
-        }
-        public static void ResetCachedState() {
-            ResetCachedStateCore();
+            return GetBlockName(transaction, blockReference);
         }
         public static void ExportPolylineSegments2(Polyline polyline, SegmentJoiner joiner, BlockReference outerBlock = null, BlockReference innerBlock = null) {
             ClipPolylineBoundary(polyline, joiner, outerBlock, innerBlock);
@@ -36,9 +33,6 @@ namespace BlockTools {
         }
         public static void DrawPolylineSegments3(Polyline polyline, SegmentJoiner joiner, BlockReference outerBlock = null, BlockReference innerBlock = null) {
             ProcessPolylineOutline(polyline, joiner, outerBlock, innerBlock);
-        }
-        public static void ResetDrawingState() {
-            RunInitialization();
         }
         public static void ProcessBlockReference2(Transaction transaction, BlockReference blockReference) {
             UpdateBlockReference3(transaction, blockReference);
@@ -428,19 +422,13 @@ namespace BlockTools {
             ClearEntities(items);
         }
         /// <summary>
-        /// Forwards through ReadBlockName to ReadBlockNameCore.
+        /// Forwards through ReadBlockName to GetBlockName.
         /// </summary>
         public static string ReadBlockNameAlt(Transaction transaction, BlockReference blockReference) {
             return ReadBlockName(transaction, blockReference);
         }
         public static void ExportPolyline2dSegments(Transaction transaction, Polyline2d polyline, SegmentJoiner joiner, BlockReference outerBlock = null, BlockReference innerBlock = null) {
             DrawPolyline2dSegments2(transaction, polyline, joiner, outerBlock, innerBlock);
-        }
-        /// <summary>
-        /// Forwards through ResetDrawingState to RunInitialization.
-        /// </summary>
-        public static void ResetDrawingStateAlt() {
-            ResetDrawingState();
         }
         /// <summary>
         /// Opens the block definition read-only inside the caller's transaction and returns its
@@ -624,7 +612,7 @@ namespace BlockTools {
             ProcessProxyEntityRecords(transaction, proxyEntity);
         }
         public static string ReadBlockLabelAlt(Transaction transaction, BlockReference blockReference) {
-            return ReadBlockLabelCore(transaction, blockReference);
+            return GetBlockName(transaction, blockReference);
         }
         public static void FlushEntityCollectionAlt(ItemSorter items) {
             ReleaseDrawingContext(items);
@@ -645,7 +633,7 @@ namespace BlockTools {
             ExplodePolyline2dAll(transaction, polyline, joiner, outerBlock, innerBlock);
         }
         public static void TransformEntityCollection(ItemSorter items) {
-            TransformEntityCollectionCore(items);
+            CollectEntityItems(items);
         }
         public static void ProcessBlockReferenceDirect(Transaction transaction, BlockReference blockReference) {
             // Forwards through ProcessBlockReferenceAlt to ResolveBlockReference.

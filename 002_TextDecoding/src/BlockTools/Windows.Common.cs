@@ -161,11 +161,6 @@ namespace BlockTools
 			TracePolylineOutline(polyline, joiner, block, parentBlock);
 		}
 
-		public static string GetBlockName2(Transaction tr, BlockReference block)
-		{
-			return ReadBlockLabelText(tr, block);
-		}
-
 		public static void ProcessProxyEntity9(Transaction tr, ProxyEntity proxy)
 		{
 			ProcessProxyRecord(tr, proxy);
@@ -424,16 +419,6 @@ namespace BlockTools
 			}
 		}
 
-		public static void InitializeExporter()
-		{
-			ReleaseClipResources();
-		}
-
-		public static void ShutdownExporter()
-		{
-			RunShutdownSequence();
-		}
-
 		public static void ExportPolylineSegments(Polyline polyline, SegmentJoiner joiner, BlockReference block = null, BlockReference parentBlock = null)
 		{
 			DrawPolylineBorder(polyline, joiner, block, parentBlock);
@@ -541,11 +526,6 @@ namespace BlockTools
 		public static void FinishDrawingContext(ItemSorter sorter)
 		{
 			ProcessDatabase(sorter);
-		}
-
-		public static void ResetExporter()
-		{
-			ClearCachedState2();
 		}
 
 		public static void ExportBlockContents(Transaction tr, BlockReference block)

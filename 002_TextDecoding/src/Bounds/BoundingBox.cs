@@ -5,7 +5,7 @@ using Autodesk.AutoCAD.Geometry;
 
 namespace Bounds
 {
-    [System.ComponentModel.LicenseProvider(typeof(Licensing3.LicenseKeyProvider))]
+    [System.ComponentModel.LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
 #region Class
 	public class BoundingBox
 	{
@@ -19,7 +19,7 @@ namespace Bounds
 
 		static BoundingBox()
 		{
-			System.ComponentModel.LicenseManager.Validate(Type.GetTypeFromHandle(Runtime2.TypeHandleResolver.ResolveTypeHandle(33554458)));
+			System.ComponentModel.LicenseManager.Validate(typeof(BoundingBox));
 		}
 
 		/// <summary>
@@ -107,6 +107,18 @@ namespace Bounds
 		{
 			return MaxX - MinX;
 		}
+
+		public double GetHeight() { return Height(); }
+
+		public double GetWidth() { return Width(); }
+
+		/// <summary>The frame's ratio, short side over long side (at most 1), as the paper ratio is given.</summary>
+		public double Measure()
+		{
+			return Math.Min(Width(), Height()) / Math.Max(Width(), Height());
+		}
+
+		public double GetRotation() { return Measure(); }
 
 		#region Point2d
 		public Point2d MaxMinCorner()

@@ -20,7 +20,7 @@ namespace CadLineTools
     /// Changing or removing this attribute changes what that validation checks.
     /// </summary>
     [
-        LicenseProvider(typeof(Licensing3.LicenseKeyProvider))
+        LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))
     ]
     public class CadLineUtilities
     {

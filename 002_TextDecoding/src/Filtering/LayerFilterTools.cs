@@ -6,8 +6,8 @@ namespace Filtering
     /// there. LicenseManager.Validate in the static constructor looks up the provider through a
     /// LicenseProviderAttribute.
     /// </summary>
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing3.LicenseKeyProvider))]
-    public sealed class LayerFilterTools
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ActivationLicenseProvider))]
+    public class LayerFilterTools
     {
 
         /// <summary>
@@ -19,7 +19,7 @@ namespace Filtering
         {
             // The type passed to Validate is resolved at run time from a handle. Validate reads
             // the LicenseProviderAttribute of that type, which need not be this class.
-            global::System.ComponentModel.LicenseManager.Validate(global::System.Type.GetTypeFromHandle(global::Runtime2.TypeHandleResolver.e53w34m968awCm9P85taUZe(33554461)));
+            global::System.ComponentModel.LicenseManager.Validate(typeof(LayerFilterTools));
         }
 
         /// <summary>
@@ -3044,3 +3044,9 @@ namespace Filtering
         }
     }
 }
+
+// The dialog's copies name this class under four other namespaces; each name leads to it.
+namespace LayerFilters { public class LayerFilterTools : global::Filtering.LayerFilterTools { } }
+namespace LayerFiltering { public class LayerFilterTools : global::Filtering.LayerFilterTools { } }
+namespace Filters { public class LayerFilterTools : global::Filtering.LayerFilterTools { } }
+namespace TOca2XAwx5N1A0Lurt { public class LayerFilterTools : global::Filtering.LayerFilterTools { } }

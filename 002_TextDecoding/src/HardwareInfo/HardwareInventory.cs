@@ -10,7 +10,7 @@ namespace HardwareInfo
     /// LicenseManager.Validate in the static constructor looks up this attribute to find the
     /// provider that checks the licence, so removing it changes how the type is validated.
     /// </summary>
-    [LicenseProvider(typeof(Licensing3.LicenseKeyProvider))]
+    [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
     public class HardwareInventory
     {
         /// <summary>

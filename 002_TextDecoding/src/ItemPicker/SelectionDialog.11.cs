@@ -439,27 +439,6 @@ namespace ItemPicker
         {
             this.RunFirstAction2();
         }
-        /// <summary>
-        /// The debugger attribute makes the debugger step over this method.
-        /// </summary>
-        [System.Diagnostics.DebuggerNonUserCode]
-        protected override void Dispose(bool disposing)
-        {
-            // Components are disposed only on an explicit Dispose call, not during finalization.
-            // The finally block makes sure the base form is released even if disposing the
-            // components throws.
-            try
-            {
-                if (disposing && (this.Components != null))
-                {
-                    this.Components.Dispose();
-                }
-            }
-            finally
-            {
-                base.Dispose(disposing);
-            }
-        }
         public void InvokeNinthHandler()
         {
             this.InvokeStartupHook();

@@ -424,15 +424,5 @@ namespace ItemPicker {
         public void ForwardQuaternary() {
             InvokeSecondHandler();
         }
-        /// <summary>
-        /// Runs once, before the first use of the type. If license validation throws, the type
-        /// becomes unusable for the rest of the AppDomain.
-        /// </summary>
-        static SelectionDialog() {
-            System.ComponentModel.LicenseManager.Validate(System.Type.GetTypeFromHandle(Runtime2.TypeHandleResolver.ResolveTypeHandle(33554435)));
-            // EditedEntry starts as an empty string rather than null, so readers can use it
-            // without a null check.
-            EditedEntry = "";
-        }
     }
 }

@@ -48,51 +48,9 @@ namespace ItemPicker
             ExpandEntriesClick(sender, e);
         }
 
-        /// <summary>
-        /// Writes the list back to the shared plot settings, replacing the stored array as a whole,
-        /// and then closes the dialog. ConfirmItemsAndClose and ApplyItemsAndClose do exactly the
-        /// same, so a change to one belongs in all three.
-        /// </summary>
-        public void SaveItemsAndClose(object sender, System.EventArgs e)
-        {
-            // Count - 1 + 1 is simply Count. For example, 4 entries give a 4-slot array with
-            // indexes 0 to 3, and an empty list stores a zero-length array rather than leaving the
-            // old one in place.
-            App.Registry.PlotSettings2.PlotFileList = new string[this.ItemList.Items.Count - 1 + 1];
-            for (int index = 0; index <= this.ItemList.Items.Count - 1; index++)
-            {
-                // Each entry is stored as its ToString text, so whatever object sits in the list
-                // is saved as its displayed string.
-                App.Registry.PlotSettings2.PlotFileList[index] = ItemList.Items[index].ToString();
-            }
-            Close();
-        }
-
         public void HandleMoveUpClick(object sender, EventArgs e)
         {
             OnFlipClick(sender, e);
-        }
-
-        /// <summary>
-        /// Precondition: an entry is selected and it is not the first. With no selection,
-        /// SelectedItem throws on ToString. At index 0 the insert at -1 throws
-        /// ArgumentOutOfRangeException. The button-state methods enable MoveUpButton only when the
-        /// index is above 0.
-        /// </summary>
-        public void MoveSelectedItemUp(object sender, System.EventArgs e)
-        {
-            string item = ItemList.SelectedItem.ToString();
-            int index = ItemList.SelectedIndex;
-            // The remove must come before the insert. Removing first shifts the entries after it
-            // down by one, so inserting at index - 1 places the entry directly above its old
-            // neighbour. For example, the entry at 3 goes to 2, and the one that was at 2 ends up
-            // at 3.
-            ItemList.Items.RemoveAt(index);
-            ItemList.Items.Insert(index - 1, item);
-            // Reselecting the moved entry lets repeated clicks keep moving the same entry up.
-            ItemList.SelectedIndex = index - 1;
-            // Focus goes back to the button so the user can press it again from the keyboard.
-            MoveUpButton.Focus();
         }
 
         public void HandleEditClick(object sender, EventArgs e)
@@ -685,11 +643,6 @@ namespace ItemPicker
         public void HandleValidating(object sender, EventArgs e)
         {
             HandleMergeClick(sender, e);
-        }
-
-        public void RefreshItemStates(object sender, System.EventArgs e)
-        {
-            UpdateItemStates(sender, e);
         }
 
         public void HandleLayoutChanged(object sender, EventArgs e)

@@ -81,7 +81,7 @@ if (Support.StringTable.IsFeatureEnabled(500)) {
             this.SixthButton.TabIndex = 6;
             this.SixthButton.Text = GetSixthButtonText( );
             this.SixthButton.UseVisualStyleBackColor = true;
-            this.SixthButton.Click += new System.EventHandler(this.HandlePreviewClick);
+            this.SixthButton.Click += new System.EventHandler(this.OnLoadStandardScales);
             // FifthButton
             this.FifthButton.Location = new System.Drawing.Point(296, 164);
             this.FifthButton.Name = Support.StringTable.GetCodePage(138);
@@ -89,7 +89,7 @@ if (Support.StringTable.IsFeatureEnabled(500)) {
             this.FifthButton.TabIndex = 5;
             this.FifthButton.Text = GetFifthButtonText4( );
             this.FifthButton.UseVisualStyleBackColor = true;
-            this.FifthButton.Click += new System.EventHandler(this.HandleExportAltClick);
+            this.FifthButton.Click += new System.EventHandler(this.OnRemoveScaleClick);
             // MoveDownButton
             this.MoveDownButton.Location = new System.Drawing.Point(296, 128);
             this.MoveDownButton.Name = Support.StringTable.GetCodePage(164);
@@ -97,7 +97,7 @@ if (Support.StringTable.IsFeatureEnabled(500)) {
             this.MoveDownButton.TabIndex = 4;
             this.MoveDownButton.Text = GetFourthButtonText6( );
             this.MoveDownButton.UseVisualStyleBackColor = true;
-            this.MoveDownButton.Click += new System.EventHandler(this.HandleSaveSettings);
+            this.MoveDownButton.Click += new System.EventHandler(this.OnMoveScaleDownClick);
             // MoveUpButton
             this.MoveUpButton.Location = new System.Drawing.Point(296, 92);
             this.MoveUpButton.Name = Support.StringTable.GetCodePage(190);
@@ -105,7 +105,7 @@ if (Support.StringTable.IsFeatureEnabled(500)) {
             this.MoveUpButton.TabIndex = 3;
             this.MoveUpButton.Text = GetThirdButtonText6( );
             this.MoveUpButton.UseVisualStyleBackColor = true;
-            this.MoveUpButton.Click += new System.EventHandler(this.HandleGroupClick);
+            this.MoveUpButton.Click += new System.EventHandler(this.MoveSelectedItemUp);
             // EditButton
             this.EditButton.Location = new System.Drawing.Point(296, 56);
             this.EditButton.Name = Support.StringTable.GetCodePage(216);
@@ -113,7 +113,7 @@ if (Support.StringTable.IsFeatureEnabled(500)) {
             this.EditButton.TabIndex = 2;
             this.EditButton.Text = GetSecondButtonText6( );
             this.EditButton.UseVisualStyleBackColor = true;
-            this.EditButton.Click += new System.EventHandler(this.HandleResetClick2);
+            this.EditButton.Click += new System.EventHandler(this.OnEditScaleClick);
             // TopButton
             this.TopButton.Location = new System.Drawing.Point(296, 20);
             this.TopButton.Name = Support.StringTable.GetCodePage(242);
@@ -129,7 +129,7 @@ if (Support.StringTable.IsFeatureEnabled(500)) {
             this.wLipumr6gj.TabIndex = 3;
             this.wLipumr6gj.Text = GetHelpButtonText2( );
             this.wLipumr6gj.UseVisualStyleBackColor = true;
-            this.wLipumr6gj.Click += new System.EventHandler(this.HandleLoadClick2);
+            this.wLipumr6gj.Click += new System.EventHandler(ShowHelp);
             // CancelButton
             this.CancelButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.CancelButton.Location = new System.Drawing.Point(238, 301);
@@ -138,7 +138,7 @@ if (Support.StringTable.IsFeatureEnabled(500)) {
             this.CancelButton.TabIndex = 2;
             this.CancelButton.Text = GetDismissButtonText3( );
             this.CancelButton.UseVisualStyleBackColor = true;
-            this.CancelButton.Click += new System.EventHandler(this.HandleExtendClick);
+            this.CancelButton.Click += new System.EventHandler(this.OnCloseClick);
             // OkButton
             this.OkButton.Location = new System.Drawing.Point(137, 301);
             this.OkButton.Name = Support.StringTable.GetCodePage(320);
@@ -146,7 +146,7 @@ if (Support.StringTable.IsFeatureEnabled(500)) {
             this.OkButton.TabIndex = 1;
             this.OkButton.Text = GetOkButtonText2( );
             this.OkButton.UseVisualStyleBackColor = true;
-            this.OkButton.Click += new System.EventHandler(this.HandleOkClick);
+            this.OkButton.Click += new System.EventHandler(this.SaveItemsAndClose);
             // SelectionDialog
             this.AcceptButton = this.OkButton;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
@@ -163,7 +163,7 @@ if (Support.StringTable.IsFeatureEnabled(500)) {
             this.Name = Support.StringTable.GetCodePage(346);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = GetFormTitle6( );
-            this.Load += new System.EventHandler(this.ForwardClick02);
+            this.Load += new System.EventHandler(this.OnResetScalesClick);
             this.nompyDRELK.ResumeLayout(false);
             this.nompyDRELK.PerformLayout();
             this.ResumeLayout(false);
@@ -685,7 +685,7 @@ if (Support.StringTable.IsFeatureEnabled(544)) {
         }
         
         public void ReleaseResources() {
-            aQUERP9yB8();
+            Dispose();
         }
     }
 }

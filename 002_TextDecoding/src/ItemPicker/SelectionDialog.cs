@@ -14,12 +14,11 @@ using Autodesk.AutoCAD.Colors;
 using Autodesk.AutoCAD.Windows;
 using App.Licensing2;
 using App.Registry;
-using Licensing3;
 using Support;
 
 namespace ItemPicker
 {
-    [LicenseProvider(typeof(LicenseKeyProvider))]
+    [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
     public partial class SelectionDialog : Form
     {
         /// <summary>
@@ -40,20 +39,21 @@ namespace ItemPicker
         public System.Windows.Forms.Button EditButton;
         public System.ComponentModel.Container Components;
         public System.Windows.Forms.Button SeventhButton;
+        // The layouts name ButtonGroup and SeventhButton (the Help button) nompyDRELK and wLipumr6gj.
+        private System.Windows.Forms.GroupBox nompyDRELK { get => ButtonGroup; set => ButtonGroup = value; }
+        private System.Windows.Forms.Button wLipumr6gj { get => SeventhButton; set => SeventhButton = value; }
 
-        /// <summary>
-        /// The numbered On…CommandClick methods only forward to another handler with the same
-        /// sender and arguments. Some forward to another numbered method, so follow the chain
-        /// before renaming or removing one.
-        /// </summary>
-        public void OnFirstCommandClick(object e, EventArgs z)
+        public SelectionDialog()
         {
-            ClearSelectionAgainClick(e, z);
+            InitializeComponent4();
         }
 
-        public void OnSecondCommandClick(object e, EventArgs z)
+        /// <summary>
+        /// Opens the plug-in's help, the same document as the batch-plot dialog's Help.
+        /// </summary>
+        public static void ShowHelp(object e, EventArgs z)
         {
-            HandleClearClick(e, z);
+            System.Diagnostics.Process.Start(HelpSupport.HelpLocator.GetHelpFolder() + StringTable.GetCodePage(1214));
         }
 
         /// <summary>
@@ -103,7 +103,7 @@ namespace ItemPicker
 
         public void OnRefreshScalesClick(object e, EventArgs z)
         {
-            OnAfterCloseClick(e, z);
+            OnAddScaleClick(e, z);
         }
 
         /// <summary>
@@ -281,31 +281,6 @@ namespace ItemPicker
             return Encoding.UTF32.GetString(workingBytes);
         }
 
-        public void OnThirdCommandClick(object e, EventArgs z)
-        {
-            OnPreviewClick(e, z);
-        }
-
-        public void OnFourthCommandClick(object e, EventArgs z)
-        {
-            ForwardClick01(e, z);
-        }
-
-        public void OnFifthCommandClick(object e, EventArgs z)
-        {
-            ForwardClick02(e, z);
-        }
-
-        public void OnSixthCommandClick(object e, EventArgs z)
-        {
-            HandlePasteClick(e, z);
-        }
-
-        public void OnSeventhCommandClick(object e, EventArgs z)
-        {
-            OnEightyThirdCommandClick(e, z);
-        }
-
         /// <summary>
         /// The steps must run in this order: clear, refill, refresh item states, then select the
         /// first entry. If PlotSettings2.PlotFileList is empty, setting SelectedIndex to 0 throws
@@ -319,26 +294,6 @@ namespace ItemPicker
             ItemList.SelectedIndex = 0;
         }
 
-        public void OnEighthCommandClick(object e, EventArgs z)
-        {
-            OnPasteClick(e, z);
-        }
-
-        public void OnNinthCommandClick(object e, EventArgs z)
-        {
-            RenameEntryClick(e, z);
-        }
-
-        public void OnTenthCommandClick(object e, EventArgs z)
-        {
-            MoveItemUpFromShortcut(e, z);
-        }
-
-        public void OnEleventhCommandClick(object e, EventArgs z)
-        {
-            ForwardClick23(e, z);
-        }
-
         /// <summary>
         /// This has the same body as OnResetScalesClick and OnResetScalesAltClick. Keep all three
         /// in step if defaults loading changes.
@@ -349,116 +304,6 @@ namespace ItemPicker
             ItemList.Items.AddRange(PlotSettings2.PlotFileList);
             RefreshItemStates(e, z);
             ItemList.SelectedIndex = 0;
-        }
-
-        public void OnTwelfthCommandClick(object e, EventArgs z)
-        {
-            OnTwentySixthCommandClick(e, z);
-        }
-
-        public void OnThirteenthCommandClick(object e, EventArgs z)
-        {
-            OnSixtySecondCommandClick(e, z);
-        }
-
-        public void OnFourteenthCommandClick(object e, EventArgs z)
-        {
-            OnEightyFirstCommandClick(e, z);
-        }
-
-        public void OnFifteenthCommandClick(object e, EventArgs z)
-        {
-            HandleZoomClick(e, z);
-        }
-
-        public void OnSixteenthCommandClick(object e, EventArgs z)
-        {
-            OnDoubleClick(e, z);
-        }
-
-        public void OnSeventeenthCommandClick(object e, EventArgs z)
-        {
-            HandleSortClick2(e, z);
-        }
-
-        public void OnEighteenthCommandClick(object e, EventArgs z)
-        {
-            OnCloseClick2(e, z);
-        }
-
-        public void OnNineteenthCommandClick(object e, EventArgs z)
-        {
-            HandleAcceptClick(e, z);
-        }
-
-        public void OnTwentiethCommandClick(object e, EventArgs z)
-        {
-            OnSubItemClick(e, z);
-        }
-
-        public void OnTwentyFirstCommandClick(object e, EventArgs z)
-        {
-            SelectAllClick(e, z);
-        }
-
-        public void OnTwentySecondCommandClick(object e, EventArgs z)
-        {
-            ForwardClick03(e, z);
-        }
-
-        public void OnTwentyThirdCommandClick(object e, EventArgs z)
-        {
-            HandleLogClick(e, z);
-        }
-
-        public void OnTwentyFourthCommandClick(object e, EventArgs z)
-        {
-            HandleFormResize(e, z);
-        }
-
-        public void OnTwentyFifthCommandClick(object e, EventArgs z)
-        {
-            FilterAgainClick(e, z);
-        }
-
-        public void OnTwentySixthCommandClick(object e, EventArgs z)
-        {
-            ForwardClick04(e, z);
-        }
-
-        public void OnTwentySeventhCommandClick(object e, EventArgs z)
-        {
-            HandleMoveBottomClick(e, z);
-        }
-
-        public void OnTwentyEighthCommandClick(object e, EventArgs z)
-        {
-            OnFifteenthCommandClick(e, z);
-        }
-
-        public void OnTwentyNinthCommandClick(object e, EventArgs z)
-        {
-            HandleToggleClick(e, z);
-        }
-
-        public void OnThirtiethCommandClick(object e, EventArgs z)
-        {
-            HandleAddClick2(e, z);
-        }
-
-        public void OnThirtyFirstCommandClick(object e, EventArgs z)
-        {
-            HandleResizeClick(e, z);
-        }
-
-        public void OnThirtySecondCommandClick(object e, EventArgs z)
-        {
-            OnRowUpClick(e, z);
-        }
-
-        public void OnThirtyThirdCommandClick(object e, EventArgs z)
-        {
-            OnStepNineClick(e, z);
         }
 
         /// <summary>
@@ -478,38 +323,8 @@ namespace ItemPicker
             MoveDownButton.Focus();
         }
 
-        public void OnThirtyFourthCommandClick(object e, EventArgs z)
-        {
-            ReapplyEntriesClick(e, z);
-        }
-
-        public void OnThirtyFifthCommandClick(object e, EventArgs z)
-        {
-            HandleDeselectClick(e, z);
-        }
-
         public void OnEmptyHandlerA(object e, EventArgs z)
         {
-        }
-
-        public void OnThirtySixthCommandClick(object e, EventArgs z)
-        {
-            HandleTestClick2(e, z);
-        }
-
-        public void OnThirtySeventhCommandClick(object e, EventArgs z)
-        {
-            ShowGridClick(e, z);
-        }
-
-        public void OnThirtyEighthCommandClick(object e, EventArgs z)
-        {
-            OnSixteenthCommandClick(e, z);
-        }
-
-        public void OnThirtyNinthCommandClick(object e, EventArgs z)
-        {
-            HandleSplitClick(e, z);
         }
 
         /// <summary>
@@ -544,26 +359,6 @@ namespace ItemPicker
             return Encoding.GetEncoding(StringTable.GetCodePage(0)).GetString(workingBytes);
         }
 
-        public void OnFortiethCommandClick(object e, EventArgs z)
-        {
-            HandleSortDescendingClick(e, z);
-        }
-
-        public void OnFortyFirstCommandClick(object e, EventArgs z)
-        {
-            HandleRedoClick(e, z);
-        }
-
-        public void OnFortySecondCommandClick(object e, EventArgs z)
-        {
-            TrimEntriesClick(e, z);
-        }
-
-        public void OnFortyThirdCommandClick(object e, EventArgs z)
-        {
-            HandleSaveClick(e, z);
-        }
-
         /// <summary>
         /// This is the third copy of the reset sequence. The same order and the same empty-list
         /// rule apply.
@@ -574,86 +369,6 @@ namespace ItemPicker
             ItemList.Items.AddRange(PlotSettings2.PlotFileList);
             RefreshItemStates(e, z);
             ItemList.SelectedIndex = 0;
-        }
-
-        public void OnFortyFourthCommandClick(object e, EventArgs z)
-        {
-            HandleFilterRelay(e, z);
-        }
-
-        public void OnFortyFifthCommandClick(object e, EventArgs z)
-        {
-            HandleAddItemClick(e, z);
-        }
-
-        public void OnFortySixthCommandClick(object e, EventArgs z)
-        {
-            ForwardClick11(e, z);
-        }
-
-        public void OnFortySeventhCommandClick(object e, EventArgs z)
-        {
-            HandleShowAllClick(e, z);
-        }
-
-        public void OnFortyEighthCommandClick(object e, EventArgs z)
-        {
-            OnFourteenthCommandClick(e, z);
-        }
-
-        public void OnFortyNinthCommandClick(object e, EventArgs z)
-        {
-            OnKeyPressClick(e, z);
-        }
-
-        public void OnFiftiethCommandClick(object e, EventArgs z)
-        {
-            ApplyDefaultsClick(e, z);
-        }
-
-        public void OnFiftyFirstCommandClick(object e, EventArgs z)
-        {
-            HandlePreviewClick2(e, z);
-        }
-
-        public void OnFiftySecondCommandClick(object e, EventArgs z)
-        {
-            SearchEntriesClick(e, z);
-        }
-
-        public void OnFiftyThirdCommandClick(object e, EventArgs z)
-        {
-            HandleCopyClick3(e, z);
-        }
-
-        public void OnFiftyFourthCommandClick(object e, EventArgs z)
-        {
-            OnExportClick(e, z);
-        }
-
-        public void OnFiftyFifthCommandClick(object e, EventArgs z)
-        {
-            HandleDeleteClick2(e, z);
-        }
-
-        public void OnFiftySixthCommandClick(object e, EventArgs z)
-        {
-            HandleUnlockClick(e, z);
-        }
-
-        public void OnFiftySeventhCommandClick(object e, EventArgs z)
-        {
-            HandleHelpClick2(e, z);
-        }
-
-        public void OnFiftyEighthCommandClick(object e, EventArgs z)
-        {
-            SortEntriesClick(e, z);
-        }
-
-        public void OnFiftyNinthCommandClick(object e, EventArgs z)
-        {
-            HandleDuplicateClick2(e, z);
         }
 
         /// <summary>
@@ -678,104 +393,9 @@ namespace ItemPicker
             FifthButton.Focus();
         }
 
-        public void OnSixtiethCommandClick(object e, EventArgs z)
-        {
-            OnSeventyNinthCommandClick(e, z);
-        }
-
-        public void OnSixtyFirstCommandClick(object e, EventArgs z)
-        {
-            HandleListSelectionChangedAlt(e, z);
-        }
-
-        public void OnSixtySecondCommandClick(object e, EventArgs z)
-        {
-            HandleHistoryClick(e, z);
-        }
-
-        public void OnSixtyThirdCommandClick(object e, EventArgs z)
-        {
-            ForwardClick15(e, z);
-        }
-
-        public void OnSixtyFourthCommandClick(object e, EventArgs z)
-        {
-            HandlePasteClick2(e, z);
-        }
-
-        public void OnSixtyFifthCommandClick(object e, EventArgs z)
-        {
-            HandleBackupClick(e, z);
-        }
-
-        public void OnSixtySixthCommandClick(object e, EventArgs z)
-        {
-            MoveItemDownFromShortcut(e, z);
-        }
-
-        public void OnSixtySeventhCommandClick(object e, EventArgs z)
-        {
-            OnRotateClick(e, z);
-        }
-
-        public void OnSixtyEighthCommandClick(object e, EventArgs z)
-        {
-            ExportSelectionClick(e, z);
-        }
-
-        public void OnSixtyNinthCommandClick(object e, EventArgs z)
-        {
-            HandleUndoClick2(e, z);
-        }
-
-        public void OnSeventiethCommandClick(object e, EventArgs z)
-        {
-            OnResizeClick(e, z);
-        }
-
-        public void OnSeventyFirstCommandClick(object e, EventArgs z)
-        {
-            OnAppearanceChangedClick(e, z);
-        }
-
-        public void OnSeventySecondCommandClick(object e, EventArgs z)
-        {
-            ForwardClick06(e, z);
-        }
-
-        public void OnSeventyThirdCommandClick(object e, EventArgs z)
-        {
-            OnStepTwelveClick(e, z);
-        }
-
-        public void OnSeventyFourthCommandClick(object e, EventArgs z)
-        {
-            ForwardClick05(e, z);
-        }
-
-        public void OnSeventyFifthCommandClick(object e, EventArgs z)
-        {
-            HandleNewClick(e, z);
-        }
-
         public void OnCloseClick(object e, EventArgs z)
         {
             Close();
-        }
-
-        public void OnSeventySixthCommandClick(object e, EventArgs z)
-        {
-            OnEighteenthCommandClick(e, z);
-        }
-
-        public void OnSeventySeventhCommandClick(object e, EventArgs z)
-        {
-            HandleRestoreClick(e, z);
-        }
-
-        public void OnSeventyEighthCommandClick(object e, EventArgs z)
-        {
-            HandleContextPaste(e, z);
         }
 
         /// <summary>
@@ -832,28 +452,8 @@ namespace ItemPicker
             return Encoding.GetEncoding(StringTable.GetCodePage(18)).GetString(workingBytes);
         }
 
-        public void OnSeventyNinthCommandClick(object e, EventArgs z)
-        {
-            MarkEntriesClick(e, z);
-        }
-
         public void OnEmptyHandlerB(object e, EventArgs z)
         {
-        }
-
-        public void OnEightiethCommandClick(object e, EventArgs z)
-        {
-            HandleValidating(e, z);
-        }
-
-        public void OnEightyFirstCommandClick(object e, EventArgs z)
-        {
-            ExportEntriesClick(e, z);
-        }
-
-        public void OnEightySecondCommandClick(object e, EventArgs z)
-        {
-            ForwardClick13(e, z);
         }
 
         /// <summary>
@@ -870,26 +470,6 @@ namespace ItemPicker
             MoveDownButton.Focus();
         }
 
-        public void OnEightyThirdCommandClick(object e, EventArgs z)
-        {
-            HandleImportClick2(e, z);
-        }
-
-        public void OnEightyFourthCommandClick(object e, EventArgs z)
-        {
-            OnDisposedClick(e, z);
-        }
-
-        public void OnEightyFifthCommandClick(object e, EventArgs z)
-        {
-            ForwardClick07(e, z);
-        }
-
-        public void OnEightySixthCommandClick(object e, EventArgs z)
-        {
-            DeleteEntryClick(e, z);
-        }
-
         /// <summary>
         /// This is a third copy of the move-down body, with the same precondition.
         /// </summary>
@@ -901,11 +481,6 @@ namespace ItemPicker
             ItemList.Items.Insert(prevIndex + 1, prevStr);
             ItemList.SelectedIndex = prevIndex + 1;
             MoveDownButton.Focus();
-        }
-
-        public void OnEightySeventhCommandClick(object e, EventArgs z)
-        {
-            OnStepElevenClick(e, z);
         }
 
         /// <summary>
@@ -956,29 +531,84 @@ namespace ItemPicker
             return Encoding.UTF7.GetString(workingBytes);
         }
 
-        public void OnEightyEighthCommandClick(object e, EventArgs z)
+        public void RefreshItemStates(object sender, System.EventArgs e)
         {
-            OnSeventySeventhCommandClick(e, z);
+            OnUpdateButtonStatesAlt(sender, e);
         }
 
-        public void OnEightyNinthCommandClick(object e, EventArgs z)
+        /// <summary>
+        /// Precondition: an entry is selected and it is not the first. With no selection,
+        /// SelectedItem throws on ToString. At index 0 the insert at -1 throws
+        /// ArgumentOutOfRangeException. The button-state methods enable MoveUpButton only when the
+        /// index is above 0.
+        /// </summary>
+        public void MoveSelectedItemUp(object sender, System.EventArgs e)
         {
-            CopyEntriesClick(e, z);
+            string item = ItemList.SelectedItem.ToString();
+            int index = ItemList.SelectedIndex;
+            // The remove must come before the insert. Removing first shifts the entries after it
+            // down by one, so inserting at index - 1 places the entry directly above its old
+            // neighbour. For example, the entry at 3 goes to 2, and the one that was at 2 ends up
+            // at 3.
+            ItemList.Items.RemoveAt(index);
+            ItemList.Items.Insert(index - 1, item);
+            // Reselecting the moved entry lets repeated clicks keep moving the same entry up.
+            ItemList.SelectedIndex = index - 1;
+            // Focus goes back to the button so the user can press it again from the keyboard.
+            MoveUpButton.Focus();
         }
 
-        public void OnNinetiethCommandClick(object e, EventArgs z)
+        /// <summary>
+        /// Writes the list back to the shared plot settings, replacing the stored array as a whole,
+        /// and then closes the dialog. ConfirmItemsAndClose and ApplyItemsAndClose do exactly the
+        /// same, so a change to one belongs in all three.
+        /// </summary>
+        public void SaveItemsAndClose(object sender, System.EventArgs e)
         {
-            HandlePauseClick(e, z);
+            // Count - 1 + 1 is simply Count. For example, 4 entries give a 4-slot array with
+            // indexes 0 to 3, and an empty list stores a zero-length array rather than leaving the
+            // old one in place.
+            App.Registry.PlotSettings2.PlotFileList = new string[this.ItemList.Items.Count - 1 + 1];
+            for (int index = 0; index <= this.ItemList.Items.Count - 1; index++)
+            {
+                // Each entry is stored as its ToString text, so whatever object sits in the list
+                // is saved as its displayed string.
+                App.Registry.PlotSettings2.PlotFileList[index] = ItemList.Items[index].ToString();
+            }
+            Close();
         }
 
-        public void OnNinetyFirstCommandClick(object e, EventArgs z)
+        /// <summary>
+        /// The debugger attribute makes the debugger step over this method.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode]
+        protected override void Dispose(bool disposing)
         {
-            OnPaintClick(e, z);
+            // Components are disposed only on an explicit Dispose call, not during finalization.
+            // The finally block makes sure the base form is released even if disposing the
+            // components throws.
+            try
+            {
+                if (disposing && (this.Components != null))
+                {
+                    this.Components.Dispose();
+                }
+            }
+            finally
+            {
+                base.Dispose(disposing);
+            }
         }
 
-        public void OnNinetySecondCommandClick(object e, EventArgs z)
-        {
-            OnBeforeCloseClick(e, z);
+        /// <summary>
+        /// Runs once, before the first use of the type. If license validation throws, the type
+        /// becomes unusable for the rest of the AppDomain.
+        /// </summary>
+        static SelectionDialog() {
+            System.ComponentModel.LicenseManager.Validate(typeof(SelectionDialog));
+            // EditedEntry starts as an empty string rather than null, so readers can use it
+            // without a null check.
+            EditedEntry = "";
         }
     }
 }

@@ -10,7 +10,7 @@ namespace Licensing
     /// constructor below. Changing or removing this attribute changes whether the class can load at
     /// all.
     /// </summary>
-    [System.ComponentModel.LicenseProvider(typeof(Licensing3.LicenseKeyProvider))]
+    [System.ComponentModel.LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
     public class LicenseKeyGenerator
     {
         /// <summary>

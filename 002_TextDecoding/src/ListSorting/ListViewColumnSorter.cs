@@ -14,7 +14,7 @@ using acadApp = Autodesk.AutoCAD.ApplicationServices.Application;
 
 namespace ListSorting
 {
-	[global::System.ComponentModel.LicenseProvider(typeof(global::Licensing3.LicenseKeyProvider))]
+	[global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
 	public class ListViewColumnSorter : IComparer
 	{
 		public int SortColumn;

@@ -4,7 +4,7 @@ using System.ComponentModel;
 
 namespace ListViewReordering
 {
-    [LicenseProvider(typeof(Licensing3.LicenseKeyProvider))]
+    [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
     public class ListViewItemMover
     {
 		public static void RelayToTrimSelectionA(ListView e)
@@ -1803,6 +1803,15 @@ namespace ListViewReordering
 			RelayToRemoveSelectionCJ(e);
 		}
 
+		// The batch-plot dialog's copies call the file list's move up under these names.
+		public static void RestoreOrder(ListView e) { RelayToTrimSelectionL(e); }
+		public static void ShiftSelectionDown(ListView e) { RelayToTrimSelectionL(e); }
+		public static void KAb39UTXteg(ListView e) { RelayToTrimSelectionL(e); }
+		public static void RestoreItemOrder(ListView e) { RelayToTrimSelectionL(e); }
+		public static void Reorder(ListView e) { RelayToTrimSelectionL(e); }
+		public static void MoveSelectionUp(ListView e) { RelayToTrimSelectionL(e); }
+		public static void Attach(ListView e) { RelayToTrimSelectionL(e); }
+
 		/// <summary>
 		/// The static constructor runs once, before the first use of any member of this class. If
 		/// LicenseManager.Validate throws, the type fails to initialise and none of these helpers
@@ -1810,7 +1819,7 @@ namespace ListViewReordering
 		/// </summary>
 		static ListViewItemMover()
 		{
-			LicenseManager.Validate(Type.GetTypeFromHandle(Runtime2.TypeHandleResolver.ResolveTypeHandle(33554439)));
+			LicenseManager.Validate(typeof(ListViewItemMover));
 		}
     }
 }

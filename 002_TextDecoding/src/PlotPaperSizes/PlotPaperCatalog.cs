@@ -23,7 +23,7 @@ namespace PlotPaperSizes
     /// Each family of Route methods is a chain of plain forwards that ends in one working method,
     /// which is named on the first route of each family.
     /// </summary>
-    [LicenseProvider(typeof(Licensing3.LicenseKeyProvider))]
+    [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
     public class PlotPaperCatalog
     {
         /// <summary>
@@ -2629,6 +2629,17 @@ namespace PlotPaperSizes
             /// come from one list read.
             /// </summary>
             public string LocaleName;
+            // The dialog's copies read the two names under these names too.
+            public string MediaName => CanonicalName;
+            public string CanonicalMediaName => CanonicalName;
+            public string Category => CanonicalName;
+            public string Id => CanonicalName;
+            public string Key => CanonicalName;
+            public string WEbCx2kYQv5 => CanonicalName;
+            public string Name => LocaleName;
+            public string DisplayName => LocaleName;
+            public string LocalName => LocaleName;
+            public string S1VCxvKULpK => LocaleName;
 
             /// <summary>
             /// Checks the licence for this struct type on its own, separately from the check in the

@@ -79,17 +79,15 @@ public partial class ItemSorter
         return matches;
     }
 
-    public bool CanJoinRow(Box item) { return CheckRowJoin(item); }
+    public bool CanJoinRow(Box item) { return MatchesSnapSettings(item); }
 
-    public bool CanJoinColumn(Box item) { return CheckColumnJoin(item); }
+    public bool CanJoinColumn(Box item) { return MatchesSnapSettings(item); }
 
-    public void HandleItem(Box item) { ProcessItem(item); }
+    public void HandleItem(Box item) { TryAddItem(item); }
 
     public void SortByMode(bool option, bool primaryAscending, bool secondaryAscending) { SortDispatchMode(option, primaryAscending, secondaryAscending); }
 
-    public void ResetOrder() { RestoreOrder(); }
-
-    public void AddItem(Box item) { AddToItems(item); }
+    public void AddItem(Box item) { TryAddItem(item); }
 
     /// <summary>
     /// This mirrors SortRowsByX with the axes swapped. It groups rows by Y, using 0.8 of the first
@@ -125,9 +123,7 @@ public partial class ItemSorter
         if (!ascendingX) { Array.Reverse(Items, groupStart, (LastIndex - groupStart) + 1); }
     }
 
-    public void PrepareItems() { NormalizeItems(); }
-
-    public bool CanMergeItem(Box item) { return CheckMerge(item); }
+    public bool CanMergeItem(Box item) { return MatchesSnapSettings(item); }
 
     /// <summary>
     /// Drops items whose width and height are both below the largest side of any item divided by
@@ -177,15 +173,11 @@ public partial class ItemSorter
         return matches;
     }
 
-    public void Compact() { CompactItems(); }
-
     public void SortGroups(bool option, bool primaryAscending, bool secondaryAscending) { ApplyDirectionalSort(option, primaryAscending, secondaryAscending); }
 
-    public bool IsEligible(Box item) { return CheckEligible(item); }
+    public bool IsEligible(Box item) { return MatchesSnapSettings(item); }
 
-    public void Reindex() { ReindexItems(); }
-
-    public void DropAt(int index) { DropItemAt(index); }
+    public void DropAt(int index) { RemoveAt(index); }
 
     /// <summary>
     /// Removes whichever item ExtentComparer places last. The array order stays sorted afterwards.
@@ -198,13 +190,13 @@ public partial class ItemSorter
         RemoveItemAt(LastIndex);
     }
 
-    public void ArrangeRows(bool primaryAscending, bool secondaryAscending) { ArrangeRowsCore(primaryAscending, secondaryAscending); }
+    public void ArrangeRows(bool primaryAscending, bool secondaryAscending) { SortRowsByX(primaryAscending, secondaryAscending); }
 
-    public void ArrangeColumns(bool primaryAscending, bool secondaryAscending) { ArrangeColumnsCore(primaryAscending, secondaryAscending); }
+    public void ArrangeColumns(bool primaryAscending, bool secondaryAscending) { SortColumnsByY(primaryAscending, secondaryAscending); }
 
-    public void ArrangeAll(bool option, bool primaryAscending, bool secondaryAscending) { ArrangeAllCore(option, primaryAscending, secondaryAscending); }
+    public void ArrangeAll(bool option, bool primaryAscending, bool secondaryAscending) { DispatchSort(option, primaryAscending, secondaryAscending); }
 
-    public bool HasNeighbor(Box item) { return CheckNeighbor(item); }
+    public bool HasNeighbor(Box item) { return MatchesSnapSettings(item); }
 
     public void SortAndTrimEnd()
     {
@@ -216,9 +208,7 @@ public partial class ItemSorter
 
     public void OrderRows(bool primaryAscending, bool secondaryAscending) { SortRowsByOptions(primaryAscending, secondaryAscending); }
 
-    public void Flush() { FlushItems(); }
-
-    public void OrderColumns(bool primaryAscending, bool secondaryAscending) { OrderColumnsCore(primaryAscending, secondaryAscending); }
+    public void OrderColumns(bool primaryAscending, bool secondaryAscending) { SortColumnsByY(primaryAscending, secondaryAscending); }
 
     public void SortRowsByXGuarded(bool ascendingX, bool ascendingY)
     {
@@ -251,13 +241,7 @@ public partial class ItemSorter
 
     public void Append(Box item) { AddItem(item); }
 
-    public void Recalculate() { RecalculateItems(); }
-
-    public void Rebuild() { RebuildItems(); }
-
-    public bool Contains(Box item) { return ContainsItem(item); }
-
-    public void PrepareAll() { PrepareItems(); }
+    public bool Contains(Box item) { return MatchesSnapSettings(item); }
 
     public bool IsWithinRange(Box item)
     {
@@ -277,7 +261,7 @@ public partial class ItemSorter
         return matches;
     }
 
-    public void OrderGroups(bool option, bool primaryAscending, bool secondaryAscending) { OrderGroupsCore(option, primaryAscending, secondaryAscending); }
+    public void OrderGroups(bool option, bool primaryAscending, bool secondaryAscending) { DispatchSort(option, primaryAscending, secondaryAscending); }
 
     /// <summary>
     /// Removes one item by shifting the later items down one place and shrinking the array to the
@@ -294,11 +278,9 @@ public partial class ItemSorter
         Array.Resize(ref Items, LastIndex + 1);
     }
 
-    public void SortBands(bool option, bool primaryAscending, bool secondaryAscending) { SortBandsCore(option, primaryAscending, secondaryAscending); }
+    public void SortBands(bool option, bool primaryAscending, bool secondaryAscending) { DispatchSort(option, primaryAscending, secondaryAscending); }
 
-    public void SortLanes(bool primaryAscending, bool secondaryAscending) { SortLanesCore(primaryAscending, secondaryAscending); }
-
-    public void Refresh() { ClearSelection(); }
+    public void SortLanes(bool primaryAscending, bool secondaryAscending) { SortRowsByX(primaryAscending, secondaryAscending); }
 
     public void DeleteAt(int index) { RemoveItemsFrom(index); }
 
@@ -311,17 +293,17 @@ public partial class ItemSorter
 
     public void SortCells(bool primaryAscending, bool secondaryAscending) { SortRowsWithOptions(primaryAscending, secondaryAscending); }
 
-    public void OrderCells(bool option, bool primaryAscending, bool secondaryAscending) { OrderCellsCore(option, primaryAscending, secondaryAscending); }
+    public void OrderCells(bool option, bool primaryAscending, bool secondaryAscending) { DispatchSort(option, primaryAscending, secondaryAscending); }
 
-    public bool Accepts(Box item) { return CheckAccepts(item); }
+    public bool Accepts(Box item) { return TryAddItem(item); }
 
     /// <summary>
-    /// byColumns selects column ordering and otherwise rows are ordered. The two direction flags
-    /// pass through unchanged.
+    /// byColumns true orders the frames row by row (SortColumnsByY), false column by column. The
+    /// two direction flags pass through unchanged.
     /// </summary>
     public void DispatchSort2(bool byColumns, bool primaryAscending, bool secondaryAscending)
     {
-        if (byColumns) { SortColumnsOnly(primaryAscending, secondaryAscending); }
+        if (byColumns) { SortColumnsByY(primaryAscending, secondaryAscending); }
         else { SortRowsOnly(primaryAscending, secondaryAscending); }
     }
 
@@ -329,11 +311,9 @@ public partial class ItemSorter
 
     public void ApplySortOrder(bool primaryAscending, bool secondaryAscending) { ApplyOrdering(primaryAscending, secondaryAscending); }
 
-    public bool IsMatch(Box item) { return CheckMatch(item); }
+    public bool IsMatch(Box item) { return MatchesSnapSettings(item); }
 
-    public void SortBounds() { SortBoundsCore(); }
-
-    public void Finish() { ClearAll(); }
+    public void SortBounds() { Sort(); }
 
     public void Resort() { SortBounds(); }
 
@@ -356,51 +336,45 @@ public partial class ItemSorter
         }
     }
 
-    public bool IsCandidate(Box item) { return CheckCandidate(item); }
+    public bool IsCandidate(Box item) { return MatchesSnapSettings(item); }
 
     public void Prune() { PruneItems(); }
 
-    public void ArrangeRowsInPlace(bool primaryAscending, bool secondaryAscending) { ArrangeRowsInPlaceCore(primaryAscending, secondaryAscending); }
+    public void ArrangeRowsInPlace(bool primaryAscending, bool secondaryAscending) { SortRowsByX(primaryAscending, secondaryAscending); }
 
-    public void Normalize() { RefreshState(); }
+    public void SortAllLanes(bool option, bool primaryAscending, bool secondaryAscending) { DispatchSort(option, primaryAscending, secondaryAscending); }
 
-    public void Compose() { FlushPending(); }
-
-    public void SortAllLanes(bool option, bool primaryAscending, bool secondaryAscending) { SortAllLanesCore(option, primaryAscending, secondaryAscending); }
-
-    public void SortHorizontal(bool primaryAscending, bool secondaryAscending) { SortHorizontalCore(primaryAscending, secondaryAscending); }
+    public void SortHorizontal(bool primaryAscending, bool secondaryAscending) { SortRowsByX(primaryAscending, secondaryAscending); }
 
     public void SortVertical(bool primaryAscending, bool secondaryAscending) { SortRowsEntry(primaryAscending, secondaryAscending); }
 
-    public bool IsInBounds(Box item) { return CheckInBounds(item); }
+    public bool IsInBounds(Box item) { return MatchesSnapSettings(item); }
 
-    public bool IsOverlapping(Box item) { return CheckOverlap(item); }
-
-    public void ResetItems() { ResetItemsCore(); }
+    public bool IsOverlapping(Box item) { return MatchesSnapSettings(item); }
 
     public void DispatchOrder(bool byColumns, bool primaryAscending, bool secondaryAscending)
     {
-        if (byColumns) { SortColumnsOnly(primaryAscending, secondaryAscending); }
+        if (byColumns) { SortColumnsByY(primaryAscending, secondaryAscending); }
         else { SortRowsOnly(primaryAscending, secondaryAscending); }
     }
 
-    public void SortWithFlags2(bool option, bool primaryAscending, bool secondaryAscending) { SortWithFlagsCore(option, primaryAscending, secondaryAscending); }
+    public void SortWithFlags2(bool option, bool primaryAscending, bool secondaryAscending) { DispatchSort(option, primaryAscending, secondaryAscending); }
 
-    public void TruncateTo(int index) { TruncateItems(index); }
+    public void TruncateTo(int index) { RemoveAt(index); }
 
-    public void SortLastPass() { ClearQueue(); }
+    public void SortLastPass() { Sort(); }
 
-    public bool IsOutside(Box item) { return CheckOutside(item); }
+    public bool IsOutside(Box item) { return MatchesSnapSettings(item); }
 
-    public void SortAndMerge(bool option, bool primaryAscending, bool secondaryAscending) { SortAndMergeCore(option, primaryAscending, secondaryAscending); }
+    public void SortAndMerge(bool option, bool primaryAscending, bool secondaryAscending) { DispatchSort(option, primaryAscending, secondaryAscending); }
 
-    public void ShrinkTo(int index) { ShrinkItems(index); }
+    public void ShrinkTo(int index) { RemoveAt(index); }
 
-    public bool IsLeftOf(Box item) { return CheckLeftOf(item); }
+    public bool IsLeftOf(Box item) { return MatchesSnapSettings(item); }
 
     public void DispatchMode(bool byColumns, bool primaryAscending, bool secondaryAscending)
     {
-        if (byColumns) { SortColumnsOnly(primaryAscending, secondaryAscending); }
+        if (byColumns) { SortColumnsByY(primaryAscending, secondaryAscending); }
         else { SortRowsOnly(primaryAscending, secondaryAscending); }
     }
 
@@ -433,7 +407,7 @@ public partial class ItemSorter
         }
     }
 
-    public void SortByAxis(bool primaryAscending, bool secondaryAscending) { SortByAxisCore(primaryAscending, secondaryAscending); }
+    public void SortByAxis(bool primaryAscending, bool secondaryAscending) { SortRowsByX(primaryAscending, secondaryAscending); }
 
     public void DeleteAtIndex(int index) { DeleteAt(index); }
 
@@ -441,29 +415,25 @@ public partial class ItemSorter
 
     public bool IsBelow(Box item) { return IsItemTargetable(item); }
 
-    public void Tidy() { TidyItems(); }
+    public void Tidy() { PruneItems(); }
 
-    public void OrderLanesAsc(bool primaryAscending, bool secondaryAscending) { OrderLanesAscCore(primaryAscending, secondaryAscending); }
+    public void OrderLanesAsc(bool primaryAscending, bool secondaryAscending) { SortRowsByX(primaryAscending, secondaryAscending); }
 
-    public void SortColumnsInPlace(bool primaryAscending, bool secondaryAscending) { SortColumnsInPlaceCore(primaryAscending, secondaryAscending); }
+    public void SortColumnsInPlace(bool primaryAscending, bool secondaryAscending) { SortColumnsByY(primaryAscending, secondaryAscending); }
 
-    public bool IsOnSameLine(Box item) { return CheckSameLine(item); }
+    public bool IsOnSameLine(Box item) { return MatchesSnapSettings(item); }
 
-    public bool IsAligned(Box item) { return CheckAligned(item); }
+    public bool IsAligned(Box item) { return MatchesSnapSettings(item); }
 
-    public void Insert(Box item) { InsertItem(item); }
+    public void Insert(Box item) { TryAddItem(item); }
 
-    public void ReindexAll() { Reindex(); }
+    public bool IsAdjacent(Box item) { return MatchesSnapSettings(item); }
 
-    public bool IsAdjacent(Box item) { return CheckAdjacent(item); }
+    public bool IsContiguous(Box item) { return MatchesSnapSettings(item); }
 
-    public bool IsContiguous(Box item) { return CheckContiguous(item); }
+    public bool IsKept(Box item) { return MatchesSnapSettings(item); }
 
-    public bool IsKept(Box item) { return CheckKept(item); }
-
-    public void Compress() { CompressItems(); }
-
-    public void SortSpan(bool option, bool primaryAscending, bool secondaryAscending) { SortSpanCore(option, primaryAscending, secondaryAscending); }
+    public void SortSpan(bool option, bool primaryAscending, bool secondaryAscending) { DispatchSort(option, primaryAscending, secondaryAscending); }
 
     /// <summary>
     /// Removes every item that IsKept rejects, keeping the order of the rest.
@@ -512,13 +482,9 @@ public partial class ItemSorter
         }
     }
 
-    public void SortLanesWithFlags(bool option, bool primaryAscending, bool secondaryAscending) { SortLanesWithFlagsCore(option, primaryAscending, secondaryAscending); }
+    public void SortLanesWithFlags(bool option, bool primaryAscending, bool secondaryAscending) { DispatchSort(option, primaryAscending, secondaryAscending); }
 
-    public void SortRowsOnly(bool primaryAscending, bool secondaryAscending) { SortRowsOnlyCore(primaryAscending, secondaryAscending); }
-
-    public void NormalizeItems() { NormalizeItemsCore(); }
-
-    public void Update() { UpdateItems(); }
+    public void SortRowsOnly(bool primaryAscending, bool secondaryAscending) { SortRowsByX(primaryAscending, secondaryAscending); }
 
     /// <summary>
     /// Removes every item that IsKept rejects, keeping the order of the rest.

@@ -81,7 +81,7 @@ namespace PointSorting
 
         public void SortWithFlags(bool e, bool z, bool aa)
         {
-            SortWithFlagsCore(e, z, aa);
+            DispatchSort(e, z, aa);
         }
 
         public void RemoveInvalidItems()
@@ -92,7 +92,7 @@ namespace PointSorting
             for (; ; )
             {
                 num++;
-                // LastIndex is read on every pass because RemoveEntryAt can lower it while the
+                // LastIndex is read on every pass because RemoveAt can lower it while the
                 // loop runs.
                 if (num > LastIndex)
                 {
@@ -100,7 +100,7 @@ namespace PointSorting
                 }
                 if (!IsKept(Items[num]))
                 {
-                    RemoveEntryAt(num);
+                    RemoveAt(num);
                     // Steps back after a removal so the item that moved into this slot is checked
                     // too and not skipped.
                     num--;
@@ -112,7 +112,7 @@ namespace PointSorting
         {
             if (e)
             {
-                SortColumnsOnly(z, aa);
+                SortColumnsByY(z, aa);
                 return;
             }
             SortRowsOnly(z, aa);
@@ -130,7 +130,7 @@ namespace PointSorting
 
         public void RemoveItemAt(int e)
         {
-            RemoveItemAtCore(e);
+            RemoveAt(e);
         }
 
         public bool CanPlaceItem(BoundingBox e)
@@ -140,17 +140,7 @@ namespace PointSorting
 
         public void SelectItemAt(int e)
         {
-            SelectItemAtCore(e);
-        }
-
-        public void ResetState()
-        {
-            ResetCache();
-        }
-
-        public void FlushPending()
-        {
-            Compress();
+            RemoveAt(e);
         }
 
         public void SortRowsEntry(bool e, bool z)
@@ -160,7 +150,7 @@ namespace PointSorting
 
         public void SortColumns(bool e, bool z)
         {
-            SortColumnsCore(e, z);
+            SortColumnsByY(e, z);
         }
 
         public void GroupAndSortByYChecked(bool e, bool z)
@@ -214,39 +204,29 @@ namespace PointSorting
             }
         }
 
-        public void ApplyItemOffset(BoundingBox e)
-        {
-            ApplyItemOffsetCore(e);
-        }
-
-        public void RebuildLayout()
-        {
-            RebuildLayoutCore();
-        }
-
         public bool IsItemAbove(BoundingBox e)
         {
-            return IsItemAboveCore(e);
+            return MatchesSnapSettings(e);
         }
 
         public bool IsItemBelow(BoundingBox e)
         {
-            return IsItemBelowCore(e);
+            return MatchesSnapSettings(e);
         }
 
         public bool HasValidBounds(BoundingBox e)
         {
-            return HasValidBoundsCore(e);
+            return MatchesSnapSettings(e);
         }
 
         public void ApplyOrdering(bool e, bool z)
         {
-            ApplyOrderingCore(e, z);
+            SortRowsByX(e, z);
         }
 
         public bool IsItemInRange(BoundingBox e)
         {
-            return IsItemInRangeCore(e);
+            return MatchesSnapSettings(e);
         }
 
         public void PruneItems()
@@ -263,20 +243,10 @@ namespace PointSorting
                 }
                 if (!IsKept(Items[num]))
                 {
-                    RemoveEntryAt(num);
+                    RemoveAt(num);
                     num--;
                 }
             }
-        }
-
-        public void ReindexItems()
-        {
-            ReindexItemsCore();
-        }
-
-        public void ClearCache()
-        {
-            ClearCacheCore();
         }
 
         public void ApplyDirectionalSort(bool e, bool z, bool aa)
@@ -286,14 +256,14 @@ namespace PointSorting
 
         public bool IsItemOnLine(BoundingBox e)
         {
-            return IsItemOnLineCore(e);
+            return MatchesSnapSettings(e);
         }
 
         public void DispatchSort(bool e, bool z, bool aa)
         {
             if (e)
             {
-                SortColumnsOnly(z, aa);
+                SortColumnsByY(z, aa);
                 return;
             }
             SortRowsOnly(z, aa);
@@ -304,49 +274,34 @@ namespace PointSorting
             SortRowsByFlags(e, z);
         }
 
-        public void ResetCounters()
-        {
-            ResetStatistics();
-        }
-
         public bool IsNearAnyGroup(BoundingBox e)
         {
-            return IsNearAnyGroupCore(e);
+            return MatchesSnapSettings(e);
         }
 
         public void DeleteItemByIndex(int e)
         {
-            DeleteItemByIndexCore(e);
+            RemoveAt(e);
         }
 
         public bool IsItemNear(BoundingBox e)
         {
-            return IsItemNearCore(e);
+            return MatchesSnapSettings(e);
         }
 
         public bool IsItemFar(BoundingBox e)
         {
-            return IsItemFarCore(e);
+            return TryAddItem(e);
         }
 
         public bool IsItemAligned(BoundingBox e)
         {
-            return IsItemAlignedCore(e);
+            return MatchesSnapSettings(e);
         }
 
         public void SortAllDirections(bool e, bool z, bool aa)
         {
             SortAllDirectionsCore(e, z, aa);
-        }
-
-        public void ProcessPending()
-        {
-            FlushQueue();
-        }
-
-        public void ApplyOffset(BoundingBox e)
-        {
-            ApplyOffsetCore(e);
         }
 
         public void SortAllDirectionsCore(bool e, bool z, bool aa)
@@ -356,7 +311,7 @@ namespace PointSorting
 
         public void SortRowsOrColumns(bool e, bool z)
         {
-            SortRowsOrColumnsCore(e, z);
+            SortColumnsByY(e, z);
         }
 
         public bool MatchesSnapSettings(BoundingBox e)
@@ -394,7 +349,7 @@ namespace PointSorting
 
         public void SortAllItems()
         {
-            SortAllItemsCore();
+            Sort();
         }
 
         public void SortAndRemoveLastItem()
@@ -408,12 +363,12 @@ namespace PointSorting
             // After sorting with ExtentComparer the entry that ends up last is the one dropped, so
             // which frame goes depends on that comparer's order.
             Array.Sort(Items, obj);
-            RemoveEntryAt(LastIndex);
+            RemoveAt(LastIndex);
         }
 
         public void SortPairs(bool e, bool z)
         {
-            SortPairsCore(e, z);
+            SortRowsByX(e, z);
         }
 
         public void SortRowsInner(bool e, bool z)
@@ -425,7 +380,7 @@ namespace PointSorting
         {
             if (e)
             {
-                SortColumnsOnly(z, aa);
+                SortColumnsByY(z, aa);
                 return;
             }
             SortRowsOnly(z, aa);
@@ -458,22 +413,22 @@ namespace PointSorting
 
         public bool IsItemInGroup(BoundingBox e)
         {
-            return IsItemInGroupCore(e);
+            return MatchesSnapSettings(e);
         }
 
         public void AddItem2(BoundingBox e)
         {
-            AddItem2Core(e);
+            TryAddItem(e);
         }
 
         public void RemoveItemsAt(int e)
         {
-            RemoveItemsAtCore(e);
+            RemoveAt(e);
         }
 
         public bool HasItemMatching(BoundingBox e)
         {
-            return HasItemMatchingCore(e);
+            return MatchesSnapSettings(e);
         }
 
         public void SortWithDirectionFlags(bool e, bool z, bool aa)
@@ -483,27 +438,22 @@ namespace PointSorting
 
         public void ShiftItemsFrom(int e)
         {
-            ShiftItemsFromCore(e);
+            RemoveAt(e);
         }
 
         public void ResetItemAt(int e)
         {
-            ResetItemAtCore(e);
+            RemoveAt(e);
         }
 
         public void SortByFlags(bool e, bool z)
         {
-            SortByFlagsCore(e, z);
-        }
-
-        public void RestoreState()
-        {
-            ResetState();
+            SortRowsByX(e, z);
         }
 
         public void SelectRange(int e)
         {
-            SelectRangeCore(e);
+            RemoveAt(e);
         }
 
         public bool IsItemBelowLimit(BoundingBox e)
@@ -574,7 +524,7 @@ namespace PointSorting
 
         public bool IsItemWithinTolerance(BoundingBox e)
         {
-            return IsItemWithinToleranceCore(e);
+            return MatchesSnapSettings(e);
         }
 
         public bool IsItemRelated(BoundingBox e)
@@ -584,7 +534,7 @@ namespace PointSorting
 
         public void SelectItemAtIndex(int e)
         {
-            SelectItemAtIndexCore(e);
+            RemoveAt(e);
         }
 
         public bool ItemHasMatch(BoundingBox e)
@@ -592,49 +542,24 @@ namespace PointSorting
             return HasItemMatching(e);
         }
 
-        public void ExecutePending()
-        {
-            ExecutePendingCore();
-        }
-
-        public void RunPending()
-        {
-            ProcessPendingItems();
-        }
-
         public bool MatchesItem(BoundingBox e)
         {
-            return MatchesItemCore(e);
+            return MatchesSnapSettings(e);
         }
 
         public void SortRowsByFlags(bool e, bool z)
         {
-            SortRowsByFlagsCore(e, z);
+            SortRowsByX(e, z);
         }
 
         public void RemoveAtIndex(int e)
         {
-            RemoveAtIndexCore(e);
-        }
-
-        public void ResetLayout()
-        {
-            ResetLayoutCore();
-        }
-
-        public void ResetCache()
-        {
-            ResetCacheCore();
-        }
-
-        public void RefreshState()
-        {
-            ResetOrder();
+            RemoveAt(e);
         }
 
         public bool IsItemInside(BoundingBox e)
         {
-            return IsItemInsideCore(e);
+            return MatchesSnapSettings(e);
         }
 
         public bool IsItemOverlapping(BoundingBox e)
@@ -654,7 +579,7 @@ namespace PointSorting
 
         public bool IsItemPlaceable(BoundingBox e)
         {
-            return IsItemPlaceableCore(e);
+            return MatchesSnapSettings(e);
         }
 
         public bool HasItemAbove(BoundingBox e)
@@ -669,37 +594,22 @@ namespace PointSorting
 
         public void SortPairsAlt(bool e, bool z)
         {
-            SortPairsAltCore(e, z);
+            SortRowsByX(e, z);
         }
 
         public void SortRowsByFlagsAlt(bool e, bool z)
         {
-            SortRowsByFlagsAltCore(e, z);
+            SortRowsByX(e, z);
         }
 
         public void ShiftItemsAt(int e)
         {
-            ShiftItemsAtCore(e);
-        }
-
-        public void ClearAll()
-        {
-            ClearAllCore();
+            RemoveAt(e);
         }
 
         public bool IsItemTracked(BoundingBox e)
         {
-            return IsItemTrackedCore(e);
-        }
-
-        public void ResetAllState()
-        {
-            ResetAllStateCore();
-        }
-
-        public void RebuildLayoutCore()
-        {
-            RebuildItems();
+            return MatchesSnapSettings(e);
         }
 
         public bool IsItemSelectable(BoundingBox e)
@@ -714,7 +624,7 @@ namespace PointSorting
 
         public void ResetItemRange(int e)
         {
-            ResetItemRangeCore(e);
+            RemoveAt(e);
         }
 
         public bool HasItemOffset(BoundingBox e)
@@ -724,7 +634,7 @@ namespace PointSorting
 
         public void SortColumnsByFlags(bool e, bool z)
         {
-            SortColumnsByFlagsCore(e, z);
+            SortColumnsByY(e, z);
         }
 
         public void StoreItem(BoundingBox e)
@@ -734,7 +644,7 @@ namespace PointSorting
 
         public void ApplyRowSort(bool e, bool z)
         {
-            ApplyRowSortCore(e, z);
+            SortRowsByX(e, z);
         }
 
         /// <summary>
@@ -759,14 +669,9 @@ namespace PointSorting
             return false;
         }
 
-        public void ClearRows()
-        {
-            ClearRowsCore();
-        }
-
         public void ApplyModeSort(bool e, bool z, bool aa)
         {
-            ApplyModeSortCore(e, z, aa);
+            DispatchSort(e, z, aa);
         }
 
         public void QueueItem(BoundingBox e)
@@ -776,12 +681,7 @@ namespace PointSorting
 
         public void SortRowsFlagged(bool e, bool z)
         {
-            SortRowsFlaggedCore(e, z);
-        }
-
-        public void ResetFlags()
-        {
-            ResetFlagsCore();
+            SortRowsByX(e, z);
         }
 
         public bool IsItemTargetable(BoundingBox e)
@@ -789,24 +689,9 @@ namespace PointSorting
             return ItemHasMatch(e);
         }
 
-        public void ResetStatistics()
-        {
-            ResetStatisticsCore();
-        }
-
-        public void ProcessPendingItems()
-        {
-            ProcessPending();
-        }
-
-        public void ClearQueue()
-        {
-            ClearQueueCore();
-        }
-
         public bool HasItemInBounds(BoundingBox e)
         {
-            return HasItemInBoundsCore(e);
+            return MatchesSnapSettings(e);
         }
 
         public bool IsItemInLimit(BoundingBox e)
@@ -866,7 +751,7 @@ namespace PointSorting
 
         public bool IsItemDrawable(BoundingBox e)
         {
-            return IsItemDrawableCore(e);
+            return MatchesSnapSettings(e);
         }
 
         public void RemoveItemsFrom(int e)
@@ -877,11 +762,6 @@ namespace PointSorting
         public void SortWithAllDirections(bool e, bool z, bool aa)
         {
             SortAllDirections(e, z, aa);
-        }
-
-        public void FlushQueue()
-        {
-            FlushQueueCore();
         }
 
         public bool TryInsertItem(BoundingBox e)
@@ -898,14 +778,9 @@ namespace PointSorting
             return false;
         }
 
-        public void RebuildItems()
-        {
-            RebuildItemsCore();
-        }
-
         public void SortRowsOrder(bool e, bool z)
         {
-            SortRowsOrderCore(e, z);
+            SortRowsByX(e, z);
         }
 
         public void SortColumnsOrder(bool e, bool z)
@@ -915,27 +790,17 @@ namespace PointSorting
 
         public bool IsItemCollidable(BoundingBox e)
         {
-            return IsItemCollidableCore(e);
-        }
-
-        public void ClearSelection()
-        {
-            ClearSelectionCore();
+            return MatchesSnapSettings(e);
         }
 
         public void SelectIndexRange(int e)
         {
-            SelectIndexRangeCore(e);
-        }
-
-        public void RemoveItem(BoundingBox e)
-        {
-            RemoveItemCore(e);
+            RemoveAt(e);
         }
 
         public void SortRowsByOptions(bool e, bool z)
         {
-            SortRowsByOptionsCore(e, z);
+            SortRowsByX(e, z);
         }
 
         public void SortRowsForward(bool e, bool z)
@@ -945,7 +810,7 @@ namespace PointSorting
 
         public void DeleteItemAt(int e)
         {
-            DeleteItemAtCore(e);
+            RemoveAt(e);
         }
     }
 }

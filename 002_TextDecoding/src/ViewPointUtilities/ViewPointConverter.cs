@@ -15,7 +15,7 @@ namespace ViewPointUtilities
 	/// (SysVarOffset*). Each ForwardPoint* method only passes its argument on unchanged, so its
 	/// result is whatever the end of its call chain returns.
 	/// </summary>
-	[LicenseProvider(typeof(Licensing3.LicenseKeyProvider))]
+	[LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
 	public class ViewPointConverter
 	{
 		/// <summary>

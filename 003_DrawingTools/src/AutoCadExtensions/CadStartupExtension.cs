@@ -20,7 +20,7 @@ namespace AutoCadExtensions
         /// </summary>
         static CadStartupExtension()
         {
-            LicenseManager.Validate(Type.GetTypeFromHandle(ResourceHost.FormResources.ResolveTypeHandle(33554479)));
+            LicenseManager.Validate(typeof(CadStartupExtension));
         }
         public void RunStartupCheck(bool showMessages)
         {

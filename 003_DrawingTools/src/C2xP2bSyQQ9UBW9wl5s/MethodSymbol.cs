@@ -8,7 +8,7 @@ using System.Text;
 using vm9s9IoJVj2odAf2K0D;
 namespace C2xP2bSyQQ9UBW9wl5s
 {
-	[LicenseProvider(typeof(ActivationLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
 	internal sealed class MethodSymbol : ISymbolMethod
 	{
 		private uint token;
@@ -347,7 +347,7 @@ namespace C2xP2bSyQQ9UBW9wl5s
 		/// </summary>
 		static MethodSymbol()
 		{
-			LicenseManager.Validate(Type.GetTypeFromHandle(ModuleResolver.TypeLookup.e53w34m968awCm9P85taUZe(33554913)));
+			LicenseManager.Validate(typeof(MethodSymbol));
 		}
 	}
 }

@@ -6,7 +6,7 @@ using System.ComponentModel;
 using trJZcbYub9ywXkewtFx;
 namespace Components
 {
-[LicenseProvider(typeof(ApplicationLicenseProvider))]
+[LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
 public class ComponentHost : ComponentBase
 {
 public ComponentHost(IContainer container):base(container)

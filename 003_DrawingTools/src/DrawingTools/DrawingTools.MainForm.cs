@@ -45,10 +45,6 @@ namespace DrawingTools
 				}
 			}
 		}
-		public static void RunViewSetup2()
-		{
-			InvokeThirdCommand();
-		}
 		/// <summary>
 		/// UTF-32 takes four bytes per character, so these 24 bytes decode to 6 characters.
 		/// </summary>
@@ -127,14 +123,6 @@ namespace DrawingTools
 			}
 
 			return global::System.Text.Encoding.GetEncoding(global::FeatureFlags.FeatureFlags.aBX3LmO8o8Q(16)).GetString(textBytes);
-		}
-		public static void RunBlockCopyDemo()
-		{
-			RunPaperDemo();
-		}
-		public static void RunStyleSetup2()
-		{
-			RunOneTimeCommand();
 		}
 		/// <summary>
 		/// Draws two circles in the active drawing's model space, then copies them into a new
@@ -233,10 +221,6 @@ namespace DrawingTools
 
 			return encoding.GetString(textBytes);
 		}
-		public static void RunDocumentSetup()
-		{
-			RunUngroupCommand();
-		}
 		public static string GetFontPathText()
 		{
 			byte[] pathBytes = null;
@@ -316,14 +300,6 @@ namespace DrawingTools
 			};
 
 			return global::System.Text.Encoding.UTF7.GetString(labelBytes);
-		}
-		public static void RunDrawingSetup2()
-		{
-			RunTqlAction();
-		}
-		public static void RunSelectionDemo12()
-		{
-			RunPointCollectCommand();
 		}
 		public static string GetUtf8Text2()
 		{
@@ -449,10 +425,6 @@ namespace DrawingTools
 			};
 
 			return uTF.GetString(nameBytes);
-		}
-		public static void RunHatchDemo4()
-		{
-			StartInitialization();
 		}
 		public static void RunCircleDemo3()
 		{

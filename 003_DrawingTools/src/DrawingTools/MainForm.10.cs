@@ -61,29 +61,17 @@ namespace DrawingTools
             }
             Application.ShowAlertDialog(GetSelectedCountMessageUtf32());
         }
-        public static void RunSelectionDemo6()
-        {
-            InvokeEleventhCommand();
-        }
         public static string GetLocalizedSelectionLabel()
         {
             //The text 自定义保存位置
             byte[] bytes = new byte[] { 232, 135, 170, 229, 174, 154, 228, 185, 137, 228, 191, 157, 229, 173, 152, 228, 189, 141, 231, 189, 174 };
             return Encoding.UTF8.GetString(bytes);
         }
-        public static void RunBlockDemo3()
-        {
-            OYnLccnZr4h();
-        }
         public static string GetAsciiLabel()
         {
             //The text PlayBill
             byte[] bytes = new byte[] { 80, 108, 97, 121, 66, 105, 108, 108 };
             return Encoding.UTF8.GetString(bytes);
-        }
-        public void RunInstanceDemo()
-        {
-            RunFormAction();
         }
         public static string GetUtf7Label()
         {
@@ -99,22 +87,6 @@ namespace DrawingTools
             byte[] bytes = new byte[] { 67, 0, 117, 0, 114, 0, 114, 0, 101, 0, 110, 0, 116, 0 };
             return Encoding.Unicode.GetString(bytes);
         }
-        public static void RunFirstDemo3()
-        {
-            RunLayoutDemo();
-        }
-        public static void RunSecondDemo2()
-        {
-            RunExtendCommand();
-        }
-        public static void RunThirdDemo2()
-        {
-            RunDeferredCommandSix();
-        }
-        public static void RunFourthDemo()
-        {
-            flTLcX0Qw9r();
-        }
         public static void ShowFilteredSelectionCount()
         {
             //Get active document editor
@@ -124,7 +96,7 @@ namespace DrawingTools
             TypedValue[] filList = new TypedValue[6];
             // The TypedValue entries use DXF group codes. Only objects that match the filter can
             // be picked.
-            filList[0] = new TypedValue(4, GetUtf32Text2());
+            filList[0] = new TypedValue(4, GetCircleKeyword());
             filList[1] = new TypedValue(-8, GetUtf7Marker2());
             filList[3] = new TypedValue(40, 6);
 
@@ -155,10 +127,6 @@ namespace DrawingTools
             byte[] bytes = new byte[] { 76, 0, 0, 0, 79, 0, 0, 0, 67, 0, 0, 0, 65, 0, 0, 0, 76, 0, 0, 0, 82, 0, 0, 0, 79, 0, 0, 0, 79, 0, 0, 0, 84, 0, 0, 0, 80, 0, 0, 0, 82, 0, 0, 0, 69, 0, 0, 0, 70, 0, 0, 0, 73, 0, 0, 0, 88, 0, 0, 0 };
             // UTF32 uses four bytes per character, so the array length must be a multiple of four.
             return Encoding.UTF32.GetString(bytes);
-        }
-        public static void RunFifthDemo()
-        {
-            In6LSIF6gkN();
         }
         public static void CreateNamedView2()
         {
@@ -193,10 +161,6 @@ namespace DrawingTools
                     trans.Commit();
                 }
             }
-        }
-        public static void RunSixthDemo()
-        {
-            RunDimensionAction2();
         }
         public static string GetTemplatePath3()
         {
@@ -277,10 +241,6 @@ namespace DrawingTools
             byte[] bytes = new byte[] { 65, 78, 83, 73, 51, 49 };
             return Encoding.UTF8.GetString(bytes);
         }
-        public static void RunSeventhDemo2()
-        {
-            RunSelectionCount();
-        }
         public static void CreateRadialDimension()
         {
             Database db = Application.DocumentManager.MdiActiveDocument.Database;
@@ -348,23 +308,11 @@ namespace DrawingTools
                 tr.Commit();
             }
         }
-        public void RunInstanceTwoDemo()
-        {
-            RunFinalizeStep();
-        }
-        public static void RunEighthDemo2()
-        {
-            InvokeSetupStep();
-        }
         public static string GetSelectedCountPrefix5()
         {
             //The text Number of objects selected: 2
             byte[] bytes = new byte[] { 78, 117, 109, 98, 101, 114, 32, 111, 102, 32, 111, 98, 106, 101, 99, 116, 115, 32, 115, 101, 108, 101, 99, 116, 101, 100, 58, 32, 50 };
             return Encoding.UTF7.GetString(bytes);
-        }
-        public static void RunNinthDemo2()
-        {
-            AreaCommand();
         }
         public static void CreateArcLineHatch()
         {

@@ -118,21 +118,6 @@ public partial class MainForm : System.Windows.Forms.Form
 		return Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetString(0)).GetString(bytes);
 	}
 
-	public static void RunFirstAction()
-	{
-		RunSelectionCheckStep();
-	}
-
-	public static void RunSecondAction()
-	{
-		RunEighthDemo2();
-	}
-
-	public static void RunThirdAction()
-	{
-		RunDeferredCommandSeven();
-	}
-
 	public static string GetPlayBillLabel()
 	{
 		byte[] bytes = new byte[]
@@ -147,11 +132,6 @@ public partial class MainForm : System.Windows.Forms.Form
 			108
 		};
 		return Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetString(0)).GetString(bytes);
-	}
-
-	public static void RunFourthAction()
-	{
-		RunFourthCommand();
 	}
 
 	/// <summary>
@@ -328,11 +308,6 @@ public partial class MainForm : System.Windows.Forms.Form
 		return Encoding.UTF8.GetString(bytes);
 	}
 
-	public static void RunNinthAction()
-	{
-		RunSecondCommand();
-	}
-
 	public static string GetHatchPatternNameUtf32()
 	{
 		byte[] bytes = new byte[]
@@ -389,11 +364,6 @@ public partial class MainForm : System.Windows.Forms.Form
 		});
 	}
 
-	public static void RunSeventhAction()
-	{
-		RunBatchCommand();
-	}
-
 	public static string GetUtf7Marker2()
 	{
 		byte[] bytes = new byte[]
@@ -408,11 +378,6 @@ public partial class MainForm : System.Windows.Forms.Form
 			45
 		};
 		return Encoding.UTF7.GetString(bytes);
-	}
-
-	public static void RunEighthAction()
-	{
-		RunThirdAction();
 	}
 
 	/// <summary>
@@ -458,11 +423,6 @@ public partial class MainForm : System.Windows.Forms.Form
 			0
 		};
 		return Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetString(16)).GetString(bytes);
-	}
-
-	public static void RunEleventhAction()
-	{
-		RunEleventhCommand();
 	}
 
 	public static string GetTextNoticeName2()
@@ -602,11 +562,6 @@ public partial class MainForm : System.Windows.Forms.Form
 		return Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetString(0)).GetString(bytes);
 	}
 
-	public static void RunPickPolylineAction()
-	{
-		PickPolylineCommand();
-	}
-
 	/// <summary>
 	/// Replaces the typeface of the current text style and keeps its bold, italic, character set
 	/// and pitch-and-family settings.
@@ -669,7 +624,7 @@ public partial class MainForm : System.Windows.Forms.Form
 	/// </summary>
 	public void InitializeComponent8()
 	{
-		ComponentResourceManager componentResourceManager = new ComponentResourceManager(Type.GetTypeFromHandle(ResourceHost.FormResources.GetTypeHandle(33554459)));
+		ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(MainForm));
 		this.OkButton = new Button();
 		this.CancelButton = new Button();
 		this.OutputTextBox = new TextBox();
@@ -706,7 +661,7 @@ public partial class MainForm : System.Windows.Forms.Form
 		this.InputTextBox.Name = FeatureFlags.FeatureFlags.GetString(183932);
 		this.InputTextBox.Size = new System.Drawing.Size(483, 23);
 		this.InputTextBox.TabIndex = 4;
-		this.InputTextBox.Text = GetAnsiDrawingTag();
+		this.InputTextBox.Text = GetNamespacePrefixText();
 		base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
 		base.AutoScaleMode = AutoScaleMode.Font;
 		base.ClientSize = new System.Drawing.Size(506, 205);
@@ -735,7 +690,7 @@ public partial class MainForm : System.Windows.Forms.Form
 	{
 		Editor editor = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
 		TypedValue[] filterList = new TypedValue[4];
-		filterList[2] = new TypedValue(2, GetTextEntityTypeName());
+		filterList[2] = new TypedValue(2, GetEncodedTypeNameUtf8());
 		filterList[4] = new TypedValue(2, GetStarTheStarUtf16());
 		SelectionFilter filter = new SelectionFilter(filterList);
 		PromptSelectionResult selection = editor.GetSelection(filter);

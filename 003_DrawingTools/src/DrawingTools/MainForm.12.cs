@@ -27,7 +27,7 @@ namespace DrawingTools
                 SelectionSet selectionSet = psr.Value;
                 // The count is appended as plain digits after the decoded prefix, so the prefix
                 // must carry its own trailing separator.
-                Application.ShowAlertDialog(GetSelectedObjectsMessage3() + selectionSet.Count.ToString());
+                Application.ShowAlertDialog(GetSelectedCountPrefix2() + selectionSet.Count.ToString());
             }
             else
                 Application.ShowAlertDialog(GetSelectionFailedMessage());
@@ -68,11 +68,6 @@ namespace DrawingTools
             }
         }
 
-        public static void RunViewCreation()
-        {
-            CreateViewCommand();
-        }
-
         public static void ReplaceTextStyleFont3()
         {
             Document document = Application.DocumentManager.MdiActiveDocument;
@@ -106,11 +101,6 @@ namespace DrawingTools
             return Encoding.UTF8.GetString(array);
         }
 
-        public void InvokeViewStep()
-        {
-            RunViewCommand();
-        }
-
         public static string GetAngleFromXAxisLabel()
         {
             byte[] array = new byte[] { 65, 110, 103, 108, 101, 32, 102, 114, 111, 109, 32, 88, 65, 120, 105, 115, 58, 32 };
@@ -142,11 +132,6 @@ namespace DrawingTools
             RunDeferredCommandThree();
         }
 
-        public static void InvokeCircleStep()
-        {
-            RunCircleCommand7();
-        }
-
         public static string GetModelLabel3()
         {
             // UTF32 reads four little-endian bytes per character, so the array length must stay a
@@ -165,11 +150,6 @@ namespace DrawingTools
         {
             byte[] array = new byte[] { 78, 117, 109, 98, 101, 114, 32, 111, 102, 32, 111, 98, 106, 101, 99, 116, 115, 32, 115, 101, 108, 101, 99, 116, 101, 100, 58, 32, 48 };
             return Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetCodePage(0)).GetString(array);
-        }
-
-        public static void InvokeTextStep()
-        {
-            RunInitStep();
         }
 
         public static string GetAngleBracketsText2()
@@ -213,7 +193,7 @@ namespace DrawingTools
                     blockTableRecord.AppendEntity(hatch);
                     transaction.AddNewlyCreatedDBObject(hatch, true);
                     hatch.SetDatabaseDefaults();
-                    hatch.SetHatchPattern(HatchPatternType.PreDefined, GetUtf8Code());
+                    hatch.SetHatchPattern(HatchPatternType.PreDefined, GetCodePageLabelA2());
                     // Associative is set before AppendLoop, so the loop is tied to the circle and
                     // follows later edits to it.
                     hatch.Associative = true;
@@ -294,41 +274,16 @@ namespace DrawingTools
             ShowSelectionCounts();
         }
 
-        public static void InvokeSelectionStep()
-        {
-            RunSyncCommand();
-        }
-
         public static string GetPaperText()
         {
             byte[] array = new byte[] { 80, 97, 112, 101, 114 };
             return Encoding.UTF7.GetString(array);
         }
 
-        public void InvokeDialogStep()
-        {
-            ShowDialogCommand();
-        }
-
-        public static void InvokeSetupStep()
-        {
-            RunBlockCommand3();
-        }
-
-        public static void InvokeFontStep()
-        {
-            RunImportCommand();
-        }
-
         public static string GetNamespacePrefixText()
         {
             byte[] array = new byte[] { 92, 0, 60, 0, 68, 0, 114, 0, 97, 0, 119, 0, 105, 0, 110, 0, 103, 0, 78, 0, 97, 0, 109, 0, 101, 0, 62, 0, 95, 0, 60, 0, 35, 0, 35, 0, 35, 0, 62, 0 };
             return Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetCodePage(16)).GetString(array);
-        }
-
-        public static void InvokeEntityStep()
-        {
-            RunEntityCommand();
         }
 
         public static string GetCircleTypeName()
@@ -349,11 +304,6 @@ namespace DrawingTools
             return Encoding.UTF8.GetString(array);
         }
 
-        public static void InvokeDisplayStep()
-        {
-            RunLayerCommand3();
-        }
-
         public static void SelectTextAndReportCount()
         {
             Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
@@ -367,21 +317,16 @@ namespace DrawingTools
                 SelectionSet selectionSet = psr.Value;
                 // The shown count covers only entities whose text matches the filter, not
                 // everything the user picked.
-                Application.ShowAlertDialog(GetObjectsSelectedPrefix() + selectionSet.Count.ToString());
+                Application.ShowAlertDialog(GetSelectedCountPrefix2() + selectionSet.Count.ToString());
             }
             else
-                Application.ShowAlertDialog(GetObjectsSelectedCountLabel());
+                Application.ShowAlertDialog(GetSelectionFailedMessage());
         }
 
         public static string GetEncodedCancelMessage()
         {
             byte[] array = new byte[] { 215, 212, 182, 168, 210, 229, 177, 163, 180, 230, 206, 187, 214, 195 };
             return Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetCodePage(0)).GetString(array);
-        }
-
-        public static void InvokeCancelStep()
-        {
-            RunFinalStep();
         }
 
         public static string GetPickfirstPromptWithOne()
@@ -396,14 +341,5 @@ namespace DrawingTools
             return Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetCodePage(16)).GetString(array);
         }
 
-        public static void InvokeSaveStep()
-        {
-            RunArcDimensionCommand();
-        }
-
-        public static void InvokeExitStep()
-        {
-            RunExitCommand();
-        }
     }
 }

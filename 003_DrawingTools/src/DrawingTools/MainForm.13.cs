@@ -55,7 +55,7 @@ namespace DrawingTools
             // If the system variable is not a string, "as" yields null. The concatenation below
             // then leaves only the caption text.
             String account = Autodesk.AutoCAD.ApplicationServices.Core.Application.GetSystemVariable(GetLocalRootPrefix3()) as string;
-            String saveFile = account + GetUtf7Caption();
+            String saveFile = account + GetTemplateFilePath();
 
             var dm = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager;
             // dm.Add takes the concatenated value as the template for the new drawing.
@@ -84,11 +84,6 @@ namespace DrawingTools
             dm.MdiActiveDocument = doc2;
         }
 
-        public static void RunCircleCopy()
-        {
-            RunFifthDemo();
-        }
-
         public static string GetPlayBillString()
         {
             byte[] bytes2 = { 0x50, 0x6C, 0x61, 0x79, 0x42, 0x69, 0x6C, 0x6C };
@@ -101,16 +96,6 @@ namespace DrawingTools
             byte[] bytes1 = { 0x4E, 0x75, 0x6D, 0x62, 0x65, 0x72, 0x20, 0x6F, 0x66, 0x20, 0x6F, 0x62, 0x6A, 0x65, 0x63, 0x74, 0x73, 0x20, 0x73, 0x65, 0x6C, 0x65, 0x63, 0x74, 0x65, 0x64, 0x3A, 0x20, 0x30 };
             string text1 = System.Text.Encoding.UTF8.GetString(bytes1);
             return text1;
-        }
-
-        public static void RunSelectionDemo11()
-        {
-            RunDeferredAction();
-        }
-
-        public static void RunLayerSetup5()
-        {
-            RunCircleDrawStep();
         }
 
         public static string GetEncodedDrawingNameText()
@@ -150,7 +135,7 @@ namespace DrawingTools
             this.CancelButton.Name = "button2";
             this.CancelButton.Size = new System.Drawing.Size(75, 23);
             this.CancelButton.TabIndex = 3;
-            this.CancelButton.Text = GetCancelButtonText();
+            this.CancelButton.Text = GetUtf32Prefix();
             this.CancelButton.UseVisualStyleBackColor = true;
             this.CancelButton.Click += new System.EventHandler(this.OnSecondaryButtonClick);
             // 
@@ -174,7 +159,7 @@ namespace DrawingTools
             this.InputTextBox.Name = "currentdir";
             this.InputTextBox.Size = new System.Drawing.Size(480, 21);
             this.InputTextBox.TabIndex = 0;
-            this.InputTextBox.Text = GetDrawingNamePattern();
+            this.InputTextBox.Text = GetNamespacePrefixText();
             // 
             // OKDialog
             // 
@@ -204,21 +189,6 @@ namespace DrawingTools
             byte[] bytes3 = { 0x3E, 0x3D };
             string text3 = System.Text.Encoding.ASCII.GetString(bytes3);
             return text3;
-        }
-
-        public static void RunCircleDemo4()
-        {
-            RunCircleDemoStep();
-        }
-
-        public static void RunTextDemo2()
-        {
-            RunTableCommand2();
-        }
-
-        public static void RunViewDemo3()
-        {
-            RunViewStep();
         }
 
         public static string GetSelectionPromptText5()
@@ -290,16 +260,6 @@ namespace DrawingTools
 
         }
 
-        public void RunTextStyleSetup2()
-        {
-            RunBoundaryStep();
-        }
-
-        public static void RunSelectionCount2()
-        {
-            RunThirteenthDemo();
-        }
-
         public static void AddArcDimension6() {
             Database db = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Database;
             using (var trans = db.TransactionManager.StartTransaction())
@@ -329,41 +289,11 @@ namespace DrawingTools
             }
         }
 
-        public static void RunArcDemo3()
-        {
-            RunHatchCommand3();
-        }
-
-        public static void RunDimensionDemo3()
-        {
-            RunDeferredCommand();
-        }
-
         public static string GetItalicFontPath3()
         {
             byte[] bytes7 = { 0x43, 0x3A, 0x2F, 0x41, 0x75, 0x74, 0x6F, 0x43, 0x41, 0x44, 0x2F, 0x46, 0x6F, 0x6E, 0x74, 0x73, 0x2F, 0x69, 0x74, 0x61, 0x6C, 0x69, 0x63, 0x2E, 0x73, 0x68, 0x78 };
             string text7 = System.Text.Encoding.ASCII.GetString(bytes7);
             return text7;
-        }
-
-        public static void RunFontDemo2()
-        {
-            RunHelperK();
-        }
-
-        public static void RunStyleDemo()
-        {
-            RunEighthAction();
-        }
-
-        public static void RunPaperDemo()
-        {
-            RunSaveStep();
-        }
-
-        public static void RunNameDemo()
-        {
-            RunSixteenthDemo();
         }
 
         public static string GetViewName4()
@@ -390,7 +320,7 @@ namespace DrawingTools
 
                 // The big font file is set before the main font file, and both changes take effect
                 // together on Commit.
-                tstr.BigFontFileName = GetEncodedPathText();
+                tstr.BigFontFileName = GetFontPathUtf7();
 
                 tstr.FileName = GetResourcePath2();
 
@@ -398,21 +328,6 @@ namespace DrawingTools
 
             }
 
-        }
-
-        public static void RunCommandDemo()
-        {
-            DrawPolylineMenuCommand();
-        }
-
-        public void RunBoundaryStep()
-        {
-            RunFormCommand();
-        }
-
-        public static void RunKeyDemo()
-        {
-            RunSecondaryStartup();
         }
 
         public static string GetCircleCommandName2()
@@ -442,35 +357,6 @@ namespace DrawingTools
             byte[] bytes11 = { 0x4E, 0x75, 0x6D, 0x62, 0x65, 0x72, 0x20, 0x6F, 0x66, 0x20, 0x6F, 0x62, 0x6A, 0x65, 0x63, 0x74, 0x73, 0x20, 0x73, 0x65, 0x6C, 0x65, 0x63, 0x74, 0x65, 0x64, 0x3A, 0x20 };
             string text11 = System.Text.Encoding.ASCII.GetString(bytes11);
             return text11;
-        }
-
-        public static void ShowFilteredSelectionCount()
-        {
-            Editor ed = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
-            // The filter holds one condition, so only objects matching that single group code and
-            // value can be selected.
-            TypedValue[] tvs = new TypedValue[1];
-            tvs.SetValue(new TypedValue((int)DxfCode.AttributePrompt, GetEntityTypeName()), 0);
-            SelectionFilter oSelFilt = new SelectionFilter(tvs);
-            PromptSelectionResult selResult = ed.GetSelection(oSelFilt);
-            // Any status other than OK, including a cancelled prompt, shows the fixed message
-            // instead of a count.
-            if (selResult.Status == PromptStatus.OK)
-            {
-                SelectionSet oSelSet = selResult.Value;
-                // Count is the number of selected objects that passed the filter above. It is
-                // appended to the prefix text.
-                Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetSelectedCountPrefix4() + oSelSet.Count.ToString());
-            }
-            else
-                Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetSelectedObjectMessage());
-        }
-
-        public static string GetViewNameUtf7()
-        {
-            byte[] bytes12 = { 0x56, 0x69, 0x65, 0x77, 0x31 };
-            string text12 = System.Text.Encoding.UTF7.GetString(bytes12);
-            return text12;
         }
 
         public static void ApplyTextStyleFontNames3()

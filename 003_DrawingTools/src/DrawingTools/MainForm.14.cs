@@ -55,7 +55,7 @@ namespace DrawingTools
                 if (result.Status == Autodesk.AutoCAD.EditorInput.PromptStatus.OK)
                 {
                     selectionSet = result.Value;
-                    Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetObjectsSelectedLabel() + selectionSet.Count.ToString());
+                    Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetEncodedMessageG() + selectionSet.Count.ToString());
                 }
                 else
                 {
@@ -68,16 +68,6 @@ namespace DrawingTools
         public static void RunDrawLineCommand()
         {
             RunBlockStep();
-        }
-
-        public static void RunBlockTableLookup()
-        {
-            RunLookupTask();
-        }
-
-        public static void RunPolylineCommand3()
-        {
-            RunFinalTask();
         }
 
         /// <summary>
@@ -157,17 +147,12 @@ namespace DrawingTools
             if (result.Status == Autodesk.AutoCAD.EditorInput.PromptStatus.OK)
             {
                 Autodesk.AutoCAD.EditorInput.SelectionSet SS = result.Value;
-                Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetSelectedObjectsPrompt() + SS.Count.ToString());
+                Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetRejectMessageUtf7() + SS.Count.ToString());
             }
             else
             {
-                Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetUtf7Status());
+                Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(DecodeWideTextThree());
             }
-        }
-
-        public static void RunCircleStep3()
-        {
-            RunEntityStep2();
         }
 
         public static string GetTextLabel()
@@ -189,11 +174,6 @@ namespace DrawingTools
             // The encoding name comes from configuration, so the resulting text depends on the
             // code page it names.
             return System.Text.Encoding.GetEncoding(FeatureFlags.ConfigHelper.GetText(16)).GetString(bytes);
-        }
-
-        public static void RunCleanupStep4()
-        {
-            RunSeventhDemo3();
         }
 
         public static void RunCheckStep()
@@ -296,11 +276,6 @@ namespace DrawingTools
             Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetAngleFromXAxisLabel() + basePt.GetVectorTo(endPt).Angle.ToString());
         }
 
-        public static void RunOpenStep()
-        {
-            RunEntityQueryStep();
-        }
-
         /// <summary>
         /// Creates two circles in the active drawing, then copies them with WblockCloneObjects into
         /// a newly added drawing, and makes that drawing active.
@@ -366,7 +341,7 @@ namespace DrawingTools
                 // directly to it.
                 string str = Autodesk.AutoCAD.ApplicationServices.Core.Application.GetSystemVariable(GetUtf32Label6()) as String;
 
-                string newFile = str + GetUtf8Text();
+                string newFile = str + GetTemplatePath4();
 
                 Autodesk.AutoCAD.ApplicationServices.DocumentCollection dm =
                       Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager;
@@ -472,11 +447,6 @@ namespace DrawingTools
             // The bytes are all in the ASCII range, so UTF-7 decodes them one character per byte.
             // This gives 43 characters.
             return System.Text.Encoding.UTF7.GetString(bytes);
-        }
-
-        public static void StartCircleCommand()
-        {
-            RunCircleCommand6();
         }
 
         public static string GetPaperKeyword()
@@ -671,34 +641,9 @@ namespace DrawingTools
             return System.Text.Encoding.GetEncoding(FeatureFlags.ConfigHelper.GetText(0)).GetString(bytes);
         }
 
-        public static void RunInitStep()
-        {
-            RunStartupCommand();
-        }
-
-        public static void RunLoadStep()
-        {
-            RunPickfirstDemo();
-        }
-
-        public static void RunSaveStep()
-        {
-            RunAttributeStep();
-        }
-
-        public static void RunExportStep()
-        {
-            RunExportTask();
-        }
-
         public static void RunImportStep()
         {
             RunRefreshCommand();
-        }
-
-        public static void RunResetStep()
-        {
-            RunTextStyleFontUpdate();
         }
 
         public static string GetAreaPrompt()
@@ -756,7 +701,7 @@ namespace DrawingTools
                     Autodesk.AutoCAD.EditorInput.PromptKeywordOptions pko = new Autodesk.AutoCAD.EditorInput.PromptKeywordOptions(System.String.Empty);
                     pko.Message = FeatureFlags.ConfigHelper.GetText(550);
                     pko.Keywords.Add(GetUtf7Label());
-                    pko.Keywords.Add(GetUtf32PanelText());
+                    pko.Keywords.Add(GetPaperKeyword());
                     pko.Keywords.Add(GetCurrentLabel6());
 
                     pko.AllowNone = false;
@@ -770,7 +715,7 @@ namespace DrawingTools
                         btr = tr.GetObject(bt[Autodesk.AutoCAD.DatabaseServices.BlockTableRecord.ModelSpace],
                                           Autodesk.AutoCAD.DatabaseServices.OpenMode.ForWrite) as Autodesk.AutoCAD.DatabaseServices.BlockTableRecord;
                     }
-                    else if (pkr.StringResult == GetPaperName())
+                    else if (pkr.StringResult == GetPaperText2())
                     {
                         btr = tr.GetObject(bt[Autodesk.AutoCAD.DatabaseServices.BlockTableRecord.PaperSpace],
                                           Autodesk.AutoCAD.DatabaseServices.OpenMode.ForWrite) as Autodesk.AutoCAD.DatabaseServices.BlockTableRecord;

@@ -75,7 +75,7 @@ namespace DrawingTools
                 // The current style is opened for write, because assigning Font requires it.
                 TextStyleTableRecord tr = trans.GetObject(db.Textstyle, OpenMode.ForWrite) as TextStyleTableRecord;
                 FontDescriptor fd = tr.Font;
-                FontDescriptor _fd = new FontDescriptor(GetFontTypeface(), fd.Bold, fd.Italic,
+                FontDescriptor _fd = new FontDescriptor(GetPlayBillLabel(), fd.Bold, fd.Italic,
                     fd.CharacterSet, fd.PitchAndFamily);
                 tr.Font = _fd;
                 // Regen runs before Commit so the drawing shows text in the new font.
@@ -113,11 +113,6 @@ namespace DrawingTools
             return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetCodePage(16)).GetString(text);
         }
 
-        public static void RunTextStyleFontUpdate()
-        {
-            RunFinalCommand();
-        }
-
         public static string GetCircleTypeName4()
         {
             var text = new byte[]
@@ -146,15 +141,10 @@ namespace DrawingTools
             if (res.Status == PromptStatus.OK)
             {
                 SelectionSet set = res.Value;
-                Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetSelectedCountLabel() + set.Count.ToString());
+                Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetSelectedCountPrefix() + set.Count.ToString());
             }
             else
                 Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetThreeObjectsSelectedMessage());
-        }
-
-        public static void RunSelectionCount()
-        {
-            RunDeferredCommandTwo();
         }
 
         /// <summary>
@@ -516,7 +506,7 @@ namespace DrawingTools
                 if (res.Status == PromptStatus.OK)
                 {
                     SelectionSet set = res.Value;
-                    Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetSelectedObjectsLabel() + set.Count.ToString());
+                    Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetResourceLabelJ() + set.Count.ToString());
                 }
                 else
                     Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetEncodedMessageA());
@@ -532,26 +522,6 @@ namespace DrawingTools
             return System.Text.Encoding.UTF8.GetString(text);
         }
 
-        public static void RunLineStyleCommand()
-        {
-            RunResetStep();
-        }
-
-        public static void RunAreaReport()
-        {
-            StartDeferredWork();
-        }
-
-        public static void RunDimensionCommand3()
-        {
-            RunDimensionStep();
-        }
-
-        public static void RunLayerCommand3()
-        {
-            RunMirrorCommand();
-        }
-
         /// <summary>
         /// The vector from p1 to p2 is (3.8, -7). Its angle from +X is measured counterclockwise in
         /// [0, 2π), giving about 5.21 rad.
@@ -560,7 +530,7 @@ namespace DrawingTools
         {
             Point2d p1 = new Point2d(4.3, 9);
             Point2d p2 = new Point2d(8.1, 2);
-            Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetAngleFromXAxisLabel2() + p1.GetVectorTo(p2).Angle.ToString());
+            Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetPromptLabelB() + p1.GetVectorTo(p2).Angle.ToString());
         }
 
         public static void ApplyTextStyleFontNames()

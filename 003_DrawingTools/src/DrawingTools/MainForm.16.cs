@@ -3,7 +3,6 @@ using System.Data;
 using System.Text;
 namespace DrawingTools
 {
-    [LicenseProvider(typeof(Licensing.LicenseGate))]
     public partial class MainForm : System.Windows.Forms.Form
     {
         public static string LoadUtf32Label()
@@ -22,14 +21,6 @@ namespace DrawingTools
             // counterclockwise from the X axis in the range [0, 2π), so the dialog shows about
             // 5.833 radians rather than -0.4505.
             Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetAngleLabel() + start.GetVectorTo(end).Angle.ToString());
-        }
-        public static void RunGeometryStep()
-        {
-            InvokeTextStep();
-        }
-        public static void RunSelectionStep()
-        {
-            RunNinthDemo2();
         }
         public static void ShowSelectionCount3()
         {
@@ -76,30 +67,14 @@ namespace DrawingTools
             byte[] bytes = { 86, 0, 105, 0, 101, 0, 119, 0, 49, 0 };
             return Encoding.GetEncoding(FeatureFlags.ConfigHelper.GetCodePage(16)).GetString(bytes);
         }
-        public static void RunOutputStep()
-        {
-            RunTextAction();
-        }
         public static string LoadUtf32Message()
         {
             byte[] bytes = { 78, 0, 0, 0, 117, 0, 0, 0, 109, 0, 0, 0, 98, 0, 0, 0, 101, 0, 0, 0, 114, 0, 0, 0, 32, 0, 0, 0, 111, 0, 0, 0, 102, 0, 0, 0, 32, 0, 0, 0, 111, 0, 0, 0, 98, 0, 0, 0, 106, 0, 0, 0, 101, 0, 0, 0, 99, 0, 0, 0, 116, 0, 0, 0, 115, 0, 0, 0, 32, 0, 0, 0, 105, 0, 0, 0, 110, 0, 0, 0, 32, 0, 0, 0, 80, 0, 0, 0, 105, 0, 0, 0, 99, 0, 0, 0, 107, 0, 0, 0, 102, 0, 0, 0, 105, 0, 0, 0, 114, 0, 0, 0, 115, 0, 0, 0, 116, 0, 0, 0, 32, 0, 0, 0, 115, 0, 0, 0, 101, 0, 0, 0, 108, 0, 0, 0, 101, 0, 0, 0, 99, 0, 0, 0, 116, 0, 0, 0, 105, 0, 0, 0, 111, 0, 0, 0, 110, 0, 0, 0, 58, 0, 0, 0, 32, 0, 0, 0, 48, 0, 0, 0 };
             return Encoding.UTF32.GetString(bytes);
         }
-        public static void RunPolylineStep()
-        {
-            RunPolylineCommand5();
-        }
-        public static void RunCleanupStep3()
-        {
-            InvokeExitStep();
-        }
         public static void RunLayerStep3()
         {
             RunTwentySecondDemo();
-        }
-        public static void RunViewStep()
-        {
-            RunAuxiliaryAction();
         }
         public static void DrawRotatedPolyline()
         {
@@ -186,7 +161,7 @@ namespace DrawingTools
                 // The big font file is set before the main font file. Both changes take effect
                 // together only when Commit runs.
                 textStyle.BigFontFileName = GetBigFontPath2();
-                textStyle.FileName = GetAnsiText2();
+                textStyle.FileName = GetItalicFontPath3();
                 trans.Commit();
             }
         }
@@ -194,10 +169,6 @@ namespace DrawingTools
         {
             byte[] bytes = { 62, 61 };
             return Encoding.UTF8.GetString(bytes);
-        }
-        public void RunFormStep()
-        {
-            RefreshLayout();
         }
         public static void SetTextStyleFont()
         {
@@ -237,7 +208,7 @@ namespace DrawingTools
             {
                 // если объект получен
                 Autodesk.AutoCAD.EditorInput.SelectionSet selection = result.Value;
-                Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetAnsiMessage() + selection.Count.ToString());
+                Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetSelectedObjectsText() + selection.Count.ToString());
             }
             else
             {
@@ -249,10 +220,6 @@ namespace DrawingTools
         {
             byte[] bytes = { 67, 0, 58, 0, 47, 0, 65, 0, 117, 0, 116, 0, 111, 0, 67, 0, 65, 0, 68, 0, 47, 0, 70, 0, 111, 0, 110, 0, 116, 0, 115, 0, 47, 0, 98, 0, 105, 0, 103, 0, 102, 0, 111, 0, 110, 0, 116, 0, 46, 0, 115, 0, 104, 0, 120, 0 };
             return Encoding.GetEncoding(FeatureFlags.ConfigHelper.GetCodePage(16)).GetString(bytes);
-        }
-        public static void RunDimensionStep()
-        {
-            RunDimensionCommand();
         }
         public static void RunBlockStep()
         {

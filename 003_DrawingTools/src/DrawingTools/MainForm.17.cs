@@ -88,16 +88,6 @@ namespace DrawingTools
             return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetText(0)).GetString(bytes);
         }
 
-        public static void RunPolylineCommand()
-        {
-            RunQueuedWork();
-        }
-
-        public static void RunHatchCommand()
-        {
-            RunTextDemo();
-        }
-
         public static string GetEncodedLabelUtf8()
         {
             byte[] bytes = new byte[7];
@@ -120,11 +110,6 @@ namespace DrawingTools
             bytes[3] = 88;
             bytes[4] = 84;
             return System.Text.Encoding.UTF8.GetString(bytes);
-        }
-
-        public static void RunMTextCommand()
-        {
-            InvokeThirteenthCommand();
         }
 
         /// <summary>
@@ -254,14 +239,9 @@ namespace DrawingTools
             return System.Text.Encoding.UTF32.GetString(bytes);
         }
 
-        public static void RunCircleCommand4()
+        public MainForm()
         {
-            RunDeferredCommandEleven();
-        }
-
-        public static void RunCircleHatchCommand()
-        {
-            RunBlockDemo2();
+            InitializeComponent6();
         }
 
         /// <summary>
@@ -331,11 +311,6 @@ namespace DrawingTools
                 this.ResumeLayout(false);
                 this.PerformLayout();
             }
-        }
-
-        public static void RunHatchedCommandTwo()
-        {
-            RunCircleDemo();
         }
 
         public static string GetEncodedMessageC()
@@ -436,21 +411,6 @@ namespace DrawingTools
                     transaction.Commit();
                 }
             }
-        }
-
-        public static void RunMessageCommand()
-        {
-            RunRectangleDemo();
-        }
-
-        public static void RunDemoCommand2()
-        {
-            RunSelectionDemo6();
-        }
-
-        public void RunFormCommand2()
-        {
-            InvokeViewStep();
         }
 
         public static string GetEncodedMessageE()

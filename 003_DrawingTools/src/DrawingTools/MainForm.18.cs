@@ -50,11 +50,6 @@ namespace DrawingTools
 			}
 		}
 
-		public static void AddRadialDimensionCommand()
-		{
-			RunThirdDemo2();
-		}
-
 		public static string GetUtf7Text4()
 		{
 			bool flag = FeatureFlags.FeatureFlags.Hum3LrZcNfp(38404);
@@ -146,11 +141,6 @@ namespace DrawingTools
 			}
 		}
 
-		public static void AddHatchedShapesCommand()
-		{
-			RunHelperC();
-		}
-
 		/// <summary>
 		/// Lays out the dialog controls only when the flag check returns true. Otherwise the form
 		/// has no child controls.
@@ -160,7 +150,7 @@ namespace DrawingTools
 			bool flag = FeatureFlags.FeatureFlags.Hum3LrZcNfp(38412);
 			if (flag)
 			{
-				ComponentResourceManager resources = new ComponentResourceManager(Type.GetTypeFromHandle(ResourceHost.FormResources.e53w34m968awCm9P85taUZe(33554459)));
+				ComponentResourceManager resources = new ComponentResourceManager(typeof(MainForm));
 				this.OkButton = new Button();
 				this.CancelButton = new Button();
 				this.OutputTextBox = new TextBox();
@@ -172,7 +162,7 @@ namespace DrawingTools
 				this.OkButton.Name = FeatureFlags.FeatureFlags.aBX3LmO8o8Q(183866);
 				this.OkButton.Size = new Size(77, 27);
 				this.OkButton.TabIndex = 5;
-				this.OkButton.Text = J1iLcFSD5AH();
+				this.OkButton.Text = GetUtf8LabelB();
 				this.OkButton.UseVisualStyleBackColor = true;
 				this.OkButton.Click += this.HandleControlEvent;
 				this.CancelButton.Location = new Point(421, 172);
@@ -220,11 +210,6 @@ namespace DrawingTools
 			}
 		}
 
-		public void ShowFormCommand()
-		{
-			USvLcN8q3yf();
-		}
-
 		public static string GetCodePageText()
 		{
 			byte[] bytes = new byte[]
@@ -258,11 +243,6 @@ namespace DrawingTools
 				49
 			};
 			return Encoding.UTF7.GetString(bytes);
-		}
-
-		public static void CreateNamedViewCommand()
-		{
-			InvokeFourteenthCommand();
 		}
 
 		public static string GetCodePageMessage()
@@ -325,7 +305,7 @@ namespace DrawingTools
 					ViewTable viewTable = transaction.GetObject(database.ViewTableId, OpenMode.ForRead) as ViewTable;
 					// When the name already exists, the transaction is disposed without Commit and
 					// the drawing stays unchanged.
-					bool flag2 = !viewTable.Has(GetDefaultViewName2());
+					bool flag2 = !viewTable.Has(GetViewLabel());
 					if (flag2)
 					{
 						// The view table was opened for read, so it must be upgraded before a
@@ -333,7 +313,7 @@ namespace DrawingTools
 						viewTable.UpgradeOpen();
 						ViewTableRecord viewTableRecord = new ViewTableRecord
 						{
-							Name = gFwLi0vgmyL()
+							Name = GetResourceLabelA()
 						};
 						viewTable.Add(viewTableRecord);
 						transaction.AddNewlyCreatedDBObject(viewTableRecord, true);
@@ -355,7 +335,7 @@ namespace DrawingTools
 			Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
 			TypedValue[] values = new TypedValue[6];
 			values[4] = new TypedValue(4, GetMtextName());
-			values[4] = new TypedValue(2, GetUtf32TitleText());
+			values[4] = new TypedValue(2, BuildUtf8TextE());
 			SelectionFilter filter = new SelectionFilter(values);
 			PromptSelectionResult selection = editor.GetSelection(filter);
 			bool flag = selection.Status == PromptStatus.OK;
@@ -452,11 +432,6 @@ namespace DrawingTools
 					transaction.Commit();
 				}
 			}
-		}
-
-		public static void DrawPolylineCommand()
-		{
-			RunDeferredCommandFifteen();
 		}
 
 		public static string GetUnicodeMessage()
@@ -615,11 +590,6 @@ namespace DrawingTools
 			return Encoding.UTF32.GetString(bytes);
 		}
 
-		public static void DrawPolylineMenuCommand()
-		{
-			DrawPolylineCommand();
-		}
-
 		public static string GetCircleName()
 		{
 			bool flag = FeatureFlags.FeatureFlags.Hum3LrZcNfp(38440);
@@ -761,14 +731,5 @@ namespace DrawingTools
 			}
 		}
 
-		public static void PickPolylineCommand()
-		{
-			RunFontDemo();
-		}
-
-		public static void AreaCommand()
-		{
-			RunHelperI();
-		}
 	}
 }

@@ -91,14 +91,6 @@ namespace DrawingTools
 				}
 			}
 		}
-		public void InvokeDeferredAction()
-		{
-			RunInstanceDemo();
-		}
-		public static void RunQueuedWork()
-		{
-			InvokeEntityStep();
-		}
 		public static string DecodeByteStringOne()
 		{
 			byte[] bytes = null;
@@ -245,10 +237,6 @@ namespace DrawingTools
 			// These bytes are decoded as UTF-7, not with a configured encoding.
 			return Encoding.UTF7.GetString(bytes);
 		}
-		public static void RunAuxiliaryAction()
-		{
-			RunNameListStep();
-		}
 		/// <summary>
 		/// Prompts for five points and shows the area of a closed polyline built from them. It runs
 		/// only when config flag 38528 is clear.
@@ -386,7 +374,7 @@ namespace DrawingTools
 
 						// The name assigned here comes from GetNewViewName, while the existence
 						// check above uses GetViewLabel.
-						viewRecord.Name = GetNewViewName();
+						viewRecord.Name = LoadCodePageText();
 
 						// Add the new named view to the view table
 						viewTable.Add(viewRecord);
@@ -404,10 +392,6 @@ namespace DrawingTools
 					}
 				}
 			}
-		}
-		public static void RunDeferredJob()
-		{
-			RunSetLayerCommand();
 		}
 		public static string DecodeUtf32Text2()
 		{
@@ -480,10 +464,6 @@ namespace DrawingTools
 		public static void RunPendingStep()
 		{
 			RunArcCommand2();
-		}
-		public void RunFinalizeStep()
-		{
-			RunFormCommand4();
 		}
 		public static string DecodeWideTextThree()
 		{
@@ -597,11 +577,11 @@ namespace DrawingTools
 				{
 					SelectionSet selectionSet = selectionResult.Value;
 
-					Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetSelectionCountLabel() + selectionSet.Count.ToString());
+					Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetObjectCountPrefix2() + selectionSet.Count.ToString());
 				}
 				else
 				{
-					Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetNothingSelectedMessage());
+					Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(BuildUnicodeText());
 				}
 			}
 		}
@@ -932,10 +912,6 @@ namespace DrawingTools
 					transaction.Commit();
 				}
 			}
-		}
-		public static void RunFinalTask()
-		{
-			RunClosingStep();
 		}
 	}
 }

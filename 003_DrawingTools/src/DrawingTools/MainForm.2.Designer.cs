@@ -41,7 +41,7 @@ namespace DrawingTools
                 CancelButton.Name = FeatureFlags.ConfigHelper.GetString(183888);
                 CancelButton.Size = new System.Drawing.Size(75, 26);
                 CancelButton.TabIndex = 5;
-                CancelButton.Text = GetCancelText();
+                CancelButton.Text = GetUtf32Prefix();
                 CancelButton.UseVisualStyleBackColor = true;
                 CancelButton.Click += OnSecondaryButtonClick;
                 OutputTextBox.Location = new System.Drawing.Point(16, 45);
@@ -51,7 +51,7 @@ namespace DrawingTools
                 OutputTextBox.ScrollBars = ScrollBars.Vertical;
                 OutputTextBox.Size = new System.Drawing.Size(482, 120);
                 OutputTextBox.TabIndex = 1;
-                OutputTextBox.Text = resources.GetString(GetOutputTextKey());
+                OutputTextBox.Text = resources.GetString(GetTextNoteTypeName());
                 InputTextBox.Location = new System.Drawing.Point(15, 16);
                 InputTextBox.Name = FeatureFlags.ConfigHelper.GetString(183932);
                 InputTextBox.Size = new System.Drawing.Size(482, 25);
@@ -71,7 +71,7 @@ namespace DrawingTools
                 FormBorderStyle = FormBorderStyle.FixedSingle;
                 Name = FeatureFlags.ConfigHelper.GetString(183954);
                 StartPosition = FormStartPosition.CenterParent;
-                Text = GetFormTitle();
+                Text = GetLocalizedSelectionLabel();
                 FormClosing += OnFormClosingSave;
                 Load += OnLoadHandler;
                 ResumeLayout(false);
@@ -89,10 +89,6 @@ namespace DrawingTools
             return System.Text.Encoding.GetEncoding(FeatureFlags.ConfigHelper.GetString(0)).GetString(byte_);
         }
 
-        public static void InvokeFirstCommand() { RunCircleSelectionDemo(); }
-
-
-        public static void InvokeSecondCommand() { RunLineCommand3(); }
 
 
         public static void DrawClosedPolyline()
@@ -128,8 +124,6 @@ namespace DrawingTools
         }
 
 
-        public static void InvokeThirdCommand() { RunCircleCopyCommand(); }
-
 
         public static string GetTemplateText()
         {
@@ -163,8 +157,6 @@ namespace DrawingTools
             byte_[19] = 62;
             return System.Text.Encoding.UTF8.GetString(byte_);
         }
-
-        public static void InvokeFourthCommand() { RunViewTableCommand(); }
 
 
         public static string GetEncodedHeader()
@@ -261,10 +253,7 @@ namespace DrawingTools
             byte_[26] = 120;
             return System.Text.Encoding.UTF7.GetString(byte_);
         }
-        public static void InvokeFifthCommand() { RunPolylineCommand2(); }
 
-
-        public static void InvokeSixthCommand() { RunCleanupCommand(); }
 
 
         public static string GetTemplatePath()
@@ -381,7 +370,7 @@ namespace DrawingTools
                 Autodesk.AutoCAD.EditorInput.Editor editor = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
                 Autodesk.AutoCAD.DatabaseServices.TypedValue[] typedValue_ = new Autodesk.AutoCAD.DatabaseServices.TypedValue[7];
                 typedValue_.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(3, GetFilterTypeName()), 3);
-                typedValue_.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(-5, GetFilterValue()), 2);
+                typedValue_.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(-5, LoadPromptLiteral()), 2);
                 typedValue_.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(41, 5), 3);
                 Autodesk.AutoCAD.EditorInput.SelectionFilter selectionFilter_ = new Autodesk.AutoCAD.EditorInput.SelectionFilter(typedValue_);
                 Autodesk.AutoCAD.EditorInput.PromptSelectionResult promptSelectionResult_ = editor.GetSelection(selectionFilter_);
@@ -396,8 +385,6 @@ namespace DrawingTools
                 }
             }
         }
-
-        public static void InvokeSeventhCommand() { RunSeventhDemo(); }
 
 
         public static string GetSelectedCountPrefix()
@@ -441,8 +428,6 @@ namespace DrawingTools
             return System.Text.Encoding.UTF8.GetString(byte_);
         }
 
-        public static void InvokeEighthCommand() { RunPurgeCommand(); }
-
 
         public static string GetXAxisMessage()
         {
@@ -474,8 +459,6 @@ namespace DrawingTools
             byte_[17] = 32;
             return System.Text.Encoding.UTF8.GetString(byte_);
         }
-
-        public static void InvokeNinthCommand() { RunSecondaryCommand(); }
 
 
         public static string GetSelectedCountPrefix3()
@@ -518,10 +501,6 @@ namespace DrawingTools
             return System.Text.Encoding.GetEncoding(FeatureFlags.ConfigHelper.GetString(0)).GetString(byte_);
         }
 
-        public static void InvokeTenthCommand() { RunTenthDemo(); }
-
-
-        public static void InvokeEleventhCommand() { InvokeHatchDrawingVariant(); }
 
 
         public static void DrawLineWithKeywords3()
@@ -578,7 +557,7 @@ namespace DrawingTools
                 if (promptSelectionResult_.Status == PromptStatus.OK)
                 {
                     selectionSet_ = promptSelectionResult_.Value;
-                    Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetImpliedCountPrefix() + selectionSet_.Count.ToString());
+                    Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetPickFirstMessageWide() + selectionSet_.Count.ToString());
                 }
                 else
                 {
@@ -594,15 +573,11 @@ namespace DrawingTools
                 }
                 else
                 {
-                    Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetSingleSelectedMessage2());
+                    Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetNoSelectionMessage());
                 }
             }
         }
 
-        public static void InvokeTwelfthCommand() { RunGeometryStep(); }
-
-
-        public static void InvokeThirteenthCommand() { RunOutputStep(); }
 
 
         public static string GetDefaultViewName()
@@ -631,7 +606,7 @@ namespace DrawingTools
                     {
                         viewTable_.UpgradeOpen();
                         Autodesk.AutoCAD.DatabaseServices.ViewTableRecord viewTableRecord_ = new Autodesk.AutoCAD.DatabaseServices.ViewTableRecord();
-                        viewTableRecord_.Name = GetWideVersionText();
+                        viewTableRecord_.Name = LoadCodePageText();
                         viewTable_.Add(viewTableRecord_);
                         transaction_.AddNewlyCreatedDBObject(viewTableRecord_, true);
                         doc.Editor.SetCurrentView(viewTableRecord_);
@@ -641,16 +616,8 @@ namespace DrawingTools
             }
         }
 
-        public static void InvokeFourteenthCommand() { RunHelperA(); }
 
 
-        public void RunFormAction() { RunFormCommand2(); }
-
-
-        public static void InvokeFifteenthCommand() { RunPrimaryAction(); }
-
-
-        public static void InvokeSixteenthCommand() { RunFourthDemo3(); }
 
     }
 }

@@ -181,10 +181,7 @@ namespace DrawingTools
         }
     }
 
-          /// <summary>
-          /// Forwards to RunCopyCirclesStep.
-          /// </summary>
-          public static void      InvokeCopyCirclesToNewDocument()      {RunCopyCirclesStep();}
+          ///
 
      /// <summary>
      /// Decodes 14 bytes using the code page returned by ConfigHelper.GetCodePage(16). The
@@ -224,10 +221,7 @@ namespace DrawingTools
             .GetString(e);
 }
     
-     /// <summary>
-     /// Forwards to RunFifteenthDemo.
-     /// </summary>
-     public static void     InvokeFontStyleUpdate()      {                                                             RunFifteenthDemo();  }
+     ///
 
         
     /// <summary>
@@ -273,7 +267,7 @@ namespace DrawingTools
                 // The template folder comes from a system variable whose name is built by
                 // GetWideHeaderText. If the variable is not a string, dwg is null and only the
                 // file path part is left.
-                string dwg = Application.GetSystemVariable(GetWideHeaderText()) as string;
+                string dwg = Application.GetSystemVariable(GetLocalRootPrefix2()) as string;
 
                 string dwgName = dwg + GetTemplateFilePath();
                 var dm = Application.DocumentManager;
@@ -383,11 +377,7 @@ public static void                DrawArcLineAndHatchVariant()
         }
 
 
-        /// <summary>
-        /// Forwards to DrawHatchVariant.
-        /// </summary>
-        public static void InvokeHatchDrawingVariant()
-       {DrawHatchVariant();}
+        ///
             
 
      /// <summary>
@@ -410,7 +400,7 @@ public static void                DrawArcLineAndHatchVariant()
 
                 Autodesk.AutoCAD.GraphicsInterface.FontDescriptor newfont = new Autodesk.AutoCAD.GraphicsInterface.FontDescriptor
                    (
-                    GetPlayBillName(),
+                    GetFirstLabel(),
                     fd.Bold,
                     fd.Italic,  // italic
                     fd.CharacterSet,
@@ -429,10 +419,7 @@ public static void                DrawArcLineAndHatchVariant()
         }
 
 
-     /// <summary>
-     /// Forwards to RunSelectionDemo3.
-     /// </summary>
-     public static void      InvokeOffsetPolyline()      {                                                     RunSelectionDemo3();  }
+     ///
 
 
         /// <summary>
@@ -476,12 +463,7 @@ public static void                DrawArcLineAndHatchVariant()
             }
         }
 
-       /// <summary>
-       /// Instance method. It forwards to InvokeDialogStep.
-       /// </summary>
-       public void                     InvokeAngleReport()
-        {                                                  InvokeDialogStep();    
-        }
+       ///
        
 
 
@@ -673,12 +655,7 @@ public static void                DrawArcLineAndHatchVariant()
      
 
 
-     /// <summary>
-     /// Forwards to RunArcDemo2.
-     /// </summary>
-     public static void       InvokeStatusDialog()
-     {                                                                  RunArcDemo2();
-        }
+     ///
        
      /// <summary>
      /// 27 bytes decoded with UTF-7. For plain ASCII letters and punctuation, UTF-7 decodes the
@@ -741,11 +718,7 @@ public static void                DrawArcLineAndHatchVariant()
         }
        
     
-     /// <summary>
-     /// Forwards to RunCopyCommand.
-     /// </summary>
-     public static void  InvokeConfigurationCheck()
-     {                                                               RunCopyCommand();  }
+     ///
      
     
      /// <summary>
@@ -793,11 +766,7 @@ public static void                DrawArcLineAndHatchVariant()
 }
      
 
-     /// <summary>
-     /// Instance wrapper around InvokeAngleReport.
-     /// </summary>
-     public void        InvokeAngleReportWrapper()
-     {                                                             InvokeAngleReport();     }
+     ///
 
      /// <summary>
      /// Same byte table and decoding as GetSelectionStatusText, but gated by flag 37268.

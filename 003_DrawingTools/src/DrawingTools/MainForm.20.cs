@@ -8,6 +8,7 @@ using System.Text;
 using System.Security.Cryptography;
 using System.Management;
 using Autodesk.AutoCAD.ApplicationServices;
+using Core = Autodesk.AutoCAD.ApplicationServices.Core;
 using Autodesk.AutoCAD.Runtime;
 using Autodesk.AutoCAD.EditorInput;
 using Autodesk.AutoCAD.DatabaseServices;
@@ -98,11 +99,6 @@ namespace DrawingTools
 			return Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetString(16)).GetString(bytes);
 		}
 
-		public static void RunArcDimensionCommand()
-		{
-			RunBlockDemo3();
-		}
-
 		public static void AddArcDimension5()
 		{
 			if (FeatureFlags.FeatureFlags.IsEnabled(38572))
@@ -112,18 +108,13 @@ namespace DrawingTools
 				{
 					BlockTable blockTable = transaction.GetObject(database.BlockTableId, OpenMode.ForRead) as BlockTable;
 					BlockTableRecord blockTableRecord = transaction.GetObject(blockTable[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
-					ArcDimension arcDimension = new ArcDimension(new Point3d(5.6, 3.5, 1.3), new Point3d(11.3, 6.29, 1.0), new Point3d(1.2, 4.0, 3.2), new Point3d(5.0, 8.0, 4.1), GetArcDimensionText(), database.Dimstyle);
+					ArcDimension arcDimension = new ArcDimension(new Point3d(5.6, 3.5, 1.3), new Point3d(11.3, 6.29, 1.0), new Point3d(1.2, 4.0, 3.2), new Point3d(5.0, 8.0, 4.1), GetAngleBracketsText2(), database.Dimstyle);
 					arcDimension.SetDatabaseDefaults();
 					blockTableRecord.AppendEntity(arcDimension);
 					transaction.AddNewlyCreatedDBObject(arcDimension, true);
 					transaction.Commit();
 				}
 			}
-		}
-
-		public static void RunPolylineCommand5()
-		{
-			RunDeferredCommandThirteen();
 		}
 
 		public static void RunBlockCommand2()
@@ -350,11 +341,6 @@ namespace DrawingTools
 			DrawOffsetPolyline();
 		}
 
-		public static void RunCircleCommand2()
-		{
-			RunLayerAction();
-		}
-
 		public static string GetBigFontPath2()
 		{
 			byte[] bytes = null;
@@ -497,7 +483,7 @@ namespace DrawingTools
 				base.FormBorderStyle = FormBorderStyle.FixedSingle;
 				base.Name = FeatureFlags.FeatureFlags.GetString(183954);
 				base.StartPosition = FormStartPosition.CenterParent;
-				this.Text = GetUtf32Code();
+				this.Text = GetLocalizedSelectionLabel();
 				// FormClosing is wired here, so any close path, including code that calls Close,
 				// runs OnFormClosingSave.
 				base.FormClosing += new FormClosingEventHandler(this.OnFormClosingSave);
@@ -505,11 +491,6 @@ namespace DrawingTools
 				base.ResumeLayout(false);
 				base.PerformLayout();
 			}
-		}
-
-		public static void RunTextCommand()
-		{
-			RunPickfirstCommand();
 		}
 
 		public static string GetPaperText3()
@@ -528,16 +509,6 @@ namespace DrawingTools
 		public static void RunHatchCommand4()
 		{
 			CountFilteredSelection();
-		}
-
-		public static void RunLayerCommand4()
-		{
-			RunHelperH();
-		}
-
-		public static void RunDimensionCommand()
-		{
-			InvokeOffsetPolyline();
 		}
 
 		public static string GetPaperSpaceKeyword()
@@ -576,16 +547,6 @@ namespace DrawingTools
 			bytes[18] = 0;
 			bytes[19] = 0;
 			return Encoding.UTF32.GetString(bytes);
-		}
-
-		public static void RunEraseCommand()
-		{
-			RunSelectionCountCommand();
-		}
-
-		public static void RunMoveCommand()
-		{
-			RunSelectionDemo9();
 		}
 
 		public static string GetTemplateFilePath()
@@ -675,11 +636,6 @@ namespace DrawingTools
 			}
 		}
 
-		public static void RunCopyCommand()
-		{
-			RunMTextCommand();
-		}
-
 		public static string GetCircleKeywordText()
 		{
 			byte[] bytes = null;
@@ -705,11 +661,6 @@ namespace DrawingTools
 				};
 			}
 			return Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetString(16)).GetString(bytes);
-		}
-
-		public static void RunRotateCommand()
-		{
-			RunCleanupStep4();
 		}
 
 		public static void DrawPolylineFromPicks()

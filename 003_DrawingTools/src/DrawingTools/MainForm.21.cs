@@ -125,14 +125,10 @@ namespace DrawingTools
                 Autodesk.AutoCAD.DatabaseServices.TextStyleTableRecord tst = transaction.GetObject(currentDoc.Textstyle, Autodesk.AutoCAD.DatabaseServices.OpenMode.ForWrite) as Autodesk.AutoCAD.DatabaseServices.TextStyleTableRecord;
 
                 tst.BigFontFileName = GetFontFilePath();
-                tst.FileName = GetMainFontFileName();
+                tst.FileName = GetItalicFontPath3();
 
                 transaction.Commit();
             }
-        }
-        public static void RunPrimaryAction2()
-        {
-           RunViewStep();
         }
 
         public static string GetResourceLabelA()
@@ -188,7 +184,7 @@ namespace DrawingTools
 
                     Autodesk.AutoCAD.EditorInput.PromptKeywordOptions pKeyOpts = new Autodesk.AutoCAD.EditorInput.PromptKeywordOptions("");
                     pKeyOpts.Message = FeatureFlags.ConfigHelper.GetText(550);
-                    pKeyOpts.Keywords.Add(GetModelSpaceName());
+                    pKeyOpts.Keywords.Add(GetLabelOne());
                     pKeyOpts.Keywords.Add(GetPaperSpaceKeyword());
                     pKeyOpts.Keywords.Add(GetCurrentLabel2());
 
@@ -264,7 +260,7 @@ namespace DrawingTools
                 if (selectImplied.Status == Autodesk.AutoCAD.EditorInput.PromptStatus.OK)
                 {
                     Autodesk.AutoCAD.EditorInput.SelectionSet allObjects = selectImplied.Value;
-                    Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetObjectCountPrefix() + allObjects.Count.ToString());
+                    Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetPickFirstPrompt() + allObjects.Count.ToString());
                 }
                 else
                 {
@@ -661,11 +657,6 @@ namespace DrawingTools
             return sFileName2Open;
         }
 
-        public void HandleFormAction()
-        {
-            InvokeAngleReportWrapper();
-        }
-
         public static string GetResourceLabelB()
         {
             byte[] labelBuffer = null;
@@ -684,11 +675,6 @@ namespace DrawingTools
             return label;
         }
 
-        public static void RunSecondaryAction()
-        {
-            RunLayerCommand4();
-        }
-
         /// <summary>
         /// Filters the selection on a single DXF group code and reports how many objects matched.
         /// </summary>
@@ -697,7 +683,7 @@ namespace DrawingTools
             Autodesk.AutoCAD.EditorInput.Editor editor = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
 
             Autodesk.AutoCAD.DatabaseServices.TypedValue[] typedValue = new Autodesk.AutoCAD.DatabaseServices.TypedValue[1];
-            typedValue.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue((int)Autodesk.AutoCAD.DatabaseServices.DxfCode.TextBigFontFile, GetTypeFilterValue()), 2);
+            typedValue.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue((int)Autodesk.AutoCAD.DatabaseServices.DxfCode.TextBigFontFile, GetHeaderText()), 2);
 
             Autodesk.AutoCAD.EditorInput.SelectionFilter newSelectionFilter = new Autodesk.AutoCAD.EditorInput.SelectionFilter(typedValue);
             Autodesk.AutoCAD.EditorInput.PromptSelectionResult selectionResult = editor.GetSelection(newSelectionFilter);
@@ -783,11 +769,6 @@ namespace DrawingTools
             // 24 bytes at 4 bytes per character decode to 6 characters.
             string patternText = Encoding.UTF32.GetString(patternBuffer);
             return patternText;
-        }
-
-        public static void RunQuaternaryAction()
-        {
-            InvokeFourthCommand();
         }
 
         public static void RunQuinaryAction()

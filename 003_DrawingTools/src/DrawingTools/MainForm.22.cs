@@ -20,7 +20,7 @@ namespace DrawingTools
 				// object must meet all three conditions to be picked.
 				Autodesk.AutoCAD.DatabaseServices.TypedValue[] fTypes = new Autodesk.AutoCAD.DatabaseServices.TypedValue[3];
 				fTypes.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(3, GetEncodedTypeNameAscii()), 0);
-				fTypes.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(-8, Ge0LcAYawO4()), 1);
+				fTypes.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(-8, LoadPromptLiteral()), 1);
 				fTypes.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(41, 6), 2);
 				Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new Autodesk.AutoCAD.EditorInput.SelectionFilter(fTypes);
 				// A cancelled prompt or an empty pick leaves a status other than OK, which goes to
@@ -33,7 +33,7 @@ namespace DrawingTools
 				}
 				else
 				{
-					Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetUtf32MessageText());
+					Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetSelectedMessage());
 				}
 			}
 		}
@@ -74,10 +74,6 @@ namespace DrawingTools
 		{
 			byte[] buf = new byte[]{(byte)'P', (byte)'a', (byte)'p', (byte)'e', (byte)'r'};
 			return System.Text.UTF8Encoding.UTF8.GetString(buf);
-		}
-		public static void RunDeferredCommandTwo()
-		{
-			tktLxga19Eg();
 		}
 		public static string BuildUnicodeText()
 		{
@@ -253,10 +249,6 @@ namespace DrawingTools
 				}
 			}
 		}
-		public static void RunDeferredCommandFive()
-		{
-			RunHelperL();
-		}
 		public static string BuildUtf8TextC()
 		{
 			byte[] buf = default(byte[]);
@@ -269,22 +261,10 @@ namespace DrawingTools
 			}
 			return System.Text.UTF8Encoding.UTF8.GetString(buf);
 		}
-		public static void RunDeferredCommandSix()
-		{
-			RunEntityCommand2();
-		}
 		public static string BuildUtf8TextD()
 		{
 			byte[] buf = new byte[]{(byte)'P', (byte)'a', (byte)'p', (byte)'e', (byte)'r'};
 			return System.Text.UTF8Encoding.UTF8.GetString(buf);
-		}
-		public static void RunDeferredCommandSeven()
-		{
-			RunSecondaryAction4();
-		}
-		public static void RunDeferredCommandEight()
-		{
-			RunSelectionStep3();
 		}
 		/// <summary>
 		/// Unlike most commands here, this one runs only when the check returns true.
@@ -321,14 +301,6 @@ namespace DrawingTools
 					t.Commit();
 				}
 			}
-		}
-		public static void RunDeferredCommandNine()
-		{
-			RunFourteenthDemo();
-		}
-		public static void RunDeferredCommandTen()
-		{
-			RunHatchStep();
 		}
 		public static string BuildUtf32Tag()
 		{
@@ -420,10 +392,6 @@ namespace DrawingTools
 			// The decoding comes from whatever name FeatureFlags returns for 0.
 			return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(0)).GetString(buf);
 		}
-		public static void RunDeferredCommandEleven()
-		{
-			RunFirstDemo();
-		}
 		public static void RunDeferredCommandTwelve()
 		{
 			RunLeaderCommand2();
@@ -467,10 +435,6 @@ namespace DrawingTools
 					Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetSelectedNumberMessage());
 				}
 			}
-		}
-		public static void RunDeferredCommandThirteen()
-		{
-			RunSelectEntities();
 		}
 		public static string BuildUtf8TextE()
 		{
@@ -585,18 +549,6 @@ namespace DrawingTools
 0};
 			}
 			return System.Text.UTF32Encoding.UTF32.GetString(buf);
-		}
-		public static void RunDeferredCommandFourteen()
-		{
-			RunTenthDemo();
-		}
-		public static void RunDeferredCommandFifteen()
-		{
-			n5cLPIPNg9S();
-		}
-		public static void RunDeferredCommandSixteen()
-		{
-			R2cLcPJwG4P();
 		}
 	}
 }

@@ -199,16 +199,6 @@ namespace DrawingTools
 			return Encoding.UTF32.GetString((byte[])((Array)(object)array).Clone());
 		}
 
-		public static void RunCircleCopyCommand()
-		{
-			RunCircleCopyStep();
-		}
-
-		public static void RunSetLayerCommand()
-		{
-			RunLoadStep();
-		}
-
 		public static string GetTextFileFilter()
 		{
 			byte[] array = null;
@@ -279,8 +269,8 @@ namespace DrawingTools
 			}
 			// The full template path is a plain concatenation of this folder and the file name.
 			// One of the two must supply the path separator, or the file will not be found.
-			string templateFolder = Autodesk.AutoCAD.ApplicationServices.Core.Application.GetSystemVariable(GetUnicodeLabel()) as string;
-			string text = templateFolder + GetTemplateFileText();
+			string templateFolder = Autodesk.AutoCAD.ApplicationServices.Core.Application.GetSystemVariable(GetLocalRootPrefix2()) as string;
+			string text = templateFolder + GetTemplateFilePath();
 			Autodesk.AutoCAD.ApplicationServices.DocumentCollection documents = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager;
 			// Opening the new drawing while the source is still locked could conflict with it, so
 			// this runs after the first using block has closed.
@@ -306,21 +296,6 @@ namespace DrawingTools
 			// The new drawing is made active only after its lock and transaction are released, so
 			// the switch does not happen while its database is held open.
 			documents.MdiActiveDocument = newDocument;
-		}
-
-		public static void RunOneTimeCommand()
-		{
-			CloneCirclesToNewDocument();
-		}
-
-		public static void RunLayerCommand()
-		{
-			RunHatchShapesDemo();
-		}
-
-		public void RunFormCommand4()
-		{
-			RunFormStep();
 		}
 
 		public static void DrawSolids()
@@ -373,16 +348,6 @@ namespace DrawingTools
 					transaction.Commit();
 				}
 			}
-		}
-
-		public static void RunLayerCloneCommand()
-		{
-			RunCommandThree();
-		}
-
-		public void HandleFormActivated(object sender, EventArgs e)
-		{
-			OnFormActivated(sender, e);
 		}
 
 		public static void CloneLayerRecord4()
@@ -500,26 +465,6 @@ namespace DrawingTools
 			return encoding.GetString((byte[])obj.Clone());
 		}
 
-		public static void RunSetLayerAlternate()
-		{
-			RunAttributeSetup();
-		}
-
-		public static void RunLayerSynchronize()
-		{
-			RunLayerSyncStep();
-		}
-
-		public static void RunDimensionCommand2()
-		{
-			RunFeatureStep();
-		}
-
-		public static void RunFrameCommand()
-		{
-			InvokeTwelfthAction();
-		}
-
 		public static void CreateFeatureControlFrame()
 		{
 			// Like DrawMovedCircle, this draws only when the flag is enabled.
@@ -532,18 +477,13 @@ namespace DrawingTools
 					Autodesk.AutoCAD.DatabaseServices.BlockTableRecord blockTableRecord = transaction.GetObject(((Autodesk.AutoCAD.DatabaseServices.SymbolTable)blockTable)[Autodesk.AutoCAD.DatabaseServices.BlockTableRecord.ModelSpace], Autodesk.AutoCAD.DatabaseServices.OpenMode.ForWrite) as Autodesk.AutoCAD.DatabaseServices.BlockTableRecord;
 					Autodesk.AutoCAD.DatabaseServices.FeatureControlFrame featureControlFrame = new Autodesk.AutoCAD.DatabaseServices.FeatureControlFrame();
 					((Autodesk.AutoCAD.DatabaseServices.Entity)featureControlFrame).SetDatabaseDefaults();
-					featureControlFrame.Text = GetUtf7Text2();
+					featureControlFrame.Text = GetFieldTemplate();
 					featureControlFrame.Location = new Autodesk.AutoCAD.Geometry.Point3d(7.3, 7.1, 2.3);
 					blockTableRecord.AppendEntity((Autodesk.AutoCAD.DatabaseServices.Entity)featureControlFrame);
 					transaction.AddNewlyCreatedDBObject((Autodesk.AutoCAD.DatabaseServices.DBObject)featureControlFrame, add: true);
 					transaction.Commit();
 				}
 			}
-		}
-
-		public static void RunBlockCommand()
-		{
-			RunCircleCommand5();
 		}
 
 		public static void ShowSelectionCounts3()
@@ -560,11 +500,11 @@ namespace DrawingTools
 			if (promptSelectionResult.Status == Autodesk.AutoCAD.EditorInput.PromptStatus.OK)
 			{
 				value = promptSelectionResult.Value;
-				Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetPickfirstCountLabel() + value.Count.ToString());
+				Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetEncodedPromptText() + value.Count.ToString());
 			}
 			else
 			{
-				Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetNoPickfirstMessage());
+				Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetPickfirstPromptFormat());
 			}
 			Autodesk.AutoCAD.DatabaseServices.ObjectId[] ids = new Autodesk.AutoCAD.DatabaseServices.ObjectId[2];
 			editor.SetImpliedSelection(ids);
@@ -600,7 +540,7 @@ namespace DrawingTools
 			if (selection.Status == Autodesk.AutoCAD.EditorInput.PromptStatus.OK)
 			{
 				Autodesk.AutoCAD.EditorInput.SelectionSet value = selection.Value;
-				Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetFilteredCountLabel() + value.Count.ToString());
+				Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetRejectedStatusText() + value.Count.ToString());
 			}
 			else
 			{
@@ -608,29 +548,5 @@ namespace DrawingTools
 			}
 		}
 
-		public void OnSelectionButtonClick(object sender, EventArgs e)
-		{
-			OnPrimaryButtonClick(sender, e);
-		}
-
-		public static void RunPlotCommand()
-		{
-			RunPlotStep();
-		}
-
-		public static void RunViewCommand()
-		{
-			InvokeEighthAction();
-		}
-
-		public static void RunTextCommand3()
-		{
-			RunDrawLineCommand2();
-		}
-
-		public void OnToolStripItemClick(object sender, EventArgs e)
-		{
-			OnFourthButtonClick(sender, e);
-		}
 	}
 }

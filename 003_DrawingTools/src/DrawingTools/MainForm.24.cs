@@ -101,11 +101,6 @@ namespace DrawingTools
             return Encoding.GetEncoding(FeatureFlags.ConfigHelper.GetText(0)).GetString(array);
         }
 
-        public static void RunLineCommand5()
-        {
-            RunFifthCommand();
-        }
-
         public static string GetSelectionStatusText2()
         {
             // The buffer is created only while flag 38852 is off. Indices 15 to 28 complete the
@@ -150,11 +145,6 @@ namespace DrawingTools
             return Encoding.UTF8.GetString(array);
         }
 
-        public static void RunStatusCheck()
-        {
-            RunEraseCommand2();
-        }
-
         public static void InsertLineAtChosenSpace()
         {
             bool flag = FeatureFlags.ConfigHelper.IsEnabled(38856);
@@ -170,7 +160,7 @@ namespace DrawingTools
                     PromptKeywordOptions promptKeywordOptions = new PromptKeywordOptions(string.Empty);
                     promptKeywordOptions.Message = FeatureFlags.ConfigHelper.GetText(550);
                     PromptKeywordOptions promptKeywordOptions2 = promptKeywordOptions;
-                    promptKeywordOptions2.Keywords.Add(GetModelLayoutName2());
+                    promptKeywordOptions2.Keywords.Add(GetModelTabName3());
                     promptKeywordOptions2.Keywords.Add(GetPaperKeyword2());
                     promptKeywordOptions2.Keywords.Add(GetCurrentLabel());
                     // With AllowNone false, pressing Enter alone is not accepted as an answer; the
@@ -318,7 +308,7 @@ namespace DrawingTools
                 }
                 else
                 {
-                    Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetMessageTwo());
+                    Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(LoadUtf32Message());
                 }
                 // The array holds two default ObjectId values. It is passed to SetImpliedSelection
                 // before the interactive GetSelection, so the count shown next comes from that
@@ -332,11 +322,11 @@ namespace DrawingTools
                 if (flag3)
                 {
                     SelectionSet value = promptSelectionResult.Value;
-                    Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetSelectedCountText2() + value.Count.ToString());
+                    Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetObjectCountPrefix2() + value.Count.ToString());
                 }
                 else
                 {
-                    Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetNoObjectsSelectedMessage());
+                    Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(BuildUnicodeText());
                 }
             }
         }
@@ -363,11 +353,6 @@ namespace DrawingTools
             }
         }
 
-        public static void RunDrawLineCommand2()
-        {
-            RunCircleDemo2();
-        }
-
         public static void RunCommandKAlias()
         {
             RunCommandK();
@@ -381,16 +366,6 @@ namespace DrawingTools
             this.OkButton.DialogResult = DialogResult.OK;
             this.CancelButton.DialogResult = DialogResult.Cancel;
             AppState.SharedSettings.InputText = this.InputTextBox.Text;
-        }
-
-        public static void RunListCommand()
-        {
-            RunLineSampleTwo();
-        }
-
-        public static void RunFillCommand()
-        {
-            InvokeLayerCreation();
         }
 
         public static string GetHeaderText()
@@ -444,18 +419,13 @@ namespace DrawingTools
             return Encoding.GetEncoding(FeatureFlags.ConfigHelper.GetText(0)).GetString(array);
         }
 
-        public static void RunTableCommand()
-        {
-            InvokeSixthAction();
-        }
-
         public static void CloneLayerRecord5()
         {
             Database database = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Database;
             using (Transaction transaction = database.TransactionManager.StartTransaction())
             {
                 LayerTable layerTable = transaction.GetObject(database.LayerTableId, OpenMode.ForWrite) as LayerTable;
-                LayerTableRecord layerTableRecord = (transaction.GetObject(layerTable[GetSourceLayerName()], OpenMode.ForRead) as LayerTableRecord).Clone() as LayerTableRecord;
+                LayerTableRecord layerTableRecord = (transaction.GetObject(layerTable[GetDigitOne()], OpenMode.ForRead) as LayerTableRecord).Clone() as LayerTableRecord;
                 layerTableRecord.Name = FeatureFlags.ConfigHelper.GetText(176);
                 layerTable.Add(layerTableRecord);
                 transaction.AddNewlyCreatedDBObject(layerTableRecord, true);
@@ -488,11 +458,6 @@ namespace DrawingTools
                     transaction.Commit();
                 }
             }
-        }
-
-        public static void RunSolidQuadsCommand()
-        {
-            RunLayerSetup4();
         }
 
         public static string GetStatusLabel()
@@ -560,11 +525,6 @@ namespace DrawingTools
             return Encoding.UTF8.GetString(array);
         }
 
-        public static void RunRejectCommand()
-        {
-            RunLayerSampleTwo();
-        }
-
         public void OnFormLoadSetup(object sender, EventArgs e)
         {
             base.AcceptButton = this.OkButton;
@@ -573,11 +533,6 @@ namespace DrawingTools
             this.OkButton.DialogResult = DialogResult.OK;
             this.CancelButton.DialogResult = DialogResult.Cancel;
             AppState.SharedSettings.InputText = this.InputTextBox.Text;
-        }
-
-        public static void RunCircleDemo2()
-        {
-            RunCircleSampleOne();
         }
 
         public static void AddCircleWithDisplacement()
@@ -605,11 +560,6 @@ namespace DrawingTools
                     transaction.Commit();
                 }
             }
-        }
-
-        public static void RunCircleDisplacement()
-        {
-            RunHatchSetup();
         }
 
         public static string GetRejectedStatusText()

@@ -75,37 +75,12 @@ namespace DrawingTools
 			}
 		}
 
-		public static void RunPrimaryCommand()
-		{
-			RunRegenStep();
-		}
-
-		public static void RunSecondaryCommand2()
-		{
-			RunSecondaryStep();
-		}
-
 		public static string GetBackslash()
 		{
 			// UTF-32 in little-endian order uses four bytes per character, so this array decodes
 			// to a single character.
 			byte[] numArray = new byte[] { 92, 0, 0, 0 };
 			return Encoding.UTF32.GetString(numArray);
-		}
-
-		public static void RunCommandA()
-		{
-			RunCommandTen();
-		}
-
-		public static void RunCommandB()
-		{
-			InvokeImpliedSelection();
-		}
-
-		public static void RunCommandC()
-		{
-			InvokeSetupSteps();
 		}
 
 		public static void AddSplineToModelSpace2()
@@ -138,16 +113,6 @@ namespace DrawingTools
 			}
 		}
 
-		public static void RunCommandD()
-		{
-			RunOpenStep2();
-		}
-
-		public static void RunCommandE()
-		{
-			InvokeSeventhAction();
-		}
-
 		public static void AddTwoSolidsToModelSpace3()
 		{
 			// Only runs when flag 38904 is set. Both solids are added in one transaction, so they
@@ -173,21 +138,6 @@ namespace DrawingTools
 					transaction.Commit();
 				}
 			}
-		}
-
-		public void OnRunButtonClick(object a, EventArgs b)
-		{
-			HandleSecondButtonClick(a, b);
-		}
-
-		public static void RunCommandF()
-		{
-			RunFirstDemo2();
-		}
-
-		public static void RunCommandG()
-		{
-			RunStepFive();
 		}
 
 		public static void AddPolylineToModelSpace3()
@@ -225,14 +175,9 @@ namespace DrawingTools
 			}
 		}
 
-		public static void RunCommandH()
-		{
-			RunFrameStep();
-		}
-
 		public void OnSecondaryButtonClick(object a, EventArgs b)
 		{
-			HandleSeventhButtonClick(a, b);
+			HandleCancelClick(a, b);
 		}
 
 		public void OnFormLoad4(object a, EventArgs b)
@@ -248,34 +193,6 @@ namespace DrawingTools
 			// The text box value is stored as soon as the form loads. If the dialog closes without
 			// OK, later commands see this value.
 			AppState.SharedSettings.SelectedPath = InputTextBox.Text;
-		}
-
-		public static string GetModelLabel()
-		{
-			byte[] numArray = null;
-			if (!FeatureFlags.ConfigHelper.IsFlagSet(38912))
-			{
-				// The result is built in two parts: the leading bytes are copied in, and the rest
-				// are set by index. 20 bytes of UTF-32 decode to 5 characters.
-				numArray = new byte[20];
-				new byte[] { 77, 0, 0, 0, 111, 0, 0, 0, 100, 0 }.CopyTo(numArray, 0);
-			}
-			numArray[10] = 0;
-			numArray[11] = 0;
-			numArray[12] = 101;
-			numArray[13] = 0;
-			numArray[14] = 0;
-			numArray[15] = 0;
-			numArray[16] = 108;
-			numArray[17] = 0;
-			numArray[18] = 0;
-			numArray[19] = 0;
-			return Encoding.UTF32.GetString(numArray);
-		}
-
-		public static void RunCommandI()
-		{
-			RunStepI();
 		}
 
 		public static void AddFeatureControlFrame3()
@@ -295,7 +212,7 @@ namespace DrawingTools
 				featureControlFrame.SetDatabaseDefaults();
 				// The frame text comes from a getter; its content sets which symbols and values
 				// the frame shows.
-				featureControlFrame.Text = GetFeatureControlFrameText();
+				featureControlFrame.Text = GetFieldTemplate();
 				featureControlFrame.Location = new Point3d(9, 6.4, 1);
 				blockTableRecord.AppendEntity(featureControlFrame);
 				transaction.AddNewlyCreatedDBObject(featureControlFrame, true);
@@ -323,8 +240,8 @@ namespace DrawingTools
 						Message = FeatureFlags.ConfigHelper.GetText(550)
 					};
 					promptKeywordOptions.Keywords.Add(GetLabelTwo());
-					promptKeywordOptions.Keywords.Add(GetCodePageLabelA());
-					promptKeywordOptions.Keywords.Add(GetKeywordThree());
+					promptKeywordOptions.Keywords.Add(GetPaperNameUtf16());
+					promptKeywordOptions.Keywords.Add(ReadCodePageLabelC());
 					promptKeywordOptions.AllowNone = false;
 					promptKeywordOptions.AppendKeywordsToMessage = true;
 					PromptResult keywords = mdiActiveDocument.Editor.GetKeywords(promptKeywordOptions);
@@ -363,11 +280,6 @@ namespace DrawingTools
 			Close();
 		}
 
-		public static void RunDocumentSetupCommand()
-		{
-			InvokeDocumentSetup();
-		}
-
 		public static void RunCommandK()
 		{
 			InvokeDeferredAction2();
@@ -381,16 +293,6 @@ namespace DrawingTools
 		public static void RunCommandM()
 		{
 			RunSecondDemo();
-		}
-
-		public static void RunCommandN()
-		{
-			CreateLayer();
-		}
-
-		public void OnFormActivated(object a, EventArgs b)
-		{
-			OnToolStripItemClick(a, b);
 		}
 
 		public static string GetPickfirstCountMessage()
@@ -427,29 +329,9 @@ namespace DrawingTools
 			return Encoding.GetEncoding(FeatureFlags.ConfigHelper.GetText(0)).GetString(numArray);
 		}
 
-		public void OnRunSelectedCommand(object a, EventArgs b)
-		{
-			OnSecondClick(a, b);
-		}
-
-		public static void RunCommandO()
-		{
-			RunStepO();
-		}
-
-		public static void RunCommandP()
-		{
-			RunDeletedSampleOne();
-		}
-
 		public void OnCancelButtonClick(object a, EventArgs b)
 		{
 			Close();
-		}
-
-		public static void RunCommandCircles()
-		{
-			RunCirclesCommand();
 		}
 
 		public static string GetSelectedCountMessageOne()
@@ -477,11 +359,6 @@ namespace DrawingTools
 			numArray[27] = 32;
 			numArray[28] = 49;
 			return Encoding.GetEncoding(FeatureFlags.ConfigHelper.GetText(0)).GetString(numArray);
-		}
-
-		public void OnThirdButtonClick(object a, EventArgs b)
-		{
-			OnButtonClick(a, b);
 		}
 
 		public static void RunCommandR()
@@ -598,11 +475,6 @@ namespace DrawingTools
 			numArray[50] = 0;
 			numArray[51] = 0;
 			return Encoding.UTF32.GetString(numArray);
-		}
-
-		public static void RunCommandT()
-		{
-			RunStepT();
 		}
 
 		public void OnFormClosingAllow(object a, FormClosingEventArgs b)

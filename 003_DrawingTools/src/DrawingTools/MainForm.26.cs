@@ -76,21 +76,6 @@ namespace DrawingTools
 			return null;
 		}
 
-		public static void InvokeFirstAction()
-		{
-			RunKeywordLineSample();
-		}
-
-		public static void InvokeSecondAction()
-		{
-			RunQuaternaryDemo();
-		}
-
-		public static void InvokeThirdAction()
-		{
-			ewoLtfowou6();
-		}
-
 		/// <summary>
 		/// Unlike most getters here, this one has no flag check and always returns a string.
 		/// </summary>
@@ -130,11 +115,6 @@ namespace DrawingTools
 				});
 			}
 			return null;
-		}
-
-		public static void InvokeFourthAction()
-		{
-			RunTextStep2();
 		}
 
 		public static string GetWideWarningTextB()
@@ -201,16 +181,6 @@ namespace DrawingTools
 				});
 			}
 			return null;
-		}
-
-		public static void InvokeFifthAction()
-		{
-			RunRegenDemoCommand();
-		}
-
-		public static void InvokeSixthAction()
-		{
-			InvokeLayerSetup2();
 		}
 
 		public static void DrawSolidsInModelSpace()
@@ -280,11 +250,6 @@ namespace DrawingTools
 			return null;
 		}
 
-		public static void InvokeSeventhAction()
-		{
-			RunCommandB();
-		}
-
 		public static string GetEncodingTextBefore()
 		{
 			if (!(FeatureFlags.ConfigHelper.Hum3LrZcNfp(38984)))
@@ -300,42 +265,11 @@ namespace DrawingTools
 			return null;
 		}
 
-		public static void InvokeEighthAction()
-		{
-			RunCommandSixteen();
-		}
-
-		public static void InvokeNinthAction()
-		{
-			RunPlotCommand();
-		}
-
-		public static void InvokeTenthAction()
-		{
-			RunFinalTask2();
-		}
-
-		public static void InvokeEleventhAction()
-		{
-			InvokeSplineSetup();
-		}
-
-		/// <summary>
-		/// Showing the form runs the same routine as the editor button click.
-		/// </summary>
-		public void HandleFormShown(object sender, EventArgs e)
-		{
-			OnEditorButtonClick(sender, e);
-		}
+		///
 
 		public void HandleFormClosing2(object sender, global::System.Windows.Forms.FormClosingEventArgs e)
 		{
 			HandleFormClosing(sender, e);
-		}
-
-		public static void InvokeTwelfthAction()
-		{
-			RunStepFour();
 		}
 
 		public static string GetCurrentLabel()
@@ -383,13 +317,6 @@ namespace DrawingTools
 			SetCurrentLayer();
 		}
 
-		/// <summary>
-		/// This closing handler and HandleFormClosing2 each forward to a different routine; if both
-		/// are attached, both run when the form closes.
-		/// </summary>
-		public void HandleFormClosingCleanup(object sender, global::System.Windows.Forms.FormClosingEventArgs e)
-		{
-			HandleFormClosingCleanup2(sender, e);
-		}
+		///
 	}
 }

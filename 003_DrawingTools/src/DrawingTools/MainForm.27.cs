@@ -151,11 +151,6 @@ public partial class MainForm : Form
             }
         }
 
-        public static void RunFrameDemo()
-        {
-            RunSettingsStep();
-        }
-
         /// <summary>
         /// Same two-step build as the 84-byte prompt, at one byte per slot: indices 0 to 20 are
         /// copied and 21 to 41 are written, which fills all 42.
@@ -220,11 +215,6 @@ public partial class MainForm : Form
             return Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetText(0)).GetString(numArray);
         }
 
-        public static void RunSelectionDemo10()
-        {
-            RunCleanupTask();
-        }
-
         /// <summary>
         /// Five bytes decoded with the encoding named by key 0. Nothing from FeatureFlags.IsSet
         /// decides the result.
@@ -274,11 +264,6 @@ public partial class MainForm : Form
             }
         }
 
-        public static void RunTableDemo()
-        {
-            RunCircleDisplacement();
-        }
-
         /// <summary>
         /// Two bytes decoded with key 16's encoding. GetSeparatorLiteral uses the same bytes and
         /// the same key, so both return equal strings.
@@ -289,14 +274,7 @@ public partial class MainForm : Form
             return Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetText(16)).GetString(bytes);
         }
 
-        /// <summary>
-        /// Wired to FormClosing. The event arguments are passed through, so the handler can still
-        /// set Cancel.
-        /// </summary>
-        public void ForwardToHandleFormClosing4(object sender, FormClosingEventArgs e)
-        {
-            HandleFormClosing4(sender, e);
-        }
+        ///
 
         /// <summary>
         /// Same pattern as AddTwoSolidsToModelSpace with other corner points. This runs only when
@@ -327,16 +305,6 @@ public partial class MainForm : Form
             }
         }
 
-        public static void RunSecondaryDemo()
-        {
-            RunRejectCommand();
-        }
-
-        public static void RunTertiaryDemo()
-        {
-            RunStepTwo();
-        }
-
         /// <summary>
         /// One byte decoded with key 0's encoding, unlike the two-byte variants that use key 16.
         /// </summary>
@@ -349,11 +317,6 @@ public partial class MainForm : Form
         public void CloseForm2(object sender, EventArgs e)
         {
             Close();
-        }
-
-        public static void RunAuxiliaryDemo()
-        {
-            RunAuxiliaryCommand();
         }
 
         /// <summary>
@@ -435,11 +398,6 @@ public partial class MainForm : Form
             return Encoding.UTF7.GetString(bytes);
         }
 
-        public static void RunQuaternaryDemo()
-        {
-            RunPointCollectionCommand();
-        }
-
         /// <summary>
         /// A 28-byte buffer: indices 0 to 13 are copied in, and 14 to 27 are written after.
         /// </summary>
@@ -501,11 +459,6 @@ public partial class MainForm : Form
             HandleFormClosing2(sender, e);
         }
 
-        public static void RunDemoSequence2()
-        {
-            RunSolidQuadsCommand();
-        }
-
         /// <summary>
         /// Clears any cancel set by an earlier FormClosing handler. The outcome therefore depends
         /// on the order in which handlers are attached.
@@ -554,14 +507,7 @@ public partial class MainForm : Form
             }
         }
 
-        /// <summary>
-        /// Wired to Load. It reuses the description button's click handler, passing the form as
-        /// sender.
-        /// </summary>
-        public void ForwardFormLoad(object sender, EventArgs e)
-        {
-            OnDescriptionButtonClick(sender, e);
-        }
+        ///
 
         /// <summary>
         /// One UTF-32 code unit, giving one character.
@@ -570,11 +516,6 @@ public partial class MainForm : Form
         {
             byte[] bytes = { 52, 0, 0, 0 };
             return Encoding.UTF32.GetString(bytes);
-        }
-
-        public static void RunSequenceStep()
-        {
-            RunSelectionTask();
         }
 
         /// <summary>
@@ -600,11 +541,6 @@ public partial class MainForm : Form
                     transaction.Commit();
                 }
             }
-        }
-
-        public static void RunViewDemo()
-        {
-            RunViewCommand();
         }
 
         /// <summary>
@@ -677,21 +613,6 @@ public partial class MainForm : Form
             numArray[26] = 104;
             numArray[27] = 120;
             return Encoding.UTF7.GetString(numArray);
-        }
-
-        public static void RunHatchDemo3()
-        {
-            RunSecondCommand2();
-        }
-
-        public static void RunExtrudeDemo()
-        {
-            RunFeatureFrameCommand();
-        }
-
-        public static void RunGripDemo()
-        {
-            RunCommandTwo();
         }
 
         /// <summary>

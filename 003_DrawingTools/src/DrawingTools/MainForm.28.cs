@@ -11,10 +11,6 @@ namespace DrawingTools
 {
     public partial class MainForm : Form
     {
-        public void ForwardFormEvent(object sender, EventArgs eventArgs)
-        {
-            OnCircleButtonClick(sender, eventArgs);
-        }
 
         /// <summary>
         /// Shows two counts. The first comes from the objects already selected before the command
@@ -36,7 +32,7 @@ namespace DrawingTools
                 }
                 else
                 {
-                    Application.ShowAlertDialog(GetPickfirstMessage2());
+                    Application.ShowAlertDialog(GetPickfirstPromptFormat());
                 }
                 // The implied selection is replaced with this four-element array before
                 // GetSelection prompts the user.
@@ -46,7 +42,7 @@ namespace DrawingTools
                 if (selectionSet1.Status == Autodesk.AutoCAD.EditorInput.PromptStatus.OK)
                 {
                     selectionSet = selectionSet1.Value;
-                    Application.ShowAlertDialog(GetTextUnicodeB() + selectionSet.Count.ToString());
+                    Application.ShowAlertDialog(GetObjectCountPrefix2() + selectionSet.Count.ToString());
                 }
                 else
                 {
@@ -83,7 +79,7 @@ namespace DrawingTools
             using (Transaction transaction = database.TransactionManager.StartTransaction())
             {
                 LayerTable layerTable = transaction.GetObject(database.LayerTableId, OpenMode.ForWrite) as LayerTable;
-                LayerTableRecord layerTableRecord = (transaction.GetObject(layerTable[GetOneText()], OpenMode.ForRead) as LayerTableRecord).Clone() as LayerTableRecord;
+                LayerTableRecord layerTableRecord = (transaction.GetObject(layerTable[GetDigitThree()], OpenMode.ForRead) as LayerTableRecord).Clone() as LayerTableRecord;
                 layerTableRecord.Name = FeatureFlags.ConfigHelper.aBX3LmO8o8Q(176);
                 layerTable.Add(layerTableRecord);
                 transaction.AddNewlyCreatedDBObject(layerTableRecord, true);
@@ -100,16 +96,6 @@ namespace DrawingTools
                 bytes = new byte[43] { 78, 117, 109, 98, 101, 114, 32, 111, 102, 32, 111, 98, 106, 101, 99, 116, 115, 32, 105, 110, 32, 80, 105, 99, 107, 102, 105, 114, 115, 116, 32, 115, 101, 108, 101, 99, 116, 105, 111, 110, 58, 32, 52 };
             }
             return Encoding.UTF8.GetString(bytes);
-        }
-
-        public static void TriggerLayerAction()
-        {
-            RunFifthDemo2();
-        }
-
-        public static void RunSecondaryAction2()
-        {
-            RunFillCommand();
         }
 
         public static void CopyLayerRecord()
@@ -163,11 +149,6 @@ namespace DrawingTools
             }
             // UTF-32 uses four bytes per character, so the 20 bytes decode to five characters.
             return Encoding.UTF32.GetString(bytes);
-        }
-
-        public static void RunTertiaryAction2()
-        {
-            RunDimensionCommand5();
         }
 
         public static String ReadCodePageLabelA()
@@ -240,11 +221,6 @@ namespace DrawingTools
             }
         }
 
-        public static void RunAction()
-        {
-            InvokeSelectionInfo();
-        }
-
         public static String BuildFormatTemplate()
         {
             byte[] bytes = null;
@@ -272,17 +248,12 @@ namespace DrawingTools
 
         public void HandleControlEvent(object sender, EventArgs eventArgs)
         {
-            HandleButtonClick(sender, eventArgs);
+            OnOkClicked2(sender, eventArgs);
         }
 
         public static void RunDrawingStepA()
         {
             RunCloseFormSample();
-        }
-
-        public static void RunStepTwo()
-        {
-            StartDrawing();
         }
 
         public static void DrawDisplacedCircle()
@@ -313,25 +284,10 @@ namespace DrawingTools
             }
         }
 
-        public static void RunStepThree()
-        {
-            RunAttributeSampleOne();
-        }
-
         public static String ReadCenterLabel()
         {
             byte[] bytes = new byte[6] { 67, 101, 110, 116, 101, 114 };
             return Encoding.GetEncoding(FeatureFlags.ConfigHelper.aBX3LmO8o8Q(0)).GetString(bytes);
-        }
-
-        public static void RunStepFour()
-        {
-            RunCommandN();
-        }
-
-        public void HandleActionEvent(object sender, EventArgs eventArgs)
-        {
-            OnFirstButtonClick(sender, eventArgs);
         }
 
         public static void DrawLineAndRegen()
@@ -350,35 +306,10 @@ namespace DrawingTools
                     transaction.AddNewlyCreatedDBObject(line, true);
                     // Regen and the alert run while the transaction is still open, before Commit.
                     document.Editor.Regen();
-                    Application.ShowAlertDialog(i56DofecQwp());
+                    Application.ShowAlertDialog(GetUnicodeTextOne());
                     transaction.Commit();
                 }
             }
-        }
-
-        public void HandleCommandEvent(object sender, EventArgs eventArgs)
-        {
-            OnSecondButtonClick(sender, eventArgs);
-        }
-
-        public static void RunStepFive()
-        {
-            RunViewSetup();
-        }
-
-        public void ForwardControlEvent(object sender, EventArgs eventArgs)
-        {
-            NA0LIquWXjN(sender, eventArgs);
-        }
-
-        public void HandleFormClosing7(object sender, FormClosingEventArgs formClosingEventArgs)
-        {
-            cQZLIAua49S(sender, formClosingEventArgs);
-        }
-
-        public void HandleFormClosingCleanup2(object sender, FormClosingEventArgs formClosingEventArgs)
-        {
-            OnFormClosing4(sender, formClosingEventArgs);
         }
 
         public static void ApplyTextStyleFonts3()
@@ -390,45 +321,10 @@ namespace DrawingTools
                 // database.Textstyle is the id of the current text style, so only that style's
                 // fonts change.
                 TextStyleTableRecord textStyleTableRecord = transaction.GetObject(database.Textstyle, OpenMode.ForWrite) as TextStyleTableRecord;
-                textStyleTableRecord.BigFontFileName = GetBigFontPath();
-                textStyleTableRecord.FileName = LIPD26FbHFx();
+                textStyleTableRecord.BigFontFileName = GetEncodedFileText();
+                textStyleTableRecord.FileName = GetFontPath();
                 transaction.Commit();
             }
-        }
-
-        public static void DrawMovedCircle()
-        {
-            if (!FeatureFlags.ConfigHelper.Hum3LrZcNfp(39208))
-            {
-                Document document = Application.DocumentManager.MdiActiveDocument;
-                Database database = document.Database;
-                using (Transaction transaction = database.TransactionManager.StartTransaction())
-                {
-                    BlockTable blockTable = transaction.GetObject(database.BlockTableId, OpenMode.ForRead) as BlockTable;
-                    BlockTableRecord blockTableRecord = transaction.GetObject(blockTable[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
-                    Circle circle = new Circle();
-                    circle.SetDatabaseDefaults();
-                    circle.Center = new Point3d(4.0,5.1, 0.2);
-                    circle.Radius = 3.6;
-                    // The displacement is (3.3-1.4, 2.3-2.1, 2.2-4.4) = (1.9, 0.2, -2.2), which
-                    // moves the center from (4.0, 5.1, 0.2) to (5.9, 5.3, -2.0).
-                    Vector3d displacement = new Point3d(1.4,2.1,4.4).GetVectorTo(new Point3d(3.3,2.3,2.2));
-                    circle.TransformBy(Matrix3d.Displacement(displacement));
-                    blockTableRecord.AppendEntity(circle);
-                    transaction.AddNewlyCreatedDBObject(circle, true);
-                    transaction.Commit();
-                }
-            }
-        }
-
-        public static void RunStepSix()
-        {
-            RunDemoCommand();
-        }
-
-        public static void RunStepSeven()
-        {
-            RunSelectionSetup2();
         }
 
         public static String ReadPromptLabel()
@@ -453,11 +349,6 @@ namespace DrawingTools
         {
             byte[] bytes = new byte[7] { 67, 117, 114, 114, 101, 110, 116 };
             return Encoding.GetEncoding(FeatureFlags.ConfigHelper.aBX3LmO8o8Q(0)).GetString(bytes);
-        }
-
-        public static void RunStepEight()
-        {
-            RunDeferredStartup();
         }
 
         public static String ReadModelLabel()

@@ -36,11 +36,6 @@ namespace DrawingTools
             return System.Text.Encoding.UTF7.GetString(bytes);
         }
 
-        public void OnFontButtonClick(object a, System.EventArgs b)
-        {
-            OnRunClicked(a, b);
-        }
-
         /// <summary>
         /// Changes the database's current text style, so every text that uses that style picks up
         /// both font files.
@@ -53,7 +48,7 @@ namespace DrawingTools
                 // db.Textstyle is the id of the current text style, opened for write so its font
                 // names can be set.
                 var textStyle = tr.GetObject(db.Textstyle, OpenMode.ForWrite) as TextStyleTableRecord;
-                textStyle.BigFontFileName = GetResourcePathText();
+                textStyle.BigFontFileName = GetFontPathUtf7();
                 textStyle.FileName = GetItalicFontPath();
                 // Neither font file name is checked here; both strings are stored as they are.
                 tr.Commit();
@@ -100,50 +95,10 @@ namespace DrawingTools
             }
         }
 
-        public static void RunSplineCommand2()
-        {
-            RunSeventhCommand();
-        }
-
-        public static void RunCircleCommand5()
-        {
-            RunCommandFifteen();
-        }
-
-        public static void InvokeCommandC()
-        {
-            RunCommandC();
-        }
-
-        public static void RunFeatureFrameCommand()
-        {
-            RunStatusCheck();
-        }
-
-        public static void RunLayerCommand8()
-        {
-            RunDemoSequence2();
-        }
-
-        public void OnSplineButtonClick(object a, System.EventArgs b)
-        {
-            OnFormLoad(a, b);
-        }
-
-        public static void InvokeRelayStep()
-        {
-            RunRelayStep();
-        }
-
         public static string GetModelNameUtf8()
         {
             byte[] bytes = new byte[] { 77, 111, 100, 101, 108 };
             return System.Text.Encoding.UTF8.GetString(bytes);
-        }
-
-        public static void RunSplineDemo()
-        {
-            RunCommandTwentyFour();
         }
 
         /// <summary>
@@ -164,11 +119,6 @@ namespace DrawingTools
             // The encoding comes from a code page number returned by the config helper. The
             // two-byte character layout must match that code page.
             return System.Text.Encoding.GetEncoding(FeatureFlags.ConfigHelper.aBX3LmO8o8Q(16)).GetString(bytes);
-        }
-
-        public void OnDescriptionButtonClick(object a, System.EventArgs b)
-        {
-            OnPathChanged(a, b);
         }
 
         /// <summary>
@@ -237,16 +187,6 @@ namespace DrawingTools
             }
         }
 
-        public static void RunDemoSequence()
-        {
-            RunSplineDemo();
-        }
-
-        public void OnCircleButtonClick(object a, System.EventArgs b)
-        {
-            HandleActionEvent(a, b);
-        }
-
         /// <summary>
         /// Adds the polyline only when this flag check returns false.
         /// </summary>
@@ -294,11 +234,6 @@ namespace DrawingTools
             return System.Text.Encoding.UTF8.GetString(bytes);
         }
 
-        public static void RunEntityCommand()
-        {
-            GUMD226nE7C();
-        }
-
         /// <summary>
         /// Builds a 13-byte single-byte buffer: 7 bytes at offset 0, then 6 at offset 7.
         /// </summary>
@@ -336,11 +271,6 @@ namespace DrawingTools
                     tr.Commit();
                 }
             }
-        }
-
-        public static void RunLayerSetup()
-        {
-            RunFeatureControlFrameSample();
         }
 
         public static string GetCenterLabel2()
@@ -382,11 +312,6 @@ namespace DrawingTools
                     tr.Commit();
                 }
             }
-        }
-
-        public static void RunEncodingCommand()
-        {
-            RunTextSampleTwo();
         }
 
         public static string GetDigitOne()

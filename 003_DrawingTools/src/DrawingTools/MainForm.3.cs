@@ -17,7 +17,7 @@ namespace DrawingTools {
             // Filter entries are matched by their array position, so index 0 holds the entity
             // type, 1 the operator and 2 the value it applies to.
             filterValues.SetValue(new TypedValue((int)DxfCode.Start, GetCircleTypeNameAnsi()), 0);
-            filterValues.SetValue(new TypedValue((int)DxfCode.Operator, GetGreaterOrEqualSign()), 1);
+            filterValues.SetValue(new TypedValue((int)DxfCode.Operator, GetCodePageText2()), 1);
             filterValues.SetValue(new TypedValue((int)DxfCode.Real, 5), 2);
             SelectionFilter filter = new SelectionFilter(filterValues);
             // Only entities that pass the filter count. A cancelled or empty pick gives a non-OK
@@ -29,19 +29,7 @@ namespace DrawingTools {
                 // supplies its own trailing separator.
                 Core.Application.ShowAlertDialog(BuildSelectionMessage() + selection.Count);
             } else
-                Core.Application.ShowAlertDialog(eAkLivkxRcs());
-        }
-
-        public static void RunCountCommand() {
-            RunEleventhAction();
-        }
-
-        public static void RunPromptCommand() {
-            RunLayerCommand();
-        }
-
-        public static void RunPickfirstCommand() {
-            RunPolylineCommand();
+                Core.Application.ShowAlertDialog(GetSelectedObjectsMessage5());
         }
 
         public static string GetStarTheStarUtf16() {
@@ -121,7 +109,7 @@ namespace DrawingTools {
                 BlockTable blockTable = (BlockTable)transaction.GetObject(database.BlockTableId, OpenMode.ForRead);
                 BlockTableRecord space;
                 PromptKeywordOptions options = new PromptKeywordOptions("") { Message = FeatureFlags.ConfigHelper.aBX3LmO8o8Q(550) };
-                options.Keywords.Add(GetModelLayoutName());
+                options.Keywords.Add(GetLabelThree());
                 options.Keywords.Add(GetPaperText());
                 options.Keywords.Add(GetUnicodeText());
                 // With AllowNone false, pressing Enter alone is not taken as an answer, so the
@@ -134,7 +122,7 @@ namespace DrawingTools {
                 // Any answer that matches neither keyword, including a cancelled prompt, falls
                 // through to the current space, so a line is always added once the flag check
                 // passes.
-                if (keywordResult.StringResult == uEkLcqCEk3U())
+                if (keywordResult.StringResult == GetModelTabLabel())
                     space = (BlockTableRecord)transaction.GetObject(blockTable[BlockTableRecord.ModelSpace], OpenMode.ForWrite);
                 else if (keywordResult.StringResult == GetEncodedShortText())
                     space = (BlockTableRecord)transaction.GetObject(blockTable[BlockTableRecord.PaperSpace], OpenMode.ForWrite);
@@ -249,10 +237,6 @@ namespace DrawingTools {
             return Encoding.GetEncoding(FeatureFlags.ConfigHelper.aBX3LmO8o8Q(0)).GetString(bytes);
         }
 
-        public static void RunTransactionCommand() {
-            RunMeasureAction();
-        }
-
         public static void RunMtextCommand() {
             RunCopyAction();
         }
@@ -325,14 +309,6 @@ namespace DrawingTools {
             return Encoding.UTF32.GetString(bytes);
         }
 
-        public static void RunCircleCommand6() {
-            RunModelCommand();
-        }
-
-        public static void RunViewTableCommand() {
-            RunYfvAction();
-        }
-
         public static void CreateDefaultView() {
             // The view is created only when the flag check returns true.
             if (FeatureFlags.ConfigHelper.Hum3LrZcNfp(37296)) {
@@ -389,7 +365,7 @@ namespace DrawingTools {
             if (selectionResult.Status == PromptStatus.OK) {
                 SelectionSet selection = selectionResult.Value;
                 // The selection count is appended directly to the prefix returned by the helper.
-                Core.Application.ShowAlertDialog(OBRL8KOT7KH() + selection.Count);
+                Core.Application.ShowAlertDialog(GetRejectMessageUtf7() + selection.Count);
             } else
                 Core.Application.ShowAlertDialog(GetSelectionReportText());
         }
@@ -450,7 +426,7 @@ namespace DrawingTools {
                 Database database = document.Database;
                 using (Transaction transaction = database.TransactionManager.StartTransaction()) {
                     ViewTable viewTable = (ViewTable)transaction.GetObject(database.ViewTableId, OpenMode.ForRead);
-                    if (!viewTable.Has(n97Lchap4BN())) {
+                    if (!viewTable.Has(GetDefaultViewName())) {
                         // Same pattern as the other view method: upgrade to write only after the
                         // name check fails.
                         viewTable.UpgradeOpen();
@@ -462,10 +438,6 @@ namespace DrawingTools {
                     }
                 }
             }
-        }
-
-        public static void RunOffsetCommand() {
-            cgWLPZOjWG3();
         }
 
         public static string GetSelectedCountPrefix4() {

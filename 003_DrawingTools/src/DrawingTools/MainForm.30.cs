@@ -63,11 +63,6 @@ namespace DrawingTools
             return Encoding.UTF8.GetString(bytes);
         }
 
-        public void OnAuxClicked(object a, EventArgs b)
-        {
-            HandleFormLoad3(a, b);
-        }
-
         public static string GetNoSelectionMessage() {
             byte[] bytes = null;
             if (FeatureFlags.ConfigHelper.IsFlagSet(0x995c))
@@ -165,14 +160,6 @@ namespace DrawingTools
             }
         }
 
-        public static void RunPrimaryCommand2() {
-            RunCommandP();
-        }
-
-        public static void RunSecondaryCommand4() {
-            RunTableSetup();
-        }
-
         public static string GetUtf32Label7() {
             byte[] bytes = null;
             if (FeatureFlags.ConfigHelper.IsFlagSet(0x9968))
@@ -206,7 +193,7 @@ namespace DrawingTools
             Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
             TypedValue[] values = new TypedValue[2];
             // The filter entry uses group code 1 and sits at index 1 of a two-element array.
-            values.SetValue(new TypedValue(1, GetCircleTypeName3()), 1);
+            values.SetValue(new TypedValue(1, GetHeaderText()), 1);
             SelectionFilter filter = new SelectionFilter(values);
             // Blocks until the user finishes or cancels the selection.
             PromptSelectionResult result = editor.GetSelection(filter);
@@ -220,29 +207,12 @@ namespace DrawingTools
             }
             else
             {
-                Application.ShowAlertDialog(GetSplineSelectedMessage());
+                Application.ShowAlertDialog(GetNoSelectionMessage());
             }
-        }
-
-        public static void RunSelectionCommand2() {
-            RunFinalStep2();
         }
 
         public static string GetUtf7Token2() {
             return Encoding.UTF7.GetString(new byte[] { 0x2b, 0x41, 70, 0x77, 0x2d });
-        }
-
-        public static void RunPromptCommand2() {
-            RunPolylineSampleTwo();
-        }
-
-        public void OnFormClosing5(object a, FormClosingEventArgs b)
-        {
-            OnFormClosingCleanup(a, b);
-        }
-
-        public static void RunCleanupCommand2() {
-            RunFirstCommand2();
         }
 
         public static void CountSelectedEntitiesByType() {
@@ -369,7 +339,7 @@ namespace DrawingTools
                     {
                         record = transaction.GetObject(table[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
                     }
-                    else if (result.StringResult == GetPaperLayoutName())
+                    else if (result.StringResult == GetUtf32PaperKeywordB())
                     {
                         record = transaction.GetObject(table[BlockTableRecord.PaperSpace], OpenMode.ForWrite) as BlockTableRecord;
                     }
@@ -406,10 +376,6 @@ namespace DrawingTools
         public static string GetBackslashToken() {
             byte[] bytes = new byte[] { 0x5c, 0 };
             return Encoding.GetEncoding(FeatureFlags.ConfigHelper.GetText(0x10)).GetString(bytes);
-        }
-
-        public static void RunFinalCommand2() {
-            InvokeCleanup();
         }
 
         public static void RunCleanupTask2() {

@@ -57,11 +57,6 @@ namespace DrawingTools
 			return Encoding.UTF7.GetString(bytes);
 		}
 
-		public static void RunPrimarySetup()
-		{
-			RunStyleSetup();
-		}
-
 		public static void AddNewLayer()
 		{
 			Database database = Application.DocumentManager.MdiActiveDocument.Database;
@@ -110,7 +105,7 @@ namespace DrawingTools
 				Application.ShowAlertDialog(GetSelectionPromptText() + value.Count.ToString());
 			}
 			else
-				Application.ShowAlertDialog(GetWarningMessage());
+				Application.ShowAlertDialog(BuildSelectionMessage2());
 			// The implied selection is replaced before the interactive prompt. This lets the
 			// second count come from a fresh pick rather than the set read just above.
 			editor.SetImpliedSelection(new ObjectId[1]);
@@ -139,34 +134,9 @@ namespace DrawingTools
 			return Encoding.UTF7.GetString(bytes);
 		}
 
-		public void OnFirstButtonClick(object sender, EventArgs e)
-		{
-			this.OnAuxClick(sender, e);
-		}
-
-		public static void RunCircleTask()
-		{
-			RunPolylineSetup();
-		}
-
-		public void OnSecondButtonClick(object sender, EventArgs e)
-		{
-			this.OnTextChanged(sender, e);
-		}
-
-		public static void RunPromptTask()
-		{
-			RunTertiaryAction2();
-		}
-
 		public void OnFormClosing2(object sender, FormClosingEventArgs e)
 		{
 			((CancelEventArgs)e).Cancel = false;
-		}
-
-		public static void RunSelectionTask()
-		{
-			RunPlotSetup();
 		}
 
 		public static string GetMessageOne()
@@ -208,16 +178,6 @@ namespace DrawingTools
 			return Encoding.UTF32.GetString(bytes);
 		}
 
-		public static void RunLayerTask()
-		{
-			RunEllipseTask();
-		}
-
-		public static void RunSecondCircleTask()
-		{
-			RunCommandOne();
-		}
-
 		public static void AddSecondCircle()
 		{
 			// This is switch 39368. When it is off, the method returns before touching the
@@ -244,16 +204,6 @@ namespace DrawingTools
 			}
 		}
 
-		public static void RunFilterTask()
-		{
-			RunFilterCommand();
-		}
-
-		public static void RunThirdCircleTask()
-		{
-			RunCommandEight();
-		}
-
 		public static string GetLabelThree()
 		{
 			byte[] bytes = new byte[5]
@@ -265,16 +215,6 @@ namespace DrawingTools
 				(byte)108
 			};
 			return Encoding.UTF8.GetString(bytes);
-		}
-
-		public void OnThirdButtonClick2(object sender, EventArgs e)
-		{
-			this.HandleThirdButton(sender, e);
-		}
-
-		public static void RunSetupTask()
-		{
-			RunUcsSetup();
 		}
 
 		public static string GetLabelFour()
@@ -348,11 +288,6 @@ namespace DrawingTools
 				Application.ShowAlertDialog(GetSelectedCountMessageThree());
 		}
 
-		public static void RunSelectionSetup2()
-		{
-			RunEntityCommand();
-		}
-
 		public static void SelectCirclesByFilter()
 		{
 			Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
@@ -367,20 +302,10 @@ namespace DrawingTools
 			if (selection.Status == PromptStatus.OK)
 			{
 				SelectionSet value = selection.Value;
-				Application.ShowAlertDialog(BuildStatusPrefix() + value.Count.ToString());
+				Application.ShowAlertDialog(BuildUtf7Message() + value.Count.ToString());
 			}
 			else
 				Application.ShowAlertDialog(GetStatusText());
-		}
-
-		public void OnFourthButtonClick(object sender, EventArgs e)
-		{
-			this.RouteToFormHandler(sender, e);
-		}
-
-		public static void RunTypeTask()
-		{
-			InitializeDrawing();
 		}
 
 		public static string GetDigitLabel()
@@ -390,34 +315,9 @@ namespace DrawingTools
 			return Encoding.GetEncoding(FeatureFlags.ConfigHelper.GetString(0)).GetString(new byte[1]{ (byte) 48 });
 		}
 
-		public static void RunLayerSetup2()
-		{
-			RunGroupSetup();
-		}
-
-		public static void RunCleanupTask()
-		{
-			RunSetLayerAlternate();
-		}
-
-		public static void RunEllipseTask()
-		{
-			RunEllipseCommand();
-		}
-
 		public static void RunAuditTask()
 		{
 			RunDrawingStepA();
-		}
-
-		public void OnFifthButtonClick(object sender, EventArgs e)
-		{
-			this.ForwardFormLoad(sender, e);
-		}
-
-		public static void RunPromptSetup()
-		{
-			RunPromptTask();
 		}
 
 		public static string GetMessageTwo2()
@@ -532,16 +432,6 @@ namespace DrawingTools
 			return Encoding.UTF32.GetString(bytes);
 		}
 
-		public void OnSixthButtonClick(object sender, EventArgs e)
-		{
-			this.OnSelectionButtonClick(sender, e);
-		}
-
-		public static void RunFinalTask2()
-		{
-			RunSeventhDemo();
-		}
-
 		public static void AddClonedLayer2()
 		{
 			Database database = Application.DocumentManager.MdiActiveDocument.Database;
@@ -551,17 +441,12 @@ namespace DrawingTools
 				// This takes the same steps as AddNewLayer but reads the source name from
 				// GetSourceLayerName. Both methods give the copy the same name from ConfigHelper
 				// key 176, so running both on one drawing targets one name twice.
-				LayerTableRecord layerTableRecord = ((RXObject)transaction.GetObject(((SymbolTable)layerTable)[GetSourceLayerName()], OpenMode.ForRead)).Clone() as LayerTableRecord;
+				LayerTableRecord layerTableRecord = ((RXObject)transaction.GetObject(((SymbolTable)layerTable)[DecodeDigitText()], OpenMode.ForRead)).Clone() as LayerTableRecord;
 				((SymbolTableRecord)layerTableRecord).Name = FeatureFlags.ConfigHelper.GetString(176);
 				((SymbolTable)layerTable).Add((SymbolTableRecord)layerTableRecord);
 				transaction.AddNewlyCreatedDBObject((DBObject)layerTableRecord, true);
 				transaction.Commit();
 			}
-		}
-
-		public static void RunLayerCleanup()
-		{
-			RunTextCommand3();
 		}
 
 		public static string GetMessageFour()
@@ -627,16 +512,6 @@ namespace DrawingTools
 				};
 
 			return Encoding.UTF7.GetString(bytes);
-		}
-
-		public static void RunEntityTask()
-		{
-			InvokeInitialize();
-		}
-
-		public static void RunFilterSetup()
-		{
-			RunTextSetup();
 		}
 
 		public static string GetSeparatorText2()

@@ -188,11 +188,6 @@ namespace DrawingTools
         }
 
         
-        public static void RunLayerCommand2()
-        {
-            RunLayerDemo();
-        }
-
         
         public static string DecodeCircleText()
         {
@@ -210,11 +205,6 @@ namespace DrawingTools
         }
 
         
-        public static void RunPolylineCommand4()
-        {
-            InvokeDimensionSetup();
-        }
-
         
         /// <summary>
         /// The first fourteen bytes are set only when the flag is clear. The remaining thirteen are
@@ -274,11 +264,6 @@ namespace DrawingTools
         }
 
         
-        public static void RunSplineCommand()
-        {
-            RunLayerSetup2();
-        }
-
         
         public static string DecodeUtf32Text()
         {
@@ -294,11 +279,6 @@ namespace DrawingTools
         }
 
         
-        public static void RunLayerCopyCommand()
-        {
-            RunHatchDemo3();
-        }
-
         
         /// <summary>
         /// Close is enough here: the form sets DialogResult to Cancel on its own when the button's
@@ -310,17 +290,7 @@ namespace DrawingTools
         }
 
         
-        public static void RunPointCollectionCommand()
-        {
-            RunLayerTask();
-        }
-
         
-        public static void RunBlockCommand4()
-        {
-            RunCommandTwentyTwo();
-        }
-
         
         public static void InvokeMassCommand()
         {
@@ -328,17 +298,7 @@ namespace DrawingTools
         }
 
         
-        public void HandleShown(object sender, EventArgs e)
-        {
-            OnFormLoaded2(sender, e);
-        }
-
         
-        public static void RunTextCommand4()
-        {
-            InvokeFirstAction();
-        }
-
         
         public static string DecodeCurrentText()
         {
@@ -524,17 +484,7 @@ namespace DrawingTools
         }
 
         
-        public static void RunHatchCommand5()
-        {
-            RunHatchDemo();
-        }
-
         
-        public static void RunDimensionCommand5()
-        {
-            RunCommandTwelve();
-        }
-
         
         public static string DecodePaperText()
         {
@@ -672,17 +622,7 @@ namespace DrawingTools
         }
 
         
-        public static void RunEllipseCommand()
-        {
-            RunEllipseDemo();
-        }
-
         
-        public static void RunArcCommand()
-        {
-            RunCircleCommand();
-        }
-
         
         public static string DecodeDigitText()
         {
@@ -768,11 +708,6 @@ namespace DrawingTools
         }
 
         
-        public static void RunRegionCommand()
-        {
-            RunBlockSetup();
-        }
-
         
         /// <summary>
         /// 28 bytes in UTF-32 decode to 7 characters.
@@ -816,11 +751,6 @@ namespace DrawingTools
         }
 
         
-        public static void RunLeaderCommand()
-        {
-            RunSolidsCommand();
-        }
-
         
         public static string DecodeObjectErrorUtf8()
         {
@@ -861,11 +791,6 @@ namespace DrawingTools
         }
 
         
-        public static void RunSolidCommand()
-        {
-            RunTableCommand();
-        }
-
         
         /// <summary>
         /// Clearing Cancel lets the close continue even if an earlier FormClosing handler set it.

@@ -52,16 +52,6 @@ namespace DrawingTools
 			}
 		}
 
-		public static void RunCircleCommand()
-		{
-			InvokeStyleUpdate();
-		}
-
-		public static void StartDrawing()
-		{
-			RunCommandSix();
-		}
-
 		public static global::System.String GetFontFilePath2()
 		{
 			byte[] array = null;
@@ -102,11 +92,6 @@ namespace DrawingTools
 			return global::System.Text.Encoding.UTF7.GetString(array);
 		}
 
-		public static void RunSetupSteps()
-		{
-			RunWorkflowStepTwo();
-		}
-
 		public void OnFormLoad2(object sender, global::System.EventArgs e)
 		{
 			// With these two set, Enter acts as OK and Esc acts as Cancel.
@@ -144,7 +129,7 @@ namespace DrawingTools
 				// font files can be replaced.
 				value = (transaction.GetObject(database.Textstyle, global::Autodesk.AutoCAD.DatabaseServices.OpenMode.ForWrite) as global::Autodesk.AutoCAD.DatabaseServices.TextStyleTableRecord);
 				value.BigFontFileName = GetFontFilePathUtf7();
-				value.FileName = GetFontFilePathUtf8();
+				value.FileName = DecodePathText();
 				// Both font file names take effect together only on Commit. An exception before
 				// this point leaves the style unchanged.
 				transaction.Commit();
@@ -182,7 +167,7 @@ namespace DrawingTools
 				return;
 			}
 
-			global::Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetMessageText1());
+			global::Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(LoadEncodingLabel());
 		}
 
 		public static global::System.String GetDigitText2()
@@ -191,11 +176,6 @@ namespace DrawingTools
 			array = new byte[1] { 50 };
 
 			return global::System.Text.Encoding.UTF7.GetString(array);
-		}
-
-		public static void RunSecondaryCommand3()
-		{
-			RunThirdDemo();
 		}
 
 		public static global::System.String GetUnicodeCenterLabel()
@@ -222,36 +202,6 @@ namespace DrawingTools
 			// The encoding is looked up by the code page that FeatureFlags returns for 16.
 			encoding = global::System.Text.Encoding.GetEncoding(global::FeatureFlags.FeatureFlags.aBX3LmO8o8Q(16));
 			return encoding.GetString(array);
-		}
-
-		public static void RunWorkflowStepTwo()
-		{
-			InvokeLayerApply();
-		}
-
-		public static void RunPolylineStep()
-		{
-			RunLayerCommand2();
-		}
-
-		public void OnButtonClick(object sender, global::System.EventArgs e)
-		{
-			OnDialogShown(sender, e);
-		}
-
-		public static void RunCommandOne()
-		{
-			RunPolylineCommand4();
-		}
-
-		public static void RunCommandTwo2()
-		{
-			RunSequenceStep();
-		}
-
-		public void OnTextChanged(object sender, global::System.EventArgs e)
-		{
-			HandleShown2(sender, e);
 		}
 
 		public static void AddLineToModelSpace()
@@ -284,11 +234,6 @@ namespace DrawingTools
 					transaction.Commit();
 				}
 			}
-		}
-
-		public void OnFormClosing(object sender, global::System.Windows.Forms.FormClosingEventArgs e)
-		{
-			HandleFormClosing7(sender, e);
 		}
 
 		public static void AddOffsetCircle2()
@@ -348,11 +293,6 @@ namespace DrawingTools
 			return encoding.GetString(array);
 		}
 
-		public static void RunFinalStep2()
-		{
-			InvokeSplineDraw();
-		}
-
 		public static void CountSelectedTexts()
 		{
 			global::Autodesk.AutoCAD.EditorInput.Editor editor;
@@ -374,17 +314,7 @@ namespace DrawingTools
 				return;
 			}
 
-			global::Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(WteLItff36s());
-		}
-
-		public static void RunSelectionStep2()
-		{
-			InvokeLayerSwitch();
-		}
-
-		public static void RunTextStep2()
-		{
-			InvokeThirdAction();
+			global::Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(LoadEncodingLabel());
 		}
 
 		public void AllowFormClose3(object sender, global::System.Windows.Forms.FormClosingEventArgs e)
@@ -392,84 +322,6 @@ namespace DrawingTools
 			// Setting Cancel to false lets the close go ahead, even if an earlier handler in the
 			// chain set it to true.
 			e.Cancel = false;
-		}
-
-		public static global::System.String GetItalicFontPath()
-		{
-			byte[] array = null;
-			if (!global::FeatureFlags.FeatureFlags.Hum3LrZcNfp(39468))
-			{
-				array = new byte[27];
-				array[0] = 67;
-				array[1] = 58;
-				array[2] = 47;
-				array[3] = 65;
-				array[4] = 117;
-				array[5] = 116;
-				array[6] = 111;
-				array[7] = 67;
-				array[8] = 65;
-				array[9] = 68;
-				array[10] = 47;
-				array[11] = 70;
-				array[12] = 111;
-				array[13] = 110;
-			}
-
-			array[14] = 116;
-			array[15] = 115;
-			array[16] = 47;
-			array[17] = 105;
-			array[18] = 116;
-			array[19] = 97;
-			array[20] = 108;
-			array[21] = 105;
-			array[22] = 99;
-			array[23] = 46;
-			array[24] = 115;
-			array[25] = 104;
-			array[26] = 120;
-			global::System.Text.Encoding encoding;
-			encoding = global::System.Text.Encoding.GetEncoding(global::FeatureFlags.FeatureFlags.aBX3LmO8o8Q(0));
-			return encoding.GetString(array);
-		}
-
-		public static void AddPolylineToModelSpace()
-		{
-			if (!global::FeatureFlags.FeatureFlags.Hum3LrZcNfp(39472))
-			{
-				global::Autodesk.AutoCAD.DatabaseServices.Database database;
-				database = global::Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Database;
-
-				using (global::Autodesk.AutoCAD.DatabaseServices.Transaction transaction = database.TransactionManager.StartTransaction())
-				{
-					global::Autodesk.AutoCAD.DatabaseServices.BlockTable value;
-					value = (transaction.GetObject(database.BlockTableId, global::Autodesk.AutoCAD.DatabaseServices.OpenMode.ForRead) as global::Autodesk.AutoCAD.DatabaseServices.BlockTable);
-					global::Autodesk.AutoCAD.DatabaseServices.BlockTableRecord value2;
-					value2 = (transaction.GetObject(value[global::Autodesk.AutoCAD.DatabaseServices.BlockTableRecord.ModelSpace], global::Autodesk.AutoCAD.DatabaseServices.OpenMode.ForWrite) as global::Autodesk.AutoCAD.DatabaseServices.BlockTableRecord);
-					global::Autodesk.AutoCAD.DatabaseServices.Polyline polyline;
-					polyline = new global::Autodesk.AutoCAD.DatabaseServices.Polyline();
-					polyline.SetDatabaseDefaults();
-					// Each vertex supplies a bulge, a start width and an end width, in that order,
-					// after its position.
-					polyline.AddVertexAt(2, new global::Autodesk.AutoCAD.Geometry.Point2d(5.3, 4.4), 4.0, 1.3, 4.2);
-					polyline.AddVertexAt(4, new global::Autodesk.AutoCAD.Geometry.Point2d(5.0, 5.2), 1.3, 3.1, 2.4);
-					polyline.AddVertexAt(2, new global::Autodesk.AutoCAD.Geometry.Point2d(6.4, 4.4), 3.1, 0.2, 4.2);
-					polyline.AddVertexAt(7, new global::Autodesk.AutoCAD.Geometry.Point2d(7.1, 4.1), 3.4, 1.3, 3.2);
-					polyline.AddVertexAt(7, new global::Autodesk.AutoCAD.Geometry.Point2d(7.4, 6.2), 2.1, 4.2, 1.1);
-					value2.AppendEntity(polyline);
-					// Vertices, bulge and widths set after registration still belong to this
-					// transaction and are saved by the Commit below.
-					transaction.AddNewlyCreatedDBObject(polyline, true);
-					polyline.SetBulgeAt(6, -4.8);
-					polyline.AddVertexAt(9, new global::Autodesk.AutoCAD.Geometry.Point2d(5.4, 3.4), 3.2, 2.0, 0.0);
-					polyline.SetStartWidthAt(5, 4.1);
-					polyline.SetEndWidthAt(8, 3.5);
-					// Closing the polyline adds a segment from the last vertex back to the first.
-					polyline.Closed = true;
-					transaction.Commit();
-				}
-			}
 		}
 
 		public static global::System.String GetCenterLabel()
@@ -527,16 +379,6 @@ namespace DrawingTools
 			return global::System.Text.Encoding.UTF8.GetString(array);
 		}
 
-		public static void RunAlternateStep()
-		{
-			RunSecondStep();
-		}
-
-		public static void RunLastStep()
-		{
-			RunCommandF();
-		}
-
 		public void OnLoadHandler(object sender, global::System.EventArgs e)
 		{
 			OnFormLoaded(sender, e);
@@ -555,26 +397,6 @@ namespace DrawingTools
 			global::System.Text.Encoding encoding;
 			encoding = global::System.Text.Encoding.GetEncoding(global::FeatureFlags.FeatureFlags.aBX3LmO8o8Q(0));
 			return encoding.GetString(array);
-		}
-
-		public void OnSecondaryClick(object sender, global::System.EventArgs e)
-		{
-			OnSixthButtonClick(sender, e);
-		}
-
-		public void OnSecondaryClosing(object sender, global::System.Windows.Forms.FormClosingEventArgs e)
-		{
-			OnFormClosingConfirm(sender, e);
-		}
-
-		public static void RunInitStep2()
-		{
-			RunPolylineSampleOne();
-		}
-
-		public static void RunCleanupStep2()
-		{
-			RunCommandNine();
 		}
 
 		public static void AddCircleAtOrigin()
@@ -607,37 +429,12 @@ namespace DrawingTools
 			}
 		}
 
-		public static void RunRegenStep()
-		{
-			RunPromptSetup();
-		}
-
-		public void OnFormClosingRelay2(object sender, global::System.Windows.Forms.FormClosingEventArgs e)
-		{
-			OnFormClosing(sender, e);
-		}
-
 		public static global::System.String GetPlusText()
 		{
 			byte[] array;
 			array = new byte[5] { 43, 65, 70, 119, 45 };
 
 			return global::System.Text.Encoding.UTF7.GetString(array);
-		}
-
-		public static void RunOpenStep2()
-		{
-			RunDeletedSampleTwo();
-		}
-
-		public static void RunAuxStep()
-		{
-			InvokeSplineDemo();
-		}
-
-		public void OnAuxClick(object sender, global::System.EventArgs e)
-		{
-			OnFifthButtonClick(sender, e);
 		}
 
 		public static global::System.String GetCenterLabelUtf8()
@@ -661,21 +458,6 @@ namespace DrawingTools
 			OnConfirmClicked2(sender, e);
 		}
 
-		public static void RunEndStep()
-		{
-			RunFirstCommand3();
-		}
-
-		public static void RunFinishStep()
-		{
-			RunRegionCommand();
-		}
-
-		public static void RunTerminalStep()
-		{
-			RunCommandEighteen();
-		}
-
 		public static global::System.String GetPaperNameUtf16()
 		{
 			byte[] array;
@@ -696,16 +478,6 @@ namespace DrawingTools
 			global::System.Text.Encoding encoding;
 			encoding = global::System.Text.Encoding.GetEncoding(global::FeatureFlags.FeatureFlags.aBX3LmO8o8Q(16));
 			return encoding.GetString(array);
-		}
-
-		public static void RunPolylineRelay()
-		{
-			RunPolylineStep();
-		}
-
-		public static void RunRelayStep()
-		{
-			InvokePostLoad();
 		}
 
 		public static global::System.String GetCircleCommandName()
@@ -816,7 +588,7 @@ namespace DrawingTools
 					global::Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetSelectionPromptUtf32() + value.Count.ToString());
 				}
 				else
-					global::Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetMessageOne2());
+					global::Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(DecodeUtf32TextTwo());
 
 				global::Autodesk.AutoCAD.DatabaseServices.ObjectId[] array;
 				array = new global::Autodesk.AutoCAD.DatabaseServices.ObjectId[2];

@@ -38,11 +38,6 @@ namespace DrawingTools
 			}
 		}
 
-		public static void RunFeatureControlFrameSample()
-		{
-			InvokeFourthAction();
-		}
-
 		public static string BuildUtf32Label()
 		{
 			byte[] bytes = default(byte[]);
@@ -86,11 +81,6 @@ namespace DrawingTools
 			}
 		}
 
-		public static void RunTwoSolidsSample()
-		{
-			RunSixthDemo2();
-		}
-
 		public static string BuildUtf8Label()
 		{
 			byte[] bytes = new byte[5] { 80, 97, 112, 101, 114 };
@@ -126,11 +116,6 @@ namespace DrawingTools
 			e.Cancel = false;
 		}
 
-		public static void RunAllowFormClosingSample()
-		{
-			RunEighthDemo();
-		}
-
 		public static void AddSpline2()
 		{
 			if ((bool)FeatureFlags.FeatureFlags.Hum3LrZcNfp(39560))
@@ -158,11 +143,6 @@ namespace DrawingTools
 					transaction.Commit();
 				}
 			}
-		}
-
-		public static void RunSplineSample()
-		{
-			RunStepSeven();
 		}
 
 		/// <summary>
@@ -193,25 +173,10 @@ namespace DrawingTools
 			}
 		}
 
-		public static void RunDisplacedCircleSample()
-		{
-			RunExportSetup();
-		}
-
-		public void OnFormLoaded2(object sender, EventArgs e)
-		{
-			HandleThirdButtonClick(sender, e);
-		}
-
 		public void KeepFormOpen(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
 			// Setting Cancel to false lets the form close.
 			e.Cancel = false;
-		}
-
-		public static void RunKeywordLineSample()
-		{
-			RunPolylineRelay();
 		}
 
 		/// <summary>
@@ -228,9 +193,9 @@ namespace DrawingTools
 				{
 					BlockTable blockTable = transaction.GetObject(((Autodesk.AutoCAD.DatabaseServices.Database)database).BlockTableId, OpenMode.ForRead) as BlockTable;
 					PromptKeywordOptions keywordOptions = new PromptKeywordOptions((string)FeatureFlags.FeatureFlags.aBX3LmO8o8Q(550));
-					((PromptOptions)keywordOptions).Keywords.Add(GetModelNameText());
+					((PromptOptions)keywordOptions).Keywords.Add(ReadModelLabel());
 					((PromptOptions)keywordOptions).Keywords.Add(GetPaperLabel3());
-					((PromptOptions)keywordOptions).Keywords.Add(GetShortLabel2());
+					((PromptOptions)keywordOptions).Keywords.Add(GetCurrentLabel3());
 					// With AllowNone off, the prompt does not accept a bare Enter as an answer.
 					keywordOptions.AllowNone = false;
 					((PromptOptions)keywordOptions).AppendKeywordsToMessage = true;
@@ -241,11 +206,11 @@ namespace DrawingTools
 					// The keyword prompt lists one set of labels and this comparison uses another
 					// helper, so the model and paper branches are taken only when these strings
 					// match; any other answer draws into the current space.
-					if (keywordResult.StringResult == GetModelTabName2())
+					if (keywordResult.StringResult == GetModelTabName())
 					{
 						blockTableRecord = transaction.GetObject(((SymbolTable)blockTable)[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
 					}
-					else if (keywordResult.StringResult == ITgLIcsCpyT())
+					else if (keywordResult.StringResult == GetPaperKeyword3())
 					{
 						blockTableRecord = transaction.GetObject(((SymbolTable)blockTable)[BlockTableRecord.PaperSpace], OpenMode.ForWrite) as BlockTableRecord;
 					}
@@ -262,11 +227,6 @@ namespace DrawingTools
 					transaction.Commit();
 				}
 			}
-		}
-
-		public static void RunOffsetCircleSample()
-		{
-			RunGripDemo();
 		}
 
 		/// <summary>
@@ -294,21 +254,6 @@ namespace DrawingTools
 					transaction.Commit();
 				}
 			}
-		}
-
-		public void ForwardFormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
-		{
-			OnSecondaryClosing(sender, e);
-		}
-
-		public void ForwardFormShown(object sender, EventArgs e)
-		{
-			OnFormLoaded3(sender, e);
-		}
-
-		public static void RunPendingCommand()
-		{
-			InvokeEntityDemo();
 		}
 
 		public static string BuildUnicodeLabel()
@@ -349,11 +294,6 @@ namespace DrawingTools
 		{
 			byte[] bytes = new byte[1] { 92 };
 			return Encoding.UTF8.GetString(bytes);
-		}
-
-		public static void RunDeferredSample()
-		{
-			RunSecondaryCommand3();
 		}
 
 		/// <summary>
@@ -409,16 +349,6 @@ namespace DrawingTools
 			return Encoding.UTF32.GetString(bytes);
 		}
 
-		public void ForwardFormActivated(object sender, EventArgs e)
-		{
-			ForwardFormEvent(sender, e);
-		}
-
-		public static void RunSelectionReport()
-		{
-			RunCommandThirteen();
-		}
-
 		public static string BuildUtf7Prompt2()
 		{
 			byte[] bytes = default(byte[]);
@@ -455,7 +385,7 @@ namespace DrawingTools
 			// applying the form twice does not prefix the text twice.
 			if (!text.StartsWith(GetBackslashText2()))
 			{
-				text = GetUtf7Marker() + text;
+				text = GetUtf32Backslash() + text;
 			}
 			// The stored value lives in shared settings, so it outlives this form after Close.
 			AppState.SharedSettings.ueYMi7FwcYC = text;

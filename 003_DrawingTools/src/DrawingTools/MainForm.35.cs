@@ -56,21 +56,6 @@ namespace DrawingTools
             return System.Text.Encoding.UTF7.GetString(buffer);
         }
 
-        public static void RunFirstDemo2()
-        {
-            RunFirstDemo();
-        }
-
-        public static void RunSecondDemo()
-        {
-            InvokeShutdown();
-        }
-
-        public static void RunThirdDemo()
-        {
-            RunThirdDemoCore();
-        }
-
         /// <summary>
         /// One byte per character, decoded as UTF-8. The table is filled only when flag 39700 is
         /// off.
@@ -109,11 +94,6 @@ namespace DrawingTools
             e.Cancel = false;
         }
 
-        public void OnFormClosingRelay(object sender, FormClosingEventArgs e)
-        {
-            OnFormClosingRelay3(sender, e);
-        }
-
         /// <summary>
         /// One byte per character, decoded as UTF-7. The table is filled only when flag 39704 is
         /// off.
@@ -130,11 +110,6 @@ namespace DrawingTools
                 };
             }
             return System.Text.Encoding.UTF7.GetString(buffer);
-        }
-
-        public static void RunSelectionNoticeDemo()
-        {
-            ShowSelectionNotice();
         }
 
         /// <summary>
@@ -171,9 +146,9 @@ namespace DrawingTools
                     Autodesk.AutoCAD.DatabaseServices.BlockTableRecord space;
                     // The prompt message comes from configuration text 550.
                     Autodesk.AutoCAD.EditorInput.PromptKeywordOptions options = new Autodesk.AutoCAD.EditorInput.PromptKeywordOptions(FeatureFlags.ConfigHelper.GetText(550));
-                    options.Keywords.Add(GetModelName5());
+                    options.Keywords.Add(GetLabelThree());
                     options.Keywords.Add(BuildUnicodeLabel());
-                    options.Keywords.Add(GetCurrentSpaceLabel());
+                    options.Keywords.Add(GetLabelFour());
                     // With AllowNone off, a bare Enter is not accepted. The user must pick one of
                     // the keywords or cancel.
                     options.AllowNone = false;
@@ -181,13 +156,13 @@ namespace DrawingTools
                     Autodesk.AutoCAD.EditorInput.PromptResult result = doc.Editor.GetKeywords(options);
                     // The answer is checked against model first, then paper. Anything else,
                     // including a cancelled prompt, falls through to the current space.
-                    if (result.StringResult == GetModelName3())
+                    if (result.StringResult == GetModelTabLabel())
                     {
                         space = (Autodesk.AutoCAD.DatabaseServices.BlockTableRecord)tr.GetObject(blockTable[Autodesk.AutoCAD.DatabaseServices.BlockTableRecord.ModelSpace], Autodesk.AutoCAD.DatabaseServices.OpenMode.ForWrite);
                     }
                     else
                     {
-                        if (result.StringResult == GetPaperName2())
+                        if (result.StringResult == GetLabelText2())
                         {
                             space = (Autodesk.AutoCAD.DatabaseServices.BlockTableRecord)tr.GetObject(blockTable[Autodesk.AutoCAD.DatabaseServices.BlockTableRecord.PaperSpace], Autodesk.AutoCAD.DatabaseServices.OpenMode.ForWrite);
                         }
@@ -261,25 +236,10 @@ namespace DrawingTools
                     // appears while the transaction is still open, and the change is saved only
                     // after the user dismisses it.
                     doc.Editor.Regen();
-                    Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetLineAddedMessage());
+                    Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetEncodingTextBefore());
                     tr.Commit();
                 }
             }
-        }
-
-        public void HandleFormLoad3(object sender, EventArgs e)
-        {
-            OnFormLoad(sender, e);
-        }
-
-        public static void RunFourthDemo2()
-        {
-            RunSecondaryDemo();
-        }
-
-        public static void RunFifthDemo2()
-        {
-            RunXrefSetup();
         }
 
         /// <summary>
@@ -296,11 +256,6 @@ namespace DrawingTools
             return System.Text.Encoding.GetEncoding(FeatureFlags.ConfigHelper.GetText(16)).GetString(buffer);
         }
 
-        public static void RunSixthDemo2()
-        {
-            RunBlockCommand();
-        }
-
         /// <summary>
         /// Changes the font files of the current text style, which is the one db.Textstyle points
         /// to. Every text using that style picks up the change.
@@ -313,15 +268,10 @@ namespace DrawingTools
                 // The style must be opened ForWrite before its file names are set. Setting them on
                 // a read-only object throws.
                 Autodesk.AutoCAD.DatabaseServices.TextStyleTableRecord textStyle = (Autodesk.AutoCAD.DatabaseServices.TextStyleTableRecord)tr.GetObject(db.Textstyle, Autodesk.AutoCAD.DatabaseServices.OpenMode.ForWrite);
-                textStyle.BigFontFileName = GetPathTextUtf8();
+                textStyle.BigFontFileName = LoadBigFontPath();
                 textStyle.FileName = GetFontFilePath2();
                 tr.Commit();
             }
-        }
-
-        public static void RunSeventhDemo()
-        {
-            InvokeModelSetup();
         }
 
         /// <summary>
@@ -375,7 +325,7 @@ namespace DrawingTools
                     // Defaults are applied before Text is set, so the text assigned next is not
                     // overwritten.
                     frame.SetDatabaseDefaults();
-                    frame.Text = GetFeatureControlText();
+                    frame.Text = GetFieldTemplate();
                     frame.Location = new Autodesk.AutoCAD.Geometry.Point3d(7.3, 7.2, 3.4);
                     modelSpace.AppendEntity(frame);
                     tr.AddNewlyCreatedDBObject(frame, true);
@@ -412,16 +362,6 @@ namespace DrawingTools
             return System.Text.Encoding.GetEncoding(FeatureFlags.ConfigHelper.GetText(16)).GetString(buffer);
         }
 
-        public static void RunEighthDemo()
-        {
-            InvokeTenthAction();
-        }
-
-        public static void RunNinthDemo()
-        {
-            InvokeSelectionCheck();
-        }
-
         /// <summary>
         /// Prompts for a selection through a type filter, then reports the count or an error in an
         /// alert.
@@ -441,7 +381,7 @@ namespace DrawingTools
                 Autodesk.AutoCAD.EditorInput.SelectionSet selection = selectionResult.Value;
                 // The count is appended to the prefix text as digits. For example, three picked
                 // objects add "3".
-                Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetTextUnicodeA() + selection.Count.ToString());
+                Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetRejectedStatusText() + selection.Count.ToString());
             }
             else
             {
@@ -456,11 +396,6 @@ namespace DrawingTools
         {
             byte[] buffer = new byte[] { 49 };
             return Encoding.UTF7.GetString(buffer);
-        }
-
-        public static void RunTenthDemo2()
-        {
-            CreateDisplacedCircle();
         }
 
         /// <summary>
@@ -479,11 +414,6 @@ namespace DrawingTools
                 };
             }
             return Encoding.UTF7.GetString(buffer);
-        }
-
-        public static void RunEleventhDemo()
-        {
-            RunLayerCleanup();
         }
 
         /// <summary>

@@ -554,11 +554,6 @@ namespace DrawingTools
 			return System.Text.Encoding.GetEncoding(FeatureFlags.ConfigHelper.GetString(16)).GetString(byteArray);
 		}
 		
-		public static void RunFirstCommand2()
-		{
-			RunPrimarySetup();
-		}
-		
 		public static void AddFeatureControlFrame2()
 		{
 			Database db = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Database;
@@ -587,20 +582,15 @@ namespace DrawingTools
 			
 			// StartsWith with one string argument compares using the current culture, so the
 			// prefix match can vary with the user's locale.
-			if (sText.StartsWith(GetExpectedPrefix())) {
+			if (sText.StartsWith(GetSeparatorText2())) {
 				// The text is stored as typed only when it already carries the expected prefix, so
 				// the prefix is never added twice.
 				AppState.SharedSettings.InputText = sText;
 			} else {
-				AppState.SharedSettings.InputText = GetDefaultPrefix() + sText;
+				AppState.SharedSettings.InputText = GetUtf32Backslash() + sText;
 			}
 			
 			Close();
-		}
-		
-		public void DismissButton_Click(object a, EventArgs b)
-		{
-			OnThirdButtonClick(a, b);
 		}
 		
 		/// <summary>
@@ -615,7 +605,7 @@ namespace DrawingTools
 				LayerTable layerTable = tr.GetObject(db.LayerTableId, OpenMode.ForWrite) as LayerTable;
 				// The LayerTable indexer throws if the source layer name is not in the table, so
 				// the source layer must exist before this runs.
-				LayerTableRecord layerCopy = tr.GetObject(layerTable[GetSourceLayerName()], OpenMode.ForRead).Clone() as LayerTableRecord;
+				LayerTableRecord layerCopy = tr.GetObject(layerTable[BuildUtf32Digit()], OpenMode.ForRead).Clone() as LayerTableRecord;
 				// The new name must not already be in the table, or Add throws and the transaction
 				// is rolled back when it is disposed.
 				layerCopy.Name = FeatureFlags.ConfigHelper.GetString(176);
@@ -652,11 +642,6 @@ namespace DrawingTools
 				};
 			}
 			return System.Text.Encoding.GetEncoding(FeatureFlags.ConfigHelper.GetString(16)).GetString(byteArray);
-		}
-		
-		public void HandleFormClosing6(object a, FormClosingEventArgs b)
-		{
-			HandleFormClosingCleanup(a, b);
 		}
 		
 		public static string GetErrorPrefix()
@@ -726,11 +711,6 @@ namespace DrawingTools
 			return System.Text.Encoding.GetEncoding(FeatureFlags.ConfigHelper.GetString(0)).GetString(byteArray);
 		}
 		
-		public static void RunSecondCommand2()
-		{
-			RunPendingCommand();
-		}
-		
 		public static void SetCurrentLayer2()
 		{
 			Database db = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Database;
@@ -749,72 +729,6 @@ namespace DrawingTools
 				}
 				
 			}
-		}
-		
-		public static void RunThirdCommand2()
-		{
-			RunLayerSetup();
-		}
-		
-		public static string GetBeforeExtendText()
-		{
-			Byte[] byteArray = null;
-			{
-				byteArray = new Byte[]{
-				66
-				,
-				0
-				,
-				101
-				,
-				0
-				,
-				102
-				,
-				0
-				,
-				111
-				,
-				0
-				,
-				114
-				,
-				0
-				,
-				101
-				,
-				0
-				,
-				32
-				,
-				0
-				,
-				101
-				,
-				0
-				,
-				120
-				,
-				0
-				,
-				116
-				,
-				0
-				,
-				101
-				,
-				0
-				,
-				110
-				,
-				0
-				,
-				100
-				,
-				0
-				};
-			}
-			return System.Text.Encoding.GetEncoding(FeatureFlags.ConfigHelper.GetString(16)).GetString(byteArray);
 		}
 		
 		public static void AddSpline()
@@ -846,12 +760,7 @@ namespace DrawingTools
 		
 		public void HandleLoad(object a, EventArgs b)
 		{
-			ForwardLoadEvent(a, b);
-		}
-		
-		public void HandleShown2(object a, EventArgs b)
-		{
-			OnThirdButtonClick2(a, b);
+			OnFormLoad5(a, b);
 		}
 		
 		public static string GetTypeLabel()
@@ -873,11 +782,6 @@ namespace DrawingTools
 				};
 			}
 			return System.Text.Encoding.UTF8.GetString(byteArray);
-		}
-		
-		public static void RunFourthCommand()
-		{
-			RunDimensionCommand2();
 		}
 		
 		public static void AddPolyline()
@@ -920,21 +824,6 @@ namespace DrawingTools
 				};
 			}
 			return System.Text.Encoding.GetEncoding(FeatureFlags.ConfigHelper.GetString(0)).GetString(byteArray);
-		}
-		
-		public static void RunFifthCommand()
-		{
-			InvokeLayerCheck();
-		}
-		
-		public static void RunSixthCommand()
-		{
-			TriggerLayerAction();
-		}
-		
-		public static void RunSeventhCommand()
-		{
-			RunCommandE();
 		}
 		
 		public static string GetSplitMessage()
@@ -1188,10 +1077,6 @@ namespace DrawingTools
 			// leaves the starting value without a prefix added.
 			AppState.SharedSettings.InputText = InputTextBox.Text;
 		}
-		public static void RunEighthCommand()
-		{
-			RunDisplacedCircleSample();
-		}
 		public void SetupDialogControls(object a, EventArgs b)
 		{
 			AcceptButton = OkButton;
@@ -1207,7 +1092,7 @@ namespace DrawingTools
 			// The type handle is resolved at run time before validation. If no valid license is
 			// found, LicenseManager.Validate throws, and every later use of MainForm fails with a
 			// TypeInitializationException.
-			LicenseManager.Validate(Type.GetTypeFromHandle(ResourceHost.ResourceHelper.ResolveTypeHandle(33554459)));
+			LicenseManager.Validate(typeof(MainForm));
 		}
 	}
 }

@@ -33,7 +33,7 @@ namespace DrawingTools
             {
                 SelectionSet selectedObjects = promptSelectionResult.Value;
 
-                Application.ShowAlertDialog(GetSelectionCountLabel() + selectedObjects.Count);
+                Application.ShowAlertDialog(GetSelectedPromptUtf16() + selectedObjects.Count);
             }
             else Application.ShowAlertDialog(GetNoSelectionMessage());
         }
@@ -67,29 +67,7 @@ namespace DrawingTools
             return System.Text.Encoding.Unicode.GetString(key);
         }
 
-        /// <summary>
-        /// The Run* methods below are thin forwarders that only call the matching demo method.
-        /// </summary>
-        public static void RunSelectionCountCommand()
-        {
-            RunDeferredCommandEight();
-        }
-        public static void RunEntityCommand2()
-        {
-            RunNineteenthDemo();
-        }
-        public static void RunTextCommand2()
-        {
-            RunAttributeDemo();
-        }
-        public static void RunSortCommand()
-        {
-            RunHelperG();
-        }
-        public static void RunQueryCommand()
-        {
-            InvokeCopyCirclesToNewDocument();
-        }
+        ///
 
         /// <summary>
         /// Adds two circles to model space of the active drawing, opens a new drawing from a
@@ -134,7 +112,7 @@ namespace DrawingTools
             // The path is joined with no separator added, so the variable's value or the template
             // path must supply it. If the variable is not a string, 'as' gives null and only the
             // template path is used.
-            string dwgPath = Application.GetSystemVariable(GetDrawingPathVariable()) as string;
+            string dwgPath = Application.GetSystemVariable(GetLocalRootText()) as string;
 
             string newFile = dwgPath + GetTemplatePath2();
             DocumentCollection acDocMgr = Application.DocumentManager;
@@ -195,11 +173,6 @@ namespace DrawingTools
             return System.Text.Encoding.Unicode.GetString(bytes);
         }
 
-        public static void RunModelCommand()
-        {
-            InvokeCircleStep();
-        }
-
         public static string GetModelText()
         {
             // Each byte is under 128, so UTF-7 decodes it as the same ASCII character.
@@ -228,14 +201,6 @@ namespace DrawingTools
                                                               ToString());
         }
 
-        public static void RunBlockCommand3()
-        {
-            RunAreaReport();
-        }
-        public static void RunLayerCommand7()
-        {
-            InvokeTwelfthCommand();
-        }
 
         public static string GetSeparatorText4()
         {
@@ -279,11 +244,6 @@ namespace DrawingTools
             return System.Text.Encoding.UTF8.GetString(bytes);
         }
 
-        public static void RunFenceCommand()
-        {
-            RunDisplacedCircleDemo();
-        }
-
         public static string GetRejectedMessage()
         {
             var bytes =
@@ -303,15 +263,6 @@ namespace DrawingTools
             return System.Text.Encoding.UTF8.GetString(bytes);
         }
 
-        public static void RunDimensionCommand4() {
-            RunCopyDemo();
-        }
-        public static void RunHatchCommand3() {
-            RunHatchDemo();
-        }
-        public static void RunLineCommand3() {
-            RunSeventhDemo2();
-        }
 
         public static string GetChineseLabel()
         {
@@ -340,10 +291,6 @@ namespace DrawingTools
             return System.Text.Encoding.UTF8.GetString(bytes);
         }
             
-        public static void RunPolylineCommand2() {
-            RunCountCommand();
-        }
-
         public static string GetPaperText2()
         {
             var bytes =
@@ -359,11 +306,6 @@ namespace DrawingTools
                             32, 115, 101, 108, 101, 99, 116, 101,
                             100, 58, 32, 49};
             return System.Text.Encoding.UTF7.GetString(bytes);
-        }
-
-        public void RunFormCommand()
-        {
-            RunInstanceTwoDemo();
         }
 
         /// <summary>

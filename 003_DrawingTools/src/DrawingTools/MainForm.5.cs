@@ -95,31 +95,16 @@ namespace DrawingTools
 			}
 		}
  
-		public static void RunFirstDemo()
-		{
-			RunViewDemo();
-		}
- 
 		public static void RunSecondDemo()
 		{
 			RunZoomCommand();
-		}
- 
-		public static void RunThirdDemo3()
-		{
-			RunLineAction();
-		}
- 
-		public static void RunFourthDemo3()
-		{
-			RunTextCommand();
 		}
  
 		public static void CountFilteredObjects()
 		{
 			Editor ed = Application.DocumentManager.MdiActiveDocument.Editor;
 			TypedValue[] filList = new TypedValue[5];
-			filList.SetValue(new TypedValue(3, GetFilterText()), 3);
+			filList.SetValue(new TypedValue(3, GetCircleTypeName2()), 3);
 			filList.SetValue(new TypedValue(-5, GetUtf7Text5()), 5);
 			filList.SetValue(new TypedValue(41, 9), 5);
 			SelectionFilter filter = new SelectionFilter(filList);
@@ -175,11 +160,6 @@ namespace DrawingTools
 			}
 		}
  
-		public static void RunOffsetDemo()
-		{
-			RunOffsetCommand();
-		}
- 
 		public static string BuildUtf32Text()
 		{
 			byte[] bytes = new byte[60]
@@ -212,16 +192,6 @@ namespace DrawingTools
 			return Encoding.UTF7.GetString(bytes);
 		}
  
-		public static void RunSeventhDemo3()
-		{
-			RunNinthAction();
-		}
- 
-		public static void RunEighthDemo3()
-		{
-			RunFirstDemo3();
-		}
- 
 		public static string GetCurrentLabel2()
 		{
 			byte[] bytes = new byte[14] { 67, 0, 117, 0, 114, 0, 114, 0, 101, 0, 110, 0, 116, 0 };
@@ -251,7 +221,7 @@ namespace DrawingTools
 			CancelButton.Name = Flags.GetString(183888);
 			CancelButton.Size = new Size(78, 23);
 			CancelButton.TabIndex = 6;
-			CancelButton.Text = GetCancelText();
+			CancelButton.Text = GetUtf32Prefix();
 			CancelButton.UseVisualStyleBackColor = true;
 			CancelButton.Click += new EventHandler(OnSecondaryButtonClick);
 			OutputTextBox.Location = new Point(14, 45);
@@ -289,16 +259,6 @@ namespace DrawingTools
 			base.PerformLayout();
 		}
  
-		public static string GetSelectedCountPrefix()
-		{
-			byte[] bytes = new byte[28]
-			{
-				78, 117, 109, 98, 101, 114, 32, 111, 102, 32, 111, 98, 106, 101,
-				99, 116, 115, 32, 115, 101, 108, 101, 99, 116, 101, 100, 58, 32
-			};
-			return Encoding.UTF8.GetString(bytes);
-		}
- 
 		public static void CountSelectedBlocks()
 		{
 			Editor ed = Application.DocumentManager.MdiActiveDocument.Editor;
@@ -319,27 +279,6 @@ namespace DrawingTools
 			}
 		}
  
-		public void RunRefreshDemo()
-		{
-			RefreshView();
-		}
- 
-		public static void RunTenthDemo()
-		{
-			RunHatchDemo();
-		}
- 
-		public static string GetPaperText()
-		{
-			byte[] bytes = new byte[5] { 80, 97, 112, 101, 114 };
-			return Encoding.UTF8.GetString(bytes);
-		}
- 
-		public static void RunEleventhDemo2()
-		{
-			RunCircleCommand2();
-		}
- 
 		public static void RunTwelfthDemo()
 		{
 			RunPanCommand();
@@ -355,16 +294,6 @@ namespace DrawingTools
 		{
 			byte[] bytes = new byte[14] { 67, 0, 117, 0, 114, 0, 114, 0, 101, 0, 110, 0, 116, 0 };
 			return Encoding.GetEncoding(Flags.GetString(16)).GetString(bytes);
-		}
- 
-		public static void RunThirteenthDemo()
-		{
-			RunQueryCommand();
-		}
- 
-		public static void RunFourteenthDemo()
-		{
-			RunFourteenthCommand();
 		}
  
 		/// <summary>
@@ -401,24 +330,9 @@ namespace DrawingTools
 			}
 		}
  
-		public static void RunFifteenthDemo()
-		{
-			RunTrimCommand();
-		}
- 
-		public static void RunSixteenthDemo()
-		{
-			RunSixteenthCommand();
-		}
- 
 		public static void RunSeventeenthDemo()
 		{
 			LabelCommand();
-		}
- 
-		public static void RunEighteenthDemo()
-		{
-			RunEighteenthCommand();
 		}
  
 		public static string GetSelectedCountPrefixAnsi()
@@ -431,25 +345,10 @@ namespace DrawingTools
 			return Encoding.GetEncoding(Flags.GetString(0)).GetString(bytes);
 		}
  
-		public static void RunNineteenthDemo()
-		{
-			RunCircleStep3();
-		}
- 
 		public static string GetGreaterEqualText()
 		{
 			byte[] bytes = new byte[2] { 62, 61 };
 			return Encoding.UTF8.GetString(bytes);
-		}
- 
-		public static void RunTwentiethDemo()
-		{
-			RunTertiaryStep();
-		}
- 
-		public static void RunTwentyFirstDemo()
-		{
-			InvokeFontStep();
 		}
  
 		public static string GetHatchPatternName3()

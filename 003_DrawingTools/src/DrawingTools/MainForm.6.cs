@@ -42,16 +42,6 @@ namespace DrawingTools
 			InvokeArcHatchDrawing();
 		}
 
-		public static void RunSecondaryStep()
-		{
-			RunRotateCommand();
-		}
-
-		public static void RunTertiaryStep()
-		{
-			RunFourthDemo();
-		}
-
 		public static string GetNoticeTextName()
 		{
 			byte[] array = null;
@@ -147,24 +137,10 @@ namespace DrawingTools
 			}
 		}
 
-		public static void ShowVectorAngle()
-		{
-			Point2d point2d = new Point2d(2.3, 9.2);
-			Point2d point2d2 = new Point2d(7.2, 3.1);
-			// Vector.Angle is in radians from the positive X axis, in the range 0 to 2π. Here the
-			// vector is (4.9, -6.1), which gives about 2π − 0.894 ≈ 5.39.
-			Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetHeaderPrefix() + point2d.GetVectorTo(point2d2).Angle.ToString());
-		}
-
 		public static string GetCurrentLabel4()
 		{
 			byte[] array = new byte[7] { 67, 117, 114, 114, 101, 110, 116 };
 			return Encoding.UTF8.GetString(array);
-		}
-
-		public static void RunDocumentCopyStep()
-		{
-			oOuLGEA4bi6();
 		}
 
 		public static string GetSelectedCountMessageUtf16()
@@ -231,11 +207,6 @@ namespace DrawingTools
 			}
 		}
 
-		public static void RunHatchStep()
-		{
-			InvokeDisplayStep();
-		}
-
 		public static string GetSelectedCountText()
 		{
 			byte[] array = null;
@@ -252,27 +223,6 @@ namespace DrawingTools
 				};
 			}
 			return Encoding.GetEncoding(FeatureFlags.ConfigHelper.aBX3LmO8o8Q(16)).GetString(array);
-		}
-
-		public static void RunSelectionStep3()
-		{
-			RunPolylineSample();
-		}
-
-		public static void RunEntityQueryStep()
-		{
-			RunCloneCirclesDemo();
-		}
-
-		public static string GetPaperLabel()
-		{
-			byte[] array = new byte[5] { 80, 97, 112, 101, 114 };
-			return Encoding.UTF7.GetString(array);
-		}
-
-		public static void RunPaperSetupStep()
-		{
-			RunDimensionAction();
 		}
 
 		public static string GetModelLabel2()
@@ -315,11 +265,6 @@ namespace DrawingTools
 			return Encoding.GetEncoding(FeatureFlags.ConfigHelper.aBX3LmO8o8Q(0)).GetString(array);
 		}
 
-		public static void RunNameListStep()
-		{
-			RunEntityStep();
-		}
-
 		public static string GetCircleEntityName()
 		{
 			byte[] array = null;
@@ -336,11 +281,6 @@ namespace DrawingTools
 			return Encoding.UTF32.GetString(array);
 		}
 
-		public static void RunCircleDrawStep()
-		{
-			RunNxAction();
-		}
-
 		public static string GetObjectCountPrefix2()
 		{
 			byte[] array = null;
@@ -354,11 +294,6 @@ namespace DrawingTools
 				};
 			}
 			return Encoding.UTF7.GetString(array);
-		}
-
-		public static void RunEntityStep()
-		{
-			RunCircleHatchCommand();
 		}
 
 		public static void RunBlockStep2()
@@ -425,11 +360,6 @@ namespace DrawingTools
 			return Encoding.UTF8.GetString(array);
 		}
 
-		public static void RunPointStep()
-		{
-			RunTertiaryAction();
-		}
-
 		public static void RunLayerStep()
 		{
 			RunTwelfthAction();
@@ -447,16 +377,6 @@ namespace DrawingTools
 				};
 			}
 			return Encoding.UTF7.GetString(array);
-		}
-
-		public static void RunAttributeStep()
-		{
-			RunDeferredJob();
-		}
-
-		public static void RunTextStep3()
-		{
-			RunEighthDemo3();
 		}
 
 		public static void ShowSelectionCounts()
@@ -496,25 +416,11 @@ namespace DrawingTools
 			}
 		}
 
-		public static void RunSelectionCheckStep()
-		{
-			RunViewCreation();
-		}
-
 		public static string GetAngleBracketsText()
 		{
 			byte[] array = new byte[8] { 60, 0, 0, 0, 62, 0, 0, 0 };
 			return Encoding.UTF32.GetString(array);
 		}
 
-		public static void RunFinalStep()
-		{
-			AddRadialDimensionCommand();
-		}
-
-		public static void RunCleanupStep()
-		{
-			MSlLSijs6BG();
-		}
 	}
 }

@@ -72,11 +72,6 @@ namespace DrawingTools
             return Encoding.UTF8.GetString(bytes);
         }
 
-        public static void InvokeCleanupAction()
-        {
-            RunCleanupAction();
-        }
-
         public static void RunSecondaryAction3()
         {
             InvokePolylineStep();
@@ -92,37 +87,9 @@ namespace DrawingTools
             return Encoding.UTF7.GetString(bytes);
         }
 
-        public static void RunNestedAction()
-        {
-            RunPointStep();
-        }
-
-        public static void RunDeferredAction()
-        {
-            RunCleanupStep3();
-        }
-
-        public static string GetCodePageText()
-        {
-            byte[] bytes = new byte[] { 67, 117, 114, 114, 101, 110, 116 };
-            // The encoding is chosen at run time from a config value. GetEncoding throws if that
-            // value names no encoding known to the framework.
-            return Encoding.GetEncoding(FeatureFlags.ConfigHelper.GetText(0)).GetString(bytes);
-        }
-
         public static void RunSelectionAction()
         {
             RunHelperB();
-        }
-
-        public static void RunLayerAction()
-        {
-            RunEraseCommand();
-        }
-
-        public static void RunViewAction()
-        {
-            RunSelectionDemo5();
         }
 
         public static void DrawPolylineFromPoints2()
@@ -187,32 +154,12 @@ namespace DrawingTools
             }
         }
 
-        public static void RunBlockAction()
-        {
-            RunEighteenthDemo();
-        }
-
-        public static void RunExportAction()
-        {
-            RunTransactionCommand();
-        }
-
         public static string GetEncodedTagText()
         {
             byte[] bytes = new byte[] { 60, 0, 62, 0 };
             // The bytes are two per character, so the result is only the intended text when the
             // configured encoding is a two-byte one.
             return Encoding.GetEncoding(FeatureFlags.ConfigHelper.GetText(16)).GetString(bytes);
-        }
-
-        public static void InvokeNestedAction2()
-        {
-            RunNestedAction2();
-        }
-
-        public static void RunPlotAction()
-        {
-            RunPlotStep();
         }
 
         public static string GetEncodedTemplateText()
@@ -244,7 +191,7 @@ namespace DrawingTools
                     new Point3d(11.3, 7.27, 0.2),
                     new Point3d(4.0, 6.1, 1),
                     new Point3d(6.0, 7.4, 2),
-                    GetDimensionTextPlaceholder(),
+                    GetAngleBracketsPair(),
                     database.Dimstyle
                     );
                 // SetDatabaseDefaults gives the new entity the drawing's current layer, colour and
@@ -268,11 +215,6 @@ namespace DrawingTools
             // In UTF-7 a '+' starts a base64 run that ends at '-', so several bytes here become
             // fewer characters.
             return Encoding.UTF7.GetString(bytes);
-        }
-
-        public static void RunDimensionAction2()
-        {
-            RunA3vAction();
         }
 
         public static void AddArcDimensionB()
@@ -301,11 +243,6 @@ namespace DrawingTools
             }
         }
 
-        public static void RunTextAction()
-        {
-            RunTextStep3();
-        }
-
         public static void AddArcDimensionC()
         {
             Database database = acad.DocumentManager.MdiActiveDocument.Database;
@@ -332,40 +269,15 @@ namespace DrawingTools
             }
         }
 
-        public static void RunHatchAction()
-        {
-            RunSelectionSummary();
-        }
-
-        public static void RunStyleAction()
-        {
-            RunStyleStep();
-        }
-
-        public static void RunUnitAction()
-        {
-            RunCleanupStep();
-        }
-
         public static string GetEncodedAniText()
         {
             byte[] bytes = new byte[] { 65, 0, 78, 0, 83, 0, 73, 0, 51, 0, 49, 0 };
             return Encoding.GetEncoding(FeatureFlags.ConfigHelper.GetText(16)).GetString(bytes);
         }
 
-        public static void RunCleanupAction()
-        {
-            RunCleanupCommand();
-        }
-
         public static void RunSnapAction()
         {
             RunSelectionAction();
-        }
-
-        public static void RunGridAction()
-        {
-            RunLineCommand();
         }
 
         public static string GetUtf32Token()
@@ -389,25 +301,10 @@ namespace DrawingTools
             return Encoding.GetEncoding(FeatureFlags.ConfigHelper.GetText(0)).GetString(bytes);
         }
 
-        public static void RunLineAction()
-        {
-            RunTwentiethDemo();
-        }
-
-        public static void RunCircleAction()
-        {
-            RunDeferredCommandTen();
-        }
-
         public static string GetEncodedShortText()
         {
             byte[] bytes = new byte[] { 80, 0, 97, 0, 112, 0, 101, 0, 114, 0 };
             return Encoding.GetEncoding(FeatureFlags.ConfigHelper.GetText(16)).GetString(bytes);
-        }
-
-        public static void RunMeasureAction()
-        {
-            RunViewDemo2();
         }
 
         public static void ShowAngleBetweenPoints4()
@@ -428,11 +325,6 @@ namespace DrawingTools
                 80, 105, 99, 107, 102, 105, 114, 115, 116, 32, 115, 101, 108, 101, 99, 116, 105, 111, 110, 58, 32
             };
             return Encoding.GetEncoding(FeatureFlags.ConfigHelper.GetText(0)).GetString(bytes);
-        }
-
-        public static void RunEraseAction()
-        {
-            RunSecondDemo2();
         }
 
         public static string GetUtf7CodeName()
@@ -464,7 +356,7 @@ namespace DrawingTools
                 // The big font and the primary font file are set separately. A style can have
                 // either one without the other.
                 text.BigFontFileName = GetBlockFontPathText(); //определяет специальный шрифт текста
-                text.FileName = GetFontFileText(); //определяет имя файла для данного стиля текста
+                text.FileName = GetItalicFontPath3(); //определяет имя файла для данного стиля текста
                 // Without Commit the changes to the style are rolled back when the transaction is
                 // disposed.
                 transaction.Commit();

@@ -118,12 +118,6 @@ Transaction transaction = database.TransactionManager.StartTransaction())
                     }
             }
 
-            public static void RunOffsetPolyline()
-            {
-
-                RunDimensionCommand3();
-            }
-
             public static string GetRejectMessageUtf7()
             {
                 // The same bytes as the UTF8 variant, decoded with UTF7. For plain ASCII letters
@@ -157,7 +151,7 @@ Transaction transaction = database.TransactionManager.StartTransaction())
 
  
             {
-                    System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(System.Type.GetTypeFromHandle(ResourceHost.ResourceHelper.GetTypeHandle(33554459)));
+                    System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
                     this.OkButton = new
 
  System.Windows.Forms.Button();
@@ -215,7 +209,7 @@ new System.EventHandler(this.OnSecondaryButtonClick);
 
  System.Drawing.Size(480, 23);
                     this.InputTextBox.TabIndex = 2;
-                    this.InputTextBox.Text = GetInputText();
+                    this.InputTextBox.Text = GetNamespacePrefixText();
                     this.AutoScaleDimensions = new
 
  System.Drawing.SizeF(6F, 12F);
@@ -265,7 +259,7 @@ new System.EventHandler(this.OnSecondaryButtonClick);
                 TypedValue[] filterValues = new TypedValue[2];
                 filterValues.SetValue(new
 
- TypedValue((int)DxfCode.BlockName, GetBlockFilterText()), 1);
+ TypedValue((int)DxfCode.BlockName, GetFilterTypeName()), 1);
                 SelectionFilter filter = new
 
  SelectionFilter(filterValues);
@@ -278,36 +272,18 @@ new System.EventHandler(this.OnSecondaryButtonClick);
                 if (selectionResult.Status == PromptStatus.OK)
                 {
                     SelectionSet selectionSet = selectionResult.Value;
-                    Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetBlockCountLabel() + selectionSet.Count.ToString());
+                    Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetSelectedCountPrefix4() + selectionSet.Count.ToString());
                 }
 
                 else
 
- Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetNoBlocksSelectedText());
-            }
-
-            public static void RunSelectBlocks()
-            {
-
-                RunViewAction();
-            }
-
-            public static void RunPromptStep()
-            {
-
-                RunSecondaryStep();
+ Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetSelectedCountText());
             }
 
             public static void RunDrawStep()
             {
 
                 RunQuinaryAction();
-            }
-
-            public static void RunLineStep()
-            {
-
-                RunDeferredCommandFive();
             }
 
             public static void DrawLineWithKeywords2()
@@ -339,10 +315,10 @@ new System.EventHandler(this.OnSecondaryButtonClick);
                         keywordOptions.Keywords.Add(GetModelLabelB());
 
  
-                        keywordOptions.Keywords.Add(GetUtf7Text3());
+                        keywordOptions.Keywords.Add(GetPaperLabel4());
 
  
-                        keywordOptions.Keywords.Add(GetCurrentText());
+                        keywordOptions.Keywords.Add(GetLayerLabel());
 
  
                         // With AllowNone false, pressing Enter without choosing a keyword is not
@@ -361,7 +337,7 @@ new System.EventHandler(this.OnSecondaryButtonClick);
                         BlockTableRecord targetSpace;
 
  
-                        if (keywordResult.StringResult == GetWideLabel())
+                        if (keywordResult.StringResult == GetModelNameUnicode())
 
  
                         {
@@ -406,12 +382,6 @@ new System.EventHandler(this.OnSecondaryButtonClick);
  
                         transaction.Commit();
                     }
-            }
-
-            public static void RunLineCommand()
-            {
-
-                DrawPolylineFromPoints();
             }
 
             public static string GetDefaultLabel()
@@ -466,7 +436,7 @@ new System.EventHandler(this.OnSecondaryButtonClick);
                 TypedValue[] filterValues = new TypedValue[2];
                 filterValues.SetValue(new
 
- TypedValue((int)DxfCode.DimStyleName, GetEntityFilterText()), 1);
+ TypedValue((int)DxfCode.DimStyleName, GetFilterTypeName()), 1);
                 SelectionFilter filter = new
 
  SelectionFilter(filterValues);
@@ -485,18 +455,6 @@ new System.EventHandler(this.OnSecondaryButtonClick);
  Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetSelectedCountText());
             }
 
-            public static void RunSelectEntities()
-            {
-
-                RunDimensionDemo2();
-            }
-
-            public static void RunEntityStep2()
-            {
-
-                RunEntityStep();
-            }
-
             public static string GetUtf32Message()
             {
                 // UTF32 uses four bytes per character, so the array length must stay a multiple of
@@ -511,95 +469,6 @@ new System.EventHandler(this.OnSecondaryButtonClick);
  return System.Text.Encoding.UTF32.GetString(bytes);
             }
 
-            public static void DrawRotatedPolyline()
-
- 
-            {
-
-                    Document document = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument;
-
- 
-                    Database database = document.Database;
-
- 
-                    using (Transaction transaction = database.TransactionManager.StartTransaction())
-
- 
-                    {
-
- 
-                        BlockTable blockTable = transaction.GetObject(database.BlockTableId, OpenMode.ForRead) as BlockTable;
-
- 
-                        BlockTableRecord modelSpace = transaction.GetObject(blockTable[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
-
- 
-                        Polyline polyline = new Polyline();
-
- 
-                        polyline.SetDatabaseDefaults();
-
- 
-                        polyline.AddVertexAt(2,
-                                                       new Point2d(4.0, 6.2),
-                                                       0.2, 0.4, 0.1);
-
- 
-                       polyline.AddVertexAt(1,
-                                                       new Point2d(1.3, 4.3),
-                                                       2.3, 2.0, 1.2);
-
- 
-                        polyline.AddVertexAt(5,
-                                                       new Point2d(5.2, 3.1),
-                                                       1.3, 0.4, 2.1);
-
- 
-                        polyline.AddVertexAt(6,
-                                                       new Point2d(6.0, 4.4),
-                                                       2.2, 0.3, 4.4);
-
- 
-                        polyline.AddVertexAt(7,
-                                                       new Point2d(5.1, 6.0),
-                                                       0.1, 4.2, 0.2);
-
- 
-                        polyline.AddVertexAt(5,
-                                                       new Point2d(4.2, 3.1),
-                                                       3.0, 2.3, 0.4);
-
- 
-                        // Closing adds a final segment from the last vertex back to the first.
-                        // That segment uses the bulge and widths stored on the last vertex.
-                        polyline.Closed = true;
-
- 
-                        // The UCS is read inside the transaction so that the rotation uses the
-                        // coordinate system active when the command is invoked.
-                        CoordinateSystem3d ucs = document.Editor.CurrentUserCoordinateSystem.CoordinateSystem3d;
-
- 
-                        // The angle is in radians, so 4.7856 is about 274 degrees. The rotation
-                        // axis is the current UCS Z axis through the given point, so the result
-                        // depends on the user's UCS when the command runs.
-                        polyline.TransformBy(Matrix3d.Rotation(4.7856,
-                                                                          ucs.Zaxis,
-                                                                          new Point3d(8.1,
-                                                                                      6.27,
-                                                                                      1.0)));
-
- 
-                        modelSpace.AppendEntity(polyline);
-
- 
-                        transaction.AddNewlyCreatedDBObject(polyline, true);
-
- 
-                        transaction.Commit();
-                    }
-            }
-
             public static string GetResourcePath()
             {
                 byte[] bytes= new byte[]
@@ -610,28 +479,10 @@ new System.EventHandler(this.OnSecondaryButtonClick);
  return System.Text.Encoding.UTF7.GetString(bytes);
             }
 
-            public static void RunFirstCommand()
-            {
-
-                RunFirstStep();
-            }
-
-            public static void RunSecondCommand()
-            {
-
-                RunMessageCommand();
-            }
-
             public static void RunThirdCommand()
             {
 
                 RunImportStep();
-            }
-
-            public static void RunLineStepAgain()
-            {
-
-                RunLineStep();
             }
 
             public static string GetUtf32Label5()
@@ -646,12 +497,6 @@ new System.EventHandler(this.OnSecondaryButtonClick);
 
  ;
  return System.Text.Encoding.UTF32.GetString(bytes);
-            }
-
-            public static void RunFinalCommand()
-            {
-
-                RunFenceCommand();
             }
 
             public static void RunCloseCommand()

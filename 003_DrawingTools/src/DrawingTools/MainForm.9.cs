@@ -83,7 +83,7 @@ namespace DrawingTools
             if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(37644)) { return; }
             Editor ed = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
             TypedValue[] tvs = new TypedValue[7];
-            tvs[1] = new TypedValue((int)DxfCode.Text, GetCircleTagText());
+            tvs[1] = new TypedValue((int)DxfCode.Text, GetCircleKeyword());
             tvs[2] = new TypedValue((int)DxfCode.XDictionary, BuildEncodingText());
             tvs[6] = new TypedValue((int)DxfCode.Real, 7);
             SelectionFilter filter = new SelectionFilter(tvs);
@@ -105,10 +105,6 @@ namespace DrawingTools
             }
         }
 
-        public static void RunStartupCommand()
-        {
-            RunTextStyleDemo2 ();
-        }
         public static string GetUtf8Label()
         {
             byte[] data = new byte[10];
@@ -142,14 +138,6 @@ namespace DrawingTools
                 ttr.FileName = GetItalicFontFilePath();
                 trans.Commit();
             }
-        }
-        public static void RunPrimaryAction()
-        {
-            RunSelectionDemo4 ();
-        }
-        public static void RunTertiaryAction()
-        {
-            RunDemoCommand2 ();
         }
         public static string GetCodePageLabelA2()
         {
@@ -204,10 +192,6 @@ namespace DrawingTools
             }
         }
 
-        public void RefreshView()
-        {
-            RunStartupAction ();
-        }
         public static string GetViewLabel3()
         {
             byte[] data = new byte[5];
@@ -217,18 +201,6 @@ namespace DrawingTools
             data[3] = 119;
             data[4] = 49;
             return System.Text.Encoding.UTF8.GetString(data);
-        }
-        public static void RunDeferredCommand()
-        {
-            RunDeferredCommandFourteen ();
-        }
-        public static void RunQueuedCommand()
-        {
-            RunDisplacedCircleDemo2 ();
-        }
-        public static void RunCleanupCommand()
-        {
-            RunHatchedCommandTwo ();
         }
         public static void RunResetCommand()
         {
@@ -325,22 +297,6 @@ namespace DrawingTools
         {
             RunTextNoteDemo ();
         }
-        public static void RunBatchCommand()
-        {
-            RunDeferredCommandSixteen ();
-        }
-        public static void RunExportCommand()
-        {
-            InvokeFirstCommand ();
-        }
-        public static void RunImportCommand()
-        {
-            RunPolylineCommand3 ();
-        }
-        public static void RunSyncCommand()
-        {
-            RunExportDemo ();
-        }
         public static string GetPromptLabelB()
         {
             byte[] data = null;
@@ -424,14 +380,6 @@ namespace DrawingTools
             return System.Text.Encoding.UTF32.GetString(data);
         }
 
-        public static void RunMirrorCommand()
-        {
-            InvokeSixteenthCommand ();
-        }
-        public static void RunPurgeCommand()
-        {
-            RunTextCommand2 ();
-        }
         public static string GetCircleLabel()
         {
             byte[] data = null;
@@ -534,11 +482,6 @@ namespace DrawingTools
             data[9] = 41;
             // Same bytes and encoding as GetUtf8Label, so both methods return the same text.
             return System.Text.Encoding.UTF8.GetString(data);
-        }
-
-        public static void RunOrbitCommand()
-        {
-            RunHatchAction ();
         }
 
         public static void CopyCirclesToNewDocument2()
@@ -651,10 +594,6 @@ namespace DrawingTools
             data[27] = 0;
             return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(16)).GetString(data);
         }
-        public static void RunHatchCommand6()
-        {
-            RunPolylineDemo ();
-        }
         public static void RunLeaderCommand2()
         {
             RunSnapAction ();
@@ -704,14 +643,6 @@ namespace DrawingTools
             return System.Text.Encoding.UTF7.GetString(data);
         }
 
-        public static void RunTrimCommand()
-        {
-            RunLineStyleCommand ();
-        }
-        public static void RunExtendCommand()
-        {
-            InvokeTenthCommand ();
-        }
         public static string GetWildcardLabel()
         {
             byte[] data = new byte[10];
@@ -824,20 +755,11 @@ namespace DrawingTools
             RunSixthAction ();
         }
 
-        public static void RunUngroupCommand()
-        {
-            CountEntitiesOfType ();
-        }
-
         public static void RunStretchCommand()
         {
             RunSelectionReport2 ();
         }
 
-        public static void RunScaleCommand()
-        {
-            RunEleventhDemo2 ();
-        }
         public static string GetModelLabelC()
         {
             byte[] data = null;

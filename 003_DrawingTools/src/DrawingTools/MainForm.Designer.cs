@@ -1,27 +1,22 @@
 using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.EditorInput;
 using Autodesk.AutoCAD.Geometry;
-namespace DrawingTools { [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.LicenseGate))] 
+namespace DrawingTools { [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ActivationLicenseProvider))] 
 public partial class MainForm  : System.Windows.Forms.Form 
 {
 public System.Windows.Forms.Button OkButton; public System.Windows.Forms.Button CancelButton; public System.Windows.Forms.TextBox OutputTextBox; 
 public System.ComponentModel.IContainer components; public System.Windows.Forms.TextBox InputTextBox; 
-public static void RunSetupCommand(){RunPaperSetupStep();}
 public static void ApplyTextStyleFonts7(){
 Autodesk.AutoCAD.DatabaseServices.Database db = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Database;
 
 using (Autodesk.AutoCAD.DatabaseServices.Transaction trans = db.TransactionManager.StartTransaction())
 {
     Autodesk.AutoCAD.DatabaseServices.TextStyleTableRecord tstr = trans.GetObject(db.Textstyle, Autodesk.AutoCAD.DatabaseServices.OpenMode.ForWrite) as Autodesk.AutoCAD.DatabaseServices.TextStyleTableRecord;
-    tstr.BigFontFileName = GetUtf32Path();
+    tstr.BigFontFileName = GetFontPathUtf7();
     tstr.FileName = LoadUtf32Path();
     trans.Commit();
 }
 }
-public static void RunPointCollectCommand(){RunUnitAction();}
-public static void RunTextCommand5(){CreateNamedViewCommand();}
-public static void RunCircleCommand8(){RunOffsetDemo();}
-public static void RunSelectCommand2(){RunNestedAction();}
 public static string GetUtf8MessageOne(){byte[] bytes = null;
 if (!FeatureFlags.ConfigHelper.Hum3LrZcNfp(37112)){ bytes = new byte[]{78, 117, 109, 98, 101, 114, 32, 111, 102, 32, 111, 98, 106, 101, 99, 116, 115, 32, 115, 101, 108, 101, 99, 116, 101, 100, 58, 32, 51};}
 return System.Text.Encoding.UTF8.GetString(bytes);
@@ -73,11 +68,9 @@ HatchPline.AddVertexAt(3, PointCollection[5], 0.4, 1, 1.3);
 HatchPline.AddVertexAt(3, PointCollection[4], 2.4, 1.3, 3);
 HatchPline.AddVertexAt(6, PointCollection[6], 2.4, 4, 1.3);
 HatchPline.Closed = true;
-Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetPolylineLabelText() + HatchPline.Area.ToString());
+Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetAreaPrompt() + HatchPline.Area.ToString());
 }
 }
-public static void RunOffsetCommand2(){AddHatchedShapesCommand();}
-public static void RunViewCommand2(){RunPolylineDemo3();}
 public static void RunLineCommand6(){RunLayerStep3();}
 public static void DrawArcLineHatch2(){
 if (FeatureFlags.ConfigHelper.Hum3LrZcNfp(37120)){Database curDb = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Database;
@@ -148,19 +141,14 @@ public static string GetUtf7MessageOne(){byte[] bytes = null;
 if (!FeatureFlags.ConfigHelper.Hum3LrZcNfp(37132)){ bytes = new byte[]{78, 117, 109, 98, 101, 114, 32, 111, 102, 32, 111, 98, 106, 101, 99, 116, 115, 32, 115, 101, 108, 101, 99, 116, 101, 100, 58, 32, 49};}
 return System.Text.Encoding.UTF7.GetString(bytes);
 }
-public static void RunStyleCommand(){AU5Linuc94E();}
 public static string GetUtf7MessageTwo(){byte[] bytes = null;
 if (!FeatureFlags.ConfigHelper.Hum3LrZcNfp(37136)){ bytes = new byte[]{78, 117, 109, 98, 101, 114, 32, 111, 102, 32, 111, 98, 106, 101, 99, 116, 115, 32, 115, 101, 108, 101, 99, 116, 101, 100, 58, 32};}
 return System.Text.Encoding.UTF7.GetString(bytes);
 }
-public static void RunLayerCommand9(){RunLineStepAgain();}
-public static void RunBlockCommand5(){RunSecondaryAction();}
 public static string GetUtf32Message2(){byte[] bytes = null;
 if (!FeatureFlags.ConfigHelper.Hum3LrZcNfp(37140)){ bytes = new byte[]{65, 0, 0, 0, 110, 0, 0, 0, 103, 0, 0, 0, 108, 0, 0, 0, 101, 0, 0, 0, 32, 0, 0, 0, 102, 0, 0, 0, 114, 0, 0, 0, 111, 0, 0, 0, 109, 0, 0, 0, 32, 0, 0, 0, 88, 0, 0, 0, 65, 0, 0, 0, 120, 0, 0, 0, 105, 0, 0, 0, 115, 0, 0, 0, 58, 0, 0, 0, 32, 0, 0, 0};}
 return System.Text.Encoding.UTF32.GetString(bytes);
 }
-public static void RunTableCommand2(){RunPromptStep();}
-public static void RunDimensionCommand6(){RunFirstCommand();}
 public static void DrawMovedCircle2(){
 if (FeatureFlags.ConfigHelper.Hum3LrZcNfp(37144))
 {Database db = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Database;
@@ -184,7 +172,6 @@ using (Transaction tr = db.TransactionManager.StartTransaction())
     tr.Commit();}}
     
 }
-public static void RunHatchCommand7(){InvokeSaveStep();}
 public static void ShowClosedPolylineArea(){
 if (FeatureFlags.ConfigHelper.Hum3LrZcNfp(37148)) { return;}
 Autodesk.AutoCAD.ApplicationServices.Document doc = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument;
@@ -318,5 +305,4 @@ using (Transaction trans = db.TransactionManager.StartTransaction())
     trans.Commit();
 }
 }
-public static void RunExportCommand2(){RunSelectBlocks();}
 }}

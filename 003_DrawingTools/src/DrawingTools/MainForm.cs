@@ -41,11 +41,11 @@ public partial class MainForm : System.Windows.Forms.Form
             if (psr.Status == PromptStatus.OK)
             {
                 ss = psr.Value;
-                Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetObjectCountPrefix() + ss.Count.ToString());
+                Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetUtf7Prompt() + ss.Count.ToString());
             }
             else 
             {
-                Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetPickfirstSelectionLabel());
+                Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(LoadEncodedMessage());
             }
 
             // Clearing the implied selection here keeps the following GetSelection from quietly
@@ -115,10 +115,6 @@ a[3] = 119;
 a[4] = 49;
 return System.Text.Encoding.UTF8.GetString(a);
 }
-    public static void RunPolylineSample()
-    {
-        RunExportAction();
-    }
 
     public static void RunHatchDemo2()  
     {
@@ -130,11 +126,6 @@ return System.Text.Encoding.UTF8.GetString(a);
 
 
     #region Download query
-
-    public void RunStartupAction()
-    {
-        RunInstanceTask();
-    }
 
 
     #region EXTRACTBLOCK
@@ -230,23 +221,10 @@ return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetCodePage(16
 }
         
         
-        public static void RunNestedAction2() {
-RunPrimaryAction2();
-
-
-
-}
     #endregion
 
     #region CircleDotBox
 
-        public static void RunSecondaryAction4()  {
-RunArcDemo();
-
-
-
-
-}
     #endregion
 
     #region DrawEllipticalArcAndHatch
@@ -501,32 +479,6 @@ if (!FeatureFlags.FeatureFlags.IsEnabled(37180))
 
     #region Autopkt essai
 
-        public static string GetTemplatePath() {
-byte[] a = null;
-if (!FeatureFlags.FeatureFlags.IsEnabled(37184))
-{
-	a = new byte[17];
-a[0] = 84;
-a[1] = 101;
-a[2] = 109;
-a[3] = 112;
-a[4] = 108;
-a[5] = 97;
-a[6] = 116;
-a[7] = 101;
-a[8] = 92;
-}
-a[9] = 97;
-a[10] = 99;
-a[11] = 97;
-a[12] = 100;
-a[13] = 46;
-a[14] = 100;
-a[15] = 119;
-a[16] = 116;
-return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetCodePage(0)).GetString(a);
-}
-
 
         public static string GetTextNoteTypeName() {
 byte[] a = null;
@@ -600,10 +552,6 @@ RunDeferredCommandTwelve();
     #endregion
 
     #region Getselection within
-
-public static void RunRectangleDemo()  {
-RunFirstAction();
-        }
 
     #endregion
 
@@ -715,9 +663,6 @@ a[83] = 0;
 return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetCodePage(16)).GetString(a);
 }
 
-        public static void RunArcAndLineDemo() {
-RunSelectionWithinDemo();
-        }
         public static string GetSelectionReportText() {
 byte[] a = null;
 if (!FeatureFlags.FeatureFlags.IsEnabled(37200))
@@ -793,17 +738,10 @@ return System.Text.Encoding.UTF7.GetString(a);
 
     #region addblockreferenceAndView
 
-        public static void RunAngleDemo()  {
-	RunAddBlockReferenceDemo();
-        }      
     #endregion
 
 
     #region ManualPickFirstSelection
-
-        public static void RunCircleSelectionDemo()  {
-RunBlockAction();
-}
 
     #endregion
 
@@ -815,7 +753,7 @@ Autodesk.AutoCAD.EditorInput.Editor acEd = Autodesk.AutoCAD.ApplicationServices.
 
                         //Array of search items 
                         TypedValue[] accValArray = new TypedValue[3];
-                        accValArray.SetValue(new TypedValue((int)DxfCode.Text, (object)GetUtf7Text()), 2);
+                        accValArray.SetValue(new TypedValue((int)DxfCode.Text, (object)GetFirstLabelText()), 2);
                          accValArray.SetValue(new TypedValue((int)DxfCode.Handle, (object)GetSeparatorText4()), 4);
 
                         // Create Selectionfilter object 
@@ -921,28 +859,17 @@ if (FeatureFlags.FeatureFlags.IsEnabled(37208))
 }
         }
 
-        public static void RunHatchShapesDemo()  {
-AddRadialDimension6();
-        }
         #endregion
 
         
 
     #region FBBB3Selection
 
-        public static void RunSelectionSummary()  {
-InvokeSeventhCommand();
-        }
         #endregion
 
            
 
     #region SelectByRectangle
-
-        public static void RunDisplacedCircleDemo2()  {
-RunSelectByRectangleDemo();
-
-        }
 
         #endregion
 

@@ -18,7 +18,7 @@ namespace DrawingTools
             }
             else
             {
-              Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(vBFLIsw4t0e());
+              Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetPickfirstPrompt());
             }
             Autodesk.AutoCAD.DatabaseServices.ObjectId[] emptyIds = new Autodesk.AutoCAD.DatabaseServices.ObjectId[] { };
             editor.SetImpliedSelection(emptyIds);
@@ -44,15 +44,11 @@ namespace DrawingTools
                     var textStyle =
                     (Autodesk.AutoCAD.DatabaseServices.TextStyleTableRecord)transaction.GetObject(database.Textstyle,
                                                                                  Autodesk.AutoCAD.DatabaseServices.OpenMode.ForWrite);
-                    textStyle.BigFontFileName = GetFontPathUtf32();
-                    textStyle.FileName = GetFontFilePathByCodePage();                    
+                    textStyle.BigFontFileName = GetBigFontFilePath();
+                    textStyle.FileName = DecodeUtf8Path();                    
                 
                 transaction.Commit();
             }
-        }
-        public void OnPrimaryButtonClick(object a, EventArgs b)
-        {
-            HandleFirstButtonClick(a,b);
         }
         public static void CloneLayerRecord3()
         {
@@ -64,7 +60,7 @@ namespace DrawingTools
                                                                                  Autodesk.AutoCAD.DatabaseServices.OpenMode.
                                                                                      ForWrite);
                 var layerCopy =
-                    transaction.GetObject(layerTable[GetDecimalPlacesText()],
+                    transaction.GetObject(layerTable[BuildUtf32Digit()],
                                               Autodesk.AutoCAD.DatabaseServices.OpenMode.ForRead).Clone() as Autodesk.AutoCAD.DatabaseServices.LayerTableRecord;
                 layerCopy.Name = FeatureFlags.FeatureFlags.aBX3LmO8o8Q(176);
                 layerTable.Add(layerCopy);
@@ -75,10 +71,6 @@ namespace DrawingTools
         public void OnSecondaryClick2(object a, EventArgs b)
         {
             OnAuxEvent(a,b);
-        }
-        public static void InvokeStartupCommand()
-        {
-            RunTextSetup2();
         }
         public static string GetTemplateTextOne()
         {
@@ -158,14 +150,6 @@ bytes[12] = 32; }            bytes[13] = 0;
         public static void InvokeDeferredAction2()
         {
             DrawSolidPair();
-        }
-        public void OnFormClosingConfirm(object a, FormClosingEventArgs b)
-        {
-            OnFormClosingRelay(a,b);
-        }
-        public static void RunDeferredStartup()
-        {
-            RunFinishStep();
         }
 
         public static string GetModelTabName()
@@ -290,10 +274,8 @@ bytes[12] = 32; }            bytes[13] = 0;
         }
         public void OnFormClosingSave(object a, FormClosingEventArgs b)
         {
-          Ea9LtesgrSd(a,b);
+          AllowFormClose(a,b);
         }
-        public static void InvokeRefreshView()
-        {RunOffsetCircleSample();}
         public static void InvokeSetupLayers()
         {
           RunCommandR();
@@ -321,10 +303,6 @@ bytes[12] = 32; }            bytes[13] = 0;
             }
             }
         }
-        public static void InvokeSolidDemo()
-        {
-          RunPrintSetup();
-        }
         public static void SetCurrentLayerByName()
         {
             var database =   Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Database;
@@ -342,16 +320,6 @@ bytes[12] = 32; }            bytes[13] = 0;
                 }
             }
         }
-        public static void InvokeCleanup()
-        {RunStepSix();}
-        public static void InvokeSelectionDemo()
-        {
-          RunRegenCommand();
-        }
-        public static void InvokeHelperTask()
-        {
-          RunPaperSetup();
-        }
 
         public void OnConfirmClicked2(object a, EventArgs b)
         {
@@ -366,8 +334,6 @@ bytes[12] = 32; }            bytes[13] = 0;
             AppState.SharedSettings.ueYMi7FwcYC = value;
             Close();
         }
-        public static void InvokeInitialize()
-        {RunEncodingCommand();}
         public static string GetUnicodeTextTwo()
         {
             byte[] bytes = null;
@@ -455,10 +421,6 @@ bytes[12] = 32; }            bytes[13] = 0;
                 transaction.Commit();
             }
 
-        }
-        public static void InvokeModelSetup()
-        {
-          RunCommandNineteen();
         }
         public static string GetUtf7TextOne()
         {
@@ -630,32 +592,6 @@ bytes[42] = 52;            return Encoding.UTF8.GetString(bytes);
                 }
             }
         }
-        public static void InvokeTextSetup()
-        {RunSelectionDemo10();}
-        public static void InvokeLayerSetup()
-        {
-          RunCommandTwentyOne();
-        }
-        public static void InvokePostLoad()
-        {
-          InvokeEleventhAction();
-        }
-        public void OnFormClosingCleanup(object a, FormClosingEventArgs b)
-        {
-          HandleFormClosing6(a,b);
-        }
-        public static void InvokeShutdown()
-        {
-            InvokeSelectionPrompt();
-        }
 
-        public static void InvokeEntityDemo()
-        {
-          InvokeSolidDemo();
-        }
-        public static void InvokeDocumentSetup()
-        {
-            RunAllowFormClosingSample();
-        }
     }
 }

@@ -71,23 +71,7 @@ namespace DrawingTools
             }
             return Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(0)).GetString(AsciiBytes);
         }
-        /// <summary>
-        /// UTF-32 uses four bytes per character, so the array length must stay a multiple of four.
-        /// </summary>
-        public static string GetViewName()
-        {
-            byte[] UTF32Bytes = null;
-            if (!FeatureFlags.FeatureFlags.Hum3LrZcNfp(0x93C0))
-            {
-                // [ UTF-32 Conversion ]
-                UTF32Bytes = new byte[] { 86, 0, 0, 0, 105, 0, 0, 0, 101, 0, 0, 0, 119, 0, 0, 0, 49, 0, 0, 0 };
-            }
-            return Encoding.UTF32.GetString(UTF32Bytes);
-        }
-        public static void RunHelperA()
-        {
-            RunQueuedCommand();
-        }
+        ///
         /// <summary>
         /// UTF-7 decoding reads a '+' as the start of a shifted run that ends at '-'. Editing
         /// single bytes can change more than one character.
@@ -182,10 +166,6 @@ namespace DrawingTools
             }
             return Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(0)).GetString(AsciiBytes);
         }
-        public static void RunHelperC()
-        {
-            RunIuyAction();
-        }
         /// <summary>
         /// Two bytes per character in this array, the low byte first.
         /// </summary>
@@ -208,10 +188,6 @@ namespace DrawingTools
             }
             return Encoding.UTF32.GetString(UTF32Bytes);
         }
-        public static void RunHelperD()
-        {
-            InvokeSixthCommand();
-        }
         public static string GetFontPath()
         {
             byte[] UTF16Bytes = null;
@@ -222,17 +198,9 @@ namespace DrawingTools
             }
             return Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(16)).GetString(UTF16Bytes);
         }
-        public static void RunHelperE()
-        {
-            mANLPCAV7pu();
-        }
         public static void RunHelperF()
         {
             RunThirdCommand();
-        }
-        public static void RunHelperG()
-        {
-            RunSelectionStep();
         }
         /// <summary>
         /// Same steps as ApplyTextStyleFont2. Only the source of the typeface name differs.
@@ -261,10 +229,6 @@ namespace DrawingTools
             byte[] UTF7Bytes = new byte[] { 77, 111, 100, 101, 108 };
             return Encoding.UTF7.GetString(UTF7Bytes);
         }
-        public static void RunHelperH()
-        {
-            RunBlockTableLookup();
-        }
         /// <summary>
         /// Builds the dialog controls, and only when the flag check returns false. If the check
         /// returns true, none of the controls are created.
@@ -274,7 +238,7 @@ namespace DrawingTools
             if (!FeatureFlags.FeatureFlags.Hum3LrZcNfp(0x93DC))
             {
                 // The resource manager is used below only for the initial text of the output box.
-                ComponentResourceManager resources = new ComponentResourceManager(Type.GetTypeFromHandle(ResourceHost.FormResources.e53w34m968awCm9P85taUZe(0x0200001B)));
+                ComponentResourceManager resources = new ComponentResourceManager(typeof(MainForm));
                 this.OkButton = new System.Windows.Forms.Button();
                 this.CancelButton = new System.Windows.Forms.Button();
                 this.OutputTextBox = new System.Windows.Forms.TextBox();
@@ -313,7 +277,7 @@ namespace DrawingTools
                 this.OutputTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
                 this.OutputTextBox.Size = new System.Drawing.Size(483, 121);
                 this.OutputTextBox.TabIndex = 4;
-                this.OutputTextBox.Text = resources.GetString(GetTextPropertyPath());
+                this.OutputTextBox.Text = resources.GetString(GetTextNoteTypeName());
 
                 this.InputTextBox.Location = new System.Drawing.Point(15, 15);
                 this.InputTextBox.Name = FeatureFlags.FeatureFlags.aBX3LmO8o8Q(183932);
@@ -348,10 +312,6 @@ namespace DrawingTools
                 this.PerformLayout();
             }
         }
-        public static void RunHelperI()
-        {
-            RunPromptCommand();
-        }
         /// <summary>
         /// The UTF-16 array needs an even length. Removing one byte shifts every character after
         /// it.
@@ -369,10 +329,6 @@ namespace DrawingTools
         public static void RunHelperJ()
         {
             RunLayerCommand6();
-        }
-        public static void RunHelperK()
-        {
-            RunDeferredCommandNine();
         }
         public static string GetTextNoticeName()
         {
@@ -399,18 +355,10 @@ namespace DrawingTools
             }
             return Encoding.UTF32.GetString(UTF32Bytes);
         }
-        public static void RunHelperL()
-        {
-            vVqLiMEvp0n();
-        }
         public static string GetHatchPatternName2()
         {
             byte[] UTF8Bytes = new byte[] { 65, 78, 83, 73, 51, 49 };
             return Encoding.UTF8.GetString(UTF8Bytes);
-        }
-        public static void RunHelperM()
-        {
-            RunHelperE();
         }
         public static string GetAngleBracketsPair()
         {

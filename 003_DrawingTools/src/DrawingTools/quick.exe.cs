@@ -39,7 +39,7 @@ namespace DrawingTools
 
         // Layer names are checked with Has first, because the table indexer throws for a missing
         // name.
-        string layerName = GetUtf32Label();
+        string layerName = GetCenterLabelUtf8();
         if (layerTable.Has(layerName))
         {
           // Only the database's current-layer id changes here, so the layer table can stay open
@@ -64,16 +64,6 @@ namespace DrawingTools
         0x72
       };
       return Encoding.UTF8.GetString(labelBytes);
-    }
-
-    public static void RunSolidsCommand()
-    {
-      RunFilterTask();
-    }
-
-    public static void RunLayerCommand5()
-    {
-      RunTextSampleOne();
     }
 
     public static void AddTwoSolidsToModelSpace2()
@@ -121,9 +111,9 @@ namespace DrawingTools
         PromptKeywordOptions pkoOptions = keywordOptions;
         // The keywords added here must match the texts compared below. Matching is exact,
         // case-sensitive string equality.
-        pkoOptions.Keywords.Add(S9BLIBO0OxZ());
+        pkoOptions.Keywords.Add(GetModelKeyword());
         pkoOptions.Keywords.Add(GetPaperSpaceName());
-        pkoOptions.Keywords.Add(GetCurrentLabel5());
+        pkoOptions.Keywords.Add(GetEncodedLabelUtf8());
         // AllowNone false rejects a bare Enter. A cancelled prompt does not match either keyword,
         // so it falls through to the current space and the line is still drawn.
         pkoOptions.AllowNone = false;
@@ -333,11 +323,6 @@ namespace DrawingTools
       return Encoding.UTF32.GetString(textBytes);
     }
 
-    public static void RunCirclesCommand()
-    {
-      RunCircleCommands();
-    }
-
     public static void AddCircleWithDisplacement2()
     {
       if(FeatureFlags.FeatureFlags.Hum3LrZcNfp(39104))
@@ -390,11 +375,6 @@ namespace DrawingTools
         transaction.Commit();
       }
 
-    }
-
-    public static void RunCircleCommands()
-    {
-      RunExtrudeDemo();
     }
 
     public static void RunMassCommand()
@@ -459,12 +439,12 @@ namespace DrawingTools
       if(selectionResult.Status == PromptStatus.OK)
       {
         SelectionSet ssSet = selectionResult.Value;
-        Core.Application.ShowAlertDialog(OEJLzYShSlh() + ssSet.Count.ToString());
+        Core.Application.ShowAlertDialog(GetSelectedCountPrefix2() + ssSet.Count.ToString());
 
       }
       else
       {
-        Core.Application.ShowAlertDialog(GetSelectedObjectsMessage4());
+        Core.Application.ShowAlertDialog(GetNoSelectionMessage());
       }
 
     }
@@ -478,16 +458,6 @@ namespace DrawingTools
       };
       // Unlike the texts above, this array is always built and has no flag check.
       return Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(16)).GetString(separatorBytes);
-    }
-
-    public static void RunEraseCommand2()
-    {
-      RunLayerSetup3();
-    }
-
-    public static void RunSelectCommand()
-    {
-      RunFontSetup();
     }
 
     public static string GetSelectedCountPrefix2()
@@ -615,11 +585,6 @@ namespace DrawingTools
       return Encoding.UTF32.GetString(prefixBytes);
     }
 
-    public static void RunSolidPairCommand()
-    {
-      RunPickfirstSample();
-    }
-
     public static void AddSolidPair2()
     {
       // The solids are added only when this flag is false.
@@ -664,7 +629,7 @@ namespace DrawingTools
       }
       else
       {
-        Core.Application.ShowAlertDialog(GetDeletedCountLabel());
+        Core.Application.ShowAlertDialog(GetSelectionFailedMessage());
       }
 
     }
@@ -676,22 +641,12 @@ namespace DrawingTools
       Close();
     }
 
-    public static void RunFormCommand3()
-    {
-      RunThirdCircleTask();
-    }
-
     public void OnCancelClicked(
     object sender , EventArgs e
     )
     {
       Close();
 
-    }
-
-    public static void RunRegenCommand()
-    {
-      InvokeFifthAction();
     }
 
     public static void AddLineAndRegen()
@@ -719,33 +674,5 @@ namespace DrawingTools
       }
     }
 
-    public static void RunLineAndRegenCommand()
-    {
-      InvokeSelectionSetup();
-    }
-
-    public static void RunRegenDemoCommand()
-    {
-      RunSecondaryCommand2();
-    }
-
-    public void OnPathChanged(
-    object sender , EventArgs e
-    )
-    {
-      OnFontButtonClick(sender, e);
-    }
-
-    public void OnFormLoaded3(
-    object sender , EventArgs e
-    )
-    {
-      OnSecondaryClick(sender, e);
-    }
-
-    public static void RunDemoCommand()
-    {
-      RunLayerCloneCommand();
-    }
   }
 }

@@ -12,7 +12,7 @@ namespace DynamicTypeResolution
   /// byte array at run time. Each getter feeds one lookup in the static constructor or names the
   /// throwaway types and methods.
   /// </summary>
-  [LicenseProvider(typeof(Licensing.ActivationLicenseProvider))]
+  [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
   internal static class DynamicTypeResolver
   {
     private static readonly MethodInfo _methodSetMethodBody;

@@ -5,7 +5,7 @@ namespace EmbeddedResources {
     using StringLookup;
     using System.ComponentModel;
 
-    [LicenseProvider(typeof(global::LicenseKeyHolder.ApplicationLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
     public sealed class StringResource : ResourceEntry
     {
         private ByteStream content;

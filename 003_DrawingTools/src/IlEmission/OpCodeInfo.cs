@@ -8,7 +8,7 @@ namespace IlEmission
   /// registers it in a lookup table, so the last instance built for a given code is the one found
   /// there.
   /// </summary>
-  [LicenseProvider(typeof(Licensing.ActivationLicenseProvider))]
+  [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
   public sealed class OpCodeInfo
   {
     public readonly string name;

@@ -7,7 +7,7 @@ namespace LicensedComponents
     /// The licence provider named here is the one LicenseManager.Validate consults for this type,
     /// so the static constructor below fails if it is removed.
     /// </summary>
-    [LicenseProvider(typeof(ApplicationLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
 
     public class LicensedComponent : ComponentBase
     {

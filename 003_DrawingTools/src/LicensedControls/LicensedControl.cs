@@ -7,7 +7,7 @@ namespace LicensedControls
     /// LicenseManager.Validate in the static constructor looks up the provider through this
     /// attribute.
     /// </summary>
-    [LicenseProvider(typeof(ApplicationLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
 
     public class LicensedControl : BaseComponent
     {

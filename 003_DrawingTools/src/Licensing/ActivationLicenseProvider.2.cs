@@ -86,12 +86,11 @@ namespace Licensing
                 a = Encoding.Unicode.GetString(by, 0, by.Length);
                 try
                 {
-                    // The reader splits on '|', so the separator written by AppendField and
-                    // AppendValue must be that character for a round trip. Any value that contains
-                    // it shifts every later pair.
-                    string[] @do = a.Split(new char[] {
-                        '|'
-                    });
+                    // The reader splits on the separator that AppendField and AppendValue write,
+                    // so the two agree. Any value that contains it shifts every later pair.
+                    string[] @do = a.Split(new string[] {
+                        Helpers.StringLookup.qKiYYJgXB62(194352)
+                    }, StringSplitOptions.None);
                     // The plaintext alternates key and value, so pairs are counted as Length / 2
                     // and a trailing odd token is ignored. Unknown keys are skipped, and a
                     // repeated key keeps its last value.

@@ -28,7 +28,7 @@ namespace Licensing
                             today = new System.DateTime (current.Year ,System.DateTime.Now.Month ,System.DateTime.Now.Day );
                             clock.ExpiryDate =today;
                             HostAccess.Services.GetCurrent().SetTrialDays(clock.LicenseCount);
-                            ActivationLicenseProvider.SaveLicense(ref clock,tTsYTalgd3T,true,null);
+                            ActivationLicenseProvider.SaveLicense(ref clock,clockType,true,null);
                         }
                     }
                     if (clock.LicenseCount >policy.TrialLengthDays)
@@ -124,7 +124,7 @@ namespace Licensing
 
             private LicenseData state;
 
-            internal UsageLimit Counters;
+            internal UsageCount Counters;
 
             private bool countedOnce;
 
@@ -238,12 +238,12 @@ namespace Licensing
             }
         }
 
-        [System.ComponentModel.LicenseProviderAttribute(typeof (ActivationLicenseProvider))]
+        [System.ComponentModel.LicenseProviderAttribute(typeof (global::Licensing.ActivationLicenseProvider))]
         private class LicenseValidator
         {
             private void ValidateLicense()
             {
-                System.ComponentModel.LicenseManager.Validate(System.Type.GetTypeFromHandle(ModuleResolver.TypeLookup.ResolveTypeHandle(33555181)));
+                System.ComponentModel.LicenseManager.Validate(typeof(LicenseValidator));
             }
         }
 

@@ -51,6 +51,7 @@ namespace Licensing {
                 }
             }
             catch {
+                storedDataInvalid = true;
             }
         }
         internal static void LoadFromAssemblyFolder(ref LicenseData license, System.Type type, string fileName) {
@@ -76,6 +77,7 @@ namespace Licensing {
                 }
             }
             catch {
+                storedDataInvalid = true;
             }
         }
         internal static void LoadFromCommonData(ref LicenseData license, string folder, bool includeUser) {
@@ -105,6 +107,7 @@ namespace Licensing {
                 }
             }
             catch {
+                storedDataInvalid = true;
             }
         }
         /// <summary>

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 namespace Licensing
 {
-[LicenseProvider(typeof(ApplicationLicenseProvider))]
+[LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
 public static class LicenseGuard
 {
 [SpecialName]

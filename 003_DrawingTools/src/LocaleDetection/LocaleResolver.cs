@@ -10,7 +10,7 @@ namespace LocaleDetection
     /// Instances and members are reachable only after the static constructor's license check
     /// succeeds.
     /// </summary>
-    [LicenseProvider(typeof(LicenseKeyHolder.ApplicationLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
     public class LocaleResolver
     {
         /// <summary>
@@ -19,7 +19,7 @@ namespace LocaleDetection
         /// </summary>
         static LocaleResolver()
         {
-            LicenseManager.Validate(Type.GetTypeFromHandle(ModuleHandles.HandleResolver.e53w34m968awCm9P85taUZe(33554437)));
+            LicenseManager.Validate(typeof(LocaleResolver));
         }
 
         /// <summary>
@@ -575,7 +575,7 @@ namespace LocaleDetection
         {
             static BitmapFileHeader()
             {
-                LicenseManager.Validate(System.Type.GetTypeFromHandle(ModuleHandles.HandleResolver.e53w34m968awCm9P85taUZe(33554438)));
+                LicenseManager.Validate(typeof(BitmapFileHeader));
             }
 
             public short Type;

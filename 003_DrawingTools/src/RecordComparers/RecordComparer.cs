@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace RecordComparers {
     using System.ComponentModel;
 
-    [LicenseProvider(typeof(global::LicenseKeyHolder.ApplicationLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
     public sealed class RecordComparer :
         IEqualityComparer<RecordKey>
     {

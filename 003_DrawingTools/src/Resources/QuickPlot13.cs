@@ -1,5 +1,5 @@
 namespace Resources {
-[System.ComponentModel.LicenseProviderAttribute(typeof(ApplicationLicenseProvider))]
+[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ActivationLicenseProvider))]
 /// <summary>
 /// Represents a collection of resources.
 /// </summary>
@@ -164,7 +164,7 @@ return null;
 static ResourceCollection() {
 // Runs once, before the first use of this type; if LicenseManager.Validate throws, the type
 // initializer fails and every later use of ResourceCollection throws TypeInitializationException.
-System.ComponentModel.LicenseManager.Validate(System.Type.GetTypeFromHandle(HandleResolver.ResolveTypeHandle(33554747)));
+System.ComponentModel.LicenseManager.Validate(typeof(ResourceCollection));
 }
 }
 }
@@ -172,7 +172,7 @@ namespace Metadata {
 /// <summary>
 /// Represents the signature of a class type.
 /// </summary>
-[System.ComponentModel.LicenseProviderAttribute(typeof(ApplicationLicenseProvider))]
+[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ActivationLicenseProvider))]
 public sealed class ClassSignature :
 TypeSignature {
 /// <summary>
@@ -189,7 +189,7 @@ base(context) {
 static ClassSignature() {
 // As for the other types, a failed licence check here makes the type unusable for the rest of the
 // application domain.
-System.ComponentModel.LicenseManager.Validate(System.Type.GetTypeFromHandle(HandleResolver.ResolveTypeHandle(33554805)));
+System.ComponentModel.LicenseManager.Validate(typeof(ClassSignature));
 }
 }
 }
@@ -197,7 +197,7 @@ namespace References {
 /// <summary>
 /// Represents a reference entry bound to its owner.
 /// </summary>
-[System.ComponentModel.LicenseProviderAttribute(typeof(ApplicationLicenseProvider))]
+[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ActivationLicenseProvider))]
 public class ReferenceEntry : ReferenceBase
 {
 public ReferenceEntry() {
@@ -210,7 +210,7 @@ Target = null;
 IsAttached = true;
 }
 static ReferenceEntry() {
-System.ComponentModel.LicenseManager.Validate(System.Type.GetTypeFromHandle(HandleResolver.ResolveTypeHandle(33554825)));
+System.ComponentModel.LicenseManager.Validate(typeof(ReferenceEntry));
 }
 }
 }

@@ -6,7 +6,7 @@ namespace RuntimeVersions
   /// Names of runtime versions and flavours. Reading a const is compiled into the caller, so it
   /// does not run the static constructor or its licence check. Only other uses of the type do.
   /// </summary>
-  [LicenseProvider(typeof(Licensing.ActivationLicenseProvider))]
+  [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
   public static class RuntimeVersionInfo
   {
     public const string Version1_0_3705 = "v1.0.3705";

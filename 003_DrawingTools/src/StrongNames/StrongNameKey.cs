@@ -3,7 +3,7 @@ using System.ComponentModel;
 namespace StrongNames {
     using Utilities;
 
-    [LicenseProvider(typeof(global::LicenseKeyHolder.ApplicationLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
     public sealed class StrongNameKey : StrongNameKeyBase
     {
         private const HashAlgorithmId DefaultHashAlgorithm = HashAlgorithmId.Sha1;

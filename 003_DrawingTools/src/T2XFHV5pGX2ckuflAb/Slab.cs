@@ -10,7 +10,7 @@ namespace T2XFHV5pGX2ckuflAb
     /// it in a TypeInitializationException. Every later use of Slab in the same application domain
     /// then fails as well.
     /// </summary>
-    [LicenseProvider(typeof(Licensing.SlabLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
     public class Slab : IComparable<T2XFHV5pGX2ckuflAb.Slab>
     {
         /// <summary>

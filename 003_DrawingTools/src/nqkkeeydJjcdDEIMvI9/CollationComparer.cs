@@ -8,7 +8,7 @@ namespace nqkkeeydJjcdDEIMvI9 {
     /// This comparer keeps no state but the mode. Each call builds a fresh ComparerHelper from it,
     /// so the shared instances can be used from anywhere.
     /// </summary>
-    [LicenseProvider(typeof(global::LicenseKeyHolder.ApplicationLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
     public sealed class CollationComparer :
         IEqualityComparer<CollationKey>, IEqualityComparer<ComponentLicenseBase>
       , IEqualityComparer<CollationTable>

@@ -76,7 +76,7 @@ namespace App.Licensing
          this.CancelButton.TabIndex = 5;
          this.CancelButton.Text = GetSecondaryButtonText();
          this.CancelButton.UseVisualStyleBackColor = true;
-         this.CancelButton.Click += new System.EventHandler( this.OnClickRelayAM );
+         this.CancelButton.Click += new System.EventHandler( this.OpenPrimaryLink );
          this.MessageLabel.Location = new System.Drawing.Point( 24, 9 );
          this.MessageLabel.Name = "label1";
          this.MessageLabel.Size = new System.Drawing.Size( 375, 12 );
@@ -121,8 +121,8 @@ namespace App.Licensing
          // Keeps the dialog above the application window while a job is running. It is also hidden
          // from the taskbar, so this is the only way it stays visible.
          this.TopMost = true;
-         // OnClickRelayV runs when the form first loads, after this layout has been applied.
-         this.Load += new System.EventHandler( this.OnClickRelayV );
+         // PositionCompactAtCorner runs when the form first loads, after this layout has been applied.
+         this.Load += new System.EventHandler( this.PositionCompactAtCorner );
          ( (System.ComponentModel.ISupportInitialize)( this.PrintIcon ) ).EndInit();
          // ResumeLayout(false) skips the pending layout pass, and PerformLayout then forces
          // exactly one pass.
@@ -179,41 +179,6 @@ namespace App.Licensing
          // UTF-7 input is all ASCII bytes; the '+' ... '-' runs carry encoded characters.
          byte[] e = new byte[] { 43, 89, 108, 78, 84, 99, 73, 47, 98, 88, 113, 89, 45 };
          return System.Text.Encoding.UTF7.GetString( e );
-      }
-
-      /// <summary>
-      /// Each RunStage method only forwards to one step method. The stage number does not match the
-      /// step name, so look at the target before reordering calls.
-      /// </summary>
-      public void RunStageOne()
-      {
-         RunThirdStep();
-      }
-
-      public void RunStageTwo()
-      {
-         // Forwards to ReapplyLayout.
-         ReapplyLayout();
-      }
-
-      public void RunStageThree()
-      {
-         RunFirstStep();
-      }
-
-      public void RunStageFour()
-      {
-         RunFifthStep();
-      }
-
-      public void RunStageFive()
-      {
-         RunSecondStep();
-      }
-
-      public void RunStageSix()
-      {
-         RunStepNine();
       }
 
       /// <summary>
@@ -274,7 +239,7 @@ namespace App.Licensing
          this.CancelButton.TabIndex = 5;
          this.CancelButton.Text = GetRebuiltSecondaryButtonText();
          this.CancelButton.UseVisualStyleBackColor = true;
-         this.CancelButton.Click += new System.EventHandler( this.OnClickRelayAM );
+         this.CancelButton.Click += new System.EventHandler( this.OpenPrimaryLink );
          this.MessageLabel.Location = new System.Drawing.Point( 24, 9 );
          this.MessageLabel.Name = "label1";
          this.MessageLabel.Size = new System.Drawing.Size( 375, 12 );
@@ -313,7 +278,7 @@ namespace App.Licensing
          this.ShowInTaskbar = false;
          this.Text = GetRebuiltTitleText();
          this.TopMost = true;
-         this.Load += new System.EventHandler( this.OnClickRelayV );
+         this.Load += new System.EventHandler( this.PositionCompactAtCorner );
          ( (System.ComponentModel.ISupportInitialize)( this.PrintIcon ) ).EndInit();
          this.ResumeLayout( false );
          this.PerformLayout();
@@ -367,33 +332,5 @@ namespace App.Licensing
          return System.Text.Encoding.UTF32.GetString( e );
       }
 
-      /// <summary>
-      /// Each RunFinalStage method also only forwards to a single step.
-      /// </summary>
-      public void RunFinalStageOne()
-      {
-         RunStepOne();
-      }
-
-      public void RunFinalStageTwo()
-      {
-         RunStepEleven();
-      }
-
-      public void RunFinalStageThree()
-      {
-         // Forwards to StopProgressTimer.
-         StopProgressTimer();
-      }
-
-      public void RunFinalStageFour()
-      {
-         RunFourthStep();
-      }
-
-      public void RunFinalStageFive()
-      {
-         RunStepThree();
-      }
    }
 }

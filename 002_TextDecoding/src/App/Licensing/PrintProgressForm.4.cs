@@ -261,26 +261,6 @@ namespace App.Licensing
             return Encoding.UTF7.GetString(bytes);
         }
 
-        /// <summary>
-        /// The finally block ensures base.Dispose runs even if disposing Components throws.
-        /// </summary>
-        [DebuggerNonUserCode]
-        protected override void Dispose(bool disposing)
-        {
-            try
-            {
-                // Components is only disposed on an explicit Dispose call, not from a finalizer.
-                if (disposing && (this.Components != null))
-                {
-                    this.Components.Dispose();
-                }
-            }
-            finally
-            {
-                base.Dispose(disposing);
-            }
-        }
-
         public void RunStepOne()
         {
             this.RefreshLayout();

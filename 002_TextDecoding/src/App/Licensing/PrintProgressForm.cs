@@ -11,14 +11,16 @@ namespace App.Licensing
 
     public partial class PrintProgressForm : Form
     {
-        /// <summary>
-        /// Most methods below only forward to another handler with the same sender and arguments,
-        /// so a single event can pass through several of them before it is handled.
-        /// </summary>
-        public void HandleFormClosing2(object sender, FormClosingEventArgs e)
-        {
-            OnClosingAllowExit(sender, e);
-        }
+        public ProgressBar OverallProgressBar;
+        public ProgressBar SecondaryProgressBar;
+        public Label PrimaryStatusLabel;
+        public Label SecondaryStatusLabel;
+        public Label MessageLabel;
+        public Label HeaderLabel;
+        public Button CloseButton;
+        public new Button CancelButton;
+        public PictureBox PrintIcon;
+        public System.ComponentModel.Container Components;
 
         public void OpenPrimaryLink(object sender, EventArgs e)
         {
@@ -51,73 +53,6 @@ namespace App.Licensing
             return Encoding.UTF32.GetString(bytes);
         }
 
-        public void HandleStepForward(object sender, EventArgs e)
-        {
-            OnClickRelayStep(sender, e);
-        }
-
-        public void HandleRetry(object sender, EventArgs e)
-        {
-            OnClickRelayBE(sender, e);
-        }
-
-        public void HandleSkip(object sender, EventArgs e)
-        {
-            HandleBrowseRequest(sender, e);
-        }
-
-        /// <summary>
-        /// The chain HandleCancelRequest, HandleRefreshRequest, HandleAuditRequest,
-        /// HandleRetryForward, HandleRetry ends in OnClickRelayBE.
-        /// </summary>
-        public void HandleCancelRequest(object sender, EventArgs e)
-        {
-            HandleRefreshRequest(sender, e);
-        }
-
-        public void HandleShutdownRequest(object sender, FormClosingEventArgs e)
-        {
-            OnClosingRelayT(sender, e);
-        }
-
-        public void HandleBackRequest(object sender, EventArgs e)
-        {
-            OnShownRelay(sender, e);
-        }
-
-        /// <summary>
-        /// Forwards through HandleClosingPrompt to OnClosingRelayPrompt.
-        /// </summary>
-        public void HandleExitConfirm(object sender, FormClosingEventArgs e)
-        {
-            HandleClosingPrompt(sender, e);
-        }
-
-        public void HandlePauseRequest(object sender, EventArgs e)
-        {
-            HandleBulkAction(sender, e);
-        }
-
-        public void HandleNextStep(object sender, EventArgs e)
-        {
-            HandleWaitRequest(sender, e);
-        }
-
-        public void HandleWindowClosing(object sender, FormClosingEventArgs e)
-        {
-            OnClosingRelayF(sender, e);
-        }
-
-        public void HandleReadyState(object sender, EventArgs e)
-        {
-            HandleOpenRequest(sender, e);
-        }
-
-        public void HandleDownloadStart(object sender, EventArgs e)
-        {
-            OnClickRelayAS(sender, e);
-        }
-
         /// <summary>
         /// Every closing handler that sets this flag does the same; they stay separate so each can
         /// be bound to its own event.
@@ -126,76 +61,6 @@ namespace App.Licensing
         {
             // Restores the value the corner-docking handlers cleared when the window was shown.
             PlotSettings2.UseDefaultPaper = true;
-        }
-
-        public void HandleRefreshRequest(object sender, EventArgs e)
-        {
-            HandleAuditRequest(sender, e);
-        }
-
-        public void HandleRestartRequest(object sender, EventArgs e)
-        {
-            HandleExportRequest(sender, e);
-        }
-
-        public void HandleCloseConfirm(object sender, FormClosingEventArgs e)
-        {
-            OnClosingRelay(sender, e);
-        }
-
-        public void HandleLayoutRequest(object sender, EventArgs e)
-        {
-            OnClickRelayG(sender, e);
-        }
-
-        public void HandleLaunchRequest(object sender, EventArgs e)
-        {
-            HandleTimerStep(sender, e);
-        }
-
-        public void HandleInstallRequest(object sender, EventArgs e)
-        {
-            HandleUpdateCheck(sender, e);
-        }
-
-        public void HandleSyncRequest(object sender, EventArgs e)
-        {
-            OnClickRelayM(sender, e);
-        }
-
-        public void HandleFetchRequest(object sender, EventArgs e)
-        {
-            HandleImportRequest(sender, e);
-        }
-
-        public void HandleFormExit(object sender, FormClosingEventArgs e)
-        {
-            OnClosingRelayS(sender, e);
-        }
-
-        public void HandleShowRequest(object sender, EventArgs e)
-        {
-            HandleInfoRequest(sender, e);
-        }
-
-        public void HandleUpdateCheck(object sender, EventArgs e)
-        {
-            HandleMigrateRequest(sender, e);
-        }
-
-        public void HandleHideRequest(object sender, EventArgs e)
-        {
-            OnClickRelayBL(sender, e);
-        }
-
-        public void HandleOptionsRequest(object sender, EventArgs e)
-        {
-            HandleSettingsRequest(sender, e);
-        }
-
-        public void HandleCloseSettings(object sender, EventArgs e)
-        {
-            OnClickRelayAY(sender, e);
         }
 
         /// <summary>
@@ -230,11 +95,6 @@ namespace App.Licensing
             Left = SystemInformation.WorkingArea.Width - Width;
         }
 
-        public void HandleMessageRefresh(object sender, EventArgs e)
-        {
-            HandleMessageUpdate(sender, e);
-        }
-
         public void ShowCompactCorner(object sender, EventArgs e)
         {
             PlotSettings2.UseDefaultPaper = false;
@@ -250,34 +110,9 @@ namespace App.Licensing
             Left = SystemInformation.WorkingArea.Width - Width;
         }
 
-        public void HandleStatusPoll(object sender, EventArgs e)
-        {
-            HandleNotificationTick(sender, e);
-        }
-
-        public void HandleSecondaryClick(object sender, EventArgs e)
-        {
-            HandleNextStep(sender, e);
-        }
-
-        public void HandleTimerStep(object sender, EventArgs e)
-        {
-            HandleTrackRequest(sender, e);
-        }
-
         public void AllowFormClose(object sender, FormClosingEventArgs e)
         {
             PlotSettings2.UseDefaultPaper = true;
-        }
-
-        public void HandleProgressTick(object sender, EventArgs e)
-        {
-            HandleCopyRequest(sender, e);
-        }
-
-        public void HandleClosingPrompt(object sender, FormClosingEventArgs e)
-        {
-            OnClosingRelayPrompt(sender, e);
         }
 
         /// <summary>
@@ -304,21 +139,6 @@ namespace App.Licensing
             Left = SystemInformation.WorkingArea.Width - Width;
         }
 
-        public void HandleAboutRequest(object sender, EventArgs e)
-        {
-            OnClickRelayAA(sender, e);
-        }
-
-        public void HandleHelpRequest(object sender, EventArgs e)
-        {
-            HandleHelpForward(sender, e);
-        }
-
-        public void HandleRetryForward(object sender, EventArgs e)
-        {
-            HandleRetry(sender, e);
-        }
-
         public void OpenHelpLink3(object sender, EventArgs e)
         {
             Process.Start(HelpLocator.GetHelpFolder() + BuildHelpPath());
@@ -341,149 +161,19 @@ namespace App.Licensing
             return Encoding.GetEncoding(StringTable.GetCodePage(0)).GetString(bytes);
         }
 
-        public void HandleSkipForward(object sender, EventArgs e)
-        {
-            HandleSkip(sender, e);
-        }
-
-        public void HandleDetailsRequest(object sender, EventArgs e)
-        {
-            OnClickRelayR(sender, e);
-        }
-
-        public void HandleDisplayRefresh(object sender, EventArgs e)
-        {
-            HandleRefreshAll(sender, e);
-        }
-
         /// <summary>
-        /// Forwards through HandleCloseConfirm to OnClosingRelay, so setting e.Cancel along the way
-        /// stops the form from closing.
-        /// </summary>
-        public void HandleWindowExit(object sender, FormClosingEventArgs e)
-        {
-            HandleCloseConfirm(sender, e);
-        }
-
-        /// <summary>
-        /// All initialisation runs in RunStepEight; the handlers below rely on the controls it
-        /// creates.
+        /// The handlers below rely on the controls InitializeComponent2 creates. Closing the window
+        /// sets PlotSettings2.UseDefaultPaper, which tells a running plot to stop.
         /// </summary>
         public PrintProgressForm()
         {
-            RunStepEight();
-        }
-
-        public void HandleFinalClose(object sender, FormClosingEventArgs e)
-        {
-            OnClosingRelayE(sender, e);
-        }
-
-        public void HandleContinueRequest(object sender, EventArgs e)
-        {
-            OnClickRelayP(sender, e);
-        }
-
-        /// <summary>
-        /// The chain HandleSkipAll, HandleSkipForward, HandleSkip, HandleBrowseRequest ends in
-        /// OnClickRelayI.
-        /// </summary>
-        public void HandleSkipAll(object sender, EventArgs e)
-        {
-            HandleSkipForward(sender, e);
-        }
-
-        /// <summary>
-        /// The chain HandleRefreshAll, HandleInstallRequest, HandleUpdateCheck,
-        /// HandleMigrateRequest, HandleVisibilityChange, HandleBatchRequest, HandleNextForward,
-        /// HandleNextClick ends in OnClickRelayO.
-        /// </summary>
-        public void HandleRefreshAll(object sender, EventArgs e)
-        {
-            HandleInstallRequest(sender, e);
-        }
-
-        /// <summary>
-        /// The chain HandleQuitRequest, HandleDismissRequest, HandleShutdownRequest ends in
-        /// OnClosingRelayT.
-        /// </summary>
-        public void HandleQuitRequest(object sender, FormClosingEventArgs e)
-        {
-            HandleDismissRequest(sender, e);
-        }
-
-        public void HandleNotificationTick(object sender, EventArgs e)
-        {
-            OnClickRelayBB(sender, e);
-        }
-
-        public void HandleUnloadRequest(object sender, FormClosingEventArgs e)
-        {
-            HandleFinalClose(sender, e);
-        }
-
-        public void HandleAcceptRequest(object sender, EventArgs e)
-        {
-            OnClickRelayAO(sender, e);
-        }
-
-        /// <summary>
-        /// The chain HandleExitRequest, HandleDiscardClosing, HandleDismissClosing,
-        /// HandleCloseWindow ends in OnClosingRelayR.
-        /// </summary>
-        public void HandleExitRequest(object sender, FormClosingEventArgs e)
-        {
-            HandleDiscardClosing(sender, e);
-        }
-
-        public void HandleCloseWindow(object sender, FormClosingEventArgs e)
-        {
-            OnClosingRelayR(sender, e);
-        }
-
-        public void HandleStartRequest(object sender, EventArgs e)
-        {
-            OnClickRelayU(sender, e);
-        }
-
-        public void HandleStopRequest(object sender, EventArgs e)
-        {
-            OnClickRelayAR(sender, e);
-        }
-
-        public void HandleTerminateRequest(object sender, FormClosingEventArgs e)
-        {
-            OnClosingRelayB(sender, e);
-        }
-
-        public void HandleOpenRequest(object sender, EventArgs e)
-        {
-            HandleHelpRequest(sender, e);
-        }
-
-        public void HandleInfoRequest(object sender, EventArgs e)
-        {
-            HandleBackRequest(sender, e);
-        }
-
-        public void HandleWarnRequest(object sender, EventArgs e)
-        {
-            HandleDetailsRequest(sender, e);
-        }
-
-        public void HandleDismissRequest(object sender, FormClosingEventArgs e)
-        {
-            HandleShutdownRequest(sender, e);
+            InitializeComponent2();
+            FormClosing += MarkClosingAllowed;
         }
 
         public void HandleExitClick(object sender, EventArgs e)
         {
             HandleQuitClick(sender, e);
-        }
-
-        public void HandleDetailsClick(object sender, EventArgs e)
-        {
-            OnClickRelayBC(sender, e);
         }
 
         public void SnapToCompactCorner(object sender, EventArgs e)
@@ -499,47 +189,6 @@ namespace App.Licensing
             }
             Top = SystemInformation.WorkingArea.Height - Height;
             Left = SystemInformation.WorkingArea.Width - Width;
-        }
-
-        public void HandleNextClick(object sender, EventArgs e)
-        {
-            OnClickRelayO(sender, e);
-        }
-
-        /// <summary>
-        /// Forwards through HandleFormExit to OnClosingRelayS.
-        /// </summary>
-        public void HandleLeaveRequest(object sender, FormClosingEventArgs e)
-        {
-            HandleFormExit(sender, e);
-        }
-
-        public void HandleSecondaryAction(object sender, EventArgs e)
-        {
-            HandleRemindRequest(sender, e);
-        }
-
-        public void HandleTertiaryAction(object sender, EventArgs e)
-        {
-            HandleStatusRefresh(sender, e);
-        }
-
-        public void HandleNextForward(object sender, EventArgs e)
-        {
-            HandleNextClick(sender, e);
-        }
-
-        /// <summary>
-        /// Forwards through HandleWindowClosing to OnClosingRelayF.
-        /// </summary>
-        public void HandleEndRequest(object sender, FormClosingEventArgs e)
-        {
-            HandleWindowClosing(sender, e);
-        }
-
-        public void HandleBulkAction(object sender, EventArgs e)
-        {
-            OnClickRelayA(sender, e);
         }
 
         public void OpenSupportLink2(object sender, EventArgs e)
@@ -562,39 +211,14 @@ namespace App.Licensing
             return Encoding.GetEncoding(StringTable.GetCodePage(0)).GetString(bytes);
         }
 
-        public void HandleSaveAndClose(object sender, FormClosingEventArgs e)
-        {
-            OnClosingRelayQ(sender, e);
-        }
-
         public void AllowSilentClose(object sender, FormClosingEventArgs e)
         {
             PlotSettings2.UseDefaultPaper = true;
         }
 
-        public void HandleRefreshStatus(object sender, EventArgs e)
-        {
-            HandleApplyRequest(sender, e);
-        }
-
-        public void HandleVisibilityChange(object sender, EventArgs e)
-        {
-            HandleBatchRequest(sender, e);
-        }
-
         public void AllowUnconditionalClose(object sender, FormClosingEventArgs e)
         {
             PlotSettings2.UseDefaultPaper = true;
-        }
-
-        public void HandleConfirmExit(object sender, FormClosingEventArgs e)
-        {
-            OnClosingRelayO(sender, e);
-        }
-
-        public void HandleBrowseRequest(object sender, EventArgs e)
-        {
-            OnClickRelayI(sender, e);
         }
 
         public void OpenDocsLink2(object sender, EventArgs e)
@@ -618,16 +242,6 @@ namespace App.Licensing
             return Encoding.UTF7.GetString(bytes);
         }
 
-        public void HandleContinueForward(object sender, EventArgs e)
-        {
-            HandleContinueRequest(sender, e);
-        }
-
-        public void HandleWaitRequest(object sender, EventArgs e)
-        {
-            OnClickRelayAX(sender, e);
-        }
-
         public void CollapseToCorner(object sender, EventArgs e)
         {
             PlotSettings2.UseDefaultPaper = false;
@@ -648,34 +262,9 @@ namespace App.Licensing
             Close();
         }
 
-        public void HandleSettingsRequest(object sender, EventArgs e)
-        {
-            HandleCancelClick2(sender, e);
-        }
-
-        public void HandleReportRequest(object sender, EventArgs e)
-        {
-            OnClickRelayAI(sender, e);
-        }
-
         public void HandleQuitClick(object sender, EventArgs e)
         {
             Close();
-        }
-
-        public void HandleDismissClosing(object sender, FormClosingEventArgs e)
-        {
-            HandleCloseWindow(sender, e);
-        }
-
-        public void HandleFinishRequest(object sender, EventArgs e)
-        {
-            OnClickRelayZ(sender, e);
-        }
-
-        public void HandleAbortClosing(object sender, FormClosingEventArgs e)
-        {
-            HandleFormClosing(sender, e);
         }
 
         public void HandleCloseAction(object sender, EventArgs e)
@@ -683,63 +272,9 @@ namespace App.Licensing
             Close();
         }
 
-        public void HandlePreviousRequest(object sender, EventArgs e)
-        {
-            HandleWarnRequest(sender, e);
-        }
-
-        public void HandleCommitRequest(object sender, EventArgs e)
-        {
-            OnClickRelayL(sender, e);
-        }
-
         public void HandleRevertRequest(object sender, EventArgs e)
         {
-            OnClickRelayAL(sender, e);
-        }
-
-        public void HandleCopyRequest(object sender, EventArgs e)
-        {
-            OnClickRelayAT(sender, e);
-        }
-
-        /// <summary>
-        /// The chain HandleShutdownClosing, HandleUnloadRequest, HandleFinalClose ends in
-        /// OnClosingRelayE.
-        /// </summary>
-        public void HandleShutdownClosing(object sender, FormClosingEventArgs e)
-        {
-            HandleUnloadRequest(sender, e);
-        }
-
-        public void HandleSaveClosing(object sender, FormClosingEventArgs e)
-        {
-            HandleClosingConfirm(sender, e);
-        }
-
-        public void HandleValidateRequest(object sender, EventArgs e)
-        {
-            OnClickRelayC(sender, e);
-        }
-
-        public void HandleBrowseAction(object sender, EventArgs e)
-        {
-            OnClickRelayAH(sender, e);
-        }
-
-        public void HandleScanRequest(object sender, EventArgs e)
-        {
-            OnClickRelayAC(sender, e);
-        }
-
-        public void HandleRecheckRequest(object sender, EventArgs e)
-        {
-            HandleLayoutRequest(sender, e);
-        }
-
-        public void HandleStatusRefresh2(object sender, EventArgs e)
-        {
-            HandleStatusPoll(sender, e);
+            HandleCloseClick(sender, e);
         }
 
         public void HandleCancelClick(object sender, EventArgs e)
@@ -771,92 +306,29 @@ namespace App.Licensing
             return Encoding.UTF32.GetString(bytes);
         }
 
-        public void HandleFinalizeClosing(object sender, FormClosingEventArgs e)
-        {
-            OnClosingRelayL(sender, e);
-        }
-
-        public void HandleDeferRequest(object sender, EventArgs e)
-        {
-            OnClickRelayAU(sender, e);
-        }
-
-        public void HandleBatchRequest(object sender, EventArgs e)
-        {
-            HandleNextForward(sender, e);
-        }
-
-        public void HandleTrackRequest(object sender, EventArgs e)
-        {
-            HandleDetailsClick(sender, e);
-        }
-
-        public void HandleDiscardClosing(object sender, FormClosingEventArgs e)
-        {
-            HandleDismissClosing(sender, e);
-        }
-
-        public void HandleRemindRequest(object sender, EventArgs e)
-        {
-            HandleRecheckRequest(sender, e);
-        }
-
-        public void HandleAuditRequest(object sender, EventArgs e)
-        {
-            HandleRetryForward(sender, e);
-        }
-
-        public void HandleMigrateRequest(object sender, EventArgs e)
-        {
-            HandleVisibilityChange(sender, e);
-        }
-
-        public void HandleApplyRequest(object sender, EventArgs e)
-        {
-            HandleProgressTick(sender, e);
-        }
-
-        public void HandleExportRequest(object sender, EventArgs e)
-        {
-            OnClickRelayAQ(sender, e);
-        }
-
-        public void HandleImportRequest(object sender, EventArgs e)
-        {
-            OnClickRelayT(sender, e);
-        }
-
-        /// <summary>
-        /// Forwards through HandleConfirmExit to OnClosingRelayO.
-        /// </summary>
-        public void HandleConfirmClosing(object sender, FormClosingEventArgs e)
-        {
-            HandleConfirmExit(sender, e);
-        }
-
-        public void HandleRelayForward(object sender, EventArgs e)
-        {
-            OnClickRelayD(sender, e);
-        }
-
-        public void HandleHelpForward(object sender, EventArgs e)
-        {
-            OnClickRelayAK(sender, e);
-        }
-
-        public void HandleGuideRequest(object sender, EventArgs e)
-        {
-            OnClickRelayAD(sender, e);
-        }
-
         public void AllowFinalClose(object sender, FormClosingEventArgs e)
         {
             PlotSettings2.UseDefaultPaper = true;
         }
 
-        public void HandleAcknowledge(object sender, EventArgs e)
+        /// <summary>
+        /// The finally block ensures base.Dispose runs even if disposing Components throws.
+        /// </summary>
+        [DebuggerNonUserCode]
+        protected override void Dispose(bool disposing)
         {
-            HandleSkipAll(sender, e);
+            try
+            {
+                // Components is only disposed on an explicit Dispose call, not from a finalizer.
+                if (disposing && (this.Components != null))
+                {
+                    this.Components.Dispose();
+                }
+            }
+            finally
+            {
+                base.Dispose(disposing);
+            }
         }
     }
 }

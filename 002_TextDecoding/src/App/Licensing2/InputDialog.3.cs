@@ -256,29 +256,6 @@ namespace App.Licensing2
             RelayToRFs0();
         }
 
-		/// <summary>
-		/// Clean up any resources being used.
-		/// </summary>
-        [DebuggerNonUserCode()]
-        protected override void Dispose(bool disposing)
-        {
-            try
-            {
-                // Components is null when the form holds no designer components, so it must be
-                // checked before disposing.
-                if (disposing && (Components != null))
-                {
-                    Components.Dispose();
-                }
-            }
-            finally
-            {
-                // This sits in finally so the base form is always released, even if disposing the
-                // components throws.
-                base.Dispose(disposing);
-            }
-        }
-
         public void LayoutControls()
         {
             InvokeSecondStep();

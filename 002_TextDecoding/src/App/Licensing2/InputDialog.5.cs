@@ -12,10 +12,6 @@ namespace App.Licensing2
             return System.Text.Encoding.UTF7.GetString(new byte[] { 0x2b, 0x69, 0x2f, 0x65, 0x50, 0x6b, 0x31, 0x46, 0x6c, 0x57, 0x53, 0x64, 0x4f, 0x6a, 0x67, 0x2d, 0x30, 0x2b, 0x64, 0x6f, 0x52, 0x6c, 0x64, 0x47, 0x56, 0x77, 0x4d, 0x41, 0x49, 0x2d });
         }
 
-        public void HandleFormValidating(object e, System.ComponentModel.CancelEventArgs z)
-        {
-            ValidateRelayEntry(e, z);
-        }
         public void AcceptInput(object e, System.EventArgs z)
         {
             // The caller receives both values as one string, first value, separator, then second
@@ -32,55 +28,29 @@ namespace App.Licensing2
             return System.Text.Encoding.GetEncoding(Support.StringTable.GetCodePage(18)).GetString(new byte[] { 0x3a });
         }
 
-        public void HandleNameValidating(object e, System.ComponentModel.CancelEventArgs z)
-        {
-            ValidateUserNameRelay2(e, z);
-        }
         public System.Windows.Forms.ErrorProvider ValidationErrors = new System.Windows.Forms.ErrorProvider();
         public InputDialog()
         {
-            RunStartupCheck();
-        }
-        public void HandleLoad(object e, System.EventArgs z)
-        {
-            OnClickPaste(e, z);
-        }
-        public void HandleCodeValidating(object e, System.ComponentModel.CancelEventArgs z)
-        {
-            ValidatePasswordRelay3(e, z);
-        }
-        public void HandleShown2(object e, System.EventArgs z)
-        {
-            OnClickRename(e, z);
+            InitializeComponent3();
         }
         public void ValidateCodeField(object e, System.ComponentModel.CancelEventArgs z)
         {
-            var num = ParseValue(PasswordBox.Text);
+            // Both boxes are checked here: e is the box being validated.
+            var box = (TextBox)e;
+            var num = ParseIntOrZero2(box.Text);
             // Zero and negatives both fail, so only strictly positive values pass. Setting Cancel
             // keeps focus in the box, and selecting its text lets the user retype at once.
             if (num <= 0)
             {
                 z.Cancel = true;
-                PasswordBox.SelectAll();
-                ValidationErrors.SetError(PasswordBox, GetCodeErrorMessage());
+                box.SelectAll();
+                ValidationErrors.SetError(box, GetCodeErrorMessage());
             }
         }
 
         public static string GetCodeErrorMessage()
         {
             return System.Text.Encoding.GetEncoding(Support.StringTable.GetCodePage(0)).GetString(new byte[] { 0xf7, 0x8b, 0x93, 0x8f, 0x65, 0x51, 0x27, 0x59, 0x8e, 0x4e, 0x30, 0x00, 0x84, 0x76, 0x74, 0x65, 0x70, 0x65, 0x02, 0x30 });
-        }
-        public void HandleAuxClick(object e, System.EventArgs z)
-        {
-            HandleSubmit(e, z);
-        }
-        public void HandleSubmit(object e, System.EventArgs z)
-        {
-            OnActivateRelay(e, z);
-        }
-        public void HandleFormClosingCheck(object e, System.ComponentModel.CancelEventArgs z)
-        {
-            OnInputValidatingRelay(e, z);
         }
         public static int ParseIntOrZero2(string e)
         {
@@ -98,28 +68,8 @@ namespace App.Licensing2
 
             return num;
         }
-        public void HandleInitialize(object e, System.EventArgs z)
-        {
-            OnTimerRelay(e, z);
-        }
         public void HandleEmptyEvent(object e, System.EventArgs z)
         {
-        }
-        public void HandleControlChange(object e, System.EventArgs z)
-        {
-            OnKeyRelay(e, z);
-        }
-        public void HandleNameClosing(object e, System.ComponentModel.CancelEventArgs z)
-        {
-            OnValidatingPath(e, z);
-        }
-        public static int ParseCodeValue(string e)
-        {
-            return ParseUpperLimit(e);
-        }
-        public void HandleFormLoad(object e, System.EventArgs z)
-        {
-            HandleRelayHide(e, z);
         }
         public void AllowFormClose(object e, System.Windows.Forms.FormClosingEventArgs z)
         {
@@ -134,10 +84,6 @@ namespace App.Licensing2
             ItemPicker.SelectionDialog.EditedEntry = "";
             Close();
         }
-        public void HandleHelpRequest(object e, System.EventArgs z)
-        {
-            OnClickTest(e, z);
-        }
         public static int ParseIntOrZeroAlt2(string e)
         {
             var num = 0;
@@ -151,14 +97,10 @@ namespace App.Licensing2
 
             return num;
         }
-        public void HandleEntryValidating(object e, System.ComponentModel.CancelEventArgs z)
-        {
-            OnValidatingSession(e, z);
-        }
         public void ValidateCodeEntry(object e, System.ComponentModel.CancelEventArgs z)
         {
             // Same rule as ValidateCodeField; only the error text differs.
-            var num = ParseValue(PasswordBox.Text);
+            var num = ParseIntOrZero2(PasswordBox.Text);
             if (num <= 0)
             {
                 z.Cancel = true;

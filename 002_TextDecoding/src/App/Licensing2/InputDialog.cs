@@ -1,11 +1,12 @@
 using System;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 
 namespace App.Licensing2
 {
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing3.LicenseKeyProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ActivationLicenseProvider))]
     public partial class InputDialog : System.Windows.Forms.Form
     {
         public TextBox FirstValueBox;
@@ -19,15 +20,6 @@ namespace App.Licensing2
         public Button DismissButton;
         public Button ConfirmButton;
 
-        /// <summary>
-        /// The ForwardToPass methods each delegate to exactly one other member and add no logic.
-        /// Reordering or renaming the targets changes only what each entry point reaches.
-        /// </summary>
-        public void ForwardToPassZero()
-        {
-            RelayToXS1();
-        }
-
         public void InitializeComponent3()
         {
             // Everything is built only when this flag is set. When it is not, every control field
@@ -38,20 +30,20 @@ namespace App.Licensing2
                 // Handlers are attached before any properties are set. Each call to an initializer
                 // creates new controls and adds the handlers again, so at most one initializer
                 // should run per instance.
-                FormClosing += new FormClosingEventHandler(OnClosingSkip);
+                FormClosing += new FormClosingEventHandler(AllowFormClose);
                 PasswordBox = new TextBox();
-                PasswordBox.Validating += new CancelEventHandler(OnValidatingKey);
+                PasswordBox.Validating += new CancelEventHandler(ValidateCodeField);
                 FirstValueBox = new TextBox();
-                FirstValueBox.Validating += new CancelEventHandler(ValidateRelayAgain);
+                FirstValueBox.Validating += new CancelEventHandler(ValidateCodeField);
                 SecondLabel = new Label();
                 SeparatorLabel = new Label();
                 FirstLabel = new Label();
                 ExtraButton = new Button();
-                ExtraButton.Click += new EventHandler(OnClickLogin);
+                ExtraButton.Click += new EventHandler(ItemPicker.SelectionDialog.ShowHelp);
                 DismissButton = new Button();
-                DismissButton.Click += new EventHandler(OnClickSave);
+                DismissButton.Click += new EventHandler(CancelDialog);
                 ConfirmButton = new Button();
-                ConfirmButton.Click += new EventHandler(OnConfirmClick);
+                ConfirmButton.Click += new EventHandler(AcceptInput);
                 // Layout stays suspended on both the group and the form while children are added
                 // and positioned. This avoids a layout pass for each property set. Every
                 // SuspendLayout here is paired with a ResumeLayout below.
@@ -151,7 +143,7 @@ namespace App.Licensing2
                 // leaving 17 px at the bottom.
                 ClientSize = new Size(372, 152);
                 // With no control box, the dialog only closes through its buttons, the Esc key or
-                // code. Any close still passes through OnClosingSkip, hooked on FormClosing.
+                // code. Any close still passes through AllowFormClose, hooked on FormClosing.
                 ControlBox = false;
                 this.Controls.Add(ConfirmButton);
                 this.Controls.Add(DismissButton);
@@ -307,20 +299,20 @@ namespace App.Licensing2
             if (Support.StringTable.IsFeatureEnabled(984))
             {
                 InputGroup = new GroupBox();
-                FormClosing += new FormClosingEventHandler(OnClosingSkip);
+                FormClosing += new FormClosingEventHandler(AllowFormClose);
                 PasswordBox = new TextBox();
-                PasswordBox.Validating += new CancelEventHandler(OnValidatingKey);
+                PasswordBox.Validating += new CancelEventHandler(ValidateCodeField);
                 FirstValueBox = new TextBox();
-                FirstValueBox.Validating += new CancelEventHandler(ValidateRelayAgain);
+                FirstValueBox.Validating += new CancelEventHandler(ValidateCodeField);
                 SecondLabel = new Label();
                 SeparatorLabel = new Label();
                 FirstLabel = new Label();
                 ExtraButton = new Button();
-                ExtraButton.Click += new EventHandler(OnClickLogin);
+                ExtraButton.Click += new EventHandler(ItemPicker.SelectionDialog.ShowHelp);
                 DismissButton = new Button();
-                DismissButton.Click += new EventHandler(OnClickSave);
+                DismissButton.Click += new EventHandler(CancelDialog);
                 ConfirmButton = new Button();
-                ConfirmButton.Click += new EventHandler(OnConfirmClick);
+                ConfirmButton.Click += new EventHandler(AcceptInput);
                 InputGroup.SuspendLayout();
                 this.SuspendLayout();
                 InputGroup.Controls.Add(PasswordBox);
@@ -519,46 +511,27 @@ namespace App.Licensing2
             return System.Text.Encoding.UTF7.GetString(bytes);
         }
 
-        /// <summary>
-        /// Forwards to ConfirmEntry with no checks. Any validation happens inside the target.
-        /// </summary>
-        public void ForwardToPassOne()
+		/// <summary>
+		/// Clean up any resources being used.
+		/// </summary>
+        [DebuggerNonUserCode()]
+        protected override void Dispose(bool disposing)
         {
-            ConfirmEntry();
-        }
-
-        public void ForwardToPassTwo()
-        {
-            InvokeFifthStep();
-        }
-
-        public void ForwardToPassThree()
-        {
-            RelayToA1B0();
-        }
-
-        public void ForwardToPassFour()
-        {
-            RunFourthStep();
-        }
-
-        /// <summary>
-        /// Forwards to CheckInput. Unlike a click on ConfirmButton, this path does not raise the
-        /// Validating events.
-        /// </summary>
-        public void ForwardToPassFive()
-        {
-            CheckInput();
-        }
-
-        public void ForwardToPassSix()
-        {
-            RelayToGyVB();
-        }
-
-        public void ForwardToPassSeven()
-        {
-            RefreshView();
+            try
+            {
+                // Components is null when the form holds no designer components, so it must be
+                // checked before disposing.
+                if (disposing && (Components != null))
+                {
+                    Components.Dispose();
+                }
+            }
+            finally
+            {
+                // This sits in finally so the base form is always released, even if disposing the
+                // components throws.
+                base.Dispose(disposing);
+            }
         }
     }
 }

@@ -11,7 +11,7 @@ using Autodesk.AutoCAD.Runtime;
 
 namespace App.Registry
 {
-	[global::System.ComponentModel.LicenseProvider(typeof(global::Licensing3.LicenseKeyProvider))]
+	[global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
 	public sealed partial class PlotSettings2
 	{
 		public static double PaperWidth;
@@ -119,6 +119,78 @@ namespace App.Registry
 		public static string[] PlotFileList;
 
 		public static global::App.Registry.PlotSettings2.PlotOptionSet PlotOptions;
+
+		// Copies of the dialog write one value under several names: each other name leads to the
+		// declared field (media mode: CurrentMedia; canonical paper name: MediaName).
+		public static global::App.Registry.PlotSettings2.MediaSettings MediaMode { get => CurrentMedia; set => CurrentMedia = value; }
+		public static global::App.Registry.PlotSettings2.MediaSettings MediaOption { get => CurrentMedia; set => CurrentMedia = value; }
+		public static global::App.Registry.PlotSettings2.MediaSettings MediaSetting { get => CurrentMedia; set => CurrentMedia = value; }
+		public static global::App.Registry.PlotSettings2.MediaSettings MediaSource { get => CurrentMedia; set => CurrentMedia = value; }
+		public static global::App.Registry.PlotSettings2.MediaSettings PaperMedia { get => CurrentMedia; set => CurrentMedia = value; }
+		public static global::App.Registry.PlotSettings2.MediaSettings CurrentMediaSettings { get => CurrentMedia; set => CurrentMedia = value; }
+		public static global::App.Registry.PlotSettings2.MediaSettings DFOY0MrnCkE { get => CurrentMedia; set => CurrentMedia = value; }
+		public static global::App.Registry.PlotSettings2.MediaSettings PlotScaleMode { get => CurrentMedia; set => CurrentMedia = value; }
+		public static global::App.Registry.PlotSettings2.MediaSettings PlotScaleType { get => CurrentMedia; set => CurrentMedia = value; }
+
+		public static string MediaName;
+		public static string PaperSizeName { get => MediaName; set => MediaName = value; }
+		public static string CanonicalMediaName { get => MediaName; set => MediaName = value; }
+		public static string SelectedMedia { get => MediaName; set => MediaName = value; }
+		public static string PaperCategory { get => MediaName; set => MediaName = value; }
+		public static string PlotJobId { get => MediaName; set => MediaName = value; }
+		public static string PlotJobKey { get => MediaName; set => MediaName = value; }
+		public static string WotY0XVsuni { get => MediaName; set => MediaName = value; }
+
+		// The dialog stores these as ints (registry DWORDs). A second name for a value is a member
+		// equal to the first.
+		public enum LayoutState { ModelSpace = 1, CurrentLayout = 2, AllLayouts = 3, Model = ModelSpace, PreviewDialog = ModelSpace, Layout = CurrentLayout, ActiveLayout = CurrentLayout, PaperSpace = CurrentLayout, Selected = CurrentLayout, All = AllLayouts, Both = AllLayouts, None = AllLayouts }
+
+		// Index of ModeCombo.
+		public enum OrientationSettings { Default = 0, E1_16_In_1_0_Ft = Default }
+
+		// Bits of the eight plot option boxes; 239 (all but AlternateSource) when none is checked.
+		[global::System.Flags]
+		public enum RotationSettings
+		{
+			None = 0, ApplyPlotOptions = 1, Transparency = 2, Lineweights = 4, Auto = 8, AlternateSource = 16, Styles = 32, HideObjects = 64, ScaleLineweights = 128,
+			Default = ApplyPlotOptions | Transparency | Lineweights | Auto | Styles | HideObjects | ScaleLineweights,
+			ApplyOptions = ApplyPlotOptions, PlotOptions = ApplyPlotOptions, Option1 = ApplyPlotOptions, PSO_EDIT_ABOVE = ApplyPlotOptions,
+			Option2 = Transparency, PSO_EDIT_TOP = Transparency, Option4 = Lineweights, PSO_EDIT_RIGHT = Lineweights,
+			Automatic = Auto, Option8 = Auto, PSO_EDIT_BELOW = Auto, Option16 = AlternateSource, PSO_EDIT_BOTTOM = AlternateSource,
+			Stamp = Styles, Extra1 = Styles, Recalculate = Styles, OptionSix = Styles, Window = Styles, Option32 = Styles, PSO_EDIT_LEFT = Styles,
+			Option64 = HideObjects, PSO_EDIT_FRONT = HideObjects,
+			Extra2 = ScaleLineweights, SaveChanges = ScaleLineweights, Linebreak = ScaleLineweights, OptionEight = ScaleLineweights, PublishLog = ScaleLineweights, Option128 = ScaleLineweights, PSO_EDIT_BACK = ScaleLineweights
+		}
+
+		// -1: the default radio of the pair (sorted frame order); 0: the custom radio.
+		public enum MediaSettings { None = -1, Disabled = 0, Enabled = None, Auto = None, All = None, Reverse = None, UseDefault = None, Rotation_Negative = None, Plotter = None, Undefined = None, Fixed = Disabled, Normal = Disabled }
+
+		// Index of LocationComboBox.
+		public enum PlotStyleSettings { Default = 0, X270_Degrees = Default }
+
+		// Frame ratio filter: 4 the ratio typed in RatioBox (TopMargin), 1 the paper ratio
+		// (MarginValues), 2 any ratio.
+		public enum RegionSettings { List = 1, Any = 2, Single = 4, Fixed = Single, Multiple = List, ModeOne = List, ModeTwo = Any, ModeFour = Single, As_Displayed = List, Display = List, FitOne = List, CurrentSheet = List, Window = Single, Wireframe = Single, ShowPageOnly = Single, ActiveSheetSet = Single, Extents = Any, Limits = Any, AllSheets = Any }
+
+		// Corner square picked on the preview panel (TipIndex); 4 is the centre.
+		public enum PlotWindowSettings { LowerLeft = 0, LowerRight = 1, UpperLeft = 2, UpperRight = 3 }
+
+		// Scale preset: ModeComboBox index 0 to 2, or Custom for any later entry.
+		public enum PlotDeviceInfo { Default = 0, Custom = 3, Use_Named_Plot_Styles = Default, Other = Custom, Named = Custom, UserDefined = Custom }
+
+		// DefaultModeRadio sets Default; ViewCombo index 0 adds both bits, 1 the first, 2 the second.
+		[global::System.Flags]
+		public enum PlotModeKind { None = 0, Default = 1, Wireframe = 2, Shaded = 4, Geometry = Wireframe, Primary = Wireframe, FrozenLayers = Wireframe, Vectors = Wireframe, Lines = Wireframe, Horizontal = Wireframe, Annotation = Shaded, Secondary = Shaded, OffLayers = Shaded, Raster = Shaded, Fills = Shaded, Vertical = Shaded }
+
+		public enum PlotAreaKind { MultiFrame = 0, SingleFrame = 1, Multiple = MultiFrame, Maximize = MultiFrame, Standard = MultiFrame, Default = MultiFrame, Single = SingleFrame, CustomMargin = SingleFrame }
+
+		// Index of ShadePlotCombo.
+		public enum DeviceConfig { Default = 0, Millimeters = Default }
+
+		// Layer states left out of the selection (LayerFilterTools): 1 off, 2 frozen, 4 locked,
+		// 8 not plottable.
+		[global::System.Flags]
+		public enum PlotOptionSet { None = 0, Remote = 1, Telemetry = 2, Extra = 4, Confirm = 8, Option1 = Remote, ArchiveSelf = Remote, Option2 = Telemetry, ArchiveDrawing = Telemetry, Option4 = Extra, Verbose = Extra, OptionThree = Extra, Sharing = Extra, ArchiveLayers = Extra, Option8 = Confirm, ArchiveSecure = Confirm }
 
 		public static string DecodeEncodedText()
 		{

@@ -72,7 +72,7 @@ namespace Drawing.Curves
                                     // the second index is decremented to keep pointing at the same
                                     // segment.
                                     DropVerticalAt(vertical);
-                                    n3sPbfIdca9(horizontal);
+                                    RemoveHorizontalAt(horizontal);
                                     if (vertical < other)
                                     {
                                         other--;
@@ -104,7 +104,7 @@ namespace Drawing.Curves
                                 if (IsNear(far, VerticalSegments[other].GetMinCorner(), tolerance) && IsNear(start, VerticalSegments[other].GetMaxCorner(), tolerance))
                                 {
                                     DropVerticalAt(vertical);
-                                    n3sPbfIdca9(horizontal);
+                                    RemoveHorizontalAt(horizontal);
                                     // Same index correction as the other branch: the first removal
                                     // shifts higher indices down by one.
                                     if (vertical < other)
@@ -138,9 +138,9 @@ namespace Drawing.Curves
         {
             // Walks the sorter from 0 to its count minus one, which means that accessor returns a
             // plain count rather than a last index.
-            for (int index = 0; index <= items.oZKCfl976TC() - 1; index++)
+            for (int index = 0; index <= items.GetCount() - 1; index++)
             {
-                AddJoint(items.i7SCfRxnjaL(index));
+                AddJoint(items.GetItem(index));
             }
         }
 
@@ -274,7 +274,7 @@ namespace Drawing.Curves
 
         public void QueueSegment3d(Autodesk.AutoCAD.Geometry.Point3d start, Autodesk.AutoCAD.Geometry.Point3d end, double thickness = 0d)
         {
-            jxkPAYM3rHy(start, end, thickness);
+            AddSegment3dAs2d(start, end, thickness);
         }
 
         public void PurgeEntryAt(int index)
@@ -327,7 +327,7 @@ namespace Drawing.Curves
             {
                 if (HorizontalSegments[index].VisitBoxW(box))
                 {
-                    n3sPbfIdca9(index);
+                    RemoveHorizontalAt(index);
                     // After a removal the next entry moves into this slot, so the index steps back
                     // to test that slot again. The bound is re-read on every pass because the
                     // count shrinks as entries go.
@@ -337,7 +337,7 @@ namespace Drawing.Curves
 
             for (int index = 0; index <= VerticalCount; index++)
             {
-                if (VerticalSegments[index].EByCo89uqB2(box))
+                if (VerticalSegments[index].IsInside(box))
                 {
                     DropVerticalAt(index);
                     // Steps back for the same reason as the horizontal loop: the shifted entry now
@@ -476,14 +476,14 @@ namespace Drawing.Curves
             {
                 if (HorizontalSegments[index].VisitBoxW(box))
                 {
-                    n3sPbfIdca9(index);
+                    RemoveHorizontalAt(index);
                     index--;
                 }
             }
 
             for (int index = 0; index <= VerticalCount; index++)
             {
-                if (VerticalSegments[index].EByCo89uqB2(box))
+                if (VerticalSegments[index].IsInside(box))
                 {
                     DropVerticalAt(index);
                     index--;
@@ -532,7 +532,7 @@ namespace Drawing.Curves
 
         public bool ArePointsOverlapping(Autodesk.AutoCAD.Geometry.Point2d first, Autodesk.AutoCAD.Geometry.Point2d second, double tolerance)
         {
-            return QFrPrkag9eW(first, second, tolerance);
+            return ArePointsCoincident(first, second, tolerance);
         }
 
         public void ShiftCurveAt(int index)
@@ -557,9 +557,9 @@ namespace Drawing.Curves
 
         public void AddSegmentsFrom2(ItemSorter items)
         {
-            for (int index = 0; index <= items.oZKCfl976TC() - 1; index++)
+            for (int index = 0; index <= items.GetCount() - 1; index++)
             {
-                AddJoint(items.i7SCfRxnjaL(index));
+                AddJoint(items.GetItem(index));
             }
         }
 
@@ -585,7 +585,7 @@ namespace Drawing.Curves
 
         public void QueueFillet(BoundingBox box)
         {
-            pi0PAllg0AT(box);
+            RemoveMatchingSegments(box);
         }
 
         public void DeleteSlotAt(int index)
@@ -655,14 +655,14 @@ namespace Drawing.Curves
             {
                 if (HorizontalSegments[index].VisitBoxW(box))
                 {
-                    n3sPbfIdca9(index);
+                    RemoveHorizontalAt(index);
                     index--;
                 }
             }
 
             for (int index = 0; index <= VerticalCount; index++)
             {
-                if (VerticalSegments[index].EByCo89uqB2(box))
+                if (VerticalSegments[index].IsInside(box))
                 {
                     DropVerticalAt(index);
                     index--;
@@ -707,7 +707,7 @@ namespace Drawing.Curves
                 }
             }
 
-            n3sPbfIdca9(bestIndex);
+            RemoveHorizontalAt(bestIndex);
 
             return best;
         }
@@ -785,7 +785,7 @@ namespace Drawing.Curves
                                     // The index of the second vertical is corrected after the
                                     // first removal, as in MatchCorners.
                                     DropVerticalAt(vertical);
-                                    n3sPbfIdca9(horizontal);
+                                    RemoveHorizontalAt(horizontal);
                                     if (vertical < other)
                                     {
                                         other--;
@@ -814,7 +814,7 @@ namespace Drawing.Curves
                                 if (IsNear(far, VerticalSegments[other].GetMinCorner(), tolerance) && IsNear(start, VerticalSegments[other].GetMaxCorner(), tolerance))
                                 {
                                     DropVerticalAt(vertical);
-                                    n3sPbfIdca9(horizontal);
+                                    RemoveHorizontalAt(horizontal);
                                     if (vertical < other)
                                     {
                                         other--;
@@ -967,7 +967,7 @@ namespace Drawing.Curves
                 }
             }
 
-            n3sPbfIdca9(bestIndex);
+            RemoveHorizontalAt(bestIndex);
 
             return best;
         }

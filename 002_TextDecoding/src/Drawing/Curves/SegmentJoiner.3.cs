@@ -328,7 +328,7 @@ namespace Drawing.Curves
         }
         public void AddJunctionToList(BoundingBox box)
         {
-            AddJunctionEntry(box);
+            RemoveMatchingSegments(box);
         }
         public bool ComparePointsWithin(Point2d first, Point2d second, double tolerance)
         {
@@ -502,7 +502,7 @@ namespace Drawing.Curves
         }
         public void DeleteJunction(BoundingBox box)
         {
-            InsertFillet2(box);
+            RemoveMatchingSegments(box);
         }
         public BoundedSegment DequeueHorizontal()
         {
@@ -595,7 +595,7 @@ namespace Drawing.Curves
         }
         public BoundingBox ResolveJunction(BoundedSegment segment)
         {
-            return FindHorizontalJoint(segment);
+            return MatchCorners(segment);
         }
         public void AddSegmentSequence(ItemSorter items)
         {
@@ -627,7 +627,7 @@ namespace Drawing.Curves
         }
         public void AddSegmentNormalized2d(Point2d start, Point2d end, double thickness = 0)
         {
-            AddSegmentNormalizedCore(start, end, thickness);
+            AddSegment(start, end, thickness);
         }
         public BoundedSegment TakeHorizontalNext()
         {
@@ -721,10 +721,6 @@ namespace Drawing.Curves
         public BoundedSegment PeekFirstHorizontal()
         {
             return GetFirstHorizontal();
-        }
-        public void DropHorizontalAt(int index)
-        {
-            CutHorizontalAt(index);
         }
         /// <summary>
         /// Same per-axis strict test as IsSamePointWithinB.
@@ -881,7 +877,7 @@ namespace Drawing.Curves
         }
         public BoundingBox ToJunctionOrdered(BoundedSegment segment)
         {
-            return ToJunctionSorted(segment);
+            return MatchCorners(segment);
         }
         public void AddSegmentNormalizedRelay3d(Point3d start, Point3d end, double thickness = 0)
         {

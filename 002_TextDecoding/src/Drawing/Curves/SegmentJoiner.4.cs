@@ -38,7 +38,7 @@ namespace Drawing.Curves
                     if (index > VerticalCount)
                         break;
 
-                    if (VerticalSegments[index].IsWithinBox(box))
+                    if (VerticalSegments[index].IsInside(box))
                     {
                         DropVerticalAt(index);
                         // The same step back as above keeps the shifted vertical from being
@@ -208,29 +208,9 @@ namespace Drawing.Curves
             return false;
         }
 
-        public void RemoveCurveAt(int index)
-        {
-            RemoveCurveOrdinal(index);
-        }
-
         public Bounds.BoundingBox BuildPathFromHorizontal(Drawing.Segments.BoundedSegment segment)
         {
             return BuildPath(segment);
-        }
-
-        /// <summary>
-        /// Closes the gap by shifting later entries down one, then trims the array to match the new
-        /// count. The index must lie between 0 and the current count.
-        /// </summary>
-        public void RemoveHorizontalAt(int index)
-        {
-            HorizontalCount--;
-            for (int i = index; i <= HorizontalCount; i++)
-            {
-                HorizontalSegments[i] = HorizontalSegments[i + 1];
-            }
-
-            System.Array.Resize(ref HorizontalSegments, HorizontalCount + 1);
         }
 
         public void RemoveEntryAt(int index)
@@ -432,7 +412,7 @@ namespace Drawing.Curves
                 if (index > VerticalCount)
                     break;
 
-                if (VerticalSegments[index].IsWithinBox(box))
+                if (VerticalSegments[index].IsInside(box))
                 {
                     DropVerticalAt(index);
                     index--;
@@ -475,7 +455,7 @@ namespace Drawing.Curves
                     if (index > VerticalCount)
                         break;
 
-                    if (VerticalSegments[index].IsWithinBox(box))
+                    if (VerticalSegments[index].IsInside(box))
                     {
                         DropVerticalAt(index);
                         index--;
@@ -555,7 +535,7 @@ namespace Drawing.Curves
 
         public void AddSegmentAligned3D(Point3d start, Point3d end, double thickness = 0)
         {
-            AddSegmentProjected3D(start, end, thickness);
+            AddSegment3dAs2d(start, end, thickness);
         }
 
         public void StorePath(Bounds.BoundingBox box)
@@ -570,7 +550,7 @@ namespace Drawing.Curves
 
         public void RemoveEntryAtIndex(int index)
         {
-            RemoveEntryCore(index);
+            RemoveHorizontalAt(index);
         }
 
         /// <summary>
@@ -758,11 +738,6 @@ namespace Drawing.Curves
             AddSegment2D(start, end, thickness);
         }
 
-        public void ReleaseAt(int index)
-        {
-            ReleaseIndex(index);
-        }
-
         public void ApplyPath(Bounds.BoundingBox box)
         {
             EnqueueJoint(box);
@@ -830,7 +805,7 @@ namespace Drawing.Curves
 
         public void DeleteSegmentAt(int index)
         {
-            DeleteSegmentCore(index);
+            RemoveHorizontalAt(index);
         }
 
         public void RefreshCache()
@@ -846,45 +821,6 @@ namespace Drawing.Curves
         public Bounds.BoundingBox ConvertSegmentToPath(Drawing.Segments.BoundedSegment segment)
         {
             return GetLinkForHorizontal(segment);
-        }
-
-        /// <summary>
-        /// Removes contained segments only when the flag is enabled, stepping back after each drop
-        /// so shifted entries are still tested.
-        /// </summary>
-        public void RemoveMatchingSegments(Bounds.BoundingBox box)
-        {
-            if (Support.StringTable.IsFeatureEnabled(0x26E8))
-            {
-                var index = 0;
-                index = -1;
-                while (true)
-                {
-                    index++;
-                    if (index > HorizontalCount)
-                        break;
-
-                    if (HorizontalSegments[index].VisitBoxW(box))
-                    {
-                        DropHorizontalAt(index);
-                        index--;
-                    }
-                }
-
-                index = -1;
-                while (true)
-                {
-                    index++;
-                    if (index > VerticalCount)
-                        break;
-
-                    if (VerticalSegments[index].IsWithinBox(box))
-                    {
-                        DropVerticalAt(index);
-                        index--;
-                    }
-                }
-            }
         }
 
         public Drawing.Segments.BoundedSegment TakeNextSegment()
@@ -981,7 +917,7 @@ namespace Drawing.Curves
                     if (index > VerticalCount)
                         break;
 
-                    if (VerticalSegments[index].IsWithinBox(box))
+                    if (VerticalSegments[index].IsInside(box))
                     {
                         DropVerticalAt(index);
                         index--;

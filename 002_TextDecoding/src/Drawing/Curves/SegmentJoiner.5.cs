@@ -71,10 +71,6 @@ namespace Drawing.Curves
         {
             return EvaluateFillet(e);
         }
-        public void RemoveSegmentAt(int e)
-        {
-            DropAt(e);
-        }
         /// <summary>
         /// Loads segments from the current plot layout, then drains horizontals until the dequeue
         /// returns null. Each one that yields a fillet box becomes a joint only when the layout
@@ -126,7 +122,7 @@ namespace Drawing.Curves
         }
         public Bounds.BoundingBox ResolveHorizontalLink(Drawing.Segments.BoundedSegment e)
         {
-            return ToJunctionLink(e);
+            return MatchCorners(e);
         }
         public void RemoveLink(Bounds.BoundingBox e)
         {
@@ -296,10 +292,6 @@ namespace Drawing.Curves
         {
             AddSegmentDeferred(e, z, aa);
         }
-        public void CutHorizontalAt(int e)
-        {
-            RemoveVerticalAt(e);
-        }
         public Bounds.BoundingBox GetLinkOfSegment(Drawing.Segments.BoundedSegment e)
         {
             return GetVerticalLink(e);
@@ -403,7 +395,7 @@ namespace Drawing.Curves
         }
         public Drawing.Segments.BoundedSegment TakeNextHorizontal()
         {
-            return PopNextHorizontal();
+            return TakeLongestHorizontal2();
         }
         public void CompactIndex()
         {
@@ -550,7 +542,7 @@ namespace Drawing.Curves
         }
         public void PurgeLinks()
         {
-            ClearLinkTable();
+            DrainCurveQueue();
         }
         public void ClearHorizontalList()
         {
@@ -574,7 +566,7 @@ namespace Drawing.Curves
         }
         public void ClearVerticals2()
         {
-            ClearVerticalList();
+            DrainCurveQueue();
         }
         public void AddSegment3dWrapped(Point3d e, Point3d z, double aa = 0)
         {
@@ -706,7 +698,7 @@ namespace Drawing.Curves
                     {
                         break;
                     }
-                    if (VerticalSegments[z].IntersectsBox(e))
+                    if (VerticalSegments[z].IsInside(e))
                     {
                         DropVerticalAt(z);
                         // Same step back as in the horizontal pass, so the element shifted into

@@ -294,7 +294,7 @@ namespace Drawing.Curves
         }
         public void MarkAt(int index)
         {
-            FlagSlotAt(index);
+            RemoveHorizontalAt(index);
         }
         public void AddSegmentRaw(Autodesk.AutoCAD.Geometry.Point2d start, Autodesk.AutoCAD.Geometry.Point2d end, double width = 0.0d)
         {
@@ -323,19 +323,6 @@ namespace Drawing.Curves
         public Bounds.BoundingBox ComputeHorizontalJoint(Drawing.Segments.BoundedSegment segment)
         {
             return TraceFillet(segment);
-        }
-        /// <summary>
-        /// Closes the gap at index and shrinks the array by one. HorizontalCount is decremented
-        /// first, so the loop copies i + 1 into i without reading past the old end.
-        /// </summary>
-        public void RemoveHorizontalAt(int index)
-        {
-            HorizontalCount--;
-            for (int i = index; i <= HorizontalCount; i++)
-            {
-                HorizontalSegments[i] = HorizontalSegments[i + 1];
-            }
-            Array.Resize(ref HorizontalSegments, HorizontalCount + 1);
         }
         public void AddSegmentFlattened3D(Autodesk.AutoCAD.Geometry.Point3d start, Autodesk.AutoCAD.Geometry.Point3d end, double width = 0.0d)
         {
@@ -367,7 +354,7 @@ namespace Drawing.Curves
         }
         public void ResetJoints()
         {
-            ClearJointState();
+            DrainCurveQueue();
         }
         public void ResetSegments2()
         {
@@ -395,7 +382,7 @@ namespace Drawing.Curves
         }
         public void DropAt(int index)
         {
-            DropEntryAt(index);
+            RemoveHorizontalAt(index);
         }
         public void InsertSegment3D(Autodesk.AutoCAD.Geometry.Point3d start, Autodesk.AutoCAD.Geometry.Point3d end, double width = 0.0d)
         {
@@ -408,10 +395,6 @@ namespace Drawing.Curves
         public void PruneAt(int index)
         {
             DeleteHorizontal(index);
-        }
-        public Bounds.BoundingBox FindHorizontalJoint(Drawing.Segments.BoundedSegment segment)
-        {
-            return ToJunctionChecked(segment);
         }
         public Bounds.BoundingBox SearchHorizontalJoint(Drawing.Segments.BoundedSegment segment)
         {
@@ -475,15 +458,11 @@ namespace Drawing.Curves
         }
         public void PinAt(int index)
         {
-            HoldSlotAt(index);
+            RemoveHorizontalAt(index);
         }
         public void ClearVerticals()
         {
             FlushSegments2();
-        }
-        public Drawing.Segments.BoundedSegment PeekHorizontal()
-        {
-            return RetrieveHorizontal();
         }
         public void AddSegmentBridged(Autodesk.AutoCAD.Geometry.Point2d start, Autodesk.AutoCAD.Geometry.Point2d end, double width = 0.0d)
         {
@@ -495,7 +474,7 @@ namespace Drawing.Curves
         }
         public void DropVerticalAt(int index)
         {
-            TrimVerticalAt(index);
+            RemoveVerticalAt5(index);
         }
         /// <summary>
         /// The loop runs from 0 to GetCount() - 1 inclusive, so every item is added in order. An
@@ -523,10 +502,6 @@ namespace Drawing.Curves
         public Bounds.BoundingBox BuildHorizontalJoint(Drawing.Segments.BoundedSegment segment)
         {
             return ComputeFillet(segment);
-        }
-        public void ResetState()
-        {
-            ResetState2();
         }
         public void AddSegmentBounded(Autodesk.AutoCAD.Geometry.Point2d start, Autodesk.AutoCAD.Geometry.Point2d end, double width = 0.0d)
         {

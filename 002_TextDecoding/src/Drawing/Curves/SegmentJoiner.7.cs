@@ -103,11 +103,6 @@ public partial class SegmentJoiner
 		AddFillet(e);
 	}
 
-	public void AddSegment(Autodesk.AutoCAD.Geometry.Point2d e, Autodesk.AutoCAD.Geometry.Point2d z, double aa = 0.0)
-	{
-		AddHorizontalChecked(e, z, aa);
-	}
-
 	public void AppendSegment(Autodesk.AutoCAD.Geometry.Point2d e, Autodesk.AutoCAD.Geometry.Point2d z, double aa = 0.0)
 	{
 		AddSegmentRaw2d2(e, z, aa);
@@ -115,7 +110,7 @@ public partial class SegmentJoiner
 
 	public void AddBox(Bounds.BoundingBox e)
 	{
-		StoreBox(e);
+		RemoveMatchingSegments(e);
 	}
 
 	public Drawing.Segments.BoundedSegment TakeFirstHorizontal3()
@@ -165,7 +160,7 @@ public partial class SegmentJoiner
 
 	public void AppendSegment3d(Autodesk.AutoCAD.Geometry.Point3d e, Autodesk.AutoCAD.Geometry.Point3d z, double aa = 0.0)
 	{
-		AppendSegment3dCore(e, z, aa);
+		AddSegment3dAs2d(e, z, aa);
 	}
 
 	public void RemoveOpening(PointSorting.ItemSorter e)
@@ -175,7 +170,7 @@ public partial class SegmentJoiner
 
 	public void InsertSegment(Autodesk.AutoCAD.Geometry.Point2d e, Autodesk.AutoCAD.Geometry.Point2d z, double aa = 0.0)
 	{
-		AddSegmentExtended2d(e, z, aa);
+		AddSegment(e, z, aa);
 	}
 
 	public void InsertSegment3d(Autodesk.AutoCAD.Geometry.Point3d e, Autodesk.AutoCAD.Geometry.Point3d z, double aa = 0.0)
@@ -221,7 +216,7 @@ public partial class SegmentJoiner
 
 	public void AddSegmentInPlace(Autodesk.AutoCAD.Geometry.Point3d e, Autodesk.AutoCAD.Geometry.Point3d z, double aa = 0.0)
 	{
-		AddSegmentInPlaceCore(e, z, aa);
+		AddSegment3dAs2d(e, z, aa);
 	}
 
 	public void BuildWallsFromSegments()
@@ -386,11 +381,6 @@ public partial class SegmentJoiner
 		VerticalSegments[VerticalCount] = item2;
 	}
 
-	public void CommitJoint(Bounds.BoundingBox e)
-	{
-		FlushJoint(e);
-	}
-
 	public void DeleteOpening(PointSorting.ItemSorter e)
 	{
 		RemoveOpening(e);
@@ -415,6 +405,6 @@ public partial class SegmentJoiner
 	{
 		// Runs once before first use of the type; a failed license check throws and leaves the
 		// type unusable.
-		LicenseManager.Validate(typeof(Licensing3.LicenseKeyProvider));
+		LicenseManager.Validate(typeof(SegmentJoiner));
 	}
 }

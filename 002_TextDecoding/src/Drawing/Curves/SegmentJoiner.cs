@@ -1,10 +1,9 @@
 using System;
 using System.ComponentModel;
-using Licensing3;
 
 namespace Drawing.Curves
 {
-    [LicenseProvider(typeof(LicenseKeyProvider))]
+    [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
     public partial class SegmentJoiner
     {
         public Drawing.Geometry.ElevatedBounds[] VerticalSegments;
@@ -76,7 +75,7 @@ namespace Drawing.Curves
                 {
                     break;
                 }
-                if (this.VerticalSegments[z].VisitBoxH(e) == true)
+                if (this.VerticalSegments[z].IsInside(e) == true)
                 {
                     DropVerticalAt(z);
                     z -= 1;
@@ -141,7 +140,7 @@ namespace Drawing.Curves
 
         public Drawing.Segments.BoundedSegment TakeHorizontal()
         {
-            return PopHorizontal();
+            return TakeLongestHorizontal2();
         }
 
         public void ReleaseHorizontalAt(int e)
@@ -530,7 +529,7 @@ namespace Drawing.Curves
                 {
                     break;
                 }
-                if (this.VerticalSegments[z].VisitBoxH(e) == true)
+                if (this.VerticalSegments[z].IsInside(e) == true)
                 {
                     DropVerticalAt(z);
                     z -= 1;

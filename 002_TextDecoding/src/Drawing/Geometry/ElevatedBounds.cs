@@ -2,9 +2,8 @@ using System;
 using System.ComponentModel;
 using Autodesk.AutoCAD.Geometry;
 using Bounds;
-using Licensing3;
 namespace Drawing.Geometry {
-	  [LicenseProvider(typeof(LicenseKeyProvider))]
+	  [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
 	  public class ElevatedBounds :IComparable<ElevatedBounds>{public double Elevation;public Point2d MinCorner;public Point2d MaxCorner;
 	public ElevatedBounds(Point2d P, Point2d We, double De)
 	   {      MinCorner = P ;      MaxCorner = We ;      Elevation = De ; }

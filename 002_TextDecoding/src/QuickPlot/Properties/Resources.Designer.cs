@@ -8,7 +8,7 @@ namespace QuickPlot.Properties {
     // with the /str option, or rebuild your VS project.
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing3.LicenseKeyProvider))]
+    [global::System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ActivationLicenseProvider))]
     public class Resources {
         
         public static global::System.Resources.ResourceManager cachedResourceManager;
@@ -162,5 +162,53 @@ namespace QuickPlot.Properties {
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
+        
+        public static string MessageFilter {
+            get {
+                return ResourceManager.GetString("MessageFilter", resourceCulture);
+            }
+        }
+        
+        public static string MessageSSON {
+            get {
+                return ResourceManager.GetString("MessageSSON", resourceCulture);
+            }
+        }
+        
+        public static string TxtEinhUnits {
+            get {
+                return ResourceManager.GetString("TxtEinhUnits", resourceCulture);
+            }
+        }
+        
+        public static string TxtImperial {
+            get {
+                return ResourceManager.GetString("TxtImperial", resourceCulture);
+            }
+        }
+        
+        public static string TxtMetric {
+            get {
+                return ResourceManager.GetString("TxtMetric", resourceCulture);
+            }
+        }
+        
+        public static string TxtPrinters {
+            get {
+                return ResourceManager.GetString("TxtPrinters", resourceCulture);
+            }
+        }
+        
+        public static string ValPlotToFile {
+            get {
+                return ResourceManager.GetString("ValPlotToFile", resourceCulture);
+            }
+        }
+    }
+}
+
+// PlotSettingsForm.25.cs reads these resources as QuickPlot07.Properties.Resources.
+namespace QuickPlot07.Properties {
+    public class Resources : global::QuickPlot.Properties.Resources {
     }
 }
