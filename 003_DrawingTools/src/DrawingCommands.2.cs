@@ -41,11 +41,6 @@ if(!FeatureFlags.FeatureFlags.IsEnabled(4480))
 			return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetSetting(0)).GetString(bytes);
 		}
 
-public static void RunPrimaryCommand()
-		{
-ExecutePrimaryCommand();
-		}
-
 public static void ShowCrossingSelectionCount()
 		{
 // Selection uses a crossing window, so objects only partly inside the two corners are counted too.
@@ -107,11 +102,6 @@ if(!FeatureFlags.FeatureFlags.IsEnabled(4484))
 			// UTF-32 here is little-endian, so each character's low byte comes first and is
 			// followed by three zero bytes.
 			return System.Text.Encoding.UTF32.GetString(bytes);
-		}
-
-public static void RunSecondaryCommand2()
-		{
-RunSecondaryCommand();
 		}
 
 public static void AddClosedPolylineToModelSpace()
@@ -187,11 +177,6 @@ if(!FeatureFlags.FeatureFlags.IsEnabled(4492))
 			return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetSetting(16)).GetString(bytes);
 		}
 
-public static void RunWordCountCommand()
-		{
-CountWords();
-		}
-
 /// <summary>
 /// Returns a hex-style fingerprint of the text's UTF-8 bytes, built from part of the MD5 hash.
 /// </summary>
@@ -233,11 +218,6 @@ if(FeatureFlags.FeatureFlags.IsEnabled(4496))
 Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetLayerListHeader()+layerNames);
 				}
 			}
-		}
-
-public static void RunLayerSampleCommand()
-		{
-RunSplineSetup();
 		}
 
 public static string GetLayerListHeaderText()
@@ -353,11 +333,6 @@ var layerStateManager = Autodesk.AutoCAD.ApplicationServices.Core.Application.Do
    }
 		}
 
-public static void RunRenameLayerStateCommand()
-		{
-RenameLayerStateCore();
-		}
-
 public static void AddMTextToModelSpace()
 		{
 if(!FeatureFlags.FeatureFlags.IsEnabled(4512))
@@ -382,11 +357,6 @@ btr.AppendEntity(mt);
 trans.AddNewlyCreatedDBObject(mt, true);
 trans.Commit();
 }
-		}
-
-public static byte[] EncodeText(string text)
-		{
-return EncodeTextBytes(text);
 		}
 
 public static void AddSecondAlignedDimension()
@@ -447,11 +417,6 @@ Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetViewCou
                    }
 		}
 
-public static byte[] EncodeToBytes2(string text)
-		{
-return EncodeKeyBytes(text);
-		}
-
 public static void RenameLayerStateByName()
 		{
 var layerStateManager = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Database.LayerStateManager;
@@ -465,16 +430,6 @@ var layerStateManager = Autodesk.AutoCAD.ApplicationServices.Core.Application.Do
       if (!layerStateManager.HasLayerState(newName))
          layerStateManager.RenameLayerState(sourceName, newName);
    }
-		}
-
-public static void RunSelectionCommand()
-		{
-ProcessSelection();
-		}
-
-public static void RunEntityCommand()
-		{
-ProcessEntity();
 		}
 
 public static string GetFormattedMTextContents()
@@ -621,11 +576,6 @@ table.UpgradeOpen();
 	trans.Commit();
 }
 }
-		}
-
-public static void RunViewCommand2()
-		{
-RunEighteenthStep();
 		}
 
 	}

@@ -36,11 +36,6 @@ public partial class DrawingCommands
         return Encoding.GetEncoding(GetText(16)).GetString(r1);
     }
 
-    public static byte[] ToByteArray(string b) {
-
-        return EncodeToBytes(b);
-    }
-
     public static string DecodeUtf32Label() { 
         // UTF-32 takes 4 bytes per code unit, so these 8 bytes decode to 2 characters.
         byte[] a = new byte[] {
@@ -126,12 +121,7 @@ public partial class DrawingCommands
 
     public static void RunAddTextStep() {
 
-        AddTextCore();
-    }
-
-    public static string ResolveLabel(string a) {
-
-        return ResolveLabelCore(a);
+        AddTextToModelSpace();
     }
 
     public static void CreateNamedView2() {
@@ -213,11 +203,6 @@ public partial class DrawingCommands
         }
     }
 
-    public static void RunHatchCircleStep() {
-
-        HatchCircleCore();
-    }
-
     public static void RenameLayerStateIfFree3() { 
 
         LayerStateManager d = Application.DocumentManager.MdiActiveDocument.Database.LayerStateManager;
@@ -229,11 +214,6 @@ public partial class DrawingCommands
         // target. When either check fails, the call does nothing.
         if (d.HasLayerState(a) && !d.HasLayerState(b))
             d.RenameLayerState(a, b);
-    }
-
-    public static string ResolveLabelAlias(string a) {
-
-        return ResolveLabel(a);
     }
     
     public static string DecodeUtf32Text() {  byte[] r1 = default(byte[]); 
@@ -255,16 +235,6 @@ public partial class DrawingCommands
 0x00, 0x00, 0x74, 0x00, 0x00, 0x00, 0x65, 0x00, 0x00, 0x00, 0x64, 0x00, 0x00, 0x00, 0x3A, 0x00,
 0x00, 0x00, 0x20, 0x00, 0x00, 0x00, 0x32, 0x00, 0x00, 0x00});
         return Encoding.UTF32.GetString(r1);
-    }
-
-    public static void RunDeferredStepA() {
-
-        RunStepI();
-    }
-
-    public static void RunDeferredStepB() {
-
-        RunStyleCommand();
     }
 
     public static void CloneLayerRecord3() {
@@ -299,16 +269,6 @@ public partial class DrawingCommands
         WriteBytes(r1, 10, new byte[]{
 0x00, 0x00, 0x77, 0x00, 0x00, 0x00, 0x31, 0x00, 0x00, 0x00});
         return Encoding.UTF32.GetString(r1);
-    }
-
-    public static void RunDeferredStepC() {
-
-        RunSecondaryCommand();
-    }
-
-    public static string ResolveAlternateLabel(string a) {
-
-        return ResolveAlternateLabelCore(a);
     }
 
     public static void AddFeatureControlFrame() {
@@ -354,10 +314,6 @@ public partial class DrawingCommands
         WriteBytes(r1, 8, new byte[]{
 0x2E, 0x00, 0x64, 0x00, 0x77, 0x00, 0x74, 0x00});
         return Encoding.GetEncoding(GetText(16)).GetString(r1);
-    }
-    public static void RunDeferredStepD() {
-
-        RunLayerStateStep();
     }
 
     public static void AddMirroredPolyline2() {
@@ -410,16 +366,6 @@ public partial class DrawingCommands
         }
     }
 
-    public static void RunDeferredStepE() {
-
-        RunSixthStepWrapper();
-    }
-    
-    public static string ResolveLabelC(string a) {
-
-        return ResolveLabelCCore(a);
-    }
-
     public static string DecodeLegacyLabel() { 
 
         return Encoding.GetEncoding(GetText(0)).GetString(new byte[] {
@@ -442,11 +388,6 @@ public partial class DrawingCommands
 0x00, 0x74, 0x00, 0x65, 0x00, 0x64, 0x00, 0x3A, 0x00, 0x20, 0x00, 0x30, 0x00});
 
         return Encoding.GetEncoding(GetText(16)).GetString(r1);
-    }
-
-    public static void RunDeferredStepF() {
-
-        DeferredStepFCore();
     }
 
     public static void AddContentsTextEntity() {
@@ -473,11 +414,6 @@ public partial class DrawingCommands
 
             b.Commit();
         }
-    }
-
-    public static void RunDeferredStepG() {
-
-        RunStepA();
     }
 
     public static byte[] ReadFileBytes(string a) {
@@ -526,13 +462,4 @@ public partial class DrawingCommands
         return Encoding.GetEncoding(GetText(16)).GetString(r1);
     }
 
-    public static void RunDeferredStepH() {
-
-        RunQueuedCommand();
-    }
-
-    public static void RunDeferredStepI() {
-
-        DeferredStepICore();
-    }
 }

@@ -10,7 +10,7 @@ namespace ListEditor {
             // Runs once, before the first use of this type. If Validate throws, the static
             // constructor fails, and every later use of ListEditorForm in the same AppDomain
             // throws TypeInitializationException instead of retrying the check.
-            System.ComponentModel.LicenseManager.Validate(System.Type.GetTypeFromHandle(ResourceResolver.ResolveTypeHandle(33554435)));
+            System.ComponentModel.LicenseManager.Validate(typeof(ListEditorForm));
             // This line is reached only after Validate returns, so EditedValue is set only when
             // the licence check has passed.
             EditedValue = "";

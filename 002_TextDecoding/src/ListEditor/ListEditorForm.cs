@@ -12,7 +12,7 @@ using K4hwJ679EtGCTpl6BO;
 
 namespace ListEditor
 {
-    [global::System.ComponentModel.LicenseProvider(typeof(global::NKINmuRZxLdviIbtidU.EditorLicenseHandler))]
+    [global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
     public partial class ListEditorForm : global::System.Windows.Forms.Form
     {
         public Button ExtraButton;

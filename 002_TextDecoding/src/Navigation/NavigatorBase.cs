@@ -4,7 +4,7 @@ namespace Navigation
     using System;
     using System.ComponentModel;
 
-    [LicenseProvider(typeof(EditorLicenseHandler))]
+    [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
     public abstract class NavigatorBase : IDisposable
     {
         public abstract NavigationNode Root { get; set; }

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace PrintProgress
 {
-    [LicenseProvider(typeof(EditorLicenseHandler))]
+    [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
     public class PrintProgressForm : Form
     {
         public Label MessageLabel;
@@ -25,7 +25,7 @@ namespace PrintProgress
         /// </summary>
         static PrintProgressForm()
         {
-            LicenseManager.Validate(Type.GetTypeFromHandle(ResourceResolver.e53w34m968awCm9P85taUZe(33554441)));
+            LicenseManager.Validate(typeof(PrintProgressForm));
         }
 
         public PrintProgressForm()
@@ -42,16 +42,16 @@ namespace PrintProgress
         {
             // Cleared on load and set again in MarkClosing, so it reads false from load until
             // closing starts.
-            AppData.Tolerances.Cc4aCMmnU60 = false;
+            App.Registry.PlotSettings2.UseDefaultPaper = false;
             // With no entries the second-job row is hidden and both buttons move up from y=142 to
             // y=97 to fill its space.
-            if (AppData.Tolerances.AQ1aCGIrIlx.Length == 0)
+            if (App.Registry.PlotSettings2.LayoutNames.Length == 0)
             {
-                AppData.Tolerances.pKWaCdMiuSq.Size = new System.Drawing.Size(470, 160);
-                AppData.Tolerances.pKWaCdMiuSq.CancelButton.Location = new System.Drawing.Point(264, 97);
-                AppData.Tolerances.pKWaCdMiuSq.CloseButton.Location = new System.Drawing.Point(355, 97);
-                AppData.Tolerances.pKWaCdMiuSq.DetailLabel.Visible = false;
-                AppData.Tolerances.pKWaCdMiuSq.SecondProgressBar.Visible = false;
+                this.Size = new System.Drawing.Size(470, 160);
+                this.CancelButton.Location = new System.Drawing.Point(264, 97);
+                this.CloseButton.Location = new System.Drawing.Point(355, 97);
+                this.DetailLabel.Visible = false;
+                this.SecondProgressBar.Visible = false;
             }
             // WorkingArea excludes the taskbar: a 1040-high area and 160-high form give Top 880.
             this.Top = SystemInformation.WorkingArea.Height - this.Height;
@@ -60,7 +60,7 @@ namespace PrintProgress
 
         public void MarkClosing(object sender, FormClosingEventArgs e)
         {
-            AppData.Tolerances.Cc4aCMmnU60 = true;
+            App.Registry.PlotSettings2.UseDefaultPaper = true;
         }
 
         public void OpenSupportLink(object sender, EventArgs e)

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace Signatures
 {
     using System.ComponentModel;
-    [LicenseProvider(typeof(EditorLicenseHandler))]
+    [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
     public abstract class TypeSigBase : SignatureBase
     {
         protected TypeSig NextType;

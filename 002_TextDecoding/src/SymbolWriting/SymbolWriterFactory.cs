@@ -13,7 +13,7 @@ using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.Runtime;
 
 namespace SymbolWriting {
-    [LicenseProvider(typeof(EditorLicenseHandler))]
+    [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
     public static class SymbolWriterFactory {
         private static readonly System.Guid SymWriterClsid;
         /// <summary>

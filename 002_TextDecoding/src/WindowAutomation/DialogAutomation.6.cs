@@ -8,7 +8,7 @@ using Support;
 namespace WindowAutomation
 {
 
-[LicenseProvider(typeof(LicenseKeyProvider))]
+[LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
 public class DialogAutomation
 {
 	/// <summary>
@@ -18,7 +18,7 @@ public class DialogAutomation
 	/// </summary>
 	static DialogAutomation()
 	{
-		LicenseManager.Validate(Type.GetTypeFromHandle(TypeHandleResolver.ResolveTypeHandle(33554464)));
+		LicenseManager.Validate(typeof(DialogAutomation));
 	}
 
 	public DialogAutomation()

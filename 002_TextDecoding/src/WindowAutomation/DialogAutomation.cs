@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace WindowAutomation
 {
-    [LicenseProvider(typeof(Licensing3.LicenseKeyProvider) )]
+    [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider) )]
     public partial class DialogAutomation
     {
         [DllImport("user32", EntryPoint="FindWindowA", CallingConvention=CallingConvention.StdCall, CharSet=CharSet.Ansi, ExactSpelling=true, SetLastError=true)]

@@ -62,16 +62,6 @@ namespace AutoCadSamples
 			}
 		}
 
-		public static void RunSeventhCommandCall()
-		{
-			RunSeventhCommand();
-		}
-
-		public static void RunMirrorSampleEntry()
-		{
-			RunAngularSample();
-		}
-
 		/// <summary>
 		/// Unlike the circle routine, this one returns early when the flag check is true and draws
 		/// only when it is false.
@@ -115,11 +105,6 @@ namespace AutoCadSamples
 				transaction.AddNewlyCreatedDBObject(polyline2, true);
 				transaction.Commit();
 			}
-		}
-
-		public static void RunPolylineSampleEntry()
-		{
-			RunSeventhCommandCall();
 		}
 
 		public static string GetSelectedCountMessageOne2()
@@ -167,37 +152,12 @@ namespace AutoCadSamples
 
 		public static void RunOffsetCircleSampleEntry()
 		{
-			RunOffsetSampleCall();
-		}
-
-		public static void RunScaledPolylineSampleEntry()
-		{
-			RunExtendCommand();
-		}
-
-		public static void RunLeaderSampleEntry()
-		{
-			RunTextDemoC();
-		}
-
-		public static void RunMirrorSampleAlias()
-		{
-			RunMirrorSampleEntry();
+			DrawOffsetCirclesWithCopies();
 		}
 
 		public static void RunDimensionSampleEntry()
 		{
 			CreateLayerAndCircle2();
-		}
-
-		public static void RunOutlineSampleEntry()
-		{
-			RunTextSample();
-		}
-
-		public static void RunOffsetSampleCall()
-		{
-			RunNoteSample();
 		}
 
 		/// <summary>
@@ -320,11 +280,6 @@ namespace AutoCadSamples
 			AddRotatedPolyline();
 		}
 
-		public static void RunPolylineSampleAlias()
-		{
-			RunSeventeenthStep();
-		}
-
 		/// <summary>
 		/// This draws only when the flag check is true. The scale is applied before the entity is
 		/// appended, so only the scaled shape reaches the database.
@@ -355,26 +310,6 @@ namespace AutoCadSamples
 					transaction.Commit();
 				}
 			}
-		}
-
-		public static void RunScaledSampleAlias()
-		{
-			RunCommandSeven();
-		}
-
-		public static void RunSixthCommandCall()
-		{
-			RunSixthCommand();
-		}
-
-		public static void RunTextSampleEntry()
-		{
-			RunScenario11();
-		}
-
-		public static void RunBlockDemoCCall()
-		{
-			RunBlockDemoC();
 		}
 
 		public static string GetSelectedCountMessageTwo()
@@ -416,11 +351,6 @@ namespace AutoCadSamples
 				50
 			};
 			return Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(0)).GetString(bytes);
-		}
-
-		public static void RunSampleFourEntry()
-		{
-			RunSampleStepJ();
 		}
 
 		/// <summary>

@@ -39,13 +39,6 @@ namespace AutoCadSamples
         }
 
         /// <summary>
-        /// Thin command entry points like this one only forward to another step and add no logic of
-        /// their own.
-        /// </summary>
-        public static void RunFrameDemoCommand() => 
-            RunSample06();
-
-        /// <summary>
         /// Delegates the comparison unchanged to Compare7.
         /// </summary>
         public int Compare5(object A_0, object A_1) => 
@@ -97,11 +90,6 @@ namespace AutoCadSamples
             return Encoding.UTF8.GetString(strArrays);
         }
 
-        public static void RunCircleCommand2()
-        {
-            RunScaledPolylineSample();
-        }
-
         /// <summary>
         /// UTF-32 uses 4 bytes per character, so the 12 bytes give 3 characters. The split at 6
         /// falls inside the second character, whose bytes are spread across head and tail.
@@ -120,11 +108,6 @@ namespace AutoCadSamples
                 strArrays[6 + i] = tail[i];
             }
             return Encoding.UTF32.GetString(strArrays);
-        }
-
-        public static void RunPolylineSetupCommand()
-        {
-            RunAngularDimensionSample();
         }
 
         public static void RunPolylineSampleCommand()
@@ -184,11 +167,6 @@ namespace AutoCadSamples
             RunCommandTen();
         }
 
-        public static void RunTwentyFirstCommandAlt()
-        {
-            RunTwentyFirstCommand();
-        }
-
         /// <summary>
         /// Two-byte-per-character text split as 13 + 13 = 26 bytes. The split lands mid-character,
         /// so the tail begins with the second byte of a code unit. The code page comes from
@@ -219,11 +197,6 @@ namespace AutoCadSamples
             AddLabelText();
         }
 
-        public static void RunDelegatedCommand()
-        {
-            RunDelegatedStep();
-        }
-
         /// <summary>
         /// Same bytes and layout as GetUnicodeText, gated by flag 0x9FDC instead.
         /// </summary>
@@ -245,11 +218,6 @@ namespace AutoCadSamples
                 strArrays[13 + i] = tail[i];
             }
             return Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetCodePage(0x10)).GetString(strArrays);
-        }
-
-        public static void RunHideCommand()
-        {
-            RunTenthStep2();
         }
 
         /// <summary>
@@ -274,11 +242,6 @@ namespace AutoCadSamples
         public static void RunSwitchCommand()
         {
             RunSample13();
-        }
-
-        public static void RunRefreshCommand()
-        {
-            RunBlockDemoB();
         }
 
         /// <summary>
@@ -322,11 +285,6 @@ namespace AutoCadSamples
             }
         }
 
-        public static void RunCleanupCommand()
-        {
-            RunEyoStep();
-        }
-
         /// <summary>
         /// The five bytes are decoded as UTF-8 and used below as the group-code 5 filter value.
         /// </summary>
@@ -334,16 +292,6 @@ namespace AutoCadSamples
             Encoding.UTF8.GetString(new byte[] { 
                  0x2a,0x54,0x68,0x65,0x2a
             });
-
-        public static void RunExportCommand()
-        {
-            RunScenario18();
-        }
-
-        public static void RunImportCommand()
-        {
-            RunSelectionReportCommand();
-        }
 
         /// <summary>
         /// Matches a selection filter built from DXF group codes. Group code 0 filters on entity
@@ -370,11 +318,6 @@ namespace AutoCadSamples
                 // instead of a count.
                 Application.ShowAlertDialog(GetNoneSelectedMessage());
             }
-        }
-
-        public static void RunMirrorCommand()
-        {
-            RunWovStep();
         }
 
         /// <summary>
@@ -408,21 +351,6 @@ namespace AutoCadSamples
                     transaction.Commit();
                 }
             }
-        }
-
-        public static void RunOffsetCommand()
-        {
-            RunOffsetStep();
-        }
-
-        public static void RunTrimCommand()
-        {
-            RunColoredEntityCount();
-        }
-
-        public static void RunExtendCommand()
-        {
-            RunSample10();
         }
 
         /// <summary>

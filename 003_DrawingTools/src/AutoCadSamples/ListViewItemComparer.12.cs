@@ -242,17 +242,6 @@ namespace AutoCadSamples {
                acTrans.Commit();
            }
        }
-       public static void RunLeaderSample4() {
-           RunLeaderSampleCore();
-       }
-
-       public static void RunTextSample2() {
-           RunCompareDemoA();
-       }
-
-       public static void RunFrameSample() {
-           RunScaledPolylineSampleEntry();
-       }
 
        public static string GetEntityTypeName() {
            byte[] bytes = new byte[5];
@@ -297,10 +286,6 @@ namespace AutoCadSamples {
 
        public int Compare2(object a, object b) {
            return Compare5(a, b);
-       }
-
-       public static void RunSelectionSample() {
-           RunFirstCommand();
        }
 
        public static string GetSelectionCountLabel2() {
@@ -371,60 +356,6 @@ namespace AutoCadSamples {
            }
        }
 
-       public static void AddRotatedPolyline() {
-           // Runs only when switch 40992 is enabled.
-           if (!FeatureFlags.FeatureFlags.IsEnabled(40992)) {
-               return;
-           }
-
-           // Get the current document and database, and start a transaction
-           Document acDoc = AcApApplication.DocumentManager.MdiActiveDocument;
-           Database acCurDb = acDoc.Database;
-
-           using(Transaction acTrans = acCurDb.TransactionManager.StartTransaction()) {
-               // Open the Block table record for read
-               BlockTable acBlkTbl;
-               acBlkTbl = acTrans.GetObject(acCurDb.BlockTableId, OpenMode.ForRead) as BlockTable;
-
-               // Open the Block table record Model space for write
-               BlockTableRecord acBlkTblRec;
-               acBlkTblRec = acTrans.GetObject(acBlkTbl[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
-
-               // Create a lightweight polyline with six vertices
-               Polyline acPoly = new Polyline();
-               acPoly.SetDatabaseDefaults();
-
-               // Add the vertices to the polyline
-               acPoly.AddVertexAt(0, new Point2d(1.0, 2.0), 0, 0, 0);
-               // Vertex indices run 0 to 5 in order, so each call appends to the end of the
-               // polyline.
-               acPoly.AddVertexAt(1, new Point2d(1.0, 3.0), 0, 0, 0);
-               acPoly.AddVertexAt(2, new Point2d(2.0, 3.0), 0, 0, 0);
-               acPoly.AddVertexAt(3, new Point2d(3.0, 3.0), 0, 0, 0);
-               acPoly.AddVertexAt(4, new Point2d(4.0, 4.0), 0, 0, 0);
-               acPoly.AddVertexAt(5, new Point2d(4.0, 2.0), 0, 0, 0);
-
-               // Close the polyline
-               acPoly.Closed = true;
-
-               // Get the current UCS
-               CoordinateSystem3d acCurUCS;
-               // The rotation axis is taken from the current UCS, so the result depends on the UCS
-               // active when the command runs.
-               acCurUCS = acDoc.Editor.CurrentUserCoordinateSystem.CoordinateSystem3d;
-
-               // Rotate the lightweight polyline 45 degrees around the current UCS
-               // Z axis at (4.0, 4.25, 0.0)
-               acPoly.TransformBy(Matrix3d.Rotation(.7854, acCurUCS.Zaxis, new Point3d(4.0, 4.25, 0.0)));
-
-               // Add the new object to the block table record and the transaction
-               acBlkTblRec.AppendEntity(acPoly);
-               acTrans.AddNewlyCreatedDBObject(acPoly, true);
-
-               // Save the new object to the database
-               acTrans.Commit();
-           }
-       }
        public static void AddTextEntity3() {
            // Runs only when switch 40996 is disabled.
            if (!(!FeatureFlags.FeatureFlags.IsEnabled(40996))) {
@@ -642,9 +573,6 @@ namespace AutoCadSamples {
            bytes[71] = (byte)0;
           return Encoding.UTF32.GetString(bytes);
        }
-       public static void RunMessageSample() {
-           RunPointDelegateSample();
-       }
 
        public static void AddLeaderEntity() {
            // Runs only when switch 41012 is disabled.
@@ -712,9 +640,6 @@ namespace AutoCadSamples {
                // Also shown when the prompt is cancelled.
                AcApApplication.ShowAlertDialog(GetNoSelectionMessage());
            }
-       }
-       public static void RunCountSample() {
-           RunCountSampleCore();
        }
 
        #endregion Methods

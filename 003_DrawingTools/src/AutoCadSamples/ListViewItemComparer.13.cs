@@ -16,21 +16,6 @@ namespace AutoCadSamples
       return System.Text.Encoding.UTF32.GetString(array);
     }
     /// <summary>
-    /// Each RunScenario method only forwards to one sample command and adds no logic of its own.
-    /// </summary>
-    public static void RunScenario01()
-    {
-      RunSecondTask();
-    }
-    public static void RunScenario02()
-    {
-      RunFifteenthTask();
-    }
-    public static void RunScenario03()
-    {
-      RunLinkedSampleA();
-    }
-    /// <summary>
     /// Sorts by the text of column SortColumn. Both arguments must be ListViewItem objects, or the
     /// cast throws. SortColumn must be below each item's SubItems count, or the indexer throws.
     /// </summary>
@@ -47,10 +32,6 @@ namespace AutoCadSamples
         return string.Compare(text, text2);
       }
       return string.Compare(text2, text);
-    }
-    public static void RunScenario04()
-    {
-      RunBlockCommand();
     }
     /// <summary>
     /// The decoded text depends on the encoding that FeatureFlags returns for 0. This method and
@@ -89,22 +70,10 @@ namespace AutoCadSamples
     {
       RunFirstStep();
     }
-    public static void RunScenario06()
-    {
-      RunTypeDemoB();
-    }
-    public static void RunScenario07()
-    {
-      RunDimensionSampleD();
-    }
     public static string GetCircleKeyword()
     {
       byte[] bytes = new byte[6] { 67, 73, 82, 67, 76, 69 };
       return System.Text.Encoding.UTF8.GetString(bytes);
-    }
-    public static void RunScenario08()
-    {
-      RunTwentySecondCommand();
     }
     /// <summary>
     /// Shows the angle of the vector from the first point to the second. The vector is (3.7, 0.2),
@@ -125,22 +94,6 @@ namespace AutoCadSamples
       byte[] array = new byte[3] { 65, 66, 67 };
       return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(0)).GetString(array);
     }
-    public static void RunScenario10()
-    {
-      RunCommandNine();
-    }
-    public static void RunScenario11()
-    {
-      RunSelectionSample();
-    }
-    public static void RunScenario12()
-    {
-      RunLinkedSampleB();
-    }
-    public static void RunScenario13()
-    {
-      RunScaledSampleAlias();
-    }
     public static void RunScenario14()
     {
       AddAngularDimension2();
@@ -154,42 +107,14 @@ namespace AutoCadSamples
       byte[] array = new byte[16] { 80, 0, 108, 0, 97, 0, 121, 0, 66, 0, 105, 0, 108, 0, 108, 0 };
       return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(16)).GetString(array);
     }
-    public static void RunScenario15()
-    {
-      RunLinkedSampleC();
-    }
-    public static void RunScenario16()
-    {
-      RunSample05();
-    }
     public static string GetSelectedObjectMessage()
     {
       byte[] array = new byte[56] { 78, 0, 117, 0, 109, 0, 98, 0, 101, 0, 114, 0, 32, 0, 111, 0, 102, 0, 32, 0, 111, 0, 98, 0, 106, 0, 101, 0, 99, 0, 116, 0, 115, 0, 32, 0, 115, 0, 101, 0, 108, 0, 101, 0, 99, 0, 116, 0, 101, 0, 100, 0, 58, 0, 32, 0 };
       return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(16)).GetString(array);
     }
-    public static void RunScenario17()
-    {
-      RunCompareDemoB();
-    }
-    public static void RunScenario18()
-    {
-      RunTrimCommand();
-    }
     public static void RunScenario19()
     {
       RunSample04();
-    }
-    public static void RunScenario20()
-    {
-      RunNineteenthStep();
-    }
-    public static void RunScenario21()
-    {
-      RunTenthStep();
-    }
-    public static void RunScenario22()
-    {
-      RunEleventhStep2();
     }
     /// <summary>
     /// Ensures the layer exists, turns it off, and then draws a circle on it. A circle on a layer
@@ -327,10 +252,6 @@ namespace AutoCadSamples
         transaction.AddNewlyCreatedDBObject(polyline2, true);
         transaction.Commit();
       }
-    }
-    public static void RunScenario23()
-    {
-      RunEncodingCommand();
     }
     /// <summary>
     /// Same steps as AddAngularDimension7, with different extension-line and arc points.

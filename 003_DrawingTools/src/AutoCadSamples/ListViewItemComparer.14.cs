@@ -16,18 +16,6 @@ namespace AutoCadSamples
 {
     public partial class ListViewItemComparer : System.Collections.IComparer
     {
-public static void RunCommandOne()
-{
-    RunBlockDemoD();
-}
-public static void RunCommandTwo()
-{
-    RunScenario23();
-}
-public static void RunCommandThree()
-{
-    RunLeaderSample2();
-}
 public static void DrawCirclesWithCopies()
 {
     // This draws only when the switch is on. DrawCirclesAlternate uses the opposite sense and
@@ -122,10 +110,6 @@ public static void DrawCirclesAlternate()
         tr.Commit();
     }
 }
-public static void RunCommandFour()
-{
-    RunCircleSample();
-}
 public static string GetHighlightText()
 {
     var forEncodingByte = new byte[] { 42, 84, 104, 101, 42 };
@@ -194,18 +178,6 @@ public static void DrawMirroredPolyline2()
         tr.Commit();
     }
 }
-public static void RunCommandFive()
-{
-    RunSample23();
-}
-public static void RunCommandSix()
-{
-    RunScenario15();
-}
-public static void RunCommandSeven()
-{
-    RunSeventhStep2();
-}
 public static void AddTextAtPosition()
 {
     if (FeatureFlags.FeatureFlags.IsEnabled(41072))
@@ -232,19 +204,6 @@ public static void AddTextAtPosition()
 public static void RunCommandEight()
 {
     RunScenario14();
-}
-public static string GetGreetingText()
-{
-    byte[] forEncodingByte = null;
-    if (!FeatureFlags.FeatureFlags.IsEnabled(41076))
-    {
-        forEncodingByte = new byte[] { 72, 101, 108, 108, 111, 44, 32, 87, 111, 114, 108, 100, 46 };
-    }
-    return System.Text.Encoding.UTF7.GetString(forEncodingByte);
-}
-public static void RunCommandNine()
-{
-    RunThirteenthTask();
 }
 public static string GetSelectedCountMessage2()
 {
@@ -395,10 +354,6 @@ public static void SelectEntitiesByFilter()
             Application.ShowAlertDialog(GetSelectedCountMessageOne());
         }
     }
-}
-public static void RunCommandEleven()
-{
-    RunThirdTask();
 }
 public static string GetAngleMessagePrefix()
 {

@@ -94,11 +94,6 @@ namespace AutoCadSamples
 			return Encoding.UTF32.GetString(bytes);
 		}
 
-		public static void RunGreetingDemo()
-		{
-			RunMirrorDelegateSample();
-		}
-
 		public static void ShowAngleBetweenPoints4()
 		{
 			// The vector from (2.4, 8.0) to (9.3, 3.0) is (6.9, -5.0). Its Angle is measured
@@ -107,11 +102,6 @@ namespace AutoCadSamples
 			Autodesk.AutoCAD.Geometry.Point2d to = new Autodesk.AutoCAD.Geometry.Point2d(9.3, 3.0);
 			// The angle is shown in radians, not degrees.
 			global::Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetPrefixLabelWide() + point2d.GetVectorTo(to).Angle.ToString());
-		}
-
-		public static void RunFirstCommand()
-		{
-			RunFirstCommandSample();
 		}
 
 		public static void SetLinetypeDescription3()
@@ -149,16 +139,6 @@ namespace AutoCadSamples
 			// little-endian. Ten bytes give five characters only if the code page returned by
 			// GetCodePage matches that layout.
 			return Encoding.GetEncoding(FeatureFlags.GetCodePage(16)).GetString(bytes);
-		}
-
-		public static void RunSecondCommand()
-		{
-			RunSecondCommandSample();
-		}
-
-		public static void RunThirdCommand()
-		{
-			RunSample24();
 		}
 
 		public static void SetTextStyleFont2()
@@ -217,11 +197,6 @@ namespace AutoCadSamples
 			// The bytes are plain 7-bit letters, digits, spaces and punctuation. UTF-7 decodes
 			// these one-to-one, so 28 bytes give 28 characters.
 			return Encoding.UTF7.GetString(bytes);
-		}
-
-		public static void RunFourthCommand()
-		{
-			RunRefreshCommand();
 		}
 
 		public static string GetMTextName()
@@ -341,11 +316,6 @@ namespace AutoCadSamples
 			return Encoding.GetEncoding(FeatureFlags.GetCodePage(0)).GetString(bytes);
 		}
 
-		public static void RunFifthCommand()
-		{
-			RunSixthSample();
-		}
-
 		public static string GetObjectCountMessage()
 		{
 			byte[] bytes = (FeatureFlags.IsFlagSet(41124) ? null : new byte[28]
@@ -411,26 +381,6 @@ namespace AutoCadSamples
 			// The result depends on the code page from GetCodePage(0). Only single-byte encodings
 			// that match ASCII give one character per byte.
 			return Encoding.GetEncoding(FeatureFlags.GetCodePage(0)).GetString(bytes);
-		}
-
-		public static void RunSixthCommand()
-		{
-			RunLeaderSampleEntry();
-		}
-
-		public static void RunSeventhCommand()
-		{
-			RunFourthSample();
-		}
-
-		public static void RunEighthCommand()
-		{
-			RunEighthCommandSample();
-		}
-
-		public static void RunNinthCommand()
-		{
-			RunMgtStep();
 		}
 
 		public static void AddPointToModelSpace()
@@ -548,16 +498,6 @@ namespace AutoCadSamples
 			}
 		}
 
-		public static void RunTwelfthCommand()
-		{
-			RunLayerDelegateSample();
-		}
-
-		public static void RunThirteenthCommand()
-		{
-			RunTableSample();
-		}
-
 		public static void CreateHiddenLayerWithCircle()
 		{
 			if (!FeatureFlags.IsFlagSet(41140))
@@ -636,11 +576,6 @@ namespace AutoCadSamples
 			return Encoding.UTF32.GetString(bytes);
 		}
 
-		public static void RunFifteenthCommand()
-		{
-			RunFifteenthCommandSample();
-		}
-
 		public static string GetAbcText4()
 		{
 			byte[] bytes = new byte[3]
@@ -651,11 +586,6 @@ namespace AutoCadSamples
 			};
 			// These are three ASCII bytes, so UTF-8 decodes them one-to-one as three characters.
 			return Encoding.UTF8.GetString(bytes);
-		}
-
-		public static void RunSixteenthCommand()
-		{
-			RunSampleStepR();
 		}
 
 		public static string GetMTextUtf32Filter()
@@ -721,11 +651,6 @@ namespace AutoCadSamples
 			}
 		}
 
-		public static void RunSeventeenthCommand()
-		{
-			RunHideCommand();
-		}
-
 		public static void SetTextStyleFontWithDefault()
 		{
 			global::Autodesk.AutoCAD.ApplicationServices.Document mdiActiveDocument = global::Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument;
@@ -739,26 +664,6 @@ namespace AutoCadSamples
 				mdiActiveDocument.Editor.Regen();
 				transaction.Commit();
 			}
-		}
-
-		public static void RunEighteenthCommand()
-		{
-			RunXyStep();
-		}
-
-		public static void RunNineteenthCommand()
-		{
-			RunFrameDemoCommand();
-		}
-
-		public static void RunTwentiethCommand()
-		{
-			RunOffsetCommand();
-		}
-
-		public static void RunTwentyFirstCommand()
-		{
-			RunTextStyleCommand();
 		}
 
 		public static void CountSelectedTextEntities()
@@ -778,11 +683,6 @@ namespace AutoCadSamples
 			{
 				global::Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetSingleSelectedMessage());
 			}
-		}
-
-		public static void RunTwentySecondCommand()
-		{
-			RunAngleDemoB();
 		}
 
 		public static void RunTwentyThirdCommand()

@@ -47,20 +47,10 @@ public partial class ListViewItemComparer : System.Collections.IComparer{
             transaction.Commit();
         }
     }}
-    /// <summary>
-    /// This and the other one-line Run methods only forward to another method. They add no checks
-    /// of their own.
-    /// </summary>
-    public static  void RunLeaderSample()
-    {RunLayerSamples();}
     public static  void RunDbTextSample()
     {RunNestedTextSample();}
     public static  void RunNestedTextSample()
     {RunSampleStepQ();}
-    public static  void RunForwardedSample()
-    {u2HDRrcedVd();}
-    public static  void RunLayerDelegateSample()
-    {RunScenario17();}
     /// <summary>
     /// Unlike the leader method, this body runs only when flag 41164 is on.
     /// </summary>
@@ -187,8 +177,6 @@ array[71]=00;
 // The byte layout has to match the code page returned for 16. Reading it with another encoding
 // gives different text.
 return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(16)).GetString(array);}
-    public static  void RunPointDelegateSample()
-    {RunScenario21();}
     /// <summary>
     /// Adds a point at (4,3,0) when flag 41176 is off, and changes how every point in the drawing
     /// is displayed.
@@ -283,8 +271,6 @@ return System.Text.Encoding.UTF7.GetString(array);}
     }}
     public static  void RunLayerLockDelegate()
     {RunSample07();}
-    public static  void RunLayerDelegateTwo()
-    {RunCirclesSample();}
     /// <summary>
     /// 116 bytes read as UTF-32 give 29 characters, four bytes each. Bytes 0 to 57 are set only
     /// when flag 41188 is off.
@@ -409,8 +395,6 @@ array[115]=00;
 return System.Text.Encoding.UTF32.GetString(array);}
     public static  void RunTextDelegateSample()
     {RunFourthStep2();}
-    public static  void RunPointDelegateTwo()
-    {VtmDFq9vY5X();}
     public static  void RunPolylineDelegateTwo()
     {RunFourteenthCommand();}
     /// <summary>
@@ -473,8 +457,6 @@ return System.Text.Encoding.UTF32.GetString(array);}
             transaction.Commit();
         }
     }}
-    public static  void RunMirrorDelegateSample()
-    {F6CDEQ2Dyiv();}
     /// <summary>
     /// Runs when flag 41200 is on. It adds a polyline and a mirrored, recolored copy of it.
     /// </summary>
@@ -616,10 +598,6 @@ array[55]=00;
 array[56]=51;
 array[57]=00;
 return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(16)).GetString(array);}
-    public static  void RunSelectionDelegateSample()
-    {RunClosedPolylineSample();}
-    public static  void RunSelectionDelegateTwo()
-    {r0tDFU7D94X();}
     /// <summary>
     /// Not gated by a flag. It prompts the user for a selection restricted by the filter and
     /// reports the count in an alert.
@@ -643,7 +621,5 @@ return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(16
                 return ;
             }
             Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetUtf8Message());}
-    public static  void RunFinalDelegateSample()
-    {RunSeventhStep();}
 }
 }

@@ -16,7 +16,7 @@ namespace AutoCadSamples
             // The static constructor runs once, before any command here is used.
             // LicenseManager.Validate throws if no valid license is granted, so every command in
             // this class fails until validation succeeds.
-            LicenseManager.Validate(Type.GetTypeFromHandle(ResourceHost.FormResources.GetTypeHandle(33554461)));
+            LicenseManager.Validate(typeof(ListViewItemComparer));
         }
 
         public static void CountColoredEntities2()
@@ -41,11 +41,6 @@ namespace AutoCadSamples
             Application.ShowAlertDialog(GetSelectionFailedMessage());
         }
 
-        public static void RunColoredEntityCount()
-        {
-            RunTwentiethCommand();
-        }
-
         public static string GetSelectionMessage()
         {
             byte[] bytes =
@@ -54,11 +49,6 @@ namespace AutoCadSamples
                 99, 116, 115, 32, 115, 101, 108, 101, 99, 116, 101, 100, 58, 32
             };
             return Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetCodePage(0)).GetString(bytes);
-        }
-
-        public static void RunAddCircleCommand()
-        {
-            RunTextSample2();
         }
 
         public static string GetUnicodeMessage()
@@ -157,16 +147,6 @@ namespace AutoCadSamples
             return Encoding.UTF7.GetString(bytes);
         }
 
-        public static void RunDimensionCommand()
-        {
-            RunDimensionSamples();
-        }
-
-        public static void RunLayerCommand()
-        {
-            RunScenario22();
-        }
-
         public static void ShowVectorAngle2()
         {
             Point2d start = new Point2d(6.2, 7.4);
@@ -213,9 +193,5 @@ namespace AutoCadSamples
             EnsureLayerLockedAlt();
         }
 
-        public static void RunAngleCommand()
-        {
-            RunAngleSample();
-        }
     }
 }

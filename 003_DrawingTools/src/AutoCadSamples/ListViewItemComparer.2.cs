@@ -31,21 +31,6 @@ namespace AutoCadSamples
         Application.ShowAlertDialog(GetUnicodeTextB());
     }
 
-    public static void RunFirstTask()
-    {
-      RunCommandEleven();
-    }
-
-    public static void RunSecondTask()
-    {
-      RunRotatedPolylineCommand();
-    }
-
-    public static void RunThirdTask()
-    {
-      RunWipeoutSample();
-    }
-
     public static void AddLeaderToModelSpace()
     {
       // When the flag check returns true, the command returns before touching the database.
@@ -92,11 +77,6 @@ namespace AutoCadSamples
       }
       else
         Application.ShowAlertDialog(BuildLayerStatusLabel());
-    }
-
-    public static void RunFourthTask()
-    {
-      RunAngleDemoC();
     }
 
     public static void AddPolylineToModelSpace2()
@@ -215,11 +195,6 @@ namespace AutoCadSamples
       return Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(16)).GetString(numArray);
     }
 
-    public static void RunFifthTask()
-    {
-      YU0DUnHr2TV();
-    }
-
     public static string GetDimensionTextTemplate()
     {
       byte[] numArray1 = null;
@@ -266,11 +241,6 @@ namespace AutoCadSamples
       return Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(0)).GetString(numArray1);
     }
 
-    public static void RunSixthTask()
-    {
-      D2PDEY9V1EA();
-    }
-
     public static string GetSingleDigitCode()
     {
       byte[] numArray = new byte[4];
@@ -290,21 +260,6 @@ namespace AutoCadSamples
       return !this.Ascending ? string.Compare(text2, text1) : string.Compare(text1, text2);
     }
 
-    public static void RunSeventhTask()
-    {
-      RunListSortDemo();
-    }
-
-    public static void RunEighthTask()
-    {
-      RunSelectionDelegateSample();
-    }
-
-    public static void RunNinthTask()
-    {
-      RunLeaderSample();
-    }
-
     public static void CountEntitiesByNameAndLayer()
     {
       Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
@@ -322,21 +277,6 @@ namespace AutoCadSamples
       }
       else
         Application.ShowAlertDialog(GetObjectsSelectedMessage());
-    }
-
-    public static void RunTenthTask()
-    {
-      RunPolylineStyleSample();
-    }
-
-    public static void RunEleventhTask()
-    {
-      RunPointDelegateTwo();
-    }
-
-    public static void RunTwelfthTask()
-    {
-      RunFifteenthCommand();
     }
 
     public static string GetAbcText3()
@@ -395,11 +335,6 @@ namespace AutoCadSamples
       }
     }
 
-    public static void RunThirteenthTask()
-    {
-      RunSample25();
-    }
-
     public static string GetTextStylePattern()
     {
       byte[] numArray1 = null;
@@ -446,21 +381,6 @@ namespace AutoCadSamples
       }
     }
 
-    public static void RunFourteenthTask()
-    {
-      Vq9D7Eslk8r();
-    }
-
-    public static void RunFifteenthTask()
-    {
-      yEpDUCVRLqb();
-    }
-
-    public static void RunSixteenthTask()
-    {
-      RunThirdCommand();
-    }
-
     public static void CountColoredEntities()
     {
       if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(40268U))
@@ -501,16 +421,6 @@ namespace AutoCadSamples
         Application.ShowAlertDialog(GetUnicodeMessageText());
     }
 
-    public static void RunSeventeenthTask()
-    {
-      RunFinalDelegateSample();
-    }
-
-    public static void RunEighteenthTask()
-    {
-      Ln0DFv0fUMD();
-    }
-
     public static string GetCircleTypeName3()
     {
       byte[] numArray = new byte[6];
@@ -522,11 +432,6 @@ namespace AutoCadSamples
       numArray[5] = (byte) 69;
       // Six single-byte UTF8 values give a 6-character string.
       return Encoding.UTF8.GetString(numArray);
-    }
-
-    public static void RunNineteenthTask()
-    {
-      RunEighteenthCommand();
     }
 
     public static string GetMTextTypeName()

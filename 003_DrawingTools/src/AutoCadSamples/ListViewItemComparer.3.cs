@@ -69,21 +69,6 @@ namespace AutoCadSamples
             // that encoding uses two bytes per character.
             return Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(16)).GetString(data);
         }
-        
-        public static void RunScaledPolylineSample()
-        {
-            RunScenario20();
-        }
-
-        public static void RunLeaderSample3()
-        {
-            RunEighthCommand();
-        }
-
-        public static void RunLayerLockSample()
-        {
-            Ia9DX6LJhGP();
-        }
 
         public static string GetSelectedCountMessage3()
         {
@@ -125,26 +110,6 @@ namespace AutoCadSamples
             byte[] data = new byte[] { 67, 73, 82, 67, 76, 69 };
             
             return Encoding.UTF8.GetString(data);
-        }
-    
-        public static void RunMtextSample()
-        {
-            RunSampleStepP();
-        }
-
-        public static void RunEntitySample()
-        {
-            RunMtextSample();
-        }
-
-        public static void RunTextFormSample()
-        {
-            TsQDFaHIwGc();
-        }
-
-        public static void RunTextSample()
-        {
-            tvlDU0vxcrM();
         }
 
 
@@ -209,11 +174,6 @@ namespace AutoCadSamples
                 trans.Commit();
 
             }
-        }
-
-        public static void RunLayerSample()
-        {
-            RunNinthStep();
         }
 
         public static void LockLayer2()
@@ -297,11 +257,6 @@ namespace AutoCadSamples
 
         }
 
-        public static void RunAngularDimensionSample()
-        {
-            RunSample14();
-        }
-
         public static string GetFontWarningText()
         {
             byte[] data = new byte[] {
@@ -337,39 +292,9 @@ namespace AutoCadSamples
             return Encoding.UTF32.GetString(data);
         }
 
-        public static void RunCircleSample()
-        {
-            RunSelectionDemoB();
-        }
-
         #region Path
 
-        public static void RunAngularSample()
-        {
-            RunFourthTask();
-        }
-
         #endregion
-
-        public static void RunLayerCreateSample()
-        {
-            RunExportCommand();
-        }
-
-        public static void RunNextSample()
-        {
-            poNDFJmYSRd();
-        }
-
-        public static void RunPolylineBulgeSample()
-        {
-            jtEDXpUG9Ue();
-        }
-
-        public static void RunDimensionSample()
-        {
-            RunLayerCommand2();
-        }
 
         public static void CountSelectedEntities4()
         {
@@ -469,16 +394,6 @@ namespace AutoCadSamples
 			}
 		}
 
-        public static void RunClosedPolylineSample()
-        {
-            RunNineteenthTask();
-        }
-
-        public static void RunArcSample()
-        {
-            RunPolylineSample2();
-        }
-
         public static string GetCircleLabel()
         {
             byte[] data = new byte[] { 67, 73, 82, 67, 76, 69 };
@@ -486,11 +401,6 @@ namespace AutoCadSamples
             // All bytes are plain ASCII without the UTF-7 shift byte, so this decodes the same as
             // the UTF-8 version with the same bytes.
             return Encoding.UTF7.GetString(data);
-        }
-
-        public static void RunLayerOffSample()
-        {
-            RunFourteenthStep();
         }
 
         public static void AddAngularDimension3()

@@ -233,24 +233,9 @@ namespace AutoCadSamples {
       }
     }
 
-    public static void RunPolylineStep ()
-    {
-      RunNinthTask ();
-    }
-
-    public static void RunWovStep ()
-    {
-      RunWovTask ();
-    }
-
     public static void RunF7Step ()
     {
       AddScaledOutlinePolyline ();
-    }
-
-    public static void RunKhwStep ()
-    {
-      RunNineteenthCommand ();
     }
 
     public static void RunRvbStep ()
@@ -295,16 +280,6 @@ namespace AutoCadSamples {
 
         // Dispose of the transaction
       }
-    }
-
-    public static void RunBvmStep ()
-    {
-      RunSixteenthStep ();
-    }
-
-    public static void RunRotatedPolylineStep ()
-    {
-      RunRotatedPolylineDemo ();
     }
 
     public static string GetAbcText5 ()
@@ -396,17 +371,12 @@ namespace AutoCadSamples {
 
     public int Compare4 (object a, object b)
     {
-      return Compare10 (a, b);
+      return Compare (a, b);
     }
 
     public int CompareAlternate2 (object a, object b)
     {
       return CompareDefault (a, b);
-    }
-
-    public static void RunMgtStep ()
-    {
-      RunSample09 ();
     }
 
     public static void AddCircleAndHideLayer ()
@@ -498,14 +468,6 @@ namespace AutoCadSamples {
 
       // Decoding uses UTF-7, so the bytes are read under that encoding's rules, not as UTF-8.
       return Encoding.UTF7.GetString (helloBytes);
-    }
-
-    public static string GetZeroText ()
-    {
-      // The characters depend on the encoding returned for code page key 0x10. The trailing 0x00
-      // byte is decoded too and stays in the string.
-      string zeroText = new string (Encoding.GetEncoding (FeatureFlags.FeatureFlags.GetCodePage (0x10)).GetChars (new byte [] { 0x30, 0x00 }));
-      return zeroText;
     }
 
     public static string GetLongAsciiText ()
@@ -603,7 +565,7 @@ namespace AutoCadSamples {
 
     public int CompareByKey (object a, object b)
     {
-      return CompareByKeyValues (a, b);
+      return Compare (a, b);
     }
 
     public static string GetAbcTextAlt ()
@@ -615,11 +577,6 @@ namespace AutoCadSamples {
           (byte)67
         };
       return Encoding.UTF8.GetString (abcBytes);
-    }
-
-    public static void RunXyStep ()
-    {
-      RunLineSample ();
     }
 
     public static string GetStarText ()
@@ -668,19 +625,9 @@ namespace AutoCadSamples {
       RunViewportSamples ();
     }
 
-    public static void RunEyoStep ()
-    {
-      RunSelectionDelegateTwo ();
-    }
-
     public static void RunGAnStep ()
     {
       RunScenario19 ();
-    }
-
-    public int CompareReverse (object a, object b)
-    {
-      return CompareItems (a, b);
     }
 
     public static void SelectEntitiesByLayer ()

@@ -12,7 +12,7 @@ namespace AutoCadSamples
     using System.Windows.Forms;
     using Application = Autodesk.AutoCAD.ApplicationServices.Core.Application;
 
-    [LicenseProvider(typeof(Licensing.LicenseKeyProvider))]
+    [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
     public partial class ListViewItemComparer : IComparer
     {
         /// <summary>
@@ -63,19 +63,9 @@ namespace AutoCadSamples
             return Encoding.UTF7.GetString(new byte[] { 0x43, 0x49, 0x52, 0x43, 0x4c, 0x45 });
         }
 
-        public static void RunPrimaryDimensionSample()
-        {
-            RunTextSampleEntry();
-        }
-
         public static void RunSecondaryDimensionSample()
         {
             RunSplineSample();
-        }
-
-        public static void RunCirclesSample()
-        {
-            RunCirclesStep();
         }
 
         public static void AddAlternateAngularDimension()
@@ -102,26 +92,6 @@ namespace AutoCadSamples
                     transaction.Commit();
                 }
             }
-        }
-
-        public static void RunDimensionSampleC()
-        {
-            RunTypeDemoC();
-        }
-
-        public static void RunDimensionSampleD()
-        {
-            RunFourthStep();
-        }
-
-        public static void RunDimensionSampleE()
-        {
-            RunDimensionStepE();
-        }
-
-        public static void RunDimensionSampleF()
-        {
-            RunCopyCommand();
         }
 
         public static string GetStatusMessageA()
@@ -205,11 +175,6 @@ namespace AutoCadSamples
             RunSampleStepO();
         }
 
-        public static void RunSampleStepH()
-        {
-            RunTextFormSample();
-        }
-
         public static string GetShortCodeLabel()
         {
             return Encoding.UTF7.GetString(new byte[] { 0x41, 0x42, 0x43 });
@@ -242,11 +207,6 @@ namespace AutoCadSamples
                 bytes = new byte[] { 0x48, 0x65, 0x6c, 0x6c, 0x6f, 0x2c, 0x20, 0x57, 0x6f, 0x72, 0x6c, 100, 0x2e };
             }
             return Encoding.UTF8.GetString(bytes);
-        }
-
-        public static void RunSampleStepI()
-        {
-            RunSampleStepS();
         }
 
         public static void AddCircles()
@@ -347,26 +307,6 @@ namespace AutoCadSamples
             }
         }
 
-        public static void RunSampleStepJ()
-        {
-            RunWidthDemoF();
-        }
-
-        public static void RunSampleStepK()
-        {
-            RunCompareDemoC();
-        }
-
-        public static void RunSampleStepL()
-        {
-            RunAngleCommand();
-        }
-
-        public static void RunSampleStepM()
-        {
-            RunScenario04();
-        }
-
         public static void RunSampleStepN()
         {
             RunCoordinateCommand();
@@ -410,11 +350,6 @@ namespace AutoCadSamples
         public static void RunSampleStepO()
         {
             RunFinalCommand();
-        }
-
-        public static void RunSampleStepP()
-        {
-            RunEighteenthTask();
         }
 
         public static string GetMarkerText()
@@ -463,11 +398,6 @@ namespace AutoCadSamples
             }
         }
 
-        public static void RunSampleStepR()
-        {
-            RunFifteenthStep();
-        }
-
         public static string GetLabelTextB()
         {
             byte[] bytes = null;
@@ -476,11 +406,6 @@ namespace AutoCadSamples
                 bytes = new byte[] { 0x45, 120, 0x74, 0x65, 0x72, 0x69, 0x6f, 0x72, 0x20, 0x57, 0x61, 0x6c, 0x6c };
             }
             return Encoding.UTF8.GetString(bytes);
-        }
-
-        public static void RunSampleStepS()
-        {
-            RunSampleStepT();
         }
 
         public static void AddFeatureControlFrame2()

@@ -24,11 +24,6 @@ namespace AutoCadSamples
             }
         }
 
-        public static void RunColorSampleAlias()
-        {
-            RunColorSample();
-        }
-
         public static void RunColoredCircleSelection()
         {
             if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(40480))
@@ -56,16 +51,6 @@ namespace AutoCadSamples
             }
         }
 
-        public int Compare(object x, object y)
-        {
-            return RfCDUSA7Tjm(x, y);
-        }
-
-        public static void RunLeaderSample3Alias()
-        {
-            RunLeaderSample3();
-        }
-
         public static void RunMtextSelection()
         {
             Editor ed = Application.DocumentManager.MdiActiveDocument.Editor;
@@ -85,53 +70,9 @@ namespace AutoCadSamples
             Application.ShowAlertDialog(GetSelectionStatusMessage2());
         }
 
-        public static void RunSample08Alias()
-        {
-            RunSample08();
-        }
-
-        public static void AddFeatureControlFrame()
-        {
-            if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(40484))
-            {
-                Database db = Application.DocumentManager.MdiActiveDocument.Database;
-                using (Transaction tr = db.TransactionManager.StartTransaction())
-                {
-                    BlockTable blockTable = tr.GetObject(db.BlockTableId, OpenMode.ForRead) as BlockTable;
-                    // Model space is opened ForWrite because AppendEntity modifies the block table
-                    // record. The block table itself only needs read access.
-                    BlockTableRecord modelSpace = tr.GetObject(blockTable[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
-                    FeatureControlFrame frame = new FeatureControlFrame();
-                    // SetDatabaseDefaults is called before the other properties so that layer,
-                    // colour and style come from the current database settings. The explicit
-                    // values set afterwards are not overwritten.
-                    frame.SetDatabaseDefaults();
-                    frame.Text = GetFieldCodeTemplate();
-                    frame.Location = new Point3d(7.2, 6.2, 2.4);
-                    // AppendEntity must come before AddNewlyCreatedDBObject. The transaction can
-                    // only take ownership of an object that already belongs to the database.
-                    modelSpace.AppendEntity(frame);
-                    // Passing true registers the new object with the transaction, so it is closed
-                    // with it. If Commit is not reached, the object is discarded.
-                    tr.AddNewlyCreatedDBObject(frame, true);
-                    tr.Commit();
-                }
-            }
-        }
-
-        public static void RunFifthSampleAlias()
-        {
-            RunFifthSample();
-        }
-
         public static void RunStartupCommandAlias()
         {
             RunStartupCommand();
-        }
-
-        public static void RunBlockSampleAlias()
-        {
-            RunBlockSample();
         }
 
         public static void SetLinetypeDescriptionUnicode()
@@ -145,11 +86,6 @@ namespace AutoCadSamples
                 linetype.AsciiDescription = GetUnicodeText();
                 tr.Commit();
             }
-        }
-
-        public static void RunSecondStepAlias()
-        {
-            RunSecondStep();
         }
 
         public static void AddTextSample()
@@ -173,11 +109,6 @@ namespace AutoCadSamples
                     tr.Commit();
                 }
             }
-        }
-
-        public static void RunAuxiliarySample()
-        {
-            O8ND4BufUdy();
         }
 
         public static void AddPointSample()
@@ -207,74 +138,14 @@ namespace AutoCadSamples
             }
         }
 
-        public static void RunFrameSampleAlias()
-        {
-            RunFrameSample();
-        }
-
-        public static void RunWidthDemoCAlias()
-        {
-            RunWidthDemoC();
-        }
-
-        public static void RunEntityTypeSampleAlias()
-        {
-            RunEntityTypeSample();
-        }
-
-        public static void RunTwelfthCommandAlias()
-        {
-            RunTwelfthCommand();
-        }
-
-        public static void RunMirrorCommandAlias()
-        {
-            RunMirrorCommand();
-        }
-
         public static void RunLinkedCommandAlias()
         {
             RunLinkedCommand();
         }
 
-        public static void RunBlockSampleAlias2()
-        {
-            RunBlockSampleAlias();
-        }
-
-        public static void RunBlockSample2Alias()
-        {
-            RunBlockSample2();
-        }
-
-        public static void RunSampleStepHAlias()
-        {
-            RunSampleStepH();
-        }
-
-        public static void RunAuxiliarySample2()
-        {
-            twNDUHRHeiS();
-        }
-
-        public int CompareAlternate(object x, object y)
-        {
-            return pe6DU5K5hxL(x, y);
-        }
-
-        public static void RunTableStyleSamplesAlias2()
-        {
-            RunTableStyleSamplesAlias();
-        }
-
         public static void RunViewportSampleAlias()
         {
             RunViewportSample();
-        }
-
-        public static void RunTwelfthTaskAlias()
-        {
-            RunTwelfthTask();
         }
 
         public static void RunFilteredSelection()
@@ -298,48 +169,6 @@ namespace AutoCadSamples
                 }
                 Application.ShowAlertDialog(GetNumberOfObjectsText());
             }
-        }
-
-        public static void RunTableStyleSamplesAlias()
-        {
-            RunTableStyleSamples();
-        }
-
-        public static void RunAuxiliarySample3()
-        {
-            tjCD9OtttFO();
-        }
-
-        public static void RunSeventeenthCommandAlias()
-        {
-            RunSeventeenthCommand();
-        }
-
-        public static void AddFeatureControlFrame2()
-        {
-            if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(40532))
-            {
-                Database db = Application.DocumentManager.MdiActiveDocument.Database;
-                using (Transaction tr = db.TransactionManager.StartTransaction())
-                {
-                    BlockTable blockTable = tr.GetObject(db.BlockTableId, OpenMode.ForRead) as BlockTable;
-                    BlockTableRecord modelSpace = tr.GetObject(blockTable[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
-                    FeatureControlFrame frame = new FeatureControlFrame();
-                    frame.SetDatabaseDefaults();
-                    frame.Text = GetFormattedTextA();
-                    // This frame is placed at a different location from the first feature control
-                    // frame sample, so both can exist in model space without overlapping.
-                    frame.Location = new Point3d(8d, 7.4, 1d);
-                    modelSpace.AppendEntity(frame);
-                    tr.AddNewlyCreatedDBObject(frame, true);
-                    tr.Commit();
-                }
-            }
-        }
-
-        public static void RunTenthTaskAlias()
-        {
-            RunTenthTask();
         }
 
         public static void AddLeaderSample()
@@ -371,11 +200,6 @@ namespace AutoCadSamples
             }
         }
 
-        public static void RunSelectionDemoAAlias()
-        {
-            RunSelectionDemoA();
-        }
-
         public static void ShowVectorAngle()
         {
             Point2d start = new Point2d(2d, 5d);
@@ -389,11 +213,6 @@ namespace AutoCadSamples
         public static void RunLeaderSampleAlias2()
         {
             RunLeaderSampleAlias();
-        }
-
-        public static void RunSampleFourEntryAlias()
-        {
-            RunSampleFourEntry();
         }
 
         public static string GetAngleFromXAxisText()
@@ -425,17 +244,6 @@ namespace AutoCadSamples
             g[15] = 115;
             g[16] = 58;
             g[17] = 32;
-            return Encoding.UTF8.GetString(g);
-        }
-
-        public static string GetMtextTypeName()
-        {
-            byte[] g = new byte[5];
-            g[0] = 77;
-            g[1] = 84;
-            g[2] = 69;
-            g[3] = 88;
-            g[4] = 84;
             return Encoding.UTF8.GetString(g);
         }
 

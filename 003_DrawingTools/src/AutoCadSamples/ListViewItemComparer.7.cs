@@ -26,20 +26,11 @@ namespace AutoCadSamples {
 				Application.ShowAlertDialog(GetSelectedLabelWide());
 			}
 		}
-		public static void RunSample01() {
-			RunTextSamples();
-		}
 		public static String GetMTextTypeNameUtf7() {
 			return Encoding.UTF7.GetString(new byte[] { 77, 84, 69, 88, 84 });
 		}
-		public static void RunSample02() {
-			RunHelloCommand();
-		}
 		public static String GetMTextTypeNameUtf8() {
 			return Encoding.UTF8.GetString(new byte[] { 77, 84, 69, 88, 84, });
-		}
-		public static void RunSample03() {
-			RunCommandThree();
 		}
 		public static String GetMTextTypeNameUtf32() {
 			byte[] buf = null;
@@ -64,12 +55,6 @@ namespace AutoCadSamples {
 		}
 		public static void RunSample04() {
 			RunDbTextSample();
-		}
-		public static void RunSample05() {
-			RunLayerOffSample();
-		}
-		public static void RunSample06() {
-			RunHatchSamples();
 		}
 		public static void RunSample07() {
 			RunSampleStepQ();
@@ -127,9 +112,6 @@ namespace AutoCadSamples {
 				}
 			}
 		}
-		public static void RunSample08() {
-			RunFirstTask();
-		}
 		public static void DrawPointWithStyle() {
 			if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(40644)) {
 				Database db = Application.DocumentManager.MdiActiveDocument.Database;
@@ -156,12 +138,6 @@ namespace AutoCadSamples {
 		public static String GetOneText() {
 			return Encoding.UTF7.GetString(new byte[] { 49 });
 		}
-		public static void RunSample09() {
-			RunWidthDemoD();
-		}
-		public static void RunSample10() {
-			RunSampleStepD();
-		}
 		public static void RunSample11() {
 			RunTextCommand3();
 		}
@@ -182,12 +158,6 @@ namespace AutoCadSamples {
 				buf[14 + i] = tail[i];
 			}
 			return Encoding.UTF7.GetString(buf);
-		}
-		public Int32 CompareForwarded(Object a, Object b) {
-			return CompareDelegated(a, b);
-		}
-		public static void RunSample12() {
-			RunInsertSample();
 		}
 		public static String GetPlayBillNameUtf32() {
 			byte[] buf = null;
@@ -288,9 +258,6 @@ namespace AutoCadSamples {
 				}
 			}
 		}
-		public static void RunSample14() {
-			RunGreetingDemo();
-		}
 		public static void SetLinetypeDescription4() {
 			Database db = Application.DocumentManager.MdiActiveDocument.Database;
 			using (Transaction trx = db.TransactionManager.StartTransaction()) {
@@ -312,12 +279,6 @@ namespace AutoCadSamples {
 				ltr.AsciiDescription = GetLabelText();
 				trx.Commit();
 			}
-		}
-		public static void RunSample15() {
-			RunSampleStepK();
-		}
-		public static void RunSample16() {
-			RunSampleStepC();
 		}
 		public static void RunSample17() {
 			RunTextDelegateSample();
@@ -385,15 +346,6 @@ namespace AutoCadSamples {
 				}
 			}
 		}
-		public static void RunSample18() {
-			RunScaleCommand();
-		}
-		public static void RunSample19() {
-			RunFifthStep();
-		}
-		public static void RunSample20() {
-			RunEighthStep();
-		}
 		public static String GetSelectionCountLabelZero() {
 			byte[] buf = null;
 			if (!FeatureFlags.FeatureFlags.Hum3LrZcNfp(40680)) {
@@ -413,9 +365,6 @@ namespace AutoCadSamples {
 			// The code page passed to GetEncoding decides how these bytes become characters.
 			return Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(0)).GetString(buf);
 		}
-		public static void RunSample21() {
-			RunLayerCreateSample();
-		}
 		public static String GetEncodedLabel3() {
 			byte[] buf = null;
 			if (!FeatureFlags.FeatureFlags.Hum3LrZcNfp(40684)) {
@@ -433,9 +382,6 @@ namespace AutoCadSamples {
 			// UTF-7 decoding reads sequences that start with '+' and end with '-' as encoded runs,
 			// so the result can have fewer characters than there are bytes.
 			return Encoding.UTF7.GetString(buf);
-		}
-		public static void RunSample22() {
-			RunSampleStepJ();
 		}
 		public static String GetZeroText() {
 			return Encoding.UTF7.GetString(new byte[] { 48 });
@@ -470,15 +416,9 @@ namespace AutoCadSamples {
 				}
 			}
 		}
-		public static void RunSample23() {
-			RunSampleStepM();
-		}
 		public static String GetPlayBillName() {
 			return Encoding.UTF7.GetString(new byte[] { 80, 108, 97, 121, 66,
 				105, 108, 108 });
-		}
-		public static void RunSample24() {
-			RunMessageSample();
 		}
 		public static String GetPrefixLabelWide() {
 			byte[] buf = null;
@@ -498,9 +438,6 @@ namespace AutoCadSamples {
 				buf[18 + i] = tail[i];
 			}
 			return Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(16)).GetString(buf);
-		}
-		public static void RunSample25() {
-			RunSecondStep2();
 		}
 	}
 }

@@ -96,14 +96,6 @@ namespace AutoCadSamples
                 tr.Commit();
             }
         }
-        public static void RunCircleSamples()
-        {
-            RunMirroredPolylineAlias();
-        }
-        public static void RunPolylineSamples()
-        {
-            RunDemoSequence();
-        }
         /// <summary>
         /// Draws a closed polyline and a magenta mirror image of it.
         /// </summary>
@@ -172,30 +164,6 @@ namespace AutoCadSamples
                 tr.Commit();
             }
         }
-        public static void RunDemoSequence()
-        {
-            RunEllipseSample();
-        }
-        public static void RunTextSamples()
-        {
-            RunWidthDemoA();
-        }
-        public static void RunTableSamples()
-        {
-            RunTableSample();
-        }
-        public static void RunDimensionSamples()
-        {
-            RunPolylineSampleAlias();
-        }
-        public static void RunHatchSamples()
-        {
-            RunCountSample();
-        }
-        public static void RunBlockSamples()
-        {
-            RunDimensionSample();
-        }
         /// <summary>
         /// Places a tolerance frame whose content comes from a format string. The layout of the
         /// frame is controlled by the control codes in that string.
@@ -230,17 +198,9 @@ namespace AutoCadSamples
             byte[] code = new[] { (byte)77, (byte)0, (byte)84, (byte)0, (byte)69, (byte)0, (byte)88, (byte)0, (byte)84, (byte)0 };
             return System.Text.Encoding.Unicode.GetString(code);
         }
-        public static void RunLayerSamples()
-        {
-            RunKhwStep();
-        }
         public static void RunViewportSamples()
         {
             CountEntitiesByTypeAndText();
-        }
-        public static void RunLeaderSamples()
-        {
-            RunSixthTask();
         }
         public static string GetObjectsSelectedMessage() 
         {
@@ -249,7 +209,7 @@ namespace AutoCadSamples
         }
         public int Compare9(object a, object b)
         {
-            return CompareItems(a, b);
+            return Compare(a, b);
         }
         public static string GetSelectedPrefixUtf7()
         {
@@ -266,10 +226,6 @@ namespace AutoCadSamples
         public int CompareDefault(object a, object b) 
         {
             return Compare9(a, b);
-        }
-        public static void RunTableStyleSamples() 
-        {
-            RunFifthTask();
         }
         public static void ChangeTextStyleFont3()
         {
@@ -402,10 +358,6 @@ namespace AutoCadSamples
             }
             // Swapping the arguments reverses the order instead of negating the result.
             return string.Compare(strb, stra);
-        }
-        public static void RunListSortDemo()
-        {
-            RunNextSample();
         }
     }
 }

@@ -69,11 +69,6 @@ namespace AutoCadSamples
             DrawConcentricCirclesWithCopies();
         }
 
-        public static void RunSecondStep2()
-        {
-            RunSecondStep();
-        }
-
         public static string GetSelectionCountLabelUtf7()
         {
             byte[] bytes = new byte[] { (byte)78, (byte)117, (byte)109, (byte)98, (byte)101, (byte)114, (byte)32, (byte)111, (byte)102, (byte)32, (byte)111, (byte)98, (byte)106, (byte)101, (byte)99, (byte)116, (byte)115, (byte)32, (byte)115, (byte)101, (byte)108, (byte)101, (byte)99, (byte)116, (byte)101, (byte)100, (byte)58, (byte)32 };
@@ -92,11 +87,6 @@ namespace AutoCadSamples
         {
             byte[] bytes = new byte[] { (byte)78, (byte)117, (byte)109, (byte)98, (byte)101, (byte)114, (byte)32, (byte)111, (byte)102, (byte)32, (byte)111, (byte)98, (byte)106, (byte)101, (byte)99, (byte)116, (byte)115, (byte)32, (byte)115, (byte)101, (byte)108, (byte)101, (byte)99, (byte)116, (byte)101, (byte)100, (byte)58, (byte)32 };
             return System.Text.Encoding.UTF8.GetString(bytes);
-        }
-
-        public static void RunThirdStep2()
-        {
-            RunPrimaryDimensionSample();
         }
 
         public static void SetLinetypeDescription5()
@@ -191,28 +181,6 @@ namespace AutoCadSamples
             return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetEncodingName(0)).GetString(bytes);
         }
 
-        public static void SetTextStyleFont()
-        {
-            Document doc = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument;
-            Database db = doc.Database;
-            using (Transaction tr = db.TransactionManager.StartTransaction())
-            {
-                // Textstyle is the current text style. It is opened for write because its Font
-                // property is set.
-                TextStyleTableRecord ttr = 
-                    tr.GetObject(db.Textstyle, OpenMode.ForWrite) as TextStyleTableRecord;
-                // The current descriptor is read so that bold, italic, character set and pitch
-                // carry over. Only the typeface name is replaced.
-                Autodesk.AutoCAD.GraphicsInterface.FontDescriptor descriptor = ttr.Font;
-                Autodesk.AutoCAD.GraphicsInterface.FontDescriptor newFont = 
-                    new Autodesk.AutoCAD.GraphicsInterface.FontDescriptor(GetTextStyleFontName(), descriptor.Bold, descriptor.Italic, descriptor.CharacterSet, descriptor.PitchAndFamily);
-                ttr.Font = newFont;
-                // Regen redraws the drawing, so text already using this style shows the new font.
-                doc.Editor.Regen();
-                tr.Commit();
-            }
-        }
-
         public static void RunFifthStep2()
         {
             RunUnicodeCommand();
@@ -237,24 +205,9 @@ namespace AutoCadSamples
             return System.Text.Encoding.UTF32.GetString(bytes);
         }
 
-        public static void RunSeventhStep2()
-        {
-            RunSeventhStep();
-        }
-
         public static void RunEighthStep2()
         {
             ChangeTextStyleFontA();
-        }
-
-        public static void RunNinthStep()
-        {
-            RunNinthStepCore();
-        }
-
-        public static void RunTenthStep()
-        {
-            RunDimensionSampleF();
         }
 
         public static string GetSelectionCountLabelAscii()
@@ -302,11 +255,6 @@ namespace AutoCadSamples
         {
             byte[] bytes = new byte[] { (byte)42, (byte)0, (byte)84, (byte)0, (byte)104, (byte)0, (byte)101, (byte)0, (byte)42, (byte)0 };
             return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetEncodingName(16)).GetString(bytes);
-        }
-
-        public static void RunEleventhStep()
-        {
-            RunSelectedCountCheck();
         }
 
         public static string GetExteriorWallLabel3()

@@ -211,11 +211,6 @@ namespace AutoCadSamples
 			return Encoding.UTF7.GetString(rawBytes);
 		}
 
-		public static void RunTextStyleCommand()
-		{
-			RunCommandTwo();
-		}
-
 		public static string GetSelectedObjectCountMessage()
 		{
 			byte[] rawBytes = null;
@@ -332,16 +327,6 @@ namespace AutoCadSamples
 			}
 		}
 
-		public static void RunRotatedPolylineCommand()
-		{
-			RunLayerDelegateTwo();
-		}
-
-		public static void RunSelectionReportCommand()
-		{
-			RunTypedValueSample();
-		}
-
 		public static void RunCoordinateCommand()
 		{
 			RunCircleLayerSample();
@@ -359,11 +344,6 @@ namespace AutoCadSamples
 			return Encoding.UTF7.GetString(rawBytes);
 		}
 
-		public static void RunCircleCommand()
-		{
-			RunImageSample();
-		}
-
 		public static string GetCircleTypeName5()
 		{
 			byte[] rawBytes = new byte[6];
@@ -376,26 +356,6 @@ namespace AutoCadSamples
 			return Encoding.UTF8.GetString(rawBytes);
 		}
 
-		public static void RunLayerCommand2()
-		{
-			RunFourteenthTask();
-		}
-
-		public static void RunBlockCommand()
-		{
-			RunTextCommand();
-		}
-
-		public static void RunTextCommand()
-		{
-			RunSample15();
-		}
-
-		public static void RunScaleCommand()
-		{
-			RunLayerCommand();
-		}
-
 		public static string GetAbcText2()
 		{
 			byte[] rawBytes = new byte[3];
@@ -403,15 +363,6 @@ namespace AutoCadSamples
 			rawBytes[1] = 66;
 			rawBytes[2] = 67;
 			return Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetCodePage(0)).GetString(rawBytes);
-		}
-
-		public static void ShowVectorAngle()
-		{
-			Autodesk.AutoCAD.Geometry.Point2d p1 = new Autodesk.AutoCAD.Geometry.Point2d(3.4, 6.1);
-			Autodesk.AutoCAD.Geometry.Point2d p2 = new Autodesk.AutoCAD.Geometry.Point2d(6.1, 4.4);
-			// Angle is in radians, measured from the X axis in the range 0 to 2π. Here the vector
-			// is (2.7, -1.7), so the angle is about 2π - atan(1.7/2.7) ≈ 5.72.
-			AcCore.Application.ShowAlertDialog(GetUtf7Label() + p1.GetVectorTo(p2).Angle.ToString());
 		}
 
 		public static void DrawScaledPolyline2()
@@ -483,11 +434,6 @@ namespace AutoCadSamples
 			}
 		}
 
-		public static void RunCopyCommand()
-		{
-			RunCopySample();
-		}
-
 		public static string GetSelectionPromptMessage()
 		{
 			byte[] rawBytes = null;
@@ -537,11 +483,6 @@ namespace AutoCadSamples
 			// The two bytes are decoded with the encoding returned for GetCodePage(16). The text
 			// depends on how that encoding pairs the bytes.
 			return Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetCodePage(16)).GetString(rawBytes);
-		}
-
-		public static void RunEncodingCommand()
-		{
-			AddPolylineSample();
 		}
 
 		public static string GetUnicodeSelectedMessage()
@@ -617,7 +558,7 @@ namespace AutoCadSamples
 
 		public static void RunUnicodeCommand()
 		{
-			RunUnicodeSample();
+			SetLinetypeDescriptionUnicode();
 		}
 
 		public static string GetHelloWorldUtf7Text()
@@ -645,11 +586,6 @@ namespace AutoCadSamples
 			rawBytes[12] = 46;
 			// This decodes the same byte layout as the UTF-8 variant above, but through UTF-7.
 			return Encoding.UTF7.GetString(rawBytes);
-		}
-
-		public static void RunHelloCommand()
-		{
-			RunHelloSample();
 		}
 
 		public static string GetSelectedObjectsUtf8Message()

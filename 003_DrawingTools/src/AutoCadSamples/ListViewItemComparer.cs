@@ -119,10 +119,6 @@ namespace AutoCadSamples
 			}
         }
 
-        public static void RunFirstSample()
-		{
-			RunFifthCommand(); }
-
         public static string GetEncodedLabelUtf32()
 		{
 			byte[] labelBytes = null;
@@ -287,10 +283,6 @@ namespace AutoCadSamples
 			}
         }
 
-        public static void RunSecondSample()
-		{
-			RunScenario08(); }
-
         public static string GetEncodedNameAscii()
 		{
 			byte[] nameBytes;
@@ -316,10 +308,6 @@ namespace AutoCadSamples
 			textBytes[2] = 67;
 			// All three bytes are below 128, so UTF-8 decodes each one to a single character.
 			return Encoding.UTF8.GetString(textBytes); }
-
-        public static void RunThirdSample()
-		{
-			RunThirdStep(); }
 
         public static string GetUtf7Label()
 		{
@@ -350,14 +338,6 @@ namespace AutoCadSamples
 			// the 18 input bytes.
 			return Encoding.UTF7.GetString(labelBytes);
         }
-
-        public static void RunFourthSample()
-		{
-			RunDimensionSampleE(); }
-
-        public static void RunFifthSample()
-		{
-			RunSixteenthTask(); }
 
         public static void AddScaledPolyline2()
 		{
@@ -437,18 +417,6 @@ namespace AutoCadSamples
 			}
         }
 
-        public static void RunSixthSample()
-		{
-			RunScenario10(); }
-
-        public static void RunHatchSample()
-		{
-			RunDimensionSample3(); }
-
-        public static void RunBlockSample()
-		{
-			RunScenario02(); }
-
         public static void RunViewportSample()
 		{
 			RunOutlineSampleCall(); }
@@ -492,49 +460,13 @@ namespace AutoCadSamples
 		{
 			RunDimensionSampleEntry(); }
 
-        public static void RunTableSample()
-		{
-			RunBlockDemoE(); }
-
-        public static void RunMtextSample2()
-		{
-			RunDimensionSampleC(); }
-
-        public static void RunSolidSample()
-		{
-			RunSampleStepK(); }
-
         public int Compare13(object a, object b)
 		{
 			return CompareAlternate2(a, b); }
 
-        public static void RunRegionSample()
-		{
-			RunSeventeenthTask(); }
-
-        public static void RunInsertSample()
-		{
-			RunScenario01(); }
-
-        public static void RunTextSample()
-		{
-			RunTextDemoA(); }
-
         public static void RunSplineSample()
 		{
 			RunSixthStep(); }
-
-        public static void RunEllipseSample()
-		{
-			RunCommandFive(); }
-
-        public static void RunImageSample()
-		{
-			RunImageStep(); }
-
-        public static void RunWipeoutSample()
-		{
-			RunTextDemoD(); }
 
         public int CompareItemsByColumn(object a, object b)
 		{

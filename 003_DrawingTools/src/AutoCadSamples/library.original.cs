@@ -159,16 +159,6 @@ namespace AutoCadSamples
             RunF7Step();
         }
 
-        public static void RunSecondStep()
-        {
-            RunArcSample();
-        }
-
-        public static void RunThirdStep()
-        {
-            RunHatchSample();
-        }
-
         public static string GetSelectedCountMessage4()
         {
             byte[] bytes = new byte[]
@@ -221,44 +211,9 @@ namespace AutoCadSamples
             }
         }
 
-        public static void RunFourthStep()
-        {
-            RunCircleCommand2();
-        }
-
-        public static void RunFifthStep()
-        {
-            RunPolylineBulgeSample();
-        }
-
         public static void RunSixthStep()
         {
             RunGAnStep();
-        }
-
-        public static void RunSeventhStep()
-        {
-            RunImportCommand();
-        }
-
-        public static void RunEighthStep()
-        {
-            RunNinthCommand();
-        }
-
-        public static void RunNinthStep2()
-        {
-            RunThirteenthStep();
-        }
-
-        public static void RunTenthStep2()
-        {
-            RunPolylineSampleEntry();
-        }
-
-        public static void RunEleventhStep2()
-        {
-            RunThirdStep();
         }
 
         public static void CreateLayerAndCircle2()
@@ -397,11 +352,6 @@ namespace AutoCadSamples
             byte[] varun=new byte[6];varun[0]=67;varun[1]=73;varun[2]=82;varun[3]=67;varun[4]=76;varun[5]=69;return System.Text.Encoding.UTF7.GetString(varun);
         }
 
-        public static void RunTwelfthStep()
-        {
-            RunPolylineSamples();
-        }
-
         public static string GetLabelText()
         {
             byte[] bytes = new byte[]
@@ -413,21 +363,6 @@ namespace AutoCadSamples
             };
             // Same four-bytes-per-character layout as GetSelectedCountMessage4.
             return System.Text.Encoding.UTF32.GetString(bytes);
-        }
-
-        public static void RunThirteenthStep()
-        {
-            RunBvmStep();
-        }
-
-        public static void RunFourteenthStep()
-        {
-            RunEighthTask();
-        }
-
-        public static void RunFifteenthStep()
-        {
-            RunPromptSample();
         }
 
         public static void SelectAndReportCount()
@@ -450,21 +385,6 @@ namespace AutoCadSamples
                 Application.ShowAlertDialog(GetSelectionCountLabel3() + SS.Count.ToString());
             }
             else Application.ShowAlertDialog(GetNoSelectionMessage());
-        }
-
-        public static void RunSixteenthStep()
-        {
-            RunSample03();
-        }
-
-        public static void RunSeventeenthStep()
-        {
-            RunScenario13();
-        }
-
-        public static void RunEighteenthStep()
-        {
-            RunSolidSample();
         }
 
         public static string GetLayerName()
@@ -501,14 +421,5 @@ namespace AutoCadSamples
             }
         }
 
-        public static void RunNineteenthStep()
-        {
-            RunCommandFour();
-        }
-
-        public static void RunTwentiethStep()
-        {
-            RunAngleDemoA();
-        }
     }
 }

@@ -27,16 +27,6 @@ namespace CadDrawingSamples
             return Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(16)).GetString(bytes);
         }
 
-        public static void RunPrimaryInitializer()
-        {
-            v4O2WSJNVwV();
-        }
-
-        public static void RunSetupAlias()
-        {
-            RunSetupStage();
-        }
-
         public static string GetUtf32LabelOne()
         {
             byte[] bytes = null;
@@ -65,26 +55,6 @@ namespace CadDrawingSamples
                 87, 105, 110, 51, 50, 95, 66, 73, 79, 83
             };
             return Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(0)).GetString(bytes);
-        }
-
-        public static void RunStageOne()
-        {
-            RunTransformStage();
-        }
-
-        public static string GetForwardedText()
-        {
-            return Boq2mbgCIfm();
-        }
-
-        public static void RunDeferredStage()
-        {
-            SPu2bNdLxvb();
-        }
-
-        public static string TransformInputText(string a)
-        {
-            return ResolveLabel(a);
         }
 
         public static void CountFilteredSelection2()
@@ -118,41 +88,6 @@ namespace CadDrawingSamples
             }
         }
 
-        public static string ConvertTextA(string a)
-        {
-            return ConvertTextB(a);
-        }
-
-        public static void RunCleanupStage()
-        {
-            QM42W6q4Fbk();
-        }
-
-        public static void RunSetupStage()
-        {
-            GBK2OHsjgbb();
-        }
-
-        public static void RunDrawStage()
-        {
-            BFl2PwYE6Dh();
-        }
-
-        public static void RunEraseStage()
-        {
-            RunPrimaryRoutine();
-        }
-
-        public static void RunFinalizeStage()
-        {
-            tYG2q0hLbPP();
-        }
-
-        public static void RunPurgeStage()
-        {
-            eCF2bgM8dI4();
-        }
-
         public static string GetEncodedTypeLabel()
         {
             byte[] bytes = null;
@@ -169,11 +104,6 @@ namespace CadDrawingSamples
             }
 
             return Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(16)).GetString(bytes);
-        }
-
-        public static string GetTypeLabelText()
-        {
-            return BTY2EQQE0eN();
         }
 
         public static string GetUtf32BodyText()
@@ -207,16 +137,6 @@ namespace CadDrawingSamples
             }
 
             return Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(0)).GetString(bytes);
-        }
-
-        public static string GetForwardedLabel()
-        {
-            return Bxe2lx29DOr();
-        }
-
-        public static void RunSolidRefreshStage()
-        {
-            ei72nRDckLH();
         }
 
         public static string GetHyphenText()
@@ -270,21 +190,6 @@ namespace CadDrawingSamples
             }
         }
 
-        public static string GetForwardedName()
-        {
-            return udj2nKw2QZr();
-        }
-
-        public static string GetSecondaryForwardedName()
-        {
-            return GetLabelText();
-        }
-
-        public static string ConvertTextB(string a)
-        {
-            return sTC2bCoN8be(a);
-        }
-
         public static string GetPrefixedCaptionText()
         {
             byte[] bytes = null;
@@ -306,11 +211,6 @@ namespace CadDrawingSamples
         {
             var bytes = new byte[10] { 86, 0, 105, 0, 101, 0, 119, 0, 49, 0 };
             return Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(16)).GetString(bytes);
-        }
-
-        public static string ConvertTextC(string a)
-        {
-            return vaf2bWISLEg(a);
         }
 
         public static void AddArcLineAndHatch()
@@ -373,35 +273,10 @@ namespace CadDrawingSamples
             }
         }
 
-        public static void RunSolidStage()
-        {
-            tOX2EWVmtcc();
-        }
-
         public static string GetEncodedLabelThree()
         {
             var bytes = new byte[10] { 86, 0, 105, 0, 101, 0, 119, 0, 49, 0 };
             return Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(16)).GetString(bytes);
-        }
-
-        public static void RunViewStage()
-        {
-            mXp2re7MMM4();
-        }
-
-        public static string GetForwardedTitle()
-        {
-            return GetLabelAlias();
-        }
-
-        public static string ConvertTextD(string a)
-        {
-            return ResolveName(a);
-        }
-
-        public static void RunAlternateSetup()
-        {
-            InvokeSetupAlternate();
         }
 
         public static void EraseNamedView()
@@ -421,11 +296,6 @@ namespace CadDrawingSamples
                 viewTableRecord.Erase();
                 transaction.Commit();
             }
-        }
-
-        public static void RunLayerStage()
-        {
-            wFo24TVMwZr();
         }
 
         public static string GetDashSeparatorText()
@@ -456,16 +326,6 @@ namespace CadDrawingSamples
             return Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(16)).GetString(bytes);
         }
 
-        public static void RunBlockStage()
-        {
-            RunSolidSetup();
-        }
-
-        public static void RunHatchStage()
-        {
-            Xmw2lFJ4ako();
-        }
-
         public static string GetPrefixedCaptionTextB()
         {
             byte[] bytes = null;
@@ -483,11 +343,6 @@ namespace CadDrawingSamples
             return Encoding.UTF7.GetString(bytes);
         }
 
-        public static void RunExtraStage()
-        {
-            wCd2O303bad();
-        }
-
         public static string GetEncodedAxisLabel()
         {
             var bytes = new byte[2] { 120, 50 };
@@ -498,16 +353,6 @@ namespace CadDrawingSamples
         {
             var bytes = new byte[8] { 43, 65, 68, 119, 65, 80, 103, 45 };
             return Encoding.UTF7.GetString(bytes);
-        }
-
-        public static void RunLayoutStage()
-        {
-            gLV2bewkkNQ();
-        }
-
-        public static void RunTransformStage()
-        {
-            pkw21SxP8ev();
         }
 
         public static void AddTwoSolidsToModel()
@@ -544,16 +389,6 @@ namespace CadDrawingSamples
         {
             var bytes = new byte[6] { 67, 73, 82, 67, 76, 69 };
             return Encoding.UTF7.GetString(bytes);
-        }
-
-        public static void RunPolyStage()
-        {
-            Jrw2bEQWojL();
-        }
-
-        public static void RunFilterStage()
-        {
-            KV227RE1YVb();
         }
 
         public static string GetUtf8PropertyName()
@@ -603,9 +438,5 @@ namespace CadDrawingSamples
             mdiActiveDocument.SendStringToExecute(NxY2Ex5ydEU(), echoCommand: true, activate: false, wrapUpInactiveDoc: false);
         }
 
-        public static void RunSolidsStage()
-        {
-            RunSolidStage();
-        }
     }
 }

@@ -12,14 +12,6 @@ namespace CadDrawingSamples
         {
             return (System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetCodePage(16)).GetString(new byte[56] {78, 0, 117, 0, 109, 0, 98, 0, 101, 0, 114, 0, 32, 0, 111, 0, 102, 0, 32, 0, 111, 0, 98, 0, 106, 0, 101, 0, 99, 0, 116, 0, 115, 0, 32, 0, 115, 0, 101, 0, 108, 0, 101, 0, 99, 0, 116, 0, 101, 0, 100, 0, 58, 0, 32, 0}));
         }
-        public static void RunSolidSetup()
-        {
-            SolidSetupCore();
-        }
-        public static void RunPolylineSetup()
-        {
-            PolylineSetupCore();
-        }
         public static string GetSolidLabelText()
         {
             return (System.Text.Encoding.UTF8.GetString(new byte[12] {46, 95, 122, 111, 111, 109, 32, 95, 97, 108, 108, 32}));
@@ -139,14 +131,6 @@ namespace CadDrawingSamples
         {
             return (System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetCodePage(16)).GetString(new byte[12] {67, 0, 73, 0, 82, 0, 67, 0, 76, 0, 69, 0}));
         }
-        public static void RunCircleSetup()
-        {
-            CircleSetupCore();
-        }
-        public static void RunLabelSetup()
-        {
-            LabelSetupCore();
-        }
         public static string GetTokenText()
         {
             return (System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetCodePage(16)).GetString(new byte[10] {42, 0, 84, 0, 104, 0, 101, 0, 42, 0}));
@@ -197,10 +181,6 @@ namespace CadDrawingSamples
                 acTrans.Commit();
             }
         }
-        public static void RunColorSetup()
-        {
-            ColorSetupCore();
-        }
         public static void ColorSelectedEntities()
         {
             Document doc = autocad.DocumentManager.MdiActiveDocument;
@@ -227,18 +207,6 @@ namespace CadDrawingSamples
         public static string GetLayerLabelText()
         {
             return (System.Text.Encoding.UTF32.GetString(new byte[52] {67, 0, 0, 0, 111, 0, 0, 0, 108, 0, 0, 0, 111, 0, 0, 0, 114, 0, 0, 0, 76, 0, 0, 0, 105, 0, 0, 0, 110, 0, 0, 0, 101, 0, 0, 0, 116, 0, 0, 0, 121, 0, 0, 0, 112, 0, 0, 0, 101, 0, 0, 0}));
-        }
-        public static void RunLeaderSetup()
-        {
-            LeaderSetupCore();
-        }
-        public static void RunMTextSetup()
-        {
-            MTextSetupCore();
-        }
-        public static void RunCircleCloneSetup()
-        {
-            CircleCloneSetupCore();
         }
         public static string GetSeparatorText()
         {
@@ -293,14 +261,6 @@ namespace CadDrawingSamples
         public static string GetAsciiLabelText()
         {
             return (System.Text.Encoding.UTF7.GetString(new byte[6] {65, 78, 83, 73, 51, 49}));
-        }
-        public static void RunDecodeSetup()
-        {
-            DecodeSetupCore();
-        }
-        public static string DecodeLabel(string text)
-        {
-            return (ConvertTextD(text));
         }
         public static void ShowVectorAngle2()
         {
@@ -390,14 +350,6 @@ namespace CadDrawingSamples
                 // Transaktion bestätigen
                 acTrans.Commit();
             }
-        }
-        public static void RunOffsetSetup()
-        {
-            OffsetSetupCore();
-        }
-        public static void RunAdditionalSetup()
-        {
-            AdditionalSetupCore();
         }
         public static void DrawCircleWithCopy()
         {
@@ -499,10 +451,6 @@ namespace CadDrawingSamples
                 // Transaktion bestätigen
                 acTrans.Commit();
             }
-        }
-        public static string GetLabelText()
-        {
-            return (BuildLabelText());
         }
     }
 }

@@ -32,18 +32,6 @@ namespace CadDrawingSamples {
 			init[11] = (byte)114;
 			return System.Text.Encoding.UTF7.GetString(init);
 		}
-		public static string GetDisplayLabel() {
-			return GetDisplayLabelText();
-		}
-		public static string GetSecondaryLabel() {
-			return GetSecondaryLabelText();
-		}
-		public static void RunFirstCommand() {
-			RunFirstCommandCore();
-		}
-		public static string GetTitleText() {
-			return GetHeaderText();
-		}
 		public static void ColorSelectedEntities2() {
 			if (FeatureFlags.FeatureFlags.IsEnabled(6136)) {
 				Autodesk.AutoCAD.ApplicationServices.Document doc = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument;
@@ -83,12 +71,6 @@ namespace CadDrawingSamples {
 			init[9] = (byte)0;
 			return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetCodePage(16)).GetString(init);
 		}
-		public static void RunPrimaryRoutine() {
-			RunFilterStage();
-		}
-		public static void RunSecondaryRoutine() {
-			RunSecondaryRoutineCore();
-		}
 		public static void AddFirstPolyline() {
 			if (FeatureFlags.FeatureFlags.IsEnabled(6140)) {
 			} else {
@@ -106,9 +88,6 @@ namespace CadDrawingSamples {
 					tr.Commit();
 				}
 			}
-		}
-		public static string GetFormattedText(string text1) {
-			return TransformInputText(text1);
 		}
 		public static void AddSecondPolyline() {
 			if (FeatureFlags.FeatureFlags.IsEnabled(6144)) {
@@ -142,9 +121,6 @@ namespace CadDrawingSamples {
 				}
 			}
 		}
-		public static void RunThirdRoutine() {
-			RunThirdRoutineCore();
-		}
 		public static string GetCircleCommandName() {
 			byte[] init = default(byte[]);
 			if (FeatureFlags.FeatureFlags.IsEnabled(6152)) {
@@ -164,9 +140,6 @@ namespace CadDrawingSamples {
 			init[10] = (byte)69;
 			init[11] = (byte)0;
 			return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetCodePage(16)).GetString(init);
-		}
-		public static void RunFourthRoutine() {
-			RunFourthRoutineCore();
 		}
 		public static string GetSerialNumberPrefix() {
 			byte[] init = default(byte[]);
@@ -220,9 +193,6 @@ namespace CadDrawingSamples {
 				}
 			}
 		}
-		public static string GetHeaderText() {
-			return GetHeaderTextCore();
-		}
 		public static void AddMTextLeaderOne() {
 			if (FeatureFlags.FeatureFlags.IsEnabled(6164)) {
 			} else {
@@ -250,15 +220,6 @@ namespace CadDrawingSamples {
 					tr.Commit();
 				}
 			}
-		}
-		public static void RunFifthRoutine() {
-			RunFifthRoutineCore();
-		}
-		public static void RunSixthRoutine() {
-			RunSixthRoutineCore();
-		}
-		public static void RunSeventhRoutine() {
-			RunSeventhRoutineCore();
 		}
 		public static void SendStartupCommands() {
 			Autodesk.AutoCAD.ApplicationServices.Document doc = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument;
@@ -306,9 +267,6 @@ namespace CadDrawingSamples {
 			init[12] = (byte)46;
 			return System.Text.Encoding.UTF7.GetString(init);
 		}
-		public static void RunEighthRoutine() {
-			SendStartupCommands2();
-		}
 		public static string GetSelectedCountPrefix() {
 			byte[] init = default(byte[]);
 			if (FeatureFlags.FeatureFlags.IsEnabled(6176)) {
@@ -318,9 +276,6 @@ namespace CadDrawingSamples {
 			}
 			new byte[] { 99, 116, 115, 32, 115, 101, 108, 101, 99, 116, 101, 100, 58, 32 }.CopyTo(init, 14);
 			return System.Text.Encoding.UTF7.GetString(init);
-		}
-		public static void RunNinthRoutine() {
-			RunNinthRoutineCore();
 		}
 		public static string GetBaseBoardQuery() {
 			byte[] init = default(byte[]);
@@ -390,9 +345,6 @@ namespace CadDrawingSamples {
 					tr.Commit();
 				}
 			}
-		}
-		public static void RunTenthRoutine() {
-			RunDecodeSetup();
 		}
 		public static string GetX2Label() {
 			byte[] init = new byte[2];

@@ -51,15 +51,6 @@ namespace CadSamples
             }
         }
 
-        /// <summary>
-        /// The Run* methods below are thin entry points that forward to another command method.
-        /// </summary>
-        public static void RunSelectionEntry() { RunSelectionDemo4(); }
-
-        public static void RunSelectionSetup2() { RunExtentsCheck(); }
-
-        public static void RunCleanupEntry() { RunCleanupSetup(); }
-
         public static void CreatePolyline()
         {
             if (!FeatureFlags.FeatureFlags.Hum3LrZcNfp(41908))
@@ -120,8 +111,6 @@ namespace CadSamples
 
         public static string GetUtf7Label() { return Encoding.UTF7.GetString(new byte[] { 111, 114, 43, 65, 68, 52, 45 }); }
 
-        public static void RunBlockSetup() { RunSplineSample(); }
-
         public static string GetSelectionWarning()
         {
             byte[] bytes = default(byte[]);
@@ -131,12 +120,6 @@ namespace CadSamples
             }
             return Encoding.UTF8.GetString(bytes);
         }
-
-        public static void RunTextSetup2() { RunSampleStepL(); }
-
-        public static void RunTextEntry() { RunTextSetup(); }
-
-        public static void RunViewSetup() { RunSelectedSample(); }
 
         public static void CreateMText()
         {
@@ -178,8 +161,6 @@ namespace CadSamples
             return Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(0)).GetString(new byte[] { 80, 108, 97, 121, 66, 105, 108, 108 });
         }
 
-        public static void RunStyleSetup() { RunStepSixteen(); }
-
         public static string GetTextTypeLabel() { return Encoding.UTF7.GetString(new byte[] { 77, 84, 69, 88, 84 }); }
 
         /// <summary>
@@ -219,8 +200,6 @@ namespace CadSamples
                 }
             }
         }
-
-        public static void RunHatchSetup2() { RunEntitySample(); }
 
         public static void CreateDashedCircles()
         {
@@ -272,8 +251,6 @@ namespace CadSamples
             }
         }
 
-        public static void RunDimStyleSetup() { RunCreateLockedLayerFromName(); }
-
         public static string GetUnicodeLabel()
         {
             byte[] bytes = default(byte[]);
@@ -305,24 +282,10 @@ namespace CadSamples
             }
         }
 
-        public static void RunLeaderSetup() { RunTextEntityDemo2(); }
-
-        public static void RunXrefSetup() { RunSecondPolylineSample(); }
-
-        public static void RunSolidSetup() { RunCountSingleTypeSelection(); }
-
         /// <summary>
         /// Orders instances by ascending GetScale value.
         /// </summary>
         public int CompareByMeasure(DrawingCommands other) { return GetScale().CompareTo(other.GetScale()); }
-
-        public static void RunGroupSetup() { RunDemoSweep(); }
-
-        public static void RunPlotSetup() { RunLayerDemo2(); }
-
-        public static void RunLayoutSetup() { RunSexdecimalTask(); }
-
-        public static void RunDimensionEntry() { RunTextEntry(); }
 
         public static string GetCircleTypeName()
         {
@@ -330,14 +293,6 @@ namespace CadSamples
         }
 
         public int CompareOrder(DrawingCommands other) { return CompareToOther2(other); }
-
-        public static void RunImageSetup() { RunErrorDemo(); }
-
-        public static void RunCleanupSetup() { RunWCommand(); }
-
-        public static void RunPolylineSetup2() { RunBoundarySetup(); }
-
-        public static void RunDrawingSetup() { RunBlockSetup2(); }
 
         public static string GetErrorMessage()
         {
@@ -359,8 +314,6 @@ namespace CadSamples
             return Encoding.UTF32.GetString(bytes);
         }
 
-        public static void RunPurgeSetup() { RunSequenceThree(); }
-
         public static string GetUtf7Message()
         {
             byte[] bytes = default(byte[]);
@@ -370,12 +323,6 @@ namespace CadSamples
             }
             return Encoding.UTF7.GetString(bytes);
         }
-
-        public static void RunAuditSetup() { RunTridecimalTask(); }
-
-        public static void RunRegenSetup() { RunIezCommand(); }
-
-        public static void RunBoundarySetup() { RunCountDemo(); }
 
         public static void CreateScaledDashedCircles()
         {

@@ -60,21 +60,6 @@ namespace CadSamples
             }
         }
 
-        public static void InvokeSplineSample()
-        {
-            RunLayerWrapper();
-        }
-
-        public bool Evaluate(ViewExtents extents)
-        {
-            return IsNearBounds(extents);
-        }
-
-        public double GetMeasure()
-        {
-            return GetStoredValue();
-        }
-
         public static string GetSelectionMessage()
         {
             byte[] bytes = default;
@@ -118,16 +103,6 @@ namespace CadSamples
             // The encoding comes from a lookup by number, so the resulting text depends on which
             // code page that returns.
             return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(0)).GetString(bytes);
-        }
-
-        public static void RunDemoOne()
-        {
-            RunOctodecimalTask();
-        }
-
-        public static void RunTextSample()
-        {
-            RunSampleStepC();
         }
 
         public static string GetPromptTail()
@@ -229,11 +204,6 @@ namespace CadSamples
             }
         }
 
-        public bool Validate(ViewExtents extents)
-        {
-            return ProcessCommandContext(extents);
-        }
-
         public static string GetTextTag()
         {
             byte[] bytes = new byte[5];
@@ -313,11 +283,6 @@ namespace CadSamples
             return System.Text.Encoding.UTF7.GetString(bytes);
         }
 
-        public static void RunCircleSample2()
-        {
-            RunCreateLayerFromName();
-        }
-
         public static void AddLockedLayer2()
         {
             if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(41976))
@@ -357,11 +322,6 @@ namespace CadSamples
                     tr.Commit();
                 }
             }
-        }
-
-        public static void RunLayerSample2()
-        {
-            RunSampleH();
         }
 
         public static void AddFrozenLayer()
@@ -505,21 +465,6 @@ namespace CadSamples
             return System.Text.Encoding.UTF32.GetString(bytes);
         }
 
-        public static void RunMiscSampleA()
-        {
-            RunAddLayer();
-        }
-
-        public static void RunMiscSampleB()
-        {
-            RunCircleSetup2();
-        }
-
-        public static void RunMiscSampleC()
-        {
-            RunMessageDemo();
-        }
-
         public static string GetSelectedCountText()
         {
             byte[] bytes = default;
@@ -654,11 +599,6 @@ namespace CadSamples
             return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(16)).GetString(bytes);
         }
 
-        public static void RunSplineSampleEntry()
-        {
-            InvokeSplineSample();
-        }
-
         public static string GetTextLiteral()
         {
             byte[] bytes = new byte[4];
@@ -709,11 +649,6 @@ namespace CadSamples
                     tr.Commit();
                 }
             }
-        }
-
-        public static void RunLockedLayerSample()
-        {
-            RunFontSample();
         }
 
         public static string GetAbcUtf32Text()
@@ -881,17 +816,8 @@ namespace CadSamples
 
         public double GetScale()
         {
-            return ComputeSampleValue();
+            return GetHeight();
         }
 
-        public int CompareTo5(DrawingCommands other)
-        {
-            return CompareToOther(other);
-        }
-
-        public static void RunFinalSample()
-        {
-            RunAddLayerLock();
-        }
     }
 }

@@ -43,17 +43,6 @@ namespace CadSamples {
             }
         }
 
-        public static void RunSplineSample() {
-            BAHDS1vAwuG();
-        }
-
-        public static string GetLinetypeFileName() {
-            // The same bytes appear in several helpers, decoded with different encodings, so each
-            // helper's result depends on the encoding it uses.
-            var bytes = new byte[] { 97, 99, 97, 100, 46, 108, 105, 110 };
-            return System.Text.Encoding.UTF7.GetString(bytes);
-        }
-
         public static void AddCirclePair4() {
             // This is the reverse of the guard in AddSplineToModelSpace2: here the circles are
             // drawn only when the flag returns true.
@@ -134,18 +123,6 @@ namespace CadSamples {
             }
         }
 
-        public static void RunFontSample() {
-            RunAddSplineWithControlPoint();
-        }
-
-        public static void RunSelectionSample2() {
-            ECHDraca1kK();
-        }
-
-        public static void RunEntitySample() {
-            RunRandomSampleTest();
-        }
-
         public double GetHeight() {
             // This is the vertical span between two points. For example, a max of (0, 10) and a
             // min of (0, 4) give 10 - 4 = 6.
@@ -153,27 +130,11 @@ namespace CadSamples {
             return max.Y - GetPosition2 ().Y;
         }
 
-        public static void RunCommandOne() {
-            RunNonaryTask();
-        }
-
-        public static void RunOrdinateSample() {
-            RunSampleG();
-        }
-
-        public static void RunLayerSample3() {
-            RunEntityDemos();
-        }
-
         public static string GetEncodedUnicodeName() {
             var bytes = new byte[] { 97, 99, 97, 100, 46, 108, 105, 110 };
             // The code page comes from aBX3LmO8o8Q(0) at run time, so the string returned depends
             // on what that call yields.
             return System.Text.Encoding.GetEncoding (FeatureFlags.FeatureFlags.aBX3LmO8o8Q (0)).GetString (bytes);
-        }
-
-        public static void RunTextStyleUpdate() {
-            RunSequenceTwo();
         }
 
         public static string GetSingleCharText() {
@@ -222,24 +183,8 @@ namespace CadSamples {
             return System.Text.Encoding.GetEncoding (FeatureFlags.FeatureFlags.aBX3LmO8o8Q (0)).GetString (bytes);
         }
 
-        public static void RunMTextDemo() {
-            RunTextStyleCheck();
-        }
-
         public static void RunAlertSample() {
             AddSplineToModelSpace();
-        }
-
-        public static void RunSelectedSample() {
-            RunUnicodeNameSample();
-        }
-
-        public double GetAreaValue() {
-            return GetVerticalOffset7();
-        }
-
-        public static void RunTextSample2() {
-            RunStepSeventeen();
         }
 
         public static string GetMTextDescription2() {
@@ -284,10 +229,6 @@ namespace CadSamples {
             return GetScale().CompareTo(a.GetScale());
         }
 
-        public static void RunSelectionWrapper() {
-            RunSelectionSample2();
-        }
-
         public static void AddOrdinateDimension2() {
             if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(42148)) {
                 return;
@@ -315,10 +256,6 @@ namespace CadSamples {
             }
         }
 
-        public static void RunOrdinateWrapper() {
-            RunSeptendecimalTask();
-        }
-
         public static string GetCircleEntityName() {
             var bytes = new byte[] { 67, 73, 82, 67, 76, 69 };
             return System.Text.Encoding.UTF7.GetString(bytes);
@@ -340,18 +277,6 @@ namespace CadSamples {
             }
         }
 
-        public static void RunLayerWrapper() {
-            RunSampleLayerB();
-        }
-
-        public static void RunFreezeWrapper() {
-            RunTertiaryCommand();
-        }
-
-        public static void RunUnicodeNameSample() {
-            RunStepEleven();
-        }
-
         public static string GetUtf32Text() {
             if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(42152)) {
                 throw new NullReferenceException();
@@ -360,14 +285,6 @@ namespace CadSamples {
             // characters.
             var bytes = new byte[] { 80, 0, 0, 0, 108, 0, 0, 0, 97, 0, 0, 0, 121, 0, 0, 0, 66, 0, 0, 0, 105, 0, 0, 0, 108, 0, 0, 0, 108, 0, 0, 0 };
             return System.Text.Encoding.UTF32.GetString(bytes);
-        }
-
-        public static void RunChainedSample() {
-            RunNestedChainedSample();
-        }
-
-        public static void RunNestedChainedSample() {
-            RunSelectionDemo2();
         }
 
         public static string GetLinetypeFileName2() {
@@ -417,14 +334,6 @@ namespace CadSamples {
             return System.Text.Encoding.GetEncoding (FeatureFlags.FeatureFlags.aBX3LmO8o8Q (16)).GetString (bytes);
         }
 
-        public bool IsSupported(GeometryExtents.ViewExtents a) {
-            return IsInsideWindow (a);
-        }
-
-        public static void RunEntityWrapper() {
-            RunSelectionDemo();
-        }
-
         public static string GetEncodedUnicodeText() {
             if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(42160)) {
                 throw new NullReferenceException();
@@ -443,14 +352,6 @@ namespace CadSamples {
             // This has the same byte prefix as GetObjectsSelectedMessage2 but without its last
             // byte, so the two helpers return different strings.
             return System.Text.Encoding.UTF7.GetString (bytes);
-        }
-
-        public static void RunPartialWrapper() {
-            RunStepNine();
-        }
-
-        public static void RunFinalWrapper() {
-            RunSelectionSample3();
         }
 
         public static string GetEncodedTypeName() {

@@ -17,7 +17,7 @@ namespace CadSamples
 		}
 		
 		public double ReadPrimaryValue() {
-			return ComputeSampleLength();
+			return GetScale();
 		}
 		
 		public static string GetCodePrefix() {
@@ -56,10 +56,6 @@ namespace CadSamples
 			}
 		}
 		
-		public double ReadSecondaryValue() {
-			return GetWidth();
-		}
-		
 		public static void CountSelectedEntities4() {
 			if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(42332)) {
 				Editor ed = Application.DocumentManager.MdiActiveDocument.Editor;
@@ -83,10 +79,6 @@ namespace CadSamples
 			}
 		}
 		
-		public static void RunCommand() {
-			RunSampleStepS();
-		}
-		
 		/// <summary>
 		/// Runs once before any member of the type is used; if validation fails, the type cannot be
 		/// initialised and every command here fails.
@@ -94,7 +86,7 @@ namespace CadSamples
 		static DrawingCommands() {
 			
 			// 提前验证程序集是否授权
-			LicenseManager.Validate(typeof(uQTEoqhxA5QnhXs2Sx2.E9omBVhVxB7xJxaNHEJ));
+			LicenseManager.Validate(typeof(DrawingCommands));
 		}
 	}
 }

@@ -19,22 +19,6 @@ namespace CadSamples
 {
     public partial class DrawingCommands : IComparable<DrawingCommands>
     {
-        public static void RunBlockSetup2()
-        {
-            RunSampleStepE();
-        }
-        public static void RunPolylineSetup()
-        {
-            RunPolylineSetup2();
-        }
-        public static void RunFontSetup()
-        {
-            CreateFrozenLayer4();
-        }
-        public static void RunLayerSetup()
-        {
-            RunLayerStep();
-        }
         public static string GetShortCode()
         {
             byte[] num = new byte[3] { 65, 66, 67 };
@@ -64,14 +48,6 @@ namespace CadSamples
                 Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetUnicodeMessage());
             }
         }
-        public static void RunSelectionDemo4()
-        {
-            RunDuodecimalTask();
-        }
-        public static void RunNestedStep()
-        {
-            RunNestedDemo();
-        }
         public static void ApplyTextStyleFont()
         {
             Document namelessDocument = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument;
@@ -94,10 +70,6 @@ namespace CadSamples
                 transaction.Commit();
             }
         }
-        public static void RunPolylineDemo()
-        {
-            RunDimensionDemo();
-        }
         public static string GetTextLabel()
         {
             byte[] bytes = new byte[4]
@@ -108,14 +80,6 @@ namespace CadSamples
             84
             };
             return Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetText(0)).GetString(bytes);
-        }
-        public static void RunBlockDemo()
-        {
-            RunSampleLayerA();
-        }
-        public static void RunTextDemo4()
-        {
-            RunLayerSetup2();
         }
         public static string GetSelectionMessage4()
         {
@@ -214,14 +178,6 @@ namespace CadSamples
                 transaction.Commit();
             }
         }
-        public static void RunBorderDemo()
-        {
-            RunPolylineSample4();
-        }
-        public static void RunDimensionDemo4()
-        {
-            RunSampleStepJ();
-        }
         public static string GetEncodedLabelOne2()
         {
             byte[] bytes = new byte[6]
@@ -235,29 +191,9 @@ namespace CadSamples
             };
             return Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetText(0)).GetString(bytes);
         }
-        public static void RunTextStyleDemo2()
-        {
-            RunPolylineSample3();
-        }
         public int CompareTo6(DrawingCommands other)
         {
             return CompareOrder(other);
-        }
-        public static void RunMtextDemo()
-        {
-            RunSampleStepG();
-        }
-        public static void RunOrdinateDemo()
-        {
-            RunFinalSample2();
-        }
-        public static void RunHatchDemo()
-        {
-            RunLayerCopyDemo();
-        }
-        public static void RunExtraDemo2()
-        {
-            RunExtraStep();
         }
         public static string GetFontLabel()
         {
@@ -361,7 +297,7 @@ namespace CadSamples
         }
         public double ComputeScale()
         {
-            return GetSize();
+            return GetScale();
         }
         public static string GetMTextCode()
         {
@@ -374,10 +310,6 @@ namespace CadSamples
                 84
             };
             return Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetText(0)).GetString(bytes);
-        }
-        public static void RunFollowUpDemo()
-        {
-            RunFollowUpStep();
         }
         public static void AddAlignedDimension3()
         {
@@ -443,10 +375,6 @@ namespace CadSamples
             }
             return Encoding.UTF32.GetString(array);
         }
-        public static void RunTextEntityDemo2()
-        {
-            RunSixthStep();
-        }
         public static void AddMTextEntity2()
         {
             if(FeatureFlags.FeatureFlags.IsEnabled(41372))
@@ -501,14 +429,6 @@ namespace CadSamples
             };
             return Encoding.UTF32.GetString(array);
         }
-        public static void RunFontDemo()
-        {
-            RunCircleSample2();
-        }
-        public static void RunPolyDemo()
-        {
-            RunSelectionSample();
-        }
         public static void ApplyFontWithDescriptor()
         {
             Document namelessDocument = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument;
@@ -524,14 +444,6 @@ namespace CadSamples
                 namelessDocument.Editor.Regen();
                 transaction.Commit();
             }
-        }
-        public static void RunAlignedDemo()
-        {
-            RunFollowUpDemo();
-        }
-        public static void RunLayerTableDemo()
-        {
-            RunHelperTask();
         }
         public static void RunNestedDemo2()
         {
@@ -588,10 +500,6 @@ namespace CadSamples
                 69
             };
             return Encoding.UTF8.GetString(bytes);
-        }
-        public static void RunTextChain()
-        {
-            RunSetupStepSix();
         }
         public static string GetMtextLabelUtf8()
         {
@@ -659,14 +567,6 @@ namespace CadSamples
             }
             return Encoding.UTF7.GetString(array);
         }
-        public static void RunDescribeDemo()
-        {
-            RunSplineAdd();
-        }
-        public static void RunMoreDemo()
-        {
-            RunStepSeven();
-        }
         public static void AddOrdinateDimension4()
         {
             if(FeatureFlags.FeatureFlags.IsEnabled(41384))
@@ -711,10 +611,6 @@ namespace CadSamples
             };
             return Encoding.UTF7.GetString(bytes);
         }
-        public static void RunHatchSetup()
-        {
-            RunHatchDemo();
-        }
         public static string GetSelectionCountPrefix()
         {
             byte[] array = null;
@@ -753,10 +649,6 @@ namespace CadSamples
                 };
             }
             return Encoding.UTF8.GetString(array);
-        }
-        public static void RunFinalDemo2()
-        {
-            RunPartialWrapper();
         }
         public static string GetAbcLabel()
         {
@@ -847,18 +739,6 @@ namespace CadSamples
         public int CompareToOther2(DrawingCommands other)
         {
             return CompareTo15(other);
-        }
-        public static void RunRestartDemo()
-        {
-            RunTextChain();
-        }
-        public static void RunEndDemo()
-        {
-            RunGetMTextName();
-        }
-        public static void RunLastDemo()
-        {
-            RunSelectionSample22();
         }
     }
 }

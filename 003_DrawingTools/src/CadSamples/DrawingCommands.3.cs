@@ -11,17 +11,9 @@ namespace CadSamples
 {
     public partial class DrawingCommands : IComparable<DrawingCommands>
     {
-        public static string GetLinetypeFileName()
-        {
-            return Encoding.UTF7.GetString(new byte[] { 97, 99, 97, 100, 46, 108, 105, 110 });
-        }
         public static string GetTextEntityName2()
         {
             return Encoding.UTF8.GetString(new byte[] { 77, 84, 69, 88, 84 });
-        }
-        public static void RunTextMessageDemo()
-        {
-            RunSplineSampleB();
         }
         public static string GetZeroObjectsSelectedMessage()
         {
@@ -30,10 +22,6 @@ namespace CadSamples
         public static string GetMtextHintMessage()
         {
             return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetEncodingName(16)).GetString(new byte[] { 84, 0, 104, 0, 105, 0, 115, 0, 32, 0, 105, 0, 115, 0, 32, 0, 97, 0, 32, 0, 116, 0, 101, 0, 120, 0, 116, 0, 32, 0, 115, 0, 116, 0, 114, 0, 105, 0, 110, 0, 103, 0, 32, 0, 102, 0, 111, 0, 114, 0, 32, 0, 116, 0, 104, 0, 101, 0, 32, 0, 77, 0, 84, 0, 101, 0, 120, 0, 116, 0, 32, 0, 111, 0, 98, 0, 106, 0, 101, 0, 99, 0, 116, 0, 46, 0 });
-        }
-        public static void RunCircleDemo3()
-        {
-            RunCircleSetup();
         }
         public static void CountSelectedTexts()
         {
@@ -58,18 +46,6 @@ namespace CadSamples
         public static void RunSplineDemo2()
         {
             RunSplineBatch();
-        }
-        public static void RunMessageDemo()
-        {
-            RunMessageStep();
-        }
-        public static void RunBoundsDemo()
-        {
-            RunBoundsCheck();
-        }
-        public static void RunSelectionDemo3()
-        {
-            RunFinalSample();
         }
         public static string GetShortTextName()
         {
@@ -111,14 +87,6 @@ namespace CadSamples
             }
             else
                 Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetObjectsSelectedMessage3());
-        }
-        public static void RunCountDemo2()
-        {
-            RunPrimaryCommand();
-        }
-        public static void RunLayerDemo2()
-        {
-            RunLayerCloneDemo();
         }
         public static string GetSelectedOneMessage()
         {
@@ -174,18 +142,6 @@ namespace CadSamples
         {
             RunSetupStepTwelve();
         }
-        public static void RunTextCountDemo()
-        {
-            RunScaleSample();
-        }
-        public Double GetElevationValue()
-        {
-            return GetMeasure();
-        }
-        public static void RunBoundsCheck()
-        {
-            RunSecondStep();
-        }
         public Boolean IsInsideRectangle(GeometryExtents.ViewExtents extents)
         {
             // The margin grows with the scale, so larger items need more clearance from the view
@@ -203,10 +159,6 @@ namespace CadSamples
                 return true;
             return false;
         }
-        public static void RunSelectionSetup()
-        {
-            RunCircleDemo2();
-        }
         public static void CountSelectedBlocks()
         {
             Autodesk.AutoCAD.EditorInput.Editor ed = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
@@ -222,34 +174,14 @@ namespace CadSamples
             else
                 Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetSelectionMessage4());
         }
-        public static void RunBlockDemo3()
-        {
-            RunBlockStep();
-        }
-        public static void RunLinetypeDemo()
-        {
-            RunTextDemo2();
-        }
         public static void AddLinetypedCircles()
         {
-        }
-        public static void RunCircleCloneDemo()
-        {
-            RunAddAlternateDimension();
         }
         public Point2d GetPosition()
         {
             // This returns the EndPoint member itself. IsInsideRectangle and GetVerticalOffset5
             // treat it as one of the two positions of the item.
             return EndPoint;
-        }
-        public static void RunCircleSetup()
-        {
-            RunPolylineSample2();
-        }
-        public static void RunSplineAdd()
-        {
-            RunDecimalTask();
         }
         public static void AddSpline3()
         {
@@ -275,14 +207,6 @@ namespace CadSamples
         public static string GetClosingTagText()
         {
             return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetEncodingName(16)).GetString(new byte[] { 111, 0, 114, 0, 62, 0 });
-        }
-        public static void RunErrorDemo()
-        {
-            RunOrdinateSample();
-        }
-        public static string GetSelectedCountLabel()
-        {
-            return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetEncodingName(16)).GetString(new byte[] { 78, 0, 117, 0, 109, 0, 98, 0, 101, 0, 114, 0, 32, 0, 111, 0, 102, 0, 32, 0, 111, 0, 98, 0, 106, 0, 101, 0, 99, 0, 116, 0, 115, 0, 32, 0, 115, 0, 101, 0, 108, 0, 101, 0, 99, 0, 116, 0, 101, 0, 100, 0, 58, 0, 32, 0 });
         }
         public static void RunAlertDemo()
         {

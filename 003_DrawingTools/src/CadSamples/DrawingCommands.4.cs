@@ -26,22 +26,6 @@ namespace CadSamples {
             return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(0)).GetString(bytes);
         }
         
-        public static void RunStepOne() {
-            RunMTextSetup();
-        }
-        
-        public static void RunStepTwo() {
-            RunSampleStepTwo();
-        }
-        
-        public static void RunStepThree() {
-            RunLayerDemo3();
-        }
-        
-        public static void RunStepFour() {
-            RunKtwCommand();
-        }
-        
         /// <summary>
         /// Two bytes per character, so the encoding chosen by FeatureFlags for 16 must read 16-bit
         /// units for this table to produce four characters.
@@ -66,13 +50,6 @@ namespace CadSamples {
         public double GetVerticalGap() {
             Point2d position = GetPosition();
             return position.Y - GetPosition2().Y;
-        }
-        
-        /// <summary>
-        /// Delegates the view test to IsInsideView and passes the extents through unchanged.
-        /// </summary>
-        public bool IsInsideExtents(GeometryExtents.ViewExtents extents) {
-            return IsInsideView(extents);
         }
         
         /// <summary>
@@ -131,10 +108,6 @@ namespace CadSamples {
             bytes[41] = 116;
             bytes[42] = 46;
             return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(0)).GetString(bytes);
-        }
-        
-        public static void RunStepFive() {
-            RunSequenceOne();
         }
         
         /// <summary>
@@ -225,14 +198,6 @@ namespace CadSamples {
             }
         }
         
-        public static void RunStepSix() {
-            RunStepTen();
-        }
-        
-        public double GetMeasuredLength() {
-            return GetDistance();
-        }
-        
         /// <summary>
         /// UTF-32 takes four bytes per character, so the 60-byte table yields 15 characters. The
         /// FeatureFlags branch decides whether the first 30 bytes are filled here.
@@ -307,20 +272,12 @@ namespace CadSamples {
             return System.Text.Encoding.UTF32.GetString(bytes);
         }
         
-        public bool IsWithinBounds4(GeometryExtents.ViewExtents extents) {
-            return IsWithinBounds(extents);
-        }
-        
         /// <summary>
         /// Same value as GetVerticalGap: Y of GetPosition minus Y of GetPosition2.
         /// </summary>
         public double GetVerticalOffset() {
             Point2d position = GetPosition();
             return position.Y - GetPosition2().Y;
-        }
-        
-        public static void RunStepSeven() {
-            RunFontDemo2();
         }
         
         public static string GetMessageOne() {
@@ -362,10 +319,6 @@ namespace CadSamples {
             return System.Text.Encoding.UTF8.GetString(bytes);
         }
         
-        public static void RunStepEight() {
-            RunPolylineSetup();
-        }
-        
         public static string GetDecodedTokenA() {
             byte[] bytes = new byte[5];
             bytes[0] = 42;
@@ -374,10 +327,6 @@ namespace CadSamples {
             bytes[3] = 101;
             bytes[4] = 42;
             return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(0)).GetString(bytes);
-        }
-        
-        public static void RunStepNine() {
-            RunTextStyleDemo();
         }
         
         public static string GetMessageTwo() {
@@ -469,10 +418,6 @@ namespace CadSamples {
             return false;
         }
         
-        public static void RunStepTen() {
-            RunCircleDemo3();
-        }
-        
         public static string GetMessageThree() {
             byte[] bytes = null;
             if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(41476)) {
@@ -530,14 +475,6 @@ namespace CadSamples {
             return System.Text.Encoding.UTF7.GetString(bytes);
         }
         
-        public static void RunStepEleven() {
-            RunAllSelectionDemos();
-        }
-        
-        public static void RunStepTwelve() {
-            RunSelectionSetup2();
-        }
-        
         /// <summary>
         /// Same create-or-open-then-lock steps as LockLayer, with the layer name taken from
         /// GetUtf32Name.
@@ -568,22 +505,6 @@ namespace CadSamples {
             }
         }
         
-        public static void RunStepThirteen() {
-            RunSelectionFilterSample();
-        }
-        
-        public static void RunStepFourteen() {
-            RunSampleStepM();
-        }
-        
-        public static void RunStepFifteen() {
-            RunTertiaryTask();
-        }
-        
-        public static void RunStepSixteen() {
-            RunSampleC();
-        }
-        
         /// <summary>
         /// Same create-or-open steps, but the layer is frozen instead of locked.
         /// </summary>
@@ -609,10 +530,6 @@ namespace CadSamples {
                     transaction.Commit();
                 }
             }
-        }
-        
-        public static void RunStepSeventeen() {
-            RunSampleB();
         }
         
         /// <summary>
@@ -670,13 +587,6 @@ namespace CadSamples {
             bytes[18] = 0;
             bytes[19] = 0;
             return System.Text.Encoding.UTF32.GetString(bytes);
-        }
-        
-        /// <summary>
-        /// Delegates the comparison to CompareTo10 and passes the other instance through unchanged.
-        /// </summary>
-        public int CompareWithOther(DrawingCommands other) {
-            return CompareTo10(other);
         }
         
         /// <summary>
@@ -738,26 +648,6 @@ namespace CadSamples {
             return GetScale().CompareTo(other.GetScale());
         }
         
-        public double GetLengthValue() {
-            return GetOffsetValue();
-        }
-        
-        public static void RunStepEighteen() {
-            RunLayerLockDemo();
-        }
-        
-        public static void RunStepNineteen() {
-            RunOrdinateDemo();
-        }
-        
-        public static void RunStepTwenty() {
-            RunLayerSample2();
-        }
-        
-        public static void RunStepTwentyOne() {
-            RunTextSample2();
-        }
-        
         public static string GetDecodedNameB() {
             byte[] bytes = new byte[8];
             bytes[0] = 84;
@@ -769,10 +659,6 @@ namespace CadSamples {
             bytes[6] = 84;
             bytes[7] = 0;
             return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(16)).GetString(bytes);
-        }
-        
-        public static void RunStepTwentyTwo() {
-            RunSetupStepSeven();
         }
         
         /// <summary>

@@ -12,39 +12,6 @@ namespace CadSamples
 {
     public partial class DrawingCommands : IComparable<DrawingCommands>
     {
-        public static void DrawPolyline()
-        {
-            // The command draws only when the feature check returns true. Otherwise nothing is
-            // opened or changed.
-            if (global::FeatureFlags.FeatureFlags.Hum3LrZcNfp(41552))
-            {
-                Database database = Application.DocumentManager.MdiActiveDocument.Database;
-                using (Transaction transaction = database.TransactionManager.StartTransaction())
-                {
-                    // The block table is only read. Model space is opened for write because
-                    // AppendEntity modifies it.
-                    BlockTable blockTable = (BlockTable)transaction.GetObject(database.BlockTableId, OpenMode.ForRead);
-                    BlockTableRecord modelSpace = (BlockTableRecord)transaction.GetObject(blockTable[BlockTableRecord.ModelSpace], OpenMode.ForWrite);
-                    Polyline polyline = new Polyline();
-                    // Database defaults (layer, color, linetype) are applied before the vertices
-                    // are added, so the entity uses the drawing's current settings.
-                    polyline.SetDatabaseDefaults();
-                    // The AddVertexAt arguments are index, point, bulge, start width and end
-                    // width. A nonzero bulge makes the segment that follows an arc.
-                    polyline.AddVertexAt(4, new Point2d(4.3, 6.1), 1.3, 2, 1.3);
-                    polyline.AddVertexAt(3, new Point2d(5, 4), 1.4, 4.4, 4.3);
-                    polyline.AddVertexAt(6, new Point2d(7.2, 7.4), 4.3, 1.4, 0.4);
-                    modelSpace.AppendEntity(polyline);
-                    // The entity must be appended to model space before it is registered with the
-                    // transaction. The transaction then owns it and discards it if no Commit
-                    // happens.
-                    transaction.AddNewlyCreatedDBObject(polyline, true);
-                    // Without Commit, leaving the using block aborts every change made in the
-                    // transaction.
-                    transaction.Commit();
-                }
-            }
-        }
 
         public static string GetBorderText()
         {
@@ -160,11 +127,6 @@ namespace CadSamples
             return Encoding.GetEncoding(global::FeatureFlags.FeatureFlags.aBX3LmO8o8Q(16)).GetString(bytes);
         }
 
-        public static void RunSelectionMessageDemo()
-        {
-            RunStepOne();
-        }
-
         public static string GetEmptySelectionMessage()
         {
             byte[] bytes = null;
@@ -179,11 +141,6 @@ namespace CadSamples
             bytes[15] = 116; bytes[16] = 115; bytes[17] = 32; bytes[18] = 115; bytes[19] = 101; bytes[20] = 108; bytes[21] = 101;
             bytes[22] = 99; bytes[23] = 116; bytes[24] = 101; bytes[25] = 100; bytes[26] = 58; bytes[27] = 32; bytes[28] = 48;
             return Encoding.GetEncoding(global::FeatureFlags.FeatureFlags.aBX3LmO8o8Q(0)).GetString(bytes);
-        }
-
-        public static void RunEmptySelectionDemo()
-        {
-            RunPolylineDemo();
         }
 
         public static string GetSelectionMessageAnsi()
@@ -260,7 +217,7 @@ namespace CadSamples
 
         public static void RunOffsetPolylineDemo()
         {
-            RunDemoB();
+            DrawOffsetPolyline();
         }
 
         public static string GetMTextTag2()
@@ -278,11 +235,6 @@ namespace CadSamples
             bytes[10] = 0; bytes[11] = 0; bytes[12] = 88; bytes[13] = 0; bytes[14] = 0; bytes[15] = 0;
             bytes[16] = 84; bytes[17] = 0; bytes[18] = 0; bytes[19] = 0;
             return Encoding.UTF32.GetString(bytes);
-        }
-
-        public static void RunCountDemo()
-        {
-            RunCountDemo2();
         }
 
         public static void DrawOrdinateDimension()
@@ -310,16 +262,6 @@ namespace CadSamples
                     transaction.Commit();
                 }
             }
-        }
-
-        public static void RunDimensionDemo3()
-        {
-            RunTextStyleUpdate();
-        }
-
-        public static void RunLayerDemo4()
-        {
-            RunMtmCommand();
         }
 
         public static void LockLayer3()
@@ -356,16 +298,6 @@ namespace CadSamples
                     transaction.Commit();
                 }
             }
-        }
-
-        public static void RunLayerLockDemo()
-        {
-            RunSetupStepTwo();
-        }
-
-        public static void RunLayerFreezeDemo()
-        {
-            RunXrefSetup();
         }
 
         public static void FreezeLayer()
@@ -416,11 +348,6 @@ namespace CadSamples
             return Encoding.UTF32.GetString(bytes);
         }
 
-        public static void RunLinetypeSample()
-        {
-            RunLinetypeDemo();
-        }
-
         public static void DrawSpline()
         {
             if (global::FeatureFlags.FeatureFlags.Hum3LrZcNfp(41608)) { }
@@ -459,11 +386,6 @@ namespace CadSamples
             byte[] bytes = new byte[6];
             bytes[0] = 66; bytes[1] = 111; bytes[2] = 114; bytes[3] = 100; bytes[4] = 101; bytes[5] = 114;
             return Encoding.GetEncoding(global::FeatureFlags.FeatureFlags.aBX3LmO8o8Q(0)).GetString(bytes);
-        }
-
-        public static void RunSampleJDemo()
-        {
-            RunFinalDemo2();
         }
 
         public static string GetAbcText3()
@@ -533,14 +455,5 @@ namespace CadSamples
             return Encoding.GetEncoding(global::FeatureFlags.FeatureFlags.aBX3LmO8o8Q(0)).GetString(bytes);
         }
 
-        public static void RunRegionDemo()
-        {
-            RunImageSetup();
-        }
-
-        public static void RunFinalDemo()
-        {
-            RunQuindecimalTask();
-        }
     }
 }

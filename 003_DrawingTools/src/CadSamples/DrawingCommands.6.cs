@@ -47,10 +47,6 @@ namespace CadSamples {
             }
         }
         
-        public static void RunCountDemo() {
-            RunCountSetup();
-        }
-        
         /// <summary>
         /// UTF-32 uses four bytes per character, so these 12 bytes give a three-character token.
         /// Bytes 6 to 11 are written whichever way the switch goes.
@@ -79,10 +75,6 @@ namespace CadSamples {
             return System.Text.Encoding.UTF32.GetString(bytes);
         }
         
-        public static void RunLayerDemo5() {
-            RunPurgeSetup();
-        }
-        
         public static string GetCircleKeyword() {
             byte[] bytes = default(byte[]);
             if (FeatureFlags.FeatureFlags.IsEnabled(41628)) {
@@ -105,10 +97,6 @@ namespace CadSamples {
             // The encoding is looked up by name at run time. The byte layout above must match
             // whatever encoding that name selects, or the text comes out garbled.
             return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetString(16)).GetString(bytes);
-        }
-        
-        public static void RunCircleDemo() {
-            RunLayerCreation();
         }
         
         /// <summary>
@@ -155,10 +143,6 @@ namespace CadSamples {
                     transaction.Commit();
                 }
             }
-        }
-        
-        public static void RunPolylineSample4() {
-            RunEighthStep();
         }
         
         /// <summary>
@@ -361,14 +345,6 @@ namespace CadSamples {
             return System.Text.Encoding.UTF8.GetString(bytes);
         }
         
-        public static void RunTextDemo5() {
-            RunOctonaryTask();
-        }
-        
-        public static void RunDimensionSetup() {
-            RunSetupStepEight();
-        }
-        
         /// <summary>
         /// SpecialName flags the method as special to compilers and tools. It has no effect on what
         /// the method returns.
@@ -376,10 +352,6 @@ namespace CadSamples {
         [System.Runtime.CompilerServices.SpecialName()]
         public Autodesk.AutoCAD.Geometry.Point2d GetPosition2() {
             return MinCorner;
-        }
-        
-        public static void RunMTextDemo3() {
-            RunSampleDemo();
         }
         
         public static string GetTitleText2() {
@@ -424,14 +396,6 @@ namespace CadSamples {
             return System.Text.Encoding.UTF32.GetString(bytes);
         }
         
-        public static void RunTextSetup() {
-            RunTextDemo5();
-        }
-        
-        public static void RunPolylineSetup3() {
-            RunPolylineCreation();
-        }
-        
         /// <summary>
         /// Copies an existing layer record under a new name. The clone carries the source's color,
         /// linetype and flags, so the new layer starts identical apart from its name.
@@ -465,22 +429,6 @@ namespace CadSamples {
             bytes[3] = ((byte)(101));
             bytes[4] = ((byte)(42));
             return System.Text.Encoding.UTF8.GetString(bytes);
-        }
-        
-        public static void RunEntityDemo() {
-            RunEndDemo();
-        }
-        
-        public static void RunDimensionDemo2() {
-            RunAlignedDimensionDemo();
-        }
-        
-        public static void RunCircleSetup2() {
-            RunSeventhStep();
-        }
-        
-        public static void RunLayerSetup2() {
-            RunExtraDemo();
         }
         
         public double GetLengthValue2() {
@@ -584,10 +532,6 @@ namespace CadSamples {
             }
         }
         
-        public static void RunAlignedDimensionDemo() {
-            RunN5Command();
-        }
-        
         /// <summary>
         /// In UTF-7, '+' opens a base64 run that '-' closes, so bytes 2 to 6 decode to fewer
         /// characters than they occupy.
@@ -602,10 +546,6 @@ namespace CadSamples {
             bytes[5] = ((byte)(52));
             bytes[6] = ((byte)(45));
             return System.Text.Encoding.UTF7.GetString(bytes);
-        }
-        
-        public static void RunLayerCopyDemo() {
-            RunLayerCopySetup();
         }
         
         /// <summary>

@@ -30,14 +30,6 @@ namespace CadSamples
             };
             return Encoding.UTF32.GetString(bytes);
         }
-        public static void RunStartupStep()
-        {
-            RunUndecimalTask() ;
-        }
-        public static void RunDimensionStep()
-        {
-            RunSamplePolylineB() ;
-        }
         public static void AddAlignedDimension4()
         {
             Autodesk.AutoCAD.DatabaseServices.Database database = Autodesk.AutoCAD.ApplicationServices.Core .Application.DocumentManager.MdiActiveDocument.Database;
@@ -138,18 +130,6 @@ namespace CadSamples
             };
             return Encoding.GetEncoding(FeatureFlags.GetCodePage(0)).GetString(bytes);
         }
-        public static void RunSecondStep()
-        {
-            RunBlockDemo() ;
-        }
-        public double GetOffsetValue()
-        {
-            return ReadSecondaryValue() ;
-        }
-        public static void RunThirdStep()
-        {
-            RunDimensionStep() ;
-        }
         public static string GetErrorMessage2()
         {
             byte[] bytes = {
@@ -185,10 +165,6 @@ namespace CadSamples
             };
             return Encoding.GetEncoding(FeatureFlags.GetCodePage(16)).GetString(bytes);
         }
-        public static void RunFourthStep()
-        {
-            RunGetBorderLayerName() ;
-        }
         public static string GetSelectionMessage3()
         {
             byte[] bytes = { (byte)78, // N
@@ -222,10 +198,6 @@ namespace CadSamples
             };
             return Encoding.UTF7.GetString(bytes);
         }
-        public static void RunFifthStep()
-        {
-            RunSetupStepFour() ;
-        }
         public static void AddSecondMText()
         {
             Autodesk.AutoCAD.DatabaseServices.Database database = Autodesk.AutoCAD.ApplicationServices.Core .Application.DocumentManager.MdiActiveDocument.Database;
@@ -247,10 +219,6 @@ namespace CadSamples
 
                 transaction.Commit();
             }
-        }
-        public int CompareTo2(DrawingCommands other)
-        {
-            return CompareTo13(other) ;
         }
         public static string GetCodeLabel()
         {
@@ -299,10 +267,6 @@ namespace CadSamples
         {
             return ComputeScale() ;
         }
-        public static void RunSixthStep()
-        {
-            RunSampleStepI() ;
-        }
         public static void AddCirclePair()
         {
             Autodesk.AutoCAD.DatabaseServices.Database database = Autodesk.AutoCAD.ApplicationServices.Core .Application.DocumentManager.MdiActiveDocument.Database;
@@ -347,10 +311,6 @@ namespace CadSamples
             (byte)67, (byte)0, (byte)0, (byte)0 // C
             };
             return Encoding.UTF32.GetString(bytes);
-        }
-        public static void RunSeventhStep()
-        {
-            RunLockedLayerSample2() ;
         }
         public static string GetUtf8Name()
         {
@@ -402,7 +362,7 @@ namespace CadSamples
         }
         public int CompareWith2(DrawingCommands other)
         {
-            return CompareWithPeer(other) ;
+            return CompareByHeight(other) ;
         }
         public static string GetUtf32Title()
         {
@@ -492,10 +452,6 @@ namespace CadSamples
             };
             return Encoding.UTF8.GetString(bytes);
         }
-        public static void RunEighthStep()
-        {
-            RunJpPCommand() ;
-        }
         public double GetVerticalGap2()
         {
             Point2d firstPoint = GetPosition() ;
@@ -567,14 +523,6 @@ namespace CadSamples
                 transaction.Commit();
             }
         }
-        public static void RunNinthStep()
-        {
-            RunMTextDemo3() ;
-        }
-        public static void RunTenthStep()
-        {
-            RunExtraStep() ;
-        }
         public static string GetCodeTag()
         {
             byte[] bytes = {
@@ -583,10 +531,6 @@ namespace CadSamples
             (byte)67, (byte)0 // C
             };
             return Encoding.GetEncoding(FeatureFlags.GetCodePage(16)).GetString(bytes);
-        }
-        public static void RunEleventhStep()
-        {
-            RunPlotSetup() ;
         }
     }
 }

@@ -8,7 +8,7 @@ using Autodesk.AutoCAD.Geometry;
 
 namespace CadSamples
 {
-    [System.ComponentModel.LicenseProvider(typeof(Licensing.LicenseKeyProvider))]public partial class DrawingCommands : IComparable<DrawingCommands>
+    public partial class DrawingCommands : IComparable<DrawingCommands>
     {
         public static string GetNoticeText()
         {
@@ -68,10 +68,6 @@ namespace CadSamples
         {
             return CompareInstances(other);
         }
-        public static void RunSelectionDemo5()
-        {
-            RunPolylineSample5();
-        }
         /// <summary>
         /// Both positions must lie strictly inside the extents after shrinking them by a margin of
         /// 4.6 scale units on every side. For example, scale 2 gives a margin of 9.2, so extents
@@ -98,18 +94,6 @@ namespace CadSamples
                     if (GetPosition().Y > (extents.GetMinPoint().Y + t))
                         if (GetPosition().Y < (extents.GetMaxPoint().Y - t)) return true;
             return false;
-        }
-        public static void RunRandomSampleTest()
-        {
-            RunSampleA();
-        }
-        public bool IsWithinExtents3(GeometryExtents.ViewExtents extents)
-        {
-            return MatchesOther(extents);
-        }
-        public static void RunBoundsTest()
-        {
-            RunRegionDemo();
         }
         public static string GetSelectionLabelWide()
         {
@@ -191,26 +175,6 @@ namespace CadSamples
         {
             return CompareToSorted(other);
         }
-        public static void RunTextStyleDemo()
-        {
-            RunLeaderSetup();
-        }
-        public static void RunTextCountSample()
-        {
-            RunTextCountDemo();
-        }
-        public bool IsWithinExtentsAlt(GeometryExtents.ViewExtents extents)
-        {
-            return IsWithinExtents3(extents);
-        }
-        public static void RunDimensionDemo()
-        {
-            RunThirdStep();
-        }
-        public static void RunLayerDemo()
-        {
-            RunStartupStep();
-        }
         public static string GetLabelText()
         {
             return System.Text.Encoding.UTF7.GetString(new byte[] { 80, 108, 97, 121, 66, 105, 108, 108 });
@@ -238,10 +202,6 @@ namespace CadSamples
                     Application.ShowAlertDialog(GetSelectedOneMessage());
                 }
             }
-        }
-        public static void RunAllSelectionDemos()
-        {
-            RunSelectionDemo5();
         }
         public int CompareTo(DrawingCommands other)
         {
@@ -287,10 +247,6 @@ namespace CadSamples
         {
             return System.Text.Encoding.UTF8.GetString(new byte[] { 65, 66, 67 });
         }
-        public static void RunBlockDemo2()
-        {
-            RunSampleE();
-        }
         /// <summary>
         /// Changes only the typeface of the current text style. Bold, italic, character set and
         /// pitch/family are copied from the existing descriptor, so those settings stay as they
@@ -316,10 +272,6 @@ namespace CadSamples
                 trans.Commit();
             }
         }
-        public static void RunFontDemo2()
-        {
-            RunSampleStepQ();
-        }
         public static string GetDimensionText()
         {
             byte[] bytes = null;
@@ -327,14 +279,6 @@ namespace CadSamples
             else
               bytes = new byte[] { 84, 104, 101, 32, 118, 97, 108, 117, 101, 32, 105, 115, 32, 43, 65, 68, 119, 65, 80, 103, 45 };
             return System.Text.Encoding.UTF7.GetString(bytes);
-        }
-        public bool IsWithinExtentsSampled(GeometryExtents.ViewExtents extents)
-        {
-            return IsWithinBounds2(extents);
-        }
-        public static void RunSelectionCountDemo2()
-        {
-            RunStepFive();
         }
         /// <summary>
         /// Copies an existing layer under a new name, and the copy keeps the source's color,
@@ -387,10 +331,6 @@ namespace CadSamples
         {
             return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetText(16)).GetString(new byte[] { 42, 0, 84, 0, 104, 0, 101, 0, 42, 0 });
         }
-        public static void RunLayerCloneDemo()
-        {
-            RunStepThree();
-        }
         /// <summary>
         /// Same as ReplaceTextStyleFont, but with a different typeface name.
         /// </summary>
@@ -409,10 +349,6 @@ namespace CadSamples
                 doc.Editor.Regen();
                 trans.Commit();
             }
-        }
-        public static void RunSampleDemo()
-        {
-            RunDrawingSetup();
         }
         /// <summary>
         /// Same test as the other extents checks, with a margin of 3.5 scale units. For example,

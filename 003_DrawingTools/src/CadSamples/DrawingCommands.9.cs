@@ -41,11 +41,6 @@ namespace CadSamples
             return System.Text.Encoding.UTF32.GetString(bytes);
         }
 
-        public static void RunSetupStepOne()
-        {
-            RunFourthStep();
-        }
-
         public static void AddMTextToModelSpace2()
         {
             if (!FeatureFlags.FeatureFlags.IsEnabled(41856))
@@ -74,11 +69,6 @@ namespace CadSamples
             }
         }
 
-        public static void RunSetupStepTwo()
-        {
-            RunFontSetup();
-        }
-
         public static void LockLayer2()
         {
             if (!FeatureFlags.FeatureFlags.IsEnabled(41860))
@@ -102,11 +92,6 @@ namespace CadSamples
             return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetEncodingName(16)).GetString(bytes);
         }
 
-        public static void RunSetupStepThree()
-        {
-            RunMTextDemo();
-        }
-
         public static string BuildZeroText()
         {
             byte[] bytes = new byte[] { 48, 0 };
@@ -123,11 +108,6 @@ namespace CadSamples
             // count, or a fixed message when the prompt is cancelled or fails.
             PromptSelectionResult psr = ed . GetSelection ( sf ) ;
             if ( psr . Status == PromptStatus . OK ) { SelectionSet ss = psr . Value ; Autodesk . AutoCAD . ApplicationServices . Core . Application . ShowAlertDialog ( GetSelectionMessage2 () + ss . Count . ToString ( ) ) ; } else Autodesk . AutoCAD . ApplicationServices . Core . Application . ShowAlertDialog ( GetUnicodeLabelA () ) ;
-        }
-
-        public static void RunSetupStepFour()
-        {
-            RunDemoOne();
         }
 
         public static void AddOrdinateDimension6()
@@ -198,11 +178,6 @@ namespace CadSamples
             }
         }
 
-        public static void RunSetupStepFive()
-        {
-            RunDimensionSample();
-        }
-
         public static string BuildUtf32Code()
         {
             byte[] bytes = null;
@@ -236,21 +211,11 @@ namespace CadSamples
             return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetEncodingName(0)).GetString(bytes);
         }
 
-        public static void RunSetupStepSix()
-        {
-            RunMiscSampleB();
-        }
-
         public double GetVerticalOffset4()
         {
             // A positive result means GetPosition() is above GetPosition2(). For example, Y values
             // of 5.0 and 2.0 give 3.0.
             return GetPosition().Y - GetPosition2().Y;
-        }
-
-        public static void RunSetupStepSeven()
-        {
-            RunCountTextAndCircleSelection();
         }
 
         public static string BuildMtextText()
@@ -259,11 +224,6 @@ namespace CadSamples
             if (!FeatureFlags.FeatureFlags.IsEnabled(41880))
                 bytes = new byte[] { 77, 0, 0, 0, 84, 0, 0, 0, 69, 0, 0, 0, 88, 0, 0, 0, 84, 0, 0, 0 };
             return System.Text.Encoding.UTF32.GetString(bytes);
-        }
-
-        public static void RunSetupStepEight()
-        {
-            RunStepSix();
         }
 
         public static string BuildObjectsSelectedText()
@@ -297,21 +257,6 @@ namespace CadSamples
             if ( psr . Status == PromptStatus . OK ) { SelectionSet ss = psr . Value ; Autodesk . AutoCAD . ApplicationServices . Core . Application . ShowAlertDialog ( GetSelectedCountText () + ss . Count . ToString ( ) ) ; } else Autodesk . AutoCAD . ApplicationServices . Core . Application . ShowAlertDialog ( GetErrorMessage2 () ) ;
         }
 
-        public double GetStoredValue()
-        {
-            return GetHorizontalOffset();
-        }
-
-        public static void RunSetupStepNine()
-        {
-            RunMTextDemoA();
-        }
-
-        public static void RunSetupStepTen()
-        {
-            RunAlignedDemo();
-        }
-
         public static void FreezeLayer3()
         {
             if (FeatureFlags.FeatureFlags.IsEnabled(41888))
@@ -333,11 +278,6 @@ namespace CadSamples
             if (!FeatureFlags.FeatureFlags.IsEnabled(41892))
                 bytes = new byte[] { 84, 0, 0, 0, 69, 0, 0, 0, 88, 0, 0, 0, 84, 0, 0, 0 };
             return System.Text.Encoding.UTF32.GetString(bytes);
-        }
-
-        public static void RunSetupStepEleven()
-        {
-            RunMTextDemo2();
         }
 
         public static void RunSetupStepTwelve()

@@ -11,13 +11,9 @@ using System.Text;
 
 namespace CadSamples
 {
-	[LicenseProvider(typeof(LicenseKeyProvider))]
+	[LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
 	public partial class DrawingCommands : IComparable<DrawingCommands>
 	{
-		public static void RunStartupSetup()
-		{
-			RunCleanup();
-		}
 
 		public static string GetPlayBillText()
 		{
@@ -47,26 +43,6 @@ namespace CadSamples
 			// The code page comes from FeatureFlags.GetCodePage(16), so the decoded text depends
 			// on what that call returns for 16.
 			return Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetCodePage(16)).GetString(array);
-		}
-
-		public static void RunPrimaryCommand()
-		{
-			AddAlignedDimension6();
-		}
-
-		public static void RunSecondaryCommand()
-		{
-			RunDrawingSetup2();
-		}
-
-		public static void RunTertiaryCommand()
-		{
-			RunTextStyleRefresh();
-		}
-
-		public static void RunQuaternaryCommand()
-		{
-			RunLabeledDimensionSample();
 		}
 
 		/// <summary>
@@ -110,11 +86,6 @@ namespace CadSamples
 			}
 		}
 
-		public static void RunModelSpaceTask()
-		{
-			RunMiscSampleA();
-		}
-
 		public static string GetTextUtf32A()
 		{
 			byte[] array = null;
@@ -139,11 +110,6 @@ namespace CadSamples
 			return Encoding.UTF32.GetString(array);
 		}
 
-		public static void RunDrawingTask()
-		{
-			AddMText2();
-		}
-
 		public static string GetUtf7Text()
 		{
 			byte[] array = new byte[7];
@@ -155,15 +121,6 @@ namespace CadSamples
 			array[5] = 52;
 			array[6] = 45;
 			return Encoding.UTF7.GetString(array);
-		}
-
-		/// <summary>
-		/// This delegates to IsWithinExtents; the margin rules of IsInsideExtents2 do not apply
-		/// here.
-		/// </summary>
-		public bool IsInBounds(ViewExtents extents)
-		{
-			return IsWithinExtents(extents);
 		}
 
 		public static string GetSelectedStatusText()
@@ -563,11 +520,6 @@ namespace CadSamples
 			Application.ShowAlertDialog(GetNoSelectionText());
 		}
 
-		public static void RunSelectionDemo()
-		{
-			RunExtraDemo2();
-		}
-
 		public static string GetUtf7Label3()
 		{
 			byte[] array = new byte[7];
@@ -614,21 +566,6 @@ namespace CadSamples
 			}
 		}
 
-		public static void RunSplineDemo()
-		{
-			RunAddFitSpline();
-		}
-
-		public static void RunTextDemo3()
-		{
-			RunDimensionDemo3();
-		}
-
-		public static void RunPrimaryDemo()
-		{
-			RunDrawingTask();
-		}
-
 		/// <summary>
 		/// Orders instances by ascending scale using double.CompareTo, which sorts NaN before every
 		/// number. A null other throws.
@@ -640,7 +577,7 @@ namespace CadSamples
 
 		public int CompareToByKey(DrawingCommands other)
 		{
-			return CompareTo3(other);
+			return CompareByHeight(other);
 		}
 
 		/// <summary>
@@ -700,11 +637,6 @@ namespace CadSamples
 			return false;
 		}
 
-		public static void RunExtraDemo()
-		{
-			RunSampleJDemo();
-		}
-
 		public static string GetTextUtf32B()
 		{
 			byte[] array = null;
@@ -733,11 +665,6 @@ namespace CadSamples
 			array[18] = 0;
 			array[19] = 0;
 			return Encoding.UTF32.GetString(array);
-		}
-
-		public static void RunHelperTask()
-		{
-			RunLayerDemo();
 		}
 
 		public static string GetUtf32Name()
@@ -803,12 +730,7 @@ namespace CadSamples
 
 		public int CompareToSorted(DrawingCommands other)
 		{
-			return CompareTo12(other);
-		}
-
-		public static void RunFullDemo()
-		{
-			RunPrimaryDemo();
+			return CompareByHeight(other);
 		}
 
 		public Point2d MinCorner;

@@ -17,18 +17,6 @@ namespace CadTextSamples
             byte[] bytes = new byte[] { 65, 78, 68, 62 };
             return (Encoding.UTF8).GetString(bytes);
         }
-        public static void ShowTextFormatting()
-        {
-            RJ1qDHmRglk();
-        }
-        public static void RunExtendedDemo()
-        {
-            K0FqBSHkHll();
-        }
-        public static void RunBlockEntityDemo()
-        {
-            cdJqshRvVOv();
-        }
         public static string GetPointAreaLabel()
         {
             byte[] bytes = new byte[] { 65, 0, 114, 0, 101, 0, 97, 0, 32, 0, 111, 0, 102, 0, 32, 0, 112, 0, 111, 0, 108, 0, 121, 0, 108, 0, 105, 0, 110, 0, 101, 0, 58, 0, 32, 0 };
@@ -63,10 +51,6 @@ namespace CadTextSamples
                 tr.Commit();
             }
         }
-        public static void RunFeatureFrameDemo()
-        {
-            xRnqU15YSdU();
-        }
         public static string GetHandleLabel()
         {
             byte[] bytes = new byte[] { 10, 0, 72, 0, 97, 0, 110, 0, 100, 0, 108, 0, 101, 0, 58, 0, 32, 0 };
@@ -77,18 +61,10 @@ namespace CadTextSamples
             byte[] bytes = new byte[] { 10, 0, 83, 0, 112, 0, 101, 0, 99, 0, 105, 0, 102, 0, 121, 0, 32, 0, 102, 0, 105, 0, 114, 0, 115, 0, 116, 0, 32, 0, 112, 0, 111, 0, 105, 0, 110, 0, 116, 0, 58, 0, 32, 0 };
             return (Encoding.GetEncoding("utf-32")).GetString(bytes);
         }
-        public static void RunPromptDemo()
-        {
-            Nwlq1sa2iV9();
-        }
         public static string GetSpecifyForPointLabel()
         {
             byte[] bytes = new byte[] { 10, 83, 112, 101, 99, 105, 102, 121, 32, 102, 111, 117, 114, 116, 104, 32, 112, 111, 105, 110, 116, 58, 32 };
             return (Encoding.UTF8).GetString(bytes);
-        }
-        public static void RunSelectionDemo()
-        {
-            ASyqaXItC9f();
         }
         public static string GetCircleLabel()
         {
@@ -135,10 +111,6 @@ namespace CadTextSamples
             byte[] bytes = new byte[] { 46, 95, 122, 111, 111, 109, 32, 95, 97, 108, 108, 32 };
             return (Encoding.UTF8).GetString(bytes);
         }
-        public static void RunCommandDemo()
-        {
-            l0sqUZsQiNx();
-        }
         public static string GetRightLabel()
         {
             byte[] bytes = new byte[] { 82, 105, 103, 104, 116 };
@@ -148,10 +120,6 @@ namespace CadTextSamples
         {
             byte[] bytes = new byte[] { 78, 0, 0, 0, 117, 0, 0, 0, 109, 0, 0, 0, 98, 0, 0, 0, 101, 0, 0, 0, 114, 0, 0, 0, 32, 0, 0, 0, 111, 0, 0, 0, 102, 0, 0, 0, 32, 0, 0, 0, 111, 0, 0, 0, 98, 0, 0, 0, 106, 0, 0, 0, 101, 0, 0, 0, 99, 0, 0, 0, 116, 0, 0, 0, 115, 0, 0, 0, 32, 0, 0, 0, 115, 0, 0, 0, 101, 0, 0, 0, 108, 0, 0, 0, 101, 0, 0, 0, 99, 0, 0, 0, 116, 0, 0, 0, 101, 0, 0, 0, 100, 0, 0, 0, 58, 0, 0, 0, 32, 0, 0, 0, 49, 0, 0, 0 };
             return (Encoding.UTF32).GetString(bytes);
-        }
-        public static void RunFontDemo()
-        {
-            TTFqdbLheGm();
         }
         public static void AddMTextEntity()
         {
@@ -179,10 +147,6 @@ namespace CadTextSamples
                 tr.Commit();
             }
         }
-        public static string[] BuildOptionList(bool first, bool second, bool third, bool fourth)
-        {
-            return ilCqBAdCxJk(first, second, third, fourth);
-        }
         public static string GetPickfirstSelectionLabel()
         {
             byte[] bytes = new byte[] { 78, 117, 109, 98, 101, 114, 32, 111, 102, 32, 111, 98, 106, 101, 99, 116, 115, 32, 105, 110, 32, 80, 105, 99, 107, 102, 105, 114, 115, 116, 32, 115, 101, 108, 101, 99, 116, 105, 111, 110, 58, 32, 48 };
@@ -202,10 +166,6 @@ namespace CadTextSamples
         {
             byte[] bytes = new byte[] { 10, 72, 97, 110, 100, 108, 101, 58, 32 };
             return (Encoding.UTF7).GetString(bytes);
-        }
-        public static void WriteDxfEntry(DxfCode dxfCode, string value)
-        {
-            Y7fqBcIg4Rg(dxfCode, value);
         }
         public static string GetHandleLabelUnicode()
         {
@@ -237,10 +197,6 @@ namespace CadTextSamples
                     doc.Editor.WriteMessage(seCqGKcqTKd());
                 }
             }
-        }
-        public static string[] BuildChoiceList(bool first, bool second, bool third, bool fourth)
-        {
-            return uQsqhiS8IoP(first, second, third, fourth);
         }
         public static string GetZoomAllUtf7Command()
         {

@@ -9,7 +9,7 @@ using Autodesk.AutoCAD.EditorInput;
 
 namespace QuickPlot
 {
-    [LicenseProvider(typeof(Licensing.LicenseKeyProvider))]
+    [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
 
     public partial class DrawingCommands
     {				
@@ -82,13 +82,6 @@ namespace QuickPlot
             }
         }
 
-		public static void RunFirstStep()
-        {
-            RunDeferredSampleFifteen();
-		}
-
-	public static byte[] EncodeTextToBytes(string a){ return GetTextBytes(a); }
-
 	public static string GetUtf32ShortTokenA(){ 
 		byte[] bytes = new byte[] { 120, 0, 0, 0,50, 0, 0, 0};
 		return Encoding.UTF32.GetString(bytes);
@@ -123,8 +116,6 @@ namespace QuickPlot
         	    }
             }
         }
-
-		public static string TransformText(string a){ return NormalizeLabel (a); }
 
 		public static void AddRotatedPolyline2()
         {
@@ -163,16 +154,6 @@ namespace QuickPlot
         	    }
             }
         }
-
-		public static void RunSecondStep2()
-        {
-            RunSecondStep();
-		}
-
-		public static void RunBlockStep()
-        {
-            RunBlockCommand();
-		}
 
 		public static void AddMTextWithLeader()
         {
@@ -222,12 +203,7 @@ namespace QuickPlot
 
 		public static void RunDimensionStep()
         {
-            RunDimensionCommand();
-		}
-
-		public static void RunLayerStateStep()
-        {
-            RunSecondaryCommand2();
+            AddAlignedDimension2();
 		}
 
 		/// <summary>
@@ -255,11 +231,6 @@ namespace QuickPlot
 		byte[] bytes = new byte[] { 79, 108, 100, 67, 111, 108, 111, 114, 76, 105, 110, 101, 116, 121, 112, 101};
 		return Encoding.UTF7.GetString(bytes);
 	}
-
-		public static void RunThirdStep()
-        {
-            RunFifteenthStep();
-		}
 
 	public static string GetUtf8NoticeText(){ 
 		byte[] bytes = new byte[] { 84, 104, 101, 32, 108, 97, 121, 101, 114, 115, 32, 105, 110, 32, 116, 104, 105, 115, 32, 100, 114, 97, 119, 105, 110, 103, 32, 97, 114, 101, 58, 32};
@@ -305,26 +276,6 @@ namespace QuickPlot
             }
         }
 
-		public static void RunFourthStep2()
-        {
-            RunFourthStep();
-		}
-
-		public static void RunFifthStep()
-        {
-            RunLayerCommand();
-		}
-
-		public static void RunSixthStep()
-        {
-            RunSixthCommand();
-		}
-
-		public static void RunSeventhStep2()
-        {
-            RunSeventhStep();
-		}
-
 		public static void CreateViewIfMissing()
         {
             // Runs only when flag 4100 is not set.
@@ -359,11 +310,6 @@ namespace QuickPlot
         	    }
             }
         }
-
-		public static void RunEighthStep2()
-        {
-            RunDimensionReport();
-		}
 
 		public static void AddFeatureControlFrame4()
         {
@@ -418,8 +364,6 @@ namespace QuickPlot
 		}
     }
 
-		public static string ConvertText2(string a){ return ResolveAlternateLabel(a); }
-
 	/// <summary>
 	/// Each character takes four little-endian bytes in UTF-32, so 24 bytes give 6 characters.
 	/// </summary>
@@ -427,11 +371,6 @@ namespace QuickPlot
 		byte[] bytes = new byte[] { 65, 0, 0, 0, 78, 0, 0, 0, 83, 0, 0, 0, 73, 0, 0, 0, 51, 0, 0, 0, 49, 0, 0, 0};
 		return Encoding.UTF32.GetString(bytes);	
 	}
-
-		public static void RunNinthStep2()
-        {
-            RunNinthStep();
-		}
 
 	public static string GetUnicodeViewText(){ 
 		byte[] bytes = new byte[] { 86, 0, 105, 0, 101, 0, 119, 0, 49, 0};
@@ -457,25 +396,10 @@ namespace QuickPlot
 		}
 	}
 
-		public static void RunTenthStep2()
-        {
-            RunTenthStep();
-		}
-
 	public static string GetUtf7FileText(){ 
 		byte[] bytes = new byte[] { 97, 99, 97, 100, 46, 100, 119, 116};
 		return Encoding.UTF7.GetString(bytes);
 	}
-
-		public static void RunEleventhStep()
-        {
-            RunEleventhCommand();
-		}
-
-		public static void RunTwelfthStep()
-        {
-            RunTwelfthCommand();
-		}
 
 		public static void CountCrossingSelection()
         {
@@ -518,14 +442,5 @@ namespace QuickPlot
             }
         }
 
-		public static void RunSixthStepWrapper()
-        {
-            RunSixthStep();
-		}
-
-		public static void RunThirteenthStep2()
-        {
-            RunSurfaceSetup();
-		}
     }
 }

@@ -25,16 +25,6 @@ namespace QuickPlot
             return Encoding.GetEncoding(FeatureFlags.FeatureFlags.GetText(16)).GetString(a);
         }
 
-        public static void RunSetupStepOne()
-        {
-            RunDeferredSampleFive();
-        }
-
-        public static void RunSetupStepTwo()
-        {
-            RunSetupStepTwoCore();
-        }
-
         /// <summary>
         /// Same pattern as the first label, but with four bytes per character, low byte first, to
         /// suit little-endian UTF-32.
@@ -55,11 +45,6 @@ namespace QuickPlot
             // Encoding.UTF32 is little-endian, so each character's code sits in the first of its
             // four bytes.
             return Encoding.UTF32.GetString(a);
-        }
-
-        public static void RunSetupStepThree()
-        {
-            RunSetupStepThreeCore();
         }
 
         public static string LoadThirdLabel()
@@ -206,16 +191,6 @@ namespace QuickPlot
             }
         }
 
-        public static void RunSetupStepFour()
-        {
-            RunSetupStepFourCore();
-        }
-
-        public static void RunSetupStepFive()
-        {
-            RunSetupStepFiveCore();
-        }
-
         /// <summary>
         /// Builds a closed six-vertex polyline and rotates it about the Z axis of the current UCS,
         /// unless feature 3988 is on.
@@ -251,35 +226,10 @@ namespace QuickPlot
             }
         }
 
-        public static void RunSetupStepSix()
-        {
-            RunSetupStepSixCore();
-        }
-
-        public static void RunSetupStepSeven()
-        {
-            RunSetupStepSevenCore();
-        }
-
-        public static string ResolveText(string text)
-        {
-            return TransformText2(text);
-        }
-
         public static string LoadAnsiCodeName()
         {
             byte[] a = new byte[] { 65, 78, 83, 73, 51, 49 };
             return Encoding.UTF7.GetString(a);
-        }
-
-        public static byte[] ConvertToBytes(string text)
-        {
-            return EncodeToBytes2(text);
-        }
-
-        public static void RunSetupStepEight()
-        {
-            RunSetupStepEightCore();
         }
 
         public static string LoadEighthLabel()
@@ -415,16 +365,6 @@ namespace QuickPlot
             }
         }
 
-        public static void RunSetupStepNine()
-        {
-            RunSetupStepNineCore();
-        }
-
-        public static void RunSetupStepTen()
-        {
-            RunSetupStepTenCore();
-        }
-
         public static string LoadSixthLabel()
         {
             byte[] a = null;
@@ -452,11 +392,6 @@ namespace QuickPlot
             {
                 layerStateMan.RenameLayerState(oldName, newName);
             }
-        }
-
-        public static void RunSetupStepEleven()
-        {
-            RunBlockInsertion();
         }
 
         public static string LoadSeventhLabel()

@@ -62,19 +62,12 @@ if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(4532))
 			}
 		}}
         /// <summary>
-        /// Forwards to TransformText, unchanged.
-        /// </summary>
-        public static string FormatLabel(string text)
-        {
-            return TransformText(text);
-        }
-        /// <summary>
         /// Thin entry point that only forwards to another step; the same pattern holds for the
         /// other Run methods in this class.
         /// </summary>
         public static void RunAddMTextWithLeader()
         {
-            InvokeFifthAction();
+            AddMTextWithLeader2();
         }
         /// <summary>
         /// Builds a fixed string from a byte table. The first part of the table is filled only in
@@ -145,14 +138,6 @@ if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(4532))
             // UTF-32 here uses four bytes per character, so the 52 bytes give 13 characters.
             return Encoding.UTF32.GetString(data);
         }
-        public static void RunLinetypeCommand()
-        {
-            RunPrimaryCommand();
-        }
-        public static void RunLayerCommand()
-        {
-            aAeIAniQk5();
-        }
         public static string GetLayerListHeader()
         {
             byte[] data = default(byte[]);
@@ -199,34 +184,6 @@ if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(4532))
             // mapping depends on the value it returns.
             return Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(0)).GetString(data);
         }
-        public static void RunViewCommand()
-        {
-            jEJ2oEVk8JY();
-        }
-        public static void RunDimensionCommand()
-        {
-            RunSeventeenthStep();
-        }
-        public static void RunSelectionCommand3()
-        {
-            RunTwentiethStep();
-        }
-        public static void RunTextCommand()
-        {
-            qSy2o9JqWHg();
-        }
-        public static void RunPolylineCommand()
-        {
-            RunViewCommand2();
-        }
-        public static void RunBlockCommand()
-        {
-            vW1s8ipk7b();
-        }
-        public static void RunCircleCommand()
-        {
-            uig2jfcJIgK();
-        }
         public static string GetLinetypeNameUnicode()
         {
             byte[] data = default(byte[]);
@@ -266,10 +223,6 @@ if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(4532))
             // The encoding comes from FeatureFlags.aBX3LmO8o8Q(16). The 26 bytes are read as two
             // bytes per character.
             return Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(16)).GetString(data);
-        }
-        public static void RunDocumentCommand()
-        {
-            RunHatchCircleStep();
         }
         public static string GetSelectionCountMessage()
         {
@@ -425,13 +378,9 @@ if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(4532))
             // UTF-7 reads these 13 bytes one per character.
             return Encoding.UTF7.GetString(data);
         }
-        public static void RunSettingsCommand()
-        {
-            RunStepF();
-        }
         public static void RunLayerStateCommand()
         {
-            RunSeptenaryTask();
+            RenameLayerStateIfFree4();
         }
         /// <summary>
         /// Adds one aligned dimension between two fixed points to model space of the active
@@ -485,10 +434,6 @@ if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(4532))
             {
                 Application.ShowAlertDialog(DecodeStatusText());
             }
-        }
-        public static void RunSelectionReport()
-        {
-            RunSecondaryTask();
         }
         public static string GetHelloWorldText2()
         {
@@ -553,10 +498,6 @@ if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(4532))
             data[50] = 0;
             data[51] = 0;
             return Encoding.UTF32.GetString(data);
-        }
-        public static void RunHelloWorldCommand()
-        {
-            RunLastCommand();
         }
         /// <summary>
         /// Builds a closed polyline from six vertices, rotates it about a fixed base point, and
@@ -636,14 +577,6 @@ if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(4532))
             data[25] = 0;
             return Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(16)).GetString(data);
         }
-        public static void RunCircleCommandAlt()
-        {
-            RunCircleCommand();
-        }
-        public static void RunBlockCommandAlt()
-        {
-            uJ72ojqcbVv();
-        }
         public static string GetXSuffix()
         {
             byte[] data = new byte[8];
@@ -674,10 +607,6 @@ if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(4532))
                 layerStateManager.RenameLayerState(value, value2);
             }
         }
-        public static void RunViewStateCommand()
-        {
-            vjp2MVISO4c();
-        }
         public static string GetViewName()
         {
             byte[] data = new byte[10];
@@ -703,21 +632,6 @@ if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(4532))
             data[4] = 49;
             // UTF-8 reads each of these five bytes as one character.
             return Encoding.UTF8.GetString(data);
-        }
-        public static void RunStyleCommand()
-        {
-            RunFourthStep2();
-        }
-        public static void RunDimStyleCommand()
-        {
-            RunLinetypeReport();
-        }
-        /// <summary>
-        /// Forwards to ConvertText, unchanged.
-        /// </summary>
-        public static string NormalizeLabel(string text)
-        {
-            return ConvertText(text);
         }
         public static string GetTemplateFileName()
         {
@@ -781,10 +695,6 @@ if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(4532))
                 // released, so switching happens on a committed drawing.
                 documentManager.MdiActiveDocument = document;
             }
-        }
-        public static void RunDocumentCreateCommand()
-        {
-            fE92jZCkQum();
         }
         /// <summary>
         /// Adds a fixed aligned dimension like AddAlignedDimension, with different points and text
@@ -852,10 +762,6 @@ if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(4532))
             data[27] = 32;
             return Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(0)).GetString(data);
         }
-        public static void RunDimensionReport()
-        {
-            AddAlignedDimensionSample();
-        }
         public static string GetLinetypeTypeName()
         {
             byte[] data = default(byte[]);
@@ -893,18 +799,6 @@ if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(4532))
             data[24] = 101;
             data[25] = 0;
             return Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(16)).GetString(data);
-        }
-        public static void RunLinetypeReport()
-        {
-            MWS20SOLjYV();
-        }
-        public static void RunLayerReport()
-        {
-            RunDeferredSampleTen();
-        }
-        public static void RunViewReport()
-        {
-            Sg82jNxmIeR();
         }
     }
 }

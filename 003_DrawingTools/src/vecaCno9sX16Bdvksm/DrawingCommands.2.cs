@@ -65,18 +65,6 @@ namespace vecaCno9sX16Bdvksm {
             }
         }
         
-        public static byte[] ConvertToKeyBytes(string a) {
-            return GetKeyBytes(a);
-        }
-        
-        public static void RunSecondaryStep() {
-            EKb2oUpjhVO();
-        }
-        
-        public static void RunSampleFour() {
-            RunDeferredSampleFour();
-        }
-        
         public static void AddMirroredPolyline() {
             if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(4340)) {
                 Database _1 = Application.DocumentManager.MdiActiveDocument.Database;
@@ -113,16 +101,8 @@ namespace vecaCno9sX16Bdvksm {
             }
         }
         
-        public static void RunHelperStepOne() {
-            l1owgGartF();
-        }
-        
-        public static void RunHelperStepTwo() {
-            kU2pc7gqj4();
-        }
-        
         public static void RunMTextWithLeader() {
-            RunAddMTextWithLeader();
+            AddMTextWithLeader();
         }
         
         public static string GetColorLinetypeText() {
@@ -171,18 +151,6 @@ namespace vecaCno9sX16Bdvksm {
             }
         }
         
-        public static void RunHelperStepThree() {
-            toO2guQUAUw();
-        }
-        
-        public static void RunHelperStepFour() {
-            fSqp6yRyXv();
-        }
-        
-        public static void RunHelperStepFive() {
-            F0h2gpFUL4A();
-        }
-        
         public static string GetOldColorLinetypeText() {
             byte[] _1 = FeatureFlags.FeatureFlags.Hum3LrZcNfp(4352) ? null : new byte[]{
                     79,
@@ -203,10 +171,6 @@ namespace vecaCno9sX16Bdvksm {
                     101};
             // These bytes are decoded as UTF-7, not UTF-8.
             return Encoding.UTF7.GetString(_1);
-        }
-        
-        public static string TransformText(string a) {
-            return E4RfrLpINX(a);
         }
         
         public static void AddMirroredPolylineVariant() {
@@ -240,10 +204,6 @@ namespace vecaCno9sX16Bdvksm {
             }
         }
         
-        public static void RunHelperStepSix() {
-            Uen2jss4KQV();
-        }
-        
         public static string GetShortLabel() {
             byte[] _1 = new byte[]{
                     120,
@@ -269,10 +229,6 @@ namespace vecaCno9sX16Bdvksm {
                     _2.Commit();
                 }
             }
-        }
-        
-        public static void RunHelperStepSeven() {
-            IIa2oy4oayd();
         }
         
         public static string GetLayerListCaption() {
@@ -431,21 +387,6 @@ namespace vecaCno9sX16Bdvksm {
             }
         }
         
-        public static void InvokeFourteenthStep() {
-            RunFourteenthStep();
-        }
-        
-        public static void RenameLayerState() {
-            LayerStateManager _1 = Application.DocumentManager.MdiActiveDocument.Database.LayerStateManager;
-            string _2 = GetColorLinetypeName();
-            string _3 = GetUtf7LabelText();
-            // Renames only when the source state exists and the target name is still free, so an
-            // existing state is never overwritten.
-            if (_1.HasLayerState(_2) && (!_1.HasLayerState(_3))) {
-                _1.RenameLayerState(_2, _3);
-            }
-        }
-        
         public static void AddRotatedPolyline() {
             if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(4368)) {
                 Autodesk.AutoCAD.ApplicationServices.Document _1 = Application.DocumentManager.MdiActiveDocument;
@@ -472,10 +413,6 @@ namespace vecaCno9sX16Bdvksm {
                     _3.Commit();
                 }
             }
-        }
-        
-        public static void InvokeBlockStep() {
-            RunBlockStep();
         }
         
         public static void AddMTextWithLeader() {

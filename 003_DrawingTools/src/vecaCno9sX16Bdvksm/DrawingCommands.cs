@@ -39,16 +39,6 @@ namespace vecaCno9sX16Bdvksm
 			}
 		}
 
-		public static void RunLayerListing()
-		{
-			RunSelectionCommand2();
-		}
-
-		public static void RunCircleHatch()
-		{
-			RestoreLayerStateByName();
-		}
-
 		public static string GetEncodedViewLabel()
 		{
 			byte[] bytes = new byte[10]
@@ -118,11 +108,6 @@ namespace vecaCno9sX16Bdvksm
 			}
 		}
 
-		public static void InvokeStepB()
-		{
-			RunStepB();
-		}
-
 		public static string GetEncodedNoteText()
 		{
 			byte[] bytes = default(byte[]);
@@ -139,11 +124,6 @@ namespace vecaCno9sX16Bdvksm
 				        };
 			}
 			return System.Text.Encoding.UTF32.GetString(bytes);
-		}
-
-		public static void RunHatchSetup()
-		{
-			aJUfqAnfta();
 		}
 
 		public static void DrawAnnotationLeader()
@@ -183,21 +163,6 @@ namespace vecaCno9sX16Bdvksm
 					transaction.Commit();
 				}
 			}
-		}
-
-		public static byte[] EncodeToBytes(string a)
-		{
-			return EncodeLookupBytes(a);
-		}
-
-		public static void RunTextStyleSetup()
-		{
-			d9TwHvK5XY();
-		}
-
-		public static void RunBlockInsertion()
-		{
-			RunDeferredStepD();
 		}
 
 		public static string GetEncodedBlockName()
@@ -316,11 +281,6 @@ namespace vecaCno9sX16Bdvksm
 			return System.Text.Encoding.UTF7.GetString(bytes);
 		}
 
-		public static void RunDimensionSetup()
-		{
-			QrY2YQnOcSF();
-		}
-
 		public static string GetEncodedVersionName()
 		{
 			byte[] bytes = default(byte[]);
@@ -381,11 +341,6 @@ namespace vecaCno9sX16Bdvksm
 			return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(16)).GetString(bytes);
 		}
 
-		public static void RunTableSetup()
-		{
-			BOJfCRD72l();
-		}
-
 		public static void DrawScaledPolyline2()
 		{
 			// A passing check for 4260 skips this drawing.
@@ -416,21 +371,6 @@ namespace vecaCno9sX16Bdvksm
 				transaction.AddNewlyCreatedDBObject(polyline, true);
 				transaction.Commit();
 			}
-		}
-
-		public static void RunViewportSetup()
-		{
-			RunSixthStep2();
-		}
-
-		public static void RunSurfaceSetup()
-		{
-			isk2gQApniF();
-		}
-
-		public static string ConvertText(string a)
-		{
-			return v2IIQdLsUZ(a);
 		}
 
 		public static void DrawHatchedCircle()
@@ -473,21 +413,6 @@ namespace vecaCno9sX16Bdvksm
 			}
 		}
 
-		public static void RunSolidSetup()
-		{
-			RunSetupStepFive();
-		}
-
-		public static void RunXrefSetup()
-		{
-			RunTetradecimalTask();
-		}
-
-		public static void RunSplineSetup()
-		{
-			CloneLayerRecord2();
-		}
-
 		public static string GetEncodedVersionLabel()
 		{
 			byte[] bytes = default(byte[]);
@@ -518,11 +443,6 @@ namespace vecaCno9sX16Bdvksm
 				             };
 			}
 			return System.Text.Encoding.UTF32.GetString(bytes);
-		}
-
-		public static string ConvertLabel(string a)
-		{
-			return TransformInputText(a);
 		}
 
 		public static string GetEncodedTypeName2()
@@ -614,11 +534,6 @@ namespace vecaCno9sX16Bdvksm
 			return System.Text.Encoding.UTF32.GetString(bytes);
 		}
 
-		public static string ConvertPath(string a)
-		{
-			return Sols6a39Js(a);
-		}
-
 		public static string GetEncodedCode()
 		{
 			byte[] bytes = new byte[2]
@@ -665,21 +580,6 @@ namespace vecaCno9sX16Bdvksm
 			}
 		}
 
-		public static void RunLayerStateSetup()
-		{
-			yer2gfGfgAI();
-		}
-
-		public static void RunLinetypeSetup()
-		{
-			cLp2gNiyADo();
-		}
-
-		public static void RunGroupSetup()
-		{
-			QZk20kSGbqZ();
-		}
-
 		public static void CloneLayer()
 		{
 			Database database = acApp.DocumentManager.MdiActiveDocument.Database;
@@ -701,9 +601,5 @@ namespace vecaCno9sX16Bdvksm
 			}
 		}
 
-		public static void RunStyleSetup()
-		{
-			RunDeferredSampleEight();
-		}
 	}
 }

@@ -1,7 +1,7 @@
 namespace Metadata.Tables
 {
     using System.ComponentModel;
-    [LicenseProvider(typeof(EditorLicenseHandler))]
+    [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
     public abstract class ClassLayout : MetadataRowBase
     {
         protected uint rid;

@@ -4,7 +4,7 @@ namespace Navigation.Implementation
     using System.ComponentModel;
     using System.Threading;
 
-    [LicenseProvider(typeof(EditorLicenseHandler))]
+    [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
     public class DefaultNavigator : NavigatorBase
     {
         public override NavigationNode Root

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace Signatures.Generic
 {
     using System.ComponentModel;
-    [LicenseProvider(typeof(EditorLicenseHandler))]
+    [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
     public sealed class GenericArgumentList : SignatureBase
     {
         private readonly IList<TypeSig> genericArguments;

@@ -16,7 +16,7 @@ namespace SymbolStore.Documents {
     /// Holds a source document's identity and checksum read from symbol data. The source-text
     /// members throw NotSupportedException.
     /// </summary>
-    [LicenseProvider(typeof(EditorLicenseHandler))]
+    [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
     sealed internal class SymbolDocument : ISymbolDocument {
         private string url;
         private System.Guid language;

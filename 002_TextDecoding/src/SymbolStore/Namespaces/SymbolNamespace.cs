@@ -14,7 +14,7 @@ namespace SymbolStore.Namespaces {
     /// <summary>
     /// Holds only a name. Nested namespaces and variables throw NotSupportedException.
     /// </summary>
-    [LicenseProvider(typeof(EditorLicenseHandler))]
+    [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
     sealed internal class SymbolNamespace : ISymbolNamespace {
         private string namespaceName;
         static SymbolNamespace() {

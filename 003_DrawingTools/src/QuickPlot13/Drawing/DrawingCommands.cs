@@ -94,9 +94,6 @@ namespace QuickPlot13.Drawing
             // for the encoding named by Flags.GetString(16).
             return Encoding.GetEncoding(Flags.GetString(16)).GetString(data);
         }
-        public static void RunHelperAction() {
-            DrawClosedPolyline();
-        }
        public static void AddCircleWithHatch() {
            if (Flags.IsEnabled(4800)) {
                // This acts on the active document only. It must be called with a document open.
@@ -130,9 +127,6 @@ namespace QuickPlot13.Drawing
                    tr.Commit();
                }
            }
-        }
-        public static void RunSecondaryAction() {
-            RunDeferredSampleEleven();
         }
         public static void DrawRotatedPolyline() {
             if (Flags.IsEnabled(4804)) {
@@ -203,12 +197,6 @@ namespace QuickPlot13.Drawing
         public static string DecodeUtf8Label() {
             var bytes = new byte[5] {86, 105, 101, 119, 49};
             return Encoding.UTF8.GetString(bytes);
-        }
-        public static void InvokeThirdAction() {
-            RunThirdStep();
-        }
-        public static void InvokeFourthAction() {
-            RunFourthStep();
         }
         public static void AddVariantPolyline() {
             // The flag test here is inverted compared with the other drawing methods. Nothing is
@@ -353,12 +341,6 @@ namespace QuickPlot13.Drawing
             // Flags.GetString(16).
             return Encoding.GetEncoding(Flags.GetString(16)).GetString(data);
         }
-        public static void InvokeFifthAction() {
-            AddMTextWithLeader();
-        }
-        public static void InvokeSixthAction() {
-            RunSixthStep();
-        }
         public static string DecodeEncodedText() {
             var bytes = new byte[5] {86, 105, 101, 119, 49};
             return Encoding.GetEncoding(Flags.GetString(0)).GetString(bytes);
@@ -384,15 +366,6 @@ namespace QuickPlot13.Drawing
                 tr.AddNewlyCreatedDBObject(ltr, true);
                 tr.Commit();
             }
-        }
-        public static void InvokeSeventhAction() {
-        RunSeventhStep();
-        }
-        public static void InvokeEighthAction() {
-        RunEighthStep();
-        }
-        public static void InvokeNinthAction() {
-            RunNinthStep();
         }
         public static void RestoreNamedLayerState() {
             LayerStateManager lsm = AcadApp.DocumentManager.MdiActiveDocument.Database.LayerStateManager;
@@ -465,9 +438,6 @@ namespace QuickPlot13.Drawing
             data[51] = 0;
             // UTF32 here is little-endian, 4 bytes per character, so 52 bytes give 13 characters.
             return Encoding.UTF32.GetString(data);
-        }
-        public static void InvokeTenthAction() {
-            RunSetupStepSix();
         }
         public static void AddMTextWithLeader3() {
             if (Flags.IsEnabled(4824)) {
@@ -575,22 +545,10 @@ namespace QuickPlot13.Drawing
                 }
             }
         }
-        public static string TransformInputText(string s) {
-            return TransformText(s);
-        }
-        public static void InvokeEleventhAction() {
-            RunSecondStep2();
-        }
-        public static void InvokeTwelfthAction() {
-            RunXrefSetup();
-        }
         public static string DecodeUtf8Short() {
             // A single byte below 128 decodes in UTF-8 to one character with the same code.
             var bytes = new byte[1] {52};
             return Encoding.UTF8.GetString(bytes);
-        }
-        public static void InvokeThirteenthAction() {
-            RunThirteenthStep();
         }
         public static string DecodeAsciiText() {
             var bytes = new byte[6] {65, 78, 83, 73, 51, 49};

@@ -7,7 +7,7 @@ using Autodesk.AutoCAD.Runtime;
 
 namespace App.Sketching.Snapping
 {
-    [System.ComponentModel.LicenseProvider(typeof(EditorLicenseHandler))]
+    [System.ComponentModel.LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
     public partial class EdgeSnapper
     {
         /// <summary>
