@@ -54,7 +54,17 @@ namespace Host
         public Document OpenDrawing(string path) =>
             path == null ? CoreApp.DocumentManager.Add(null) : CoreApp.DocumentManager.Open(path);
 
-        public void LoadPlugin(string path) => LoadPlugin(Assembly.LoadFrom(path));
+        public void LoadPlugin(string path)
+        {
+            // Like AutoCAD, resolve the plug-in's own dependencies from its folder, whatever version they name.
+            string dir = Path.GetDirectoryName(Path.GetFullPath(path));
+            AppDomain.CurrentDomain.AssemblyResolve += (s, e) =>
+            {
+                string file = Path.Combine(dir, new AssemblyName(e.Name).Name + ".dll");
+                return File.Exists(file) ? Assembly.LoadFrom(file) : null;
+            };
+            LoadPlugin(Assembly.LoadFrom(path));
+        }
 
         /// <summary>Registers the assembly's commands, then creates and initializes its extension applications.</summary>
         public void LoadPlugin(Assembly assembly)
@@ -73,6 +83,8 @@ namespace Host
                     applications.Add(app);
                     app.Initialize();
                 });
+            HostConsole.Write(string.Format("Loaded {0}: {1} extension application(s) initialized; commands: {2}\n",
+                assembly.GetName().Name, applications.Count, string.Join(", ", commands.Keys)));
         }
 
         /// <summary>Reads commands from input until QUIT or its end (prompts read it too), then calls Terminate.</summary>

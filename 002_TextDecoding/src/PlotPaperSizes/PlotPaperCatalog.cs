@@ -994,10 +994,10 @@ namespace PlotPaperSizes
         {
             return ModelLayoutRoute20();
         }
-        public static List<string> PlotOptionRoute42()
+        public static string[] PlotOptionRoute42()
         {
-            // Returns style sheet names.
-            return PlotOptionRoute55();
+            // Returns style sheet names, as an array: the dialog's copies read it as one.
+            return PlotOptionRoute55().ToArray();
         }
         public static List<string> PlotOptionRoute43()
         {
@@ -1998,10 +1998,10 @@ namespace PlotPaperSizes
         {
             return ModelLayoutRoute7();
         }
-        public static List<string> PlotOptionRoute81()
+        public static string[] PlotOptionRoute81()
         {
-            // Returns device names.
-            return PlotOptionRoute28();
+            // Returns device names, as an array: the dialog's copies read it as one.
+            return PlotOptionRoute28().ToArray();
         }
         public static bool ModelLayoutRoute39()
         {

@@ -8,10 +8,6 @@ namespace TextDecoding
 {
 	public partial class PlotSettingsForm : Form
 	{
-		public void OnSettingsChanged9(object e, EventArgs z)
-		{
-			this.OnPageChanged(e, z);
-		}
 
 		public void RedrawPreviewGrid()
 		{
@@ -43,8 +39,6 @@ namespace TextDecoding
 			g.FillRectangle(brushes[4], new Rectangle(24, 24, 15, 15));
 			g.DrawRectangle(Pens.Green, new Rectangle(7, 7, 50, 50));
 		}
-
-		public void OnFormatChanged3(object e, EventArgs z) { this.OnCommandClick(e, z); }
 
 		public void OnRenameRequested(object e, EventArgs z)
 		{
@@ -84,11 +78,6 @@ namespace TextDecoding
 		public void OnDragDropFiles2(object e, DragEventArgs z)
 		{this.OnItemDragDrop(e,z);}
 
-		public void OnCopyClick11(object e, EventArgs z)
-		{
-			this.OnCopyItemsClick(e, z);
-		}
-
 		public void OnAutoCheckChanged(object e, EventArgs z)
 		{
 			// Unchecking the auto default forces the primary option on, so at least one of the two
@@ -104,11 +93,6 @@ namespace TextDecoding
 			this.OnPenTableRequested(e, z);
 		}
 
-		public void RefreshLayerList3()
-		{
-			this.LoadEntries();
-		}
-
 		public void ResetListSorter(object e, EventArgs z)
 		{
 			// The sorter is removed first, because any sorter still set would re-sort the list
@@ -117,19 +101,9 @@ namespace TextDecoding
 			ListViewReordering.ListViewItemMover.RelayToShiftSelectionC(this.ItemsListView);
 		}
 
-		public void LoadDefaults4()
-		{
-			this.RestoreDefaults();
-		}
-
-		public void OnExportClick7(object e, EventArgs z)
-		{
-			this.ExportSelected(e, z);
-		}
-
 		public void ReloadSettings2()
 		{
-			this.ReloadSettingsCore();
+			LoadSettings();
 		}
 
 		public void OnSortClick3(object e, EventArgs z)
@@ -155,11 +129,6 @@ namespace TextDecoding
 		public void OnHelpLinkClick(object e, EventArgs z)
 		{
 			Process.Start(HelpSupport.HelpLocator.GetHelpRoot() + Support.StringTable.GetCodePage(1214));
-		}
-
-		public void OnOptionsClick(object e, EventArgs z)
-		{
-			this.OnCancelClick4(e, z);
 		}
 
 		public void OnLinkClicked6(object e, LinkLabelLinkClickedEventArgs z)
@@ -213,24 +182,9 @@ namespace TextDecoding
 			this.OnItemDrop(e, z);
 		}
 
-		public void OnPlotClick3(object e, EventArgs z)
-		{
-			this.OnUnitsChanged(e, z);
-		}
-
-		public void OnFrameClick(object e, EventArgs z)
-		{
-			this.HandleTwentySecondClick(e, z);
-		}
-
 		public void OnScaleChanged4(object e, EventArgs z)
 		{
 			this.HandleSaveAsClick2(e, z);
-		}
-
-		public void OnOffsetChanged(object e, EventArgs z)
-		{
-			this.OnOffsetValueChanged(e, z);
 		}
 
 		public void OnRotateChanged(object e, EventArgs z)
@@ -240,11 +194,6 @@ namespace TextDecoding
 
 		public void OnIdleTick3(object e, EventArgs z)
 		{
-		}
-
-		public void OnNextClick2(object e, EventArgs z)
-		{
-			this.OnSelectPlotterClick(e, z);
 		}
 
 		public string[] GetLayerNames3()
@@ -293,11 +242,6 @@ namespace TextDecoding
 				this.detailsGroup.Visible = false;
 				this.optionsGroup.Visible = false;
 			}
-		}
-
-		public void OnCancelClick5(object e, EventArgs z)
-		{
-			this.OnSearchClick4(e, z);
 		}
 
 		public void OnDetailsClick4(object e, EventArgs z)
@@ -409,11 +353,6 @@ namespace TextDecoding
 			this.ModeComboBox.EndUpdate();
 		}
 
-		public string[] GetPaperSizes4()
-		{
-			return this.GetViewNames2();
-		}
-
 		public void OnMoveUpClick7(object e, EventArgs z)
 		{
 			this.UncheckAllItemsAlt(e, z);
@@ -421,7 +360,7 @@ namespace TextDecoding
 
 		public void OnMoveDownClick5(object e, EventArgs z)
 		{
-			this.OnMoveItemDown(e, z);
+			ResetListSorter(e, z);
 		}
 
 		public void OnSelectAllClick4(object e, EventArgs z)
@@ -437,11 +376,6 @@ namespace TextDecoding
 		public void OnReverseClick(object e, EventArgs z)
 		{
 			this.OnStyleSheetChanged5(e, z);
-		}
-
-		public void ReloadPlotterList()
-		{
-			this.RebuildTree();
 		}
 
 		public void OnTestClick(object e, EventArgs z)
@@ -489,7 +423,7 @@ namespace TextDecoding
 
 		public void OnWindowLoadClick(object e, EventArgs z)
 		{
-			this.OnHelpClick8(e, z);
+			LoadSettings();
 		}
 
 		public void OnFileDrop(object e, DragEventArgs z)
@@ -513,11 +447,6 @@ namespace TextDecoding
 			
 			this.ReloadLayoutList();
 			
-		}
-
-		public void RefreshDisplay6()
-		{
-			this.RefreshDisplayCore();
 		}
 
 		public void OnSizeChanged(object e, EventArgs z)
@@ -580,11 +509,6 @@ namespace TextDecoding
 			this.OnAddClicked2(e, z);
 		}
 
-		public void OnTrimClick(object e, EventArgs z)
-		{
-			this.OnTrimItemsClick(e, z);
-		}
-
 		public void OnCompleteClick(object e, EventArgs z)
 		{
 			this.OnBrowseClicked2(e, z);
@@ -611,25 +535,25 @@ namespace TextDecoding
 			this.ClearSelection6();
 			this.LoadSupportedFormats();
 			this.RefreshFrameState();
-			this.RefreshTabState();
+			this.DisableLockedFeatures();
 			// The tab handler runs last so that it sees the disabled controls and refreshed state
 			// set above.
-			this.OnTabSelected(e, z);
+			this.OnLockedStateChanged(e, z);
 		}
 
 		public void OnInfoClick2(object e, EventArgs z)
 		{
-			this.OnHelpOpen(e, z);
+			OnOpenHelpFolderClicked(e, z);
 		}
 
 		public void OnBrowseOutputClick(object e, EventArgs z)
 		{
-			this.OnOutputFolderClick(e, z);
+			UpdateOutputLocation(e, z);
 		}
 
 		public void OnPreviewToggle(object e, EventArgs z)
 		{
-			this.OnPreviewVisibilityClick(e, z);
+			UpdatePreviewThumbnail(e, z);
 		}
 
 		public void SyncTextFields(object e, EventArgs z)
@@ -662,7 +586,7 @@ namespace TextDecoding
 
 		public void OnRotateClick2(object e, EventArgs z)
 		{
-			this.OnRotateLayoutClick(e, z);
+			RefreshLayerCheckList();
 		}
 
 		public void OnOffsetClick(object e, EventArgs z)
@@ -704,14 +628,9 @@ namespace TextDecoding
 			this.OnPaperChanged2(e, z);
 		}
 
-		public void OnMarginChanged9(object e, EventArgs z)
-		{
-			this.OnFileNameChanged2(e, z);
-		}
-
 		public void OnUnitChanged(object e, EventArgs z)
 		{
-			this.OnUnitSelected(e, z);
+			SyncTargetLabels(e, z);
 		}
 
 		public void OnDocLinkClicked2(object e, LinkLabelLinkClickedEventArgs z)
@@ -796,11 +715,6 @@ namespace TextDecoding
 			this.SaveSettings6();
 		}
 
-		public void ApplySettings()
-		{
-			this.ApplySettingsCore();
-		}
-
 		public void SaveSettings3()
 		{
 			this.ReloadPreview();
@@ -819,17 +733,12 @@ namespace TextDecoding
 
 		public void OnLoadSettingsClick(object e,EventArgs z)
 		{
-			this.OnLoadSettings(e, z);
-		}
-
-		public void RefreshPlotStyles3()
-		{
-			this.ResetPreview5();
+			LoadSettings();
 		}
 
 		public void OnStyleChanged4(object e, EventArgs z)
 		{
-			this.OnPlotStyleSelected(e, z);
+			RefreshDeviceList(e, z);
 		}
 
 		public string[] GetPlotStyleNames()
@@ -842,23 +751,9 @@ namespace TextDecoding
 			this.OnSiteLinkClicked(e, z);
 		}
 
-		public void OnSendCommandClick(object e, EventArgs z)
-		{
-			Document doc = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
-			// SendStringToExecute queues the command and runs it only after this handler returns,
-			// not at once. The arguments activate the document, keep inactive documents as they
-			// are, and do not echo the command.
-			doc.SendStringToExecute(Support.StringTable.GetCodePage(1290), true, false, false);
-		}
-
 		public void ResetPlotter()
 		{
 			this.ResetPanels();
-		}
-
-		public void OnApplyAllClick(object e, EventArgs z)
-		{
-			this.OnApplyToAllClick(e, z);
 		}
 
 		public void OnCommitClick(object e, EventArgs z)
@@ -891,14 +786,9 @@ namespace TextDecoding
 			this.OnDeviceChanged2(e, z);
 		}
 
-		public void OnSelectPlotterClick(object e, EventArgs z)
-		{
-			this.HandleZoomOutClick(e, z);
-		}
-
 		public void OnCancelAllClick(object e, EventArgs z)
 		{
-			this.OnCancelPlotClick(e, z);
+			OnCloseClicked(e, z);
 		}
 
 		public void OnBatchClick(object e, EventArgs z)
@@ -916,19 +806,9 @@ namespace TextDecoding
 			this.HandleRemoveClick(e, z);
 		}
 
-		public void OnRefreshViewClick(object e, EventArgs z)
-		{
-			this.OnRefreshItemsClick(e, z);
-		}
-
-		public void OnLayoutChanged7(object e, EventArgs z)
-		{
-			this.OnPageSetupClick4(e, z);
-		}
-
 		public void OnLayerToggle(object e, EventArgs z)
 		{
-			this.OnSaveAs(e, z);
+			RefreshLayerCheckList();
 		}
 
 		public void OnColorChanged(object e, EventArgs z)
@@ -981,11 +861,6 @@ namespace TextDecoding
 			this.ReloadSettings6();
 		}
 
-		public void OnNewLayerClick(object e, EventArgs z)
-		{
-			this.HandleIndexChanged2(e, z);
-		}
-
 		public void OnDeleteLayerClick(object e, EventArgs z)
 		{
 			this.OnCopyClick8(e, z);
@@ -994,11 +869,6 @@ namespace TextDecoding
 		public void OnDropBlock(object e, DragEventArgs z)
 		{
 			this.OnListDragDrop(e, z);
-		}
-
-		public void ResetPreview6()
-		{
-			this.RefreshDevices();
 		}
 
 		public void RebuildPlotList()
@@ -1011,24 +881,14 @@ namespace TextDecoding
 			this.OnSelectionChanged4(e, z);
 		}
 
-		public void OnRenameClick3(object e, EventArgs z)
-		{
-			this.OnFrameOptionChanged(e, z);
-		}
-
 		public void OnAddFilesClick(object e, EventArgs z)
 		{
-			this.OnBrowseFiles(e, z);
+			HandleFilesDropped(e, z);
 		}
 
 		public void OnSortByDateClick(object e, EventArgs z)
 		{
 			this.HandleBrowseClick7(e, z);
-		}
-
-		public void OnFilterClick2(object e, EventArgs z)
-		{
-			this.OnFilterItemsClick(e, z);
 		}
 
 		public void OnGroupClick(object e, EventArgs z)
@@ -1038,7 +898,7 @@ namespace TextDecoding
 
 		public void OnDropGroup(object e, DragEventArgs z)
 		{
-			this.OnGroupDragDrop(e, z);
+			HandleFilesDropped(e, z);
 		}
 
 		public void OnAbortClick(object e,EventArgs z)
@@ -1058,7 +918,7 @@ namespace TextDecoding
 
 		public void OnStopClick3(object e, EventArgs z)
 		{
-			this.OnRefreshClick5(e, z);
+			OnCloseClicked(e, z);
 		}
 
 		public void OnReleaseLinkClicked(object e, LinkLabelLinkClickedEventArgs z)

@@ -4,10 +4,6 @@ namespace TextDecoding
 {
     public partial class PlotSettingsForm : System.Windows.Forms.Form
     {
-        public void HandleHelpClick(object sender, System.EventArgs e)
-        {
-            OnHelpClicked3(sender, e);
-        }
 
     	public void HandleRefresh3(object sender, System.EventArgs e)
         {
@@ -103,11 +99,6 @@ namespace TextDecoding
     		return GetPlotStyleNames(); 
         }
 
-    	public bool IsValidFile(string fileName)
-        {
-    		return ValidateFileName(fileName);	
-    	}
-
     	public void SelectMatchingScale(object sender, System.EventArgs e)
         {
 
@@ -137,7 +128,7 @@ namespace TextDecoding
 
     	public void HandleRemoveClick3(object sender, System.EventArgs e)
         {
-            RemoveSelectedItems(sender, e);
+            OnSortClick3(sender, e);
         }
 
     	public void HandleLinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
@@ -438,11 +429,6 @@ namespace TextDecoding
     		}		
     	}
 
-    	public void HandleAddFiles(object sender, System.EventArgs e)
-        {
-            HandleGridClick(sender, e);
-        }
-
     	/// <summary>
     	/// The running flag is cleared before saving and the selection is dropped afterwards, so
     	/// the saved state never shows a plot in progress.
@@ -469,11 +455,6 @@ namespace TextDecoding
             OnMoveUpClick10(sender, e);
         }
 
-    	public void HandleMoveDownClick(object sender, System.EventArgs e)
-        {
-            OnOffsetChanged(sender, e);
-        }
-
     	public void HandleFormClosed5(object sender, System.Windows.Forms.FormClosedEventArgs e)
         {
             RelayFormClosing(sender, e);
@@ -486,27 +467,12 @@ namespace TextDecoding
 
     	public void HandleCheckChanged(object sender, System.EventArgs e)
         {
-            OnLayoutSelectionChanged2(sender, e);
+            PlotLayersAndClose();
         }
 
         public void LoadSettings3()
         {
             UpdateStatusText();
-        }
-
-        public void HandleSortClick(object sender, System.EventArgs e)
-        {
-            OnLayerSelected(sender, e);
-        }
-
-    	public void HandleSelectAllClick2(object sender, System.EventArgs e)
-        {
-            SelectAllItems(sender, e);
-        }
-
-    	public void HandleClearClick2(object sender, System.EventArgs e)
-        {
-            HandleFirstClick(sender, e);
         }
 
     	/// <summary>
@@ -531,11 +497,6 @@ namespace TextDecoding
     	public void HandleEditClick4(object sender, System.EventArgs e)
         {
             OnBrowseFolderClick4(sender, e);
-        }
-
-    	public void HandleSelectLayoutClick(object sender, System.EventArgs e)
-        {
-            HandleTimerTick2(sender, e);
         }
 
     	/// <summary>

@@ -14,7 +14,7 @@ namespace TextDecoding
 
         public void OnBrowseOutputClick2(object e, EventArgs z)
         {
-            ApplyCopiesFromSystemVariable(e, z);
+            UpdateOutputLocation(e, z);
         }
 
         public void OnHelpLinkClicked9(object e, LinkLabelLinkClickedEventArgs z)
@@ -38,18 +38,14 @@ namespace TextDecoding
         /// </summary>
         public PlotSettingsForm()
         {
+            InitializeComponent2();
             ApplyDefaults4();
             TypeComboBox.SelectedIndexChanged += new System.EventHandler(OnCancelClicked6);
         }
 
         public void InitializeLayouts()
         {
-            UpdateUIStatesCore();
-        }
-
-        public bool IsPathValid(string e)
-        {
-            return IsValidLayoutName(e);
+            RefreshLayerCheckList();
         }
 
         public void OnPreviewClick15(object e, EventArgs z)
@@ -65,16 +61,6 @@ namespace TextDecoding
         public void OnCancelClick15(object e, EventArgs z)
         {
             HandleLayoutChanged5(e, z);
-        }
-
-        public void OnScaleChanged18(object e, EventArgs z)
-        {
-            OnSheetSelectionChanged(e, z);
-        }
-
-        public void OnPaperSizeChanged6(object e, EventArgs z)
-        {
-            OnScaleChanged12(e, z);
         }
 
         public void ResetForm5()
@@ -94,11 +80,6 @@ namespace TextDecoding
         public void OnOkClick6(object e, EventArgs z)
         {
             OnFormatRequested(e, z);
-        }
-
-        public bool IsDirectoryValid(string e)
-        {
-            return SaveSettingsToRegistryCore(e);
         }
 
         public void OnStyleSheetChanged6(object e, EventArgs z)
@@ -189,12 +170,7 @@ namespace TextDecoding
 
         public void ApplyStartupFlags(bool e, bool z, bool aa)
         {
-            GetUnitsFromSystemVariable(e, z, aa);
-        }
-
-        public void OnOptionsChanged2(object e, EventArgs z)
-        {
-            AttachToOtherQP07_Click(e, z);
+            DrawStatusIcon(e, z, aa);
         }
 
         public void CollectPlotSettings2()
@@ -450,17 +426,12 @@ namespace TextDecoding
 
         public void OnRefreshClick4(object e, EventArgs z)
         {
-            btnAttachRemoveAllPUP_ClickCore(e, z);
+            OnSortClick3(e, z);
         }
 
         public void OnDefaultsClick(object e, EventArgs z)
         {
             OnPlotStyleChanged6(e, z);
-        }
-
-        public void OnCopyClick6(object e, EventArgs z)
-        {
-            btnAttachToOtherQP07NP_ClickCore(e, z);
         }
     }
 }

@@ -194,11 +194,6 @@ namespace TextDecoding
       App.Registry.PlotSettings2.MarginValues = margins;
     }
 
-    public void OnPreviewRequested(object sender, EventArgs e)
-    {
-      this.OnPlotPreviewUpdate(sender, e);
-    }
-
     public void RefreshLayout4()
     {
       this.ResetDialogState();
@@ -207,11 +202,6 @@ namespace TextDecoding
     public void OnPaperChanged2(object sender, EventArgs e)
     {
       this.OnDeviceComboChanged(sender, e);
-    }
-
-    public void RelayDocumentActivated(object sender, EventArgs e)
-    {
-      this.OnDocumentActivated(sender, e);
     }
 
     public void OnOrientationChanged3(object sender, EventArgs e)
@@ -238,12 +228,7 @@ namespace TextDecoding
     {
       // Drops the shared reference to this form once it closes, so later code does not reach a
       // disposed dialog.
-      App.Registry.PlotSettings2.SelectedEntities = (PlotSettingsForm) null;
-    }
-
-    public void OnPlotStyleChanged3(object sender, EventArgs e)
-    {
-      this.OnOptionsChanged7(sender, e);
+      App.Registry.PlotSettings2.SelectedEntities = null;
     }
 
     public void OnShadeChanged4(object sender, EventArgs e)
@@ -294,19 +279,9 @@ namespace TextDecoding
       this.ResetFilters2();
     }
 
-    public void OnStampToggled2(object sender, EventArgs e)
-    {
-      this.HandleFiftyFifthClick(sender, e);
-    }
-
     public void OnLayoutToggled(object sender, EventArgs e)
     {
       this.OnSelectAllClick5(sender, e);
-    }
-
-    public void RelayBrowseClick(object sender, EventArgs e)
-    {
-      this.HandleBrowseClick3(sender, e);
     }
 
     public void OnDrawingListChanged(object sender, EventArgs e)
@@ -338,16 +313,6 @@ namespace TextDecoding
       this.ScaleLabel.Enabled = this.EnableScale.Checked;
     }
 
-    public void OnSettingsRefreshed(object sender, EventArgs e)
-    {
-      this.HandleSettingsRefresh(sender, e);
-    }
-
-    public bool IsValidInput(string text)
-    {
-      return this.IsValidFileName2(text);
-    }
-
     public void OnOptionUnchecked(object sender, EventArgs e)
     {
       if (this.PrimaryCheckBox.Checked)
@@ -362,14 +327,9 @@ namespace TextDecoding
       this.OnAutoSizeChanged(sender, e);
     }
 
-    public void OnCopiesChanged4(object sender, EventArgs e)
-    {
-      this.OnPasteClick(sender, e);
-    }
-
     public void OnBrowseClicked4(object sender, EventArgs e)
     {
-      this.OnFontChanged(sender, e);
+      UpdateOutputLocation(sender, e);
     }
 
     public void OnSaveLocationChanged(object sender, EventArgs e)
@@ -382,24 +342,9 @@ namespace TextDecoding
       this.SetControlStates2(first, second, third);
     }
 
-    public void OnAddClicked(object sender, EventArgs e)
-    {
-      this.OnPlotStyleChanged2(sender, e);
-    }
-
-    public void OnRemoveClicked(object sender, EventArgs e)
-    {
-      this.OnNextClick(sender, e);
-    }
-
     public void OnMoveUpClicked(object sender, EventArgs e)
     {
       this.OnHatchChanged(sender, e);
-    }
-
-    public void OnMoveDownClicked5(object sender, EventArgs e)
-    {
-      this.HandleTabChanged5(sender, e);
     }
 
     public void OnClearClicked2(object sender, EventArgs e)
@@ -410,11 +355,6 @@ namespace TextDecoding
     public void OnSelectAllClicked(object sender, EventArgs e)
     {
       this.HandleSeventySecondClick(sender, e);
-    }
-
-    public void OnInvertClicked(object sender, EventArgs e)
-    {
-      this.OnSettingsLoaded2(sender, e);
     }
 
     public void RelayZoomClick(object sender, EventArgs e)
@@ -452,30 +392,10 @@ namespace TextDecoding
       this.OnSupportLinkClicked10(sender, e);
     }
 
-    public void ReloadFileList3()
-    {
-      this.ResetDocumentState();
-    }
-
-    public string[] GetDeviceNames()
-    {
-      return this.GetDeviceNames4();
-    }
-
     public void UpdateAuxiliaryControlsEnabled(object sender, EventArgs e)
     {
       this.ScaleNumeric.Enabled = this.EnableScale.Checked;
       this.ScaleLabel.Enabled = this.EnableScale.Checked;
-    }
-
-    public void OnSelectionChanged9(object sender, EventArgs e)
-    {
-      this.OnOpenClick3(sender, e);
-    }
-
-    public void OnUnitsChanged(object sender, EventArgs e)
-    {
-      this.OnFrameCountChanged2(sender, e);
     }
 
     public void OnDensityChanged2(object sender, EventArgs e)

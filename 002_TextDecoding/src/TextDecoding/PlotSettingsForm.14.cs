@@ -11,19 +11,10 @@ namespace TextDecoding
 {
 	public partial class PlotSettingsForm : Form
 	{
-		public void OnLoadSettingsClick(object e, EventArgs z)
-		{
-			OnLayoutChanged7(e, z);
-		}
 
 		public void RefreshDeviceList2()
 		{
 			RebuildPlotList();
-		}
-
-		public void RelaySettingsChanged(object e, EventArgs z)
-		{
-			OnSettingsChanged9(e, z);
 		}
 
 		public void OnModeChanged2(object e, EventArgs z)
@@ -60,14 +51,9 @@ namespace TextDecoding
 			HandleColumnClick(e, z);
 		}
 
-		public void OnCancelClick10(object e, EventArgs z)
-		{
-			OnCloseClick4(e, z);
-		}
-
 		public void LoadPresets()
 		{
-			LoadPresetsCore();
+			LoadSettings();
 		}
 
 		public void OnTextEnabledChanged(object e, EventArgs z)
@@ -95,24 +81,9 @@ namespace TextDecoding
 			HandleScaleChanged(e, z);
 		}
 
-		public void OnPaperSizeChanged2(object e, EventArgs z)
-		{
-			OnConfirmClick(e, z);
-		}
-
-		public void OnSettingsApplied(object e, EventArgs z)
-		{
-			OnExitRequested2(e, z);
-		}
-
 		public void SaveSettings2()
 		{
 			SaveSettings();
-		}
-
-		public void OnRefreshClick11(object e, EventArgs z)
-		{
-			OnExportClick2(e, z);
 		}
 
 		public void OnValidateClick4(object e, EventArgs z)
@@ -125,16 +96,6 @@ namespace TextDecoding
 			HandleSaveClick8(e, z);
 		}
 
-		public void RelayRename(object e, EventArgs z)
-		{
-			OnRenameClick6(e, z);
-		}
-
-		public void RelayActionClick(object e, EventArgs z)
-		{
-			HandleSeventySixthClick(e, z);
-		}
-
 		public string [] GetLayoutNames7()
 		{
 			return GetDrawingNames();
@@ -143,11 +104,6 @@ namespace TextDecoding
 		public void OnDescriptionChanged(object e, EventArgs z)
 		{
 			OnWindowClicked(e, z);
-		}
-
-		public void OnPageSetupClick(object e, EventArgs z)
-		{
-			OnFrameOptionsChanged(e, z);
 		}
 
 		public string [] GetSelectedItems2()
@@ -170,11 +126,6 @@ namespace TextDecoding
 			ClearPreview6();
 		}
 
-		public void OnSelectAllClick8(object e, EventArgs z)
-		{
-			OnCheckboxChanged(e, z);
-		}
-
 		public string [] GetFileNames4()
 		{
 			return GetPresetNames2();
@@ -187,7 +138,7 @@ namespace TextDecoding
 
 		public void OnMoveUpClick(object e, EventArgs z)
 		{
-			OnColorChanged7(e, z);
+			HandleSortReset2(e, z);
 		}
 
 		public void OnDragEnter(object e, DragEventArgs z)
@@ -237,11 +188,6 @@ namespace TextDecoding
 			ResetView5();
 		}
 
-		public void OnStartPlotClick(object e, EventArgs z)
-		{
-			OnCopyClick6(e, z);
-		}
-
 		/// <summary>
 		/// Index 0 selects the first title and description pair. Every other index, including -1
 		/// when nothing is selected, gets the second pair.
@@ -262,17 +208,7 @@ namespace TextDecoding
 
 		public void OnPreviewRefresh3(object e, EventArgs z)
 		{
-			OnFocusLeave2(e, z);
-		}
-
-		public void OnRefreshAliasClick(object e, EventArgs z)
-		{
-			OnRefreshClick11(e, z);
-		}
-
-		public void OnCancelPlot(object e, EventArgs z)
-		{
-			OnSaveAsRequested(e, z);
+			UpdatePreviewThumbnail(e, z);
 		}
 
 		public void ApplyDefaultPaths()
@@ -309,11 +245,6 @@ namespace TextDecoding
 			this.LanguageCombo.EndUpdate();
 		}
 
-		public void OnLayoutSelected3(object e, EventArgs z)
-		{
-			RelayStatusBar(e, z);
-		}
-
 		public void OnStagedFilesDropped(object e, DragEventArgs z)
 		{
 			OnDragOver(e, z);
@@ -321,7 +252,7 @@ namespace TextDecoding
 
 		public void RefreshPaperSizes2()
 		{
-			RefreshHints();
+			RefreshDeviceList(null, null);
 		}
 
 		public void OnSupportLinkClicked9(object e, LinkLabelLinkClickedEventArgs z)
@@ -344,32 +275,12 @@ namespace TextDecoding
 			OnVisibleToggled(e, z);
 		}
 
-		public string [] GetPaperSizeNames()
-		{
-			return GetRecentFiles3();
-		}
-
 		public void OnPlotSettingsChanged(object e, EventArgs z)
 		{
-			HandlePlotSettingsChanged(e, z);
-		}
-
-		public void OnOpenFolderClick3(object e, EventArgs z)
-		{
-			OnTransparencyToggled(e, z);
-		}
-
-		public void OnFrameCountChanged2(object e, EventArgs z)
-		{
-			OnPaperStyleChanged(e, z);
+			PlotAndClose();
 		}
 
 		public void ClearLayoutList() { ResetLayerTable(); }
-
-		public void OnCustomTextChanged(object e, EventArgs z)
-		{
-			OnTabPageChanged(e, z);
-		}
 
 		public void OnSaveAsClick5(object e, EventArgs z)
 		{
@@ -438,7 +349,7 @@ namespace TextDecoding
 
 		public void OnFormatLinkClicked(object e, LinkLabelLinkClickedEventArgs z)
 		{
-			HandleFormatLinkClicked(e, z);
+			OnHelpLinkClicked2(e, z);
 		}
 
 		public void OnDragEnterEmpty2(object e, DragEventArgs z)
@@ -450,11 +361,6 @@ namespace TextDecoding
 			OnOutputChanged2(e, z);
 		}
 
-		public void OnSheetActivated(object e, EventArgs z)
-		{
-			HandleDeleteAllClick(e, z);
-		}
-
 		public void OnPaletteChanged(object e, EventArgs z)
 		{
 			HandleCloseClicked(e, z);
@@ -463,21 +369,6 @@ namespace TextDecoding
 		public void OnMarginChanged2(object e, EventArgs z)
 		{
 			OnWindowSizeChanged(e, z);
-		}
-
-		public void OnScaleChanged12(object e, EventArgs z)
-		{
-			OnSearchTextChanged2(e, z);
-		}
-
-		public void OnOffsetChanged9(object e, EventArgs z)
-		{
-			OnBrowseClicked8(e, z);
-		}
-
-		public void OnExitRequested2(object e, EventArgs z)
-		{
-			OnTitleChanged2(e, z);
 		}
 
 		/// <summary>
@@ -493,17 +384,12 @@ namespace TextDecoding
 
 		public void OnReleaseNotesClicked(object e, LinkLabelLinkClickedEventArgs z)
 		{
-			OnLinkClicked5(e, z);
-		}
-
-		public void OnViewLogClick(object e, EventArgs z)
-		{
-			HandleViewLog(e, z);
+			OnHelpLinkClicked2(e, z);
 		}
 
 		public void OnOutputFolderChanged(object e, EventArgs z)
 		{
-			HandleOutputFolderChanged(e, z);
+			UpdateOutputLocation(e, z);
 		}
 
 		public void OnRecentFileClick(object e, EventArgs z)
@@ -635,16 +521,6 @@ namespace TextDecoding
 			ClearPreview4();
 		}
 
-		public void OnBatchChanged(object e, EventArgs z)
-		{
-			OnRemoveClicked(e, z);
-		}
-
-		public void OnSheetSelectionChanged(object e, EventArgs z)
-		{
-			OnTransparencyChanged2(e, z);
-		}
-
 		public void RelaySystemVariablesChanged(object e, EventArgs z)
 		{
 			OnSystemVariablesChanged(e, z);
@@ -676,11 +552,6 @@ namespace TextDecoding
 		public void OnCenterChanged(object e, EventArgs z)
 		{
 			OnScaleChanged(e, z);
-		}
-
-		public void OnQualityChanged2(object e, EventArgs z)
-		{
-			HandleQualityChanged(e, z);
 		}
 
 		public void OnColorModeChanged2(object e, EventArgs z)
@@ -718,29 +589,9 @@ namespace TextDecoding
 			OnDrawingChanged2(e, z);
 		}
 
-		public void OnOpenLogClick(object e, EventArgs z)
-		{
-			OnViewLogClick(e, z);
-		}
-
-		public void OnDefaultsClick4(object e, EventArgs z)
-		{
-			OnGridToggled(e, z);
-		}
-
 		public void OnImportClick(object e, EventArgs z)
 		{
-			OnSheetSelected(e, z);
-		}
-
-		public void OnExportClick13(object e, EventArgs z)
-		{
-			OnViewportChanged(e, z);
-		}
-
-		public void OnFileNameChanged2(object e, EventArgs z)
-		{
-			RelayDetailView(e, z);
+			ClearRegistryValues4();
 		}
 
 		/// <summary>
@@ -769,19 +620,9 @@ namespace TextDecoding
 			HandleSixtyFourthClick(e, z);
 		}
 
-		public void OnPageRangeChanged2(object e, EventArgs z)
-		{
-			HandleHelpLinkClick(e, z);
-		}
-
 		public void OnPageSizeChanged(object e, EventArgs z)
 		{
 			OnScaleChanged8(e, z);
-		}
-
-		public void OnDuplexChanged(object e, EventArgs z)
-		{
-			HandleDuplexChanged(e, z);
 		}
 
 		public void OnCopiesChanged2(object e, EventArgs z)
@@ -791,7 +632,7 @@ namespace TextDecoding
 
 		public void OnTrayChanged(object e, EventArgs z)
 		{
-			HandleTrayChanged(e, z);
+			OnTextInputToggled(e, z);
 		}
 
 		public void OnPlotStyleChanged7(object e, EventArgs z)
@@ -806,7 +647,7 @@ namespace TextDecoding
 
 		public void OnStyleSheetChanged3(object e, EventArgs z)
 		{
-			HandleStyleSheetChanged(e, z);
+			RefreshDeviceList(e, z);
 		}
 
 		/// <summary>
@@ -821,19 +662,9 @@ namespace TextDecoding
 				LayoutsCheckedList.Items.Add(e [z]);
 		}
 
-		public void OnGridToggled(object e, EventArgs z)
-		{
-			OnPasteClick4(e, z);
-		}
-
 		public void OnWhitespaceChanged(object e, EventArgs z)
 		{
 			OnMoveUpClick8(e, z);
-		}
-
-		public void OnCropChanged(object e, EventArgs z)
-		{
-			OnScaleChanged10(e, z);
 		}
 
 		public void OnBackgroundChanged4(object e, EventArgs z)
@@ -843,7 +674,7 @@ namespace TextDecoding
 
 		public void OnOrientationChanged(object e, EventArgs z)
 		{
-			OnCompareClick(e, z);
+			UpdateFormatOptions(e, z);
 		}
 
 		public void OnShadeChanged(object e, EventArgs z)
@@ -890,11 +721,6 @@ namespace TextDecoding
 			{
 				this.Close();
 			}
-		}
-
-		public void OnCloseRequested(object e, EventArgs z)
-		{
-			OnCloseTabClick(e, z);
 		}
 
 		/// <summary>
@@ -963,11 +789,6 @@ namespace TextDecoding
 			OnOrientationChanged10(e, z);
 		}
 
-		public void OnViewportChanged5(object e, EventArgs z)
-		{
-			OnApplyClick2(e, z);
-		}
-
 		public void OnClipChanged(object e, EventArgs z)
 		{
 			OnCheckListItemChanged(e, z);
@@ -983,29 +804,14 @@ namespace TextDecoding
 			OnFormClosedSaveState(e, z);
 		}
 
-		public void OnFontChanged2(object e, EventArgs z)
-		{
-			OnOpenFolderClick(e, z);
-		}
-
 		public void OnUnitsChanged9(object e, EventArgs z)
 		{
 			OnColumnClick(e, z);
 		}
 
-		public bool IsValidPath(string e)
-		{
-			return IsValidName5(e);
-		}
-
 		public void OnPenWidthChanged(object e, EventArgs z)
 		{
 			OnAddClick3(e, z);
-		}
-
-		public void OnColorChanged2(object e, EventArgs z)
-		{
-			HandleColorChanged(e, z);
 		}
 
 		public void OnLayoutsRefresh2(object e, EventArgs z)
@@ -1075,11 +881,6 @@ namespace TextDecoding
 			OnSelectionChanged12(e, z);
 		}
 
-		public void ApplyLayout()
-		{
-			RefreshPlotterPanel();
-		}
-
 		public void OnWindowClosed(object e, FormClosedEventArgs z)
 		{
 			OnFormClosed10(e, z);
@@ -1088,11 +889,6 @@ namespace TextDecoding
 		public void OnNameChanged3(object e, EventArgs z)
 		{
 			OnOverrideClick(e, z);
-		}
-
-		public void OnSearchChanged2(object e, EventArgs z)
-		{
-			OnPlotCompleted(e, z);
 		}
 
 		public void OnFilterChanged11(object e, EventArgs z)
@@ -1114,11 +910,6 @@ namespace TextDecoding
 		public void OnSortChanged3(object e, EventArgs z)
 		{
 			OnUnitsChanged4(e, z);
-		}
-
-		public void OnGroupChanged(object e, EventArgs z)
-		{
-			OnExportClick10(e, z);
 		}
 	}
 }

@@ -58,10 +58,6 @@ namespace TextDecoding
                 }
             }
         }
-        public void HandleModeChanged(object sender, EventArgs e)
-        {
-            OnTargetChanged(sender, e);
-        }
         public void HandleLayoutChanged3(object sender, EventArgs e)
         {
             OnPlottableToggled(sender, e);
@@ -76,7 +72,7 @@ namespace TextDecoding
         }
         public void HandleFormClosedCleanup(object sender, FormClosedEventArgs e)
         {
-            OnFormClosedCleanup3(sender, e);
+            OnSelectionFormClosed(sender, e);
         }
         public void HandleSettingsChanged4(object sender, EventArgs e)
 		{
@@ -88,7 +84,7 @@ namespace TextDecoding
         }
         public void HandleFilterChanged5(object sender, EventArgs e)
         {
-            OnRowSelected(sender, e);
+            UpdateListState(sender, e);
         }
         public void HandleItemAction(object sender, EventArgs e)
         {
@@ -101,14 +97,6 @@ namespace TextDecoding
         public void HandleCloseSave(object sender, FormClosedEventArgs e)
         {
             HandleFormClosed2(sender, e);
-        }
-        public void HandleOptionsClick(object sender, EventArgs e)
-		{
-            OnOptionsClicked(sender, e);
-        }
-        public void HandleBrowseClick3(object sender, EventArgs e)
-        {
-            OnBrowseClicked3(sender, e);
         }
         public void ResetPageList()
         {
@@ -126,10 +114,6 @@ namespace TextDecoding
         {
             OnSelectionMade(sender, e);
         }
-        public void HandleHelpLinkClick(object sender, EventArgs e)
-        {
-            OnRefreshClicked4(sender, e);
-        }
         public void HandleLinkClick(object sender, LinkLabelLinkClickedEventArgs e)
         {
             OnLinkClicked(sender, e);
@@ -140,23 +124,15 @@ namespace TextDecoding
         }
         public void HandleMoveDown(object sender, EventArgs e)
         {
-            OnTimerTick(sender, e);
+            ResetListSorter(sender, e);
         }
         public void HandleDeleteClick4(object sender, EventArgs e)
         {
-            OnDeleteClicked4(sender, e);
-        }
-        public void LoadEntries()
-        {
-            ReapplyDefaults();
-        }
-        public void SaveEntries()
-        {
-            ReapplySettings();
+            OnSortClick3(sender, e);
         }
         public void ClearSelection6()
         {
-            ClearSelectionCore();
+            OnSelectionFormClosed(null, null);
         }
         public void HandleClosedRelay(object sender, FormClosedEventArgs e)
         {
@@ -212,14 +188,6 @@ namespace TextDecoding
         {
             OnResetClicked3(sender, e);
         }
-        public void HandleCopyClick(object sender, EventArgs e)
-		{
-            OnWindowActivated2(sender, e);
-        }
-        public void HandlePasteClick(object sender, EventArgs e)
-        {
-            OnPlotClick3(sender, e);
-        }
        
         public void HandleUndoClick(object sender, EventArgs e)
         {
@@ -233,17 +201,9 @@ namespace TextDecoding
 		{
             OnLayoutSelected(sender, e);
         }
-        public void HandleZoomOutClick(object sender, EventArgs e)
-        {
-            OnAdvancedClicked(sender, e);
-        }
         public void HandlePanClick(object sender, EventArgs e)
         {
             OnLayoutRenamed(sender, e);
-        }
-        public void HandleDetailsRefreshClick(object sender, EventArgs e)
-        {
-            HandleDetailsChanged(sender, e);
         }
         public void HandlePaintPreview(object sender, PaintEventArgs e)
         {
@@ -304,13 +264,9 @@ namespace TextDecoding
             ModeComboBox.SelectedIndex = 3;
             ModeComboBox.EndUpdate();
         }
-        public void HandleOpenClick2(object sender, EventArgs e)
-        {
-            HandleTitleChanged2(sender, e);
-        }
         public void HandleSaveClick(object sender, EventArgs e)
         {
-            OnSaveClick10(sender, e);
+            SaveSettings6();
         }
         public void HandleSaveAsClick(object sender, EventArgs e)
         {
@@ -319,10 +275,6 @@ namespace TextDecoding
         public void HandleNewClick3(object sender, EventArgs e)
         {
             OnPlotterComboChanged(sender, e);
-        }
-        public void HandleCancelClick7(object sender, EventArgs e)
-        {
-            OnSaveClick3(sender, e);
         }
         public void HandleRunCommandClick(object sender, EventArgs e)
         {
@@ -347,17 +299,9 @@ namespace TextDecoding
         {
             SetControlsEnabled(first, second, third);
         }
-        public void HandleDeleteAllClick(object sender, EventArgs e)
-        {
-            OnRotationChanged5(sender, e);
-        }
-        public void HandleRenameClick3(object sender, EventArgs e)
-        {
-            OnRefreshClicked6(sender, e);
-        }
         public void HandleDuplicateClick(object sender, EventArgs e)
         {
-            OnPlotterChanged(sender, e);
+            RefreshDeviceList(sender, e);
         }
         
         public void HandleStartCommandClick(object sender, EventArgs e)
@@ -375,17 +319,13 @@ namespace TextDecoding
         {
             OnWindowSetChanged(sender, e);
         }
-        public void HandleRemoveItemClick(object sender, EventArgs e)
-        {
-            HandleOptionsClick(sender, e);
-        }
         public void HandleStepClick(object sender, EventArgs e)
         {
             HandleSettingsChanged(sender, e);
         }
         public void HandleCheckClick(object sender, EventArgs e)
         {
-            OnLoadClick3(sender, e);
+            LoadSettings();
         }
         public void HandleSwitchClick(object sender, EventArgs e)
         {
@@ -522,19 +462,11 @@ namespace TextDecoding
         {
             OnDocsLinkClicked3(sender, e);
         }
-        public void ResetViewState()
-        {
-            ApplyTheme();
-        }
         public void HandleTopMostChanged2(object sender, EventArgs e)
         {
             // The window's always-on-top state follows the check box directly. The command
             // handlers then minimize when it is on.
             TopMost = TopMostCheck.Checked;
-        }
-        public void HandleOptionChanged(object sender, EventArgs e)
-        {
-            OnAddClicked4(sender, e);
         }
         public void HandleHelpClick10(object sender, EventArgs e)
         {
@@ -603,7 +535,7 @@ namespace TextDecoding
         }
         public void LoadSettings12()
         {
-            LoadSettingsCore();
+            LoadSettings();
         }
         public String[] GetSelectedNames2()
         {
@@ -617,10 +549,6 @@ namespace TextDecoding
 		{
             OnHelpLinkClicked11(sender, e);
 		}
-        public void HandleSearchClick2(object sender, EventArgs e)
-        {
-            OnRefreshClicked7(sender, e);
-        }
         public void HandleFilterClick2(object sender, EventArgs e)
         {
             OnSettingsLoaded(sender, e);
@@ -684,10 +612,6 @@ namespace TextDecoding
                 job.Run();
             }
         }
-        public void HandleDetailsChanged(object sender, EventArgs e)
-        {
-            HandleDetailsRefreshed(sender, e);
-        }
         public void HandleSortReset(object sender, EventArgs e)
         {
             // Removing the sorter first stops the list from re-sorting and undoing the manual
@@ -707,14 +631,6 @@ namespace TextDecoding
 		{
             OnHyperlinkClick(sender, e);
 		}
-        public void ClearStatus2()
-        {
-            RunPrintSetup();
-        }
-        public String[] GetPageNames2()
-        {
-            return GetPlotStyleNames5();
-        }
         public void HandleDownloadLinkClick(object sender, LinkLabelLinkClickedEventArgs e)
 		{
             OnFolderLinkClicked(sender, e);
@@ -744,7 +660,7 @@ namespace TextDecoding
         }
         public void ReloadSettings8() 
 		{
-            ResetGroups();
+            SavePlotSettings();
         }
         public void HandleApplyDefaults(object sender, EventArgs e)
         {
@@ -789,13 +705,9 @@ namespace TextDecoding
 		{
             HandleVersionLinkClick(sender, e);
         }
-        public void HandleRecentClick(object sender, EventArgs e)
-        {
-            OnLockToggled(sender, e);
-        }
         public String[] GetRecentFiles2()
         {
-            return GetPlotterNames3();
+            return PlotPaperSizes.PlotPaperCatalog.PlotOptionRoute81();
         }
         public void PopulateOutputList()
         {
@@ -807,10 +719,6 @@ namespace TextDecoding
                 LayoutsCheckedList.Items.Add(templateNames[index]);
             }
         }
-        public void RestoreDefaults()
-        {
-            CloseDialog();
-        }
         public void HandleClosingSave(object sender, FormClosedEventArgs e)
         {
             OnFormClosedCleanup(sender, e);
@@ -818,10 +726,6 @@ namespace TextDecoding
         public void HandleFocusChanged(object sender, EventArgs e)
         {
             OnSelectLayerClick(sender, e);
-        }
-        public void HandleDetailsRefreshed(object sender, EventArgs e)
-        {
-            OnDisplayChanged(sender, e);
         }
         public void HandleSelectAllClick4(object sender, EventArgs e)
 		{
@@ -834,10 +738,6 @@ namespace TextDecoding
         public void HandleDragEnter(object sender, DragEventArgs e)
         {
             RelayDrop(sender, e);
-        }
-        public bool IsValidName(String text)
-        {
-            return ValidatePathText(text);
         }
         public void HandleExitClick4(object sender, EventArgs e)
         {
@@ -889,10 +789,6 @@ namespace TextDecoding
                 TipIndex = 4;
             }
             RefreshPreview7();
-        }
-        public void HandleKeyPress(object sender, EventArgs e)
-        {
-            OnKeyPressed(sender, e);
         }
         public void HandleMailLinkClick(object sender, LinkLabelLinkClickedEventArgs e)
         {

@@ -21,14 +21,10 @@ namespace TextDecoding
 {
 	public partial class PlotSettingsForm : Form
 	{
-		public void OnCadRefreshClick(object e, EventArgs z)
-		{
-			ProcessFirstRun(e, z);
-		}
 
 		public void RefreshLayoutState()
 		{
-			UpdateLayoutState();
+			RefreshLayerCheckList();
 		}
 
 		public void RelayFitToPage(object e, EventArgs z)
@@ -49,11 +45,6 @@ namespace TextDecoding
 		public void OnFilesDropped3(object e, System.Windows.Forms.DragEventArgs z)
 		{
 			OnFileDropped5(e, z);
-		}
-
-		public string[] GetSelectedItems()
-		{
-			return CollectSelectedItems();
 		}
 
 		public void OnCancelClick11(object e, EventArgs z)
@@ -137,11 +128,6 @@ namespace TextDecoding
 			OnOutputLocationClicked(e, z);
 		}
 
-		public void OnSectionCheckChanged(object e, EventArgs z)
-		{
-			OnPaperSizeChanged15(e, z);
-		}
-
 		public void RelaySelectionChanged(object e, EventArgs z)
 		{
 			OnSelectionChanged16(e, z);
@@ -192,24 +178,9 @@ namespace TextDecoding
 			OnLinkLabelClicked2(e, z);
 		}
 
-		public void OnImportClick10(object e, EventArgs z)
-		{
-			HandleSelectLayoutClick(e, z);
-		}
-
-		public void RelayFormClosed(object e, System.Windows.Forms.FormClosedEventArgs z)
-		{
-			OnFormClosedRelease(e, z);
-		}
-
 		public void OnEditClick3(object e, EventArgs z)
 		{
 			HandleApplyDefaults(e, z);
-		}
-
-		public string[] GetAvailableModes()
-		{
-			return GetDefaultLayouts();
 		}
 
 		public void OnApplyClick10(object e, EventArgs z)
@@ -222,11 +193,6 @@ namespace TextDecoding
 			HandleViewChanged(e, z);
 		}
 
-		public void OnExportClick2(object e, EventArgs z)
-		{
-			OnCenterChanged4(e, z);
-		}
-
 		public void RelayClose(object e, EventArgs z)
 		{
 			OnCloseClicked3(e, z);
@@ -236,11 +202,6 @@ namespace TextDecoding
 		{
 		}
 
-		public void OnSelectAllClick2(object e, EventArgs z)
-		{
-			HandleSearchClick2(e, z);
-		}
-
 		public void OnDeleteClick2(object e, EventArgs z)
 		{
 			OnAutoSaveChanged2(e, z);
@@ -248,22 +209,12 @@ namespace TextDecoding
 
 		public void OnMoveUpClick12(object e, EventArgs z)
 		{
-			MoveSelectionUp(e, z);
+			HandleSortReset2(e, z);
 		}
 
 		public void OnMoveDownClick9(object e, EventArgs z)
 		{
 			OnRemoveAllClick(e, z);
-		}
-
-		public void OnLayerChanged(object e, EventArgs z)
-		{
-			OnMarginChanged3(e, z);
-		}
-
-		public void OnFontChanged3(object e, EventArgs z)
-		{
-			OnLockChanged(e, z);
 		}
 
 		public void OnColorChanged6(object e, EventArgs z)
@@ -322,7 +273,7 @@ namespace TextDecoding
 
 		public void ReloadDefaults3()
 		{
-			ReloadDefaultsCore();
+			LoadSettings();
 		}
 
 		public bool IsNameValid(string e)
@@ -345,11 +296,6 @@ namespace TextDecoding
 			UpdateItemState(e, z);
 		}
 
-		public void OnTreeNodeCollapse(object e, EventArgs z)
-		{
-			OnMoveDownClicked5(e, z);
-		}
-
 		public void OnRefreshTickClick(object e, EventArgs z)
 		{
 			RelayClose(e, z);
@@ -365,24 +311,9 @@ namespace TextDecoding
 			OnOpenClick2(e, z);
 		}
 
-		public void OnUndoClick6(object e, EventArgs z)
-		{
-			OnStampChanged3(e, z);
-		}
-
-		public void OnRedoClick4(object e, EventArgs z)
-		{
-			OnLayerListUpdated(e, z);
-		}
-
 		public void OnPrintClick(object e, EventArgs z)
 		{
 			OnPanelResized2(e, z);
-		}
-
-		public void ProcessFirstRun(object e, EventArgs z)
-		{
-			HandleStartPlot(e, z);
 		}
 
 		/// <summary>
@@ -402,11 +333,6 @@ namespace TextDecoding
 		public void OnLockClick(object e, EventArgs z)
 		{
 			OnCenterChanged(e, z);
-		}
-
-		public void ApplyLockState()
-		{
-			ResetPreview6();
 		}
 
 		public void OnUpdateLinkClicked(object e, System.Windows.Forms.LinkLabelLinkClickedEventArgs z)
@@ -432,11 +358,6 @@ namespace TextDecoding
 		public void RelayRecent(object e, EventArgs z)
 		{
 			OnRecentClick(e, z);
-		}
-
-		public void OnSnapToggled(object e, EventArgs z)
-		{
-			OnNextClick2(e, z);
 		}
 
 		public void RelayOk(object e, EventArgs z)
@@ -474,16 +395,6 @@ namespace TextDecoding
 				MessageBox.Show(Support.StringTable.GetCodePage(1384), Support.StringTable.GetCodePage(1376));
 			}
 			return;
-		}
-
-		public void OnDragEnterFiles(object e, System.Windows.Forms.DragEventArgs z)
-		{
-			HandleGridDrop(e, z);
-		}
-
-		public void OnDragLeave(object e, EventArgs z)
-		{
-			OnNodeExpanded(e, z);
 		}
 
 		public void OnResizeForm(object e, EventArgs z)
@@ -537,11 +448,6 @@ namespace TextDecoding
 			RefreshSettings();
 		}
 
-		public void OnRegistrationCheck(object e, EventArgs z)
-		{
-			HandleRegistrationCheck(e, z);
-		}
-
 		/// <summary>
 		/// Multiselect lets several source files be picked at once. RestoreDirectory puts the
 		/// process working directory back after the dialog closes.
@@ -575,19 +481,9 @@ namespace TextDecoding
 			OnRowSelected5(e, z);
 		}
 
-		public bool IsRegistryKeyValid(string e)
-		{
-			return IsValidPrefix(e);
-		}
-
 		public void OnFormClosedCleanup(object e, System.Windows.Forms.FormClosedEventArgs z)
 		{
-			CleanupOnClose(e, z);
-		}
-
-		public void OnResizeEnd3(object e, EventArgs z)
-		{
-			HandleResizeEnd(e, z);
+			OnSelectionFormClosed(e, z);
 		}
 
 		public void UpdateLicenseStatus()
@@ -607,12 +503,7 @@ namespace TextDecoding
 
 		public void OnHelpRequested6(object e, EventArgs z)
 		{
-			ShowHelp(e, z);
-		}
-
-		public void OnKeyShortcut(object e, EventArgs z)
-		{
-			HandleKeyShortcut(e, z);
+			OnOpenHelpFolderClicked(e, z);
 		}
 
 		public void OnClearAllChecks(object e, EventArgs z)
@@ -627,11 +518,6 @@ namespace TextDecoding
 		public void OnCustomTipRequested(object e, EventArgs z)
 		{
 			OnSecondaryClick(e, z);
-		}
-
-		public void OnCustomTipClosed(object e, EventArgs z)
-		{
-			OnTooltipShow(e, z);
 		}
 
 		/// <summary>
@@ -686,16 +572,6 @@ namespace TextDecoding
 			RelayMenuOne(e, z);
 		}
 
-		public void OnRestoreClick3(object e, EventArgs z)
-		{
-			OnFormShown4(e, z);
-		}
-
-		public void OnCloseClick4(object e, EventArgs z)
-		{
-			OnExportClicked2(e, z);
-		}
-
 		public void OnExitClick3(object e, EventArgs z)
 		{
 			OnSaveClicked4(e, z);
@@ -704,11 +580,6 @@ namespace TextDecoding
 		public void RefreshDocumentList()
 		{
 			LoadLayoutList3();
-		}
-
-		public void OnDocumentActivated(object e, EventArgs z)
-		{
-			HandleOpenFolder(e, z);
 		}
 
 		public void OnDocumentDeactivated(object e, EventArgs z)
@@ -725,14 +596,9 @@ namespace TextDecoding
 			BrowseButton.Enabled = System.Convert.ToBoolean((AutoCheckBox.Checked || AlternateSourceCheck.Checked) && PlotPaperSpaceCheck.Checked);
 		}
 
-		public bool IsPathValid(string e)
-		{
-			return IsValidPath(e);
-		}
-
 		public void LoadSupportedFormats()
 		{
-			ReloadConfig();
+			RefreshDeviceList(null, null);
 		}
 
 		public void OnAutoSaveToggled(object e, EventArgs z)
@@ -755,19 +621,9 @@ namespace TextDecoding
 			LoadDefaultSettings();
 		}
 
-		public void OnPreviewRequested7(object e, EventArgs z)
-		{
-			RelayScroll(e, z);
-		}
-
 		public void OnThemeChanged2(object e, EventArgs z)
 		{
 			OnNamingChanged(e, z);
-		}
-
-		public void OnLanguageChanged(object e, EventArgs z)
-		{
-			OnBrowseClick(e, z);
 		}
 
 		public void RelayConfirm(object e, EventArgs z)
@@ -807,8 +663,8 @@ namespace TextDecoding
 				ClearSelection6();
 				LoadSupportedFormats();
 				RefreshFrameState();
-				RefreshOutputState();
-				OnLayoutListChanged(e, z);
+				DisableLockedFeatures();
+				OnLockedStateChanged(e, z);
 				return;
 			}
 		}
@@ -854,11 +710,6 @@ namespace TextDecoding
 			SaveSettings6();
 		}
 
-		public void OnStepBack(object e, EventArgs z)
-		{
-			GoToPreviousStep(e, z);
-		}
-
 		/// <summary>
 		/// Applies the same rule as OnPrimaryCheckChanged: with the primary box unchecked,
 		/// auto-default is forced on.
@@ -872,24 +723,14 @@ namespace TextDecoding
 			}
 		}
 
-		public void OnChecksUpdated(object e, EventArgs z)
-		{
-			OnClearClick2(e, z);
-		}
-
 		public void OnRowSelected3(object e, EventArgs z)
 		{
-			HandleRowSelected(e, z);
+			UpdateListState(e, z);
 		}
 
 		public void OnColumnClick(object e, EventArgs z)
 		{
 			OnLineweightChanged(e, z);
-		}
-
-		public void RelayOptionChanged(object e, EventArgs z)
-		{
-			HandleOptionChanged(e, z);
 		}
 
 		public void OnContextMenuOpening(object e, EventArgs z)
@@ -927,11 +768,6 @@ namespace TextDecoding
 			HandleDoubleClickRow(e, z);
 		}
 
-		public void ReapplyDefaults()
-		{
-			RefreshLayouts();
-		}
-
 		public void OnSecondaryToggleChanged(object e, EventArgs z)
 		{
 			ShadePlotCombo.Enabled = PlotToFileCheckBox.Checked;
@@ -945,16 +781,6 @@ namespace TextDecoding
 		public void OnDocumentSaved(object e, EventArgs z)
 		{
 			OnLayoutResized(e, z);
-		}
-
-		public string[] GetRecentFiles4()
-		{
-			return GetAvailableNames();
-		}
-
-		public void OnAutoRefresh(object e, EventArgs z)
-		{
-			HandleAutoRefresh(e, z);
 		}
 
 		/// <summary>
@@ -1000,11 +826,6 @@ namespace TextDecoding
 			return;
 		}
 
-		public bool IsPathAllowed2(string e)
-		{
-			return IsPlotFileValid(e);
-		}
-
 		public void OnBeforeSave(object e, EventArgs z)
 		{
 			HandleExportClick6(e, z);
@@ -1018,11 +839,6 @@ namespace TextDecoding
 		public void OnLayoutChanged4(object e, EventArgs z)
 		{
 			OnFrameCountChanged(e, z);
-		}
-
-		public void OnNodeExpanded(object e, EventArgs z)
-		{
-			OnCheckAllClick(e, z);
 		}
 
 		public void OnNodeCollapsed(object e, EventArgs z)
@@ -1046,12 +862,7 @@ namespace TextDecoding
 
 		public void OnCommandFinished(object e, EventArgs z)
 		{
-			OnSortOrderChanged(e, z);
-		}
-
-		public void OnProgressTick(object e, EventArgs z)
-		{
-			AdvanceProgress(e, z);
+			HandleSendCommand(e, z);
 		}
 
 		public void OnWarningShown(object e, EventArgs z)
@@ -1094,16 +905,6 @@ namespace TextDecoding
 		public void OnConfigSaved(object e, EventArgs z)
 		{
 			HandleColorChanged2(e, z);
-		}
-
-		public void OnConfigReset(object e, EventArgs z)
-		{
-			OnPlotStyleChanged3(e, z);
-		}
-
-		public void ShutdownServices()
-		{
-			StopServices();
 		}
 	}
 	// End Class

@@ -98,25 +98,9 @@ namespace TextDecoding
         {
             this.OnSupportLinkClicked5(sender, e);
         }
-        public void OnSettingsLoaded3(object sender, System.EventArgs e)
-        {
-            this.OnWindowChanged2(sender, e);
-        }
-        public void OnPageSetupChanged2(object sender, System.EventArgs e)
-        {
-            this.HandleRemoveItemClick(sender, e);
-        }
         public void OnSecondaryLinkClicked2(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
             this.HandleHelpLinkClick(sender, e);
-        }
-        public void RefreshPlotterPanel()
-        {
-            this.ReloadFileList3();
-        }
-        public void ReloadSettings3()
-        {
-            this.ClearTertiary();
         }
         public void OnPlotToFileCheckedChanged(object sender, System.EventArgs e)
         {
@@ -146,7 +130,7 @@ namespace TextDecoding
         }
         public void OnPaperUnitsChanged(object sender, System.EventArgs e)
         {
-            this.HandlePaperUnitsChange(sender, e);
+            RefreshDeviceList(sender, e);
         }
         public void OnShadePlotChanged(object sender, System.EventArgs e)
         {
@@ -268,17 +252,13 @@ namespace TextDecoding
         {
             this.HandleDeleteClick4(sender, e);
         }
-        public void OnTabPageChanged(object sender, System.EventArgs e)
-        {
-            this.HandleMeasureChanged(sender, e);
-        }
         public void ResetPreviewState()
         {
-            this.ResetPreviewCore();
+            InitializeDefaults2(null, null);
         }
         public void OnLayoutSettingsReset(object sender, System.EventArgs e)
         {
-            this.HandleLayoutSettingsReset(sender, e);
+            InitializeDefaults2(sender, e);
         }
         public void OpenHelpLink(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
@@ -319,7 +299,7 @@ namespace TextDecoding
         }
         public void ResetLayoutDefaults()
         {
-            this.ResetLayoutDefaultsCore();
+            InitializeDefaults2(null, null);
         }
         public void OnSheetSetChanged2(object sender, System.EventArgs e)
         {
@@ -351,7 +331,7 @@ namespace TextDecoding
         }
         public void InitializeLayoutList()
         {
-            this.FillLayoutList();
+            RefreshLayerCheckList();
         }
         public void OnWindowSelectionChanged(object sender, System.EventArgs e)
         {
@@ -396,17 +376,9 @@ namespace TextDecoding
         {
             this.OnPaperSizeChanged7(sender, e);
         }
-        public void OnLoadCompleted2(object sender, System.EventArgs e)
-        {
-            this.OnPlotterComboChanged2(sender, e);
-        }
         public void OnMultiFrameChanged2(object sender, System.EventArgs e)
         {
             this.RelayCheckChanged(sender, e);
-        }
-        public void OnPlotPreviewUpdate(object sender, System.EventArgs e)
-        {
-            this.OnRenameClick3(sender, e);
         }
         public void OnDocsLinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
@@ -469,11 +441,11 @@ namespace TextDecoding
         }
         public void OnPaperOrientationChanged(object sender, System.EventArgs e)
         {
-            this.HandleOrientationChange(sender, e);
+            RefreshDeviceList(sender, e);
         }
         public void RedrawPreviewFrames(bool first, bool second, bool third)
         {
-            this.RenderPreviewFrames(first, second, third);
+            DrawStatusIcon(first, second, third);
         }
         public void CommitPlotSettings()
         {
@@ -482,10 +454,6 @@ namespace TextDecoding
         public void OnMarginsChanged(object sender, System.EventArgs e)
         {
             this.OnSaveLocationChanged(sender, e);
-        }
-        public void OnOptionsChanged6(object sender, System.EventArgs e)
-        {
-            this.HandleAddClick6(sender, e);
         }
         public void RefreshLayoutSelection()
         {
@@ -519,7 +487,7 @@ namespace TextDecoding
         }
         public void OnDropPlotFile(object sender, DragEventArgs e)
         {
-            this.OnFilesDropped5(sender, e);
+            HandleFilesDropped(sender, e);
         }
         public void ResetDialogState2()
         {
@@ -559,10 +527,6 @@ namespace TextDecoding
             ItemsListView.ListViewItemSorter = null;
             ListViewReordering.ListViewItemMover.RestoreItemOrder(ItemsListView);
         }
-        public void OnShadeModeChanged(object sender, System.EventArgs e)
-        {
-            this.OnShadeChanged5(sender, e);
-        }
         public void OnCenterPlotToggled(object sender, System.EventArgs e)
         {
             this.OnCenterPlotChanged(sender, e);
@@ -587,17 +551,9 @@ namespace TextDecoding
             App.Registry.PlotSettings2.SelectedEntities = editor.GetSelection(options, filter);
             this.Visible = true;
         }
-        public void OnCopiesChanged5(object sender, System.EventArgs e)
-        {
-            this.HandleCopiesChange(sender, e);
-        }
         public void OnPreviewPanelPaint(object sender, System.Windows.Forms.PaintEventArgs e)
         {
             this.OnLegendPaint(sender, e);
-        }
-        public void OnPreviewButtonClick(object sender, System.EventArgs e)
-        {
-            this.OnPreviewButtonClicked(sender, e);
         }
         public void OnOrientationChanged5(object sender, System.EventArgs e)
         {
@@ -649,10 +605,6 @@ namespace TextDecoding
                 }
             }
         }
-        public void ResetPreviewImage()
-        {
-            this.ClearPreviewImage();
-        }
         public void ApplyDefaultStyles()
         {
             this.RefreshOutputOptions();
@@ -660,10 +612,6 @@ namespace TextDecoding
         public void OnDragOverRelay(object sender, DragEventArgs e)
         {
             this.OnDragOverPanel(sender, e);
-        }
-        public void ClearLayoutSelection()
-        {
-            this.ResetDeviceDefaults();
         }
         public void OnFileDragEnter(object sender, DragEventArgs e)
         {
@@ -689,10 +637,6 @@ namespace TextDecoding
         public void OnLayoutDrawingsChanged(object sender, System.EventArgs e)
         {
             this.OnSearchChanged5(sender, e);
-        }
-        public void OnNoticeShown(object sender, System.EventArgs e)
-        {
-            this.HandleNoticeShown(sender, e);
         }
         public void OnLayoutNameChanged(object sender, System.EventArgs e)
         {
@@ -724,13 +668,9 @@ namespace TextDecoding
                 this.ClearSelection6();
                 this.LoadSupportedFormats();
                 this.RefreshFrameState();
-                this.InitializeGroupMode();
-                this.HandleFormLoaded(sender, e);
+                this.DisableLockedFeatures();
+                this.OnLockedStateChanged(sender, e);
             }
-        }
-        public void OnPlotDialogShown(object sender, System.EventArgs e)
-        {
-            this.HandleCancelClick3(sender, e);
         }
         public void OnPreviewCleared(object sender, System.EventArgs e)
         {
@@ -748,21 +688,9 @@ namespace TextDecoding
         {
             this.OnPresetChanged2(sender, e);
         }
-        public void OnPaperStyleChanged(object sender, System.EventArgs e)
-        {
-            this.OnCancelClick5(sender, e);
-        }
         public void OnOffsetChanged10(object sender, System.EventArgs e)
         {
             this.OnPaperTextChanged(sender, e);
-        }
-        public void OnNewButtonClick(object sender, System.EventArgs e)
-        {
-            this.OnNewClick(sender, e);
-        }
-        public void OnDefaultsReset(object sender, System.EventArgs e)
-        {
-            this.OnLocationIndexChanged(sender, e);
         }
         public void OnOpenFileButtonClick(object sender, System.EventArgs e)
         {

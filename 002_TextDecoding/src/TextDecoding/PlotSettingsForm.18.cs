@@ -83,16 +83,6 @@ namespace TextDecoding
 			HandleWindowChanged(e, z);
 		}
 
-		public void OnPlotterComboChanged2(object e, System.EventArgs z)
-		{
-			OnDeleteClick8(e, z);
-		}
-
-		public void OnTreeSelectChanged(object e, System.EventArgs z)
-		{
-			HandleTreeSelect(e, z);
-		}
-
 		public void OnHelpLinkClicked16(object e, System.Windows.Forms.LinkLabelLinkClickedEventArgs z)
 		{
 			// The form is minimized before the help page opens so the browser is not hidden behind
@@ -104,12 +94,7 @@ namespace TextDecoding
 
 		public void RefreshLayout()
 		{
-			RefreshLayout2();
-		}
-
-		public void OnLoadClick(object e, System.EventArgs z)
-		{
-			HandleLoadClick4(e, z);
+			RefreshLayerCheckList();
 		}
 
 		public string[] GetCheckedLayerNames()
@@ -211,11 +196,6 @@ namespace TextDecoding
 			HandleLayerPick(e, z);
 		}
 
-		public void OnRefreshClicked4(object e, System.EventArgs z)
-		{
-			HandleDetailsRefreshClick(e, z);
-		}
-
 		public void OnResetSortClick(object e, System.EventArgs z)
 		{
 			this.ItemsListView.ListViewItemSorter = null;
@@ -263,11 +243,6 @@ namespace TextDecoding
 			RelayNext(e, z);
 		}
 
-		public void OnSaveRequested(object e, System.EventArgs z)
-		{
-			OnMoveDownClick(e, z);
-		}
-
 		public void SetOptionFlags(bool e, bool z, bool aa)
 		{
 			UpdateControlStates2(e, z, aa);
@@ -282,19 +257,6 @@ namespace TextDecoding
 		{
             
 			OnLicenseDeclined(e, z);
-		}
-
-		public bool IsValidName6(string e)
-		{
-			
-			return IsValidPath4(e);
-            
-		}
-
-		public void OnSelectAllChanged2(object e, System.EventArgs z)
-		{
-            
-			HandleCheckAll(e, z);
 		}
 
 		public void OnManualPaperToggled(object e, System.EventArgs z)
@@ -419,16 +381,6 @@ namespace TextDecoding
 			OnPresetChanged3(e, z);
 		}
 
-		public void RefreshPreview()
-		{
-			RefreshPreview6();
-		}
-
-		public void OnOptionsChanged10(object e, System.EventArgs z)
-		{
-			OnAddClick8(e, z);
-		}
-
 		public void OnExpandClick(object e, System.EventArgs z)
 		{
 			if(Support.StringTable.IsFeatureEnabled(1652))
@@ -474,7 +426,7 @@ namespace TextDecoding
 
 		public string[] GetPlotStyleNames4()
 		{
-			return Gfoog3vP2S7();
+			return PlotPaperSizes.PlotPaperCatalog.PlotOptionRoute42();
 		}
 
 		public void ApplyOptionFlags2(bool e, bool z, bool aa)
@@ -497,43 +449,9 @@ namespace TextDecoding
 			OnOptionsChanged9(e, z);
 		}
 
-		public void InitializeForm()
-		{
-			InitializeSettings();
-		}
-
-		public void OnBrowseClicked8(object e, System.EventArgs z)
-		{
-			OnCancelRequested2(e, z);
-		}
-
 		public void OnCustomPaperSaved(object e, System.EventArgs z)
 		{
 			OnLoadSettings2(e, z);
-		}
-
-		public void OnLayerListUpdated(object e, System.EventArgs z)
-		{
-			OnViewChanged6(e, z);
-		}
-
-		public void OnOptionSelected(object e, System.EventArgs z)
-		{
-			QQsiDosp8d(e, z);
-		}
-
-		public void OnFileDragEnter(object e, System.Windows.Forms.DragEventArgs z)
-		{
-         
-			// Only file drops are accepted; any other data shows the no-drop cursor.
-			if(z.Data.GetDataPresent(DataFormats.FileDrop))
-			{
-                z.Effect = DragDropEffects.Copy;
-			}
-			else
-			{
-                z.Effect = DragDropEffects.None;
-			}
 		}
 
 		public void OnFormResized(object e, System.EventArgs z)
@@ -544,11 +462,6 @@ namespace TextDecoding
 		public void ResetPaperDefaults()
 		{
 			ResetLayout6();
-		}
-
-		public void OnDetailsPanelToggled(object e, System.EventArgs z)
-		{
-			OnResultsSelected2(e, z);
 		}
 
 		public void EditPresetList2(object e, System.EventArgs z)
@@ -628,32 +541,6 @@ namespace TextDecoding
 		public void OnPlotterListChanged(object e, System.EventArgs z)
 		{
 			RelayReset(e, z);
-		}
-
-		/// <summary>
-		/// Returns every layer name in the active drawing's layer table, read-only inside a
-		/// transaction. The result is null if the table were empty, and a missing active document
-		/// throws.
-		/// </summary>
-		public string[] GetLayerNames()
-		{
-			string[] _retVal = null;
-			int _retValLoc = -1;
-				Document curDoc = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
-				Database db = curDoc.Database;
-
-				using(Transaction t = db.TransactionManager.StartTransaction())
-				{
-					LayerTable tl=(LayerTable)t.GetObject(db.LayerTableId, OpenMode.ForRead);
-					foreach(ObjectId l in tl)
-					{
-						LayerTableRecord layName = (LayerTableRecord)t.GetObject(l, OpenMode.ForRead);
-						_retValLoc++;
-						Array.Resize(ref _retVal, _retValLoc+1);
-						_retVal[_retValLoc] = layName.Name;
-					}
-				}
-			return _retVal;
 		}
 
 		public void OnSupportLinkClicked(object e, System.Windows.Forms.LinkLabelLinkClickedEventArgs z)

@@ -256,12 +256,7 @@ namespace TextDecoding
 
 		public void HandlePreviewChanged(object sender, EventArgs e)
 		{
-			CR7osikMGhZ(sender, e);
-		}
-
-		public string[] GetPlotStyleNames5()
-		{
-			return GetPaperSizeNames();
+			UpdatePreviewThumbnail(sender, e);
 		}
 
 		/// <summary>
@@ -280,19 +275,9 @@ namespace TextDecoding
 			document.SendStringToExecute(StringTable.GetCodePage(1726), true, false, false);
 		}
 
-		public void HandleConfigReset(object sender, EventArgs e)
-		{
-			OnConfigReset(sender, e);
-		}
-
-		public void HandleDeviceChanged2(object sender, EventArgs e)
-		{
-			OnRegenClicked(sender, e);
-		}
-
 		public void HandleUnitsChanged2(object sender, EventArgs e)
 		{
-			mpZonh7uyoo(sender, e);
+			SyncTargetLabels(sender, e);
 		}
 
 		public void HandleLayoutSelected(object sender, EventArgs e)
@@ -327,7 +312,7 @@ namespace TextDecoding
 
 		public bool ValidateName(string name)
 		{
-			return IsValidName4(name);
+			return TryLoadSettings(name);
 		}
 
 		public void HandleHelpLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -335,45 +320,9 @@ namespace TextDecoding
 			HandleLinkClicked3(sender, e);
 		}
 
-		/// <summary>
-		/// Maps a click on the preview panel to a corner or center zone: bottom-left 0,
-		/// bottom-right 1, top-left 2, top-right 3, center 4. The preview refreshes even when the
-		/// click hits no zone and TipIndex stays unchanged.
-		/// </summary>
-		public void HandlePreviewPanelClick(object sender, EventArgs e)
-		{
-			if (StringTable.IsFeatureEnabled(1668))
-			{
-				Point point = PreviewPanel.PointToClient(Control.MousePosition);
-				// Bounds are exclusive, so each zone is a 14-pixel square and pixels on the edges,
-				// e.g. X = 15, select nothing.
-				if (point.X > 0 && point.X < 15 && point.Y > 48 && point.Y < 63)
-				{
-					TipIndex = 0;
-				}
-				else if (point.X > 48 && point.X < 63 && point.Y > 48 && point.Y < 63)
-				{
-					TipIndex = 1;
-				}
-				else if (point.X > 0 && point.X < 15 && point.Y > 0 && point.Y < 15)
-				{
-					TipIndex = 2;
-				}
-				else if (point.X > 48 && point.X < 63 && point.Y > 0 && point.Y < 15)
-				{
-					TipIndex = 3;
-				}
-				else if (point.X > 24 && point.X < 39 && point.Y > 24 && point.Y < 39)
-				{
-					TipIndex = 4;
-				}
-				RefreshPreview7();
-			}
-		}
-
 		public void HandleWindowChanged(object sender, EventArgs e)
 		{
-			sral981bNN(sender, e);
+			RefreshPreview7();
 		}
 
 		public void HandleCopiesChanged(object sender, EventArgs e)
@@ -391,19 +340,9 @@ namespace TextDecoding
 			HandleAboutLinkClick(sender, e);
 		}
 
-		public void HandleCancelClicked(object sender, EventArgs e)
-		{
-			HandleCancelClick7(sender, e);
-		}
-
 		public void HandleImportClicked(object sender, EventArgs e)
 		{
 			HandleImportClick(sender, e);
-		}
-
-		public void HandleMarginChanged(object sender, EventArgs e)
-		{
-			OnPlotAreaChanged5(sender, e);
 		}
 
 		public void HandleShadeChanged(object sender, EventArgs e)
@@ -431,11 +370,6 @@ namespace TextDecoding
 			HandleHelpLinkClicked2(sender, e);
 		}
 
-		public void ApplyDefaults2()
-		{
-			ResetSettings();
-		}
-
 		public void HandleOkClicked(object sender, EventArgs e)
 		{
 			HandleSelectionChanged5(sender, e);
@@ -443,7 +377,7 @@ namespace TextDecoding
 
 		public void HandleApplyClicked(object sender, EventArgs e)
 		{
-			OnPreviewReady(sender, e);
+			UpdatePreviewThumbnail(sender, e);
 		}
 
 		public void HandleCloseClicked(object sender, EventArgs e)
@@ -466,11 +400,6 @@ namespace TextDecoding
 			OnUncheckAllClick2(sender, e);
 		}
 
-		public bool CheckFileExists(string name)
-		{
-			return IsValidName(name);
-		}
-
 		public void UpdatePartialPreviewEnabled(object sender, EventArgs e)
 		{
 			// The margin box is editable only while the window region option is selected.
@@ -479,27 +408,12 @@ namespace TextDecoding
 
 		public void HandleSelectAllClicked(object sender, EventArgs e)
 		{
-			OnDeviceChanged5(sender, e);
-		}
-
-		public void HandleClearClicked(object sender, EventArgs e)
-		{
-			OnPaperSizeChanged3(sender, e);
-		}
-
-		public void HandlePaperSizeChanged(object sender, EventArgs e)
-		{
-			OnPaperSizeChanged11(sender, e);
+			RefreshDeviceList(sender, e);
 		}
 
 		public void HandleExportClicked(object sender, EventArgs e)
 		{
 			HandleDoubleClick3(sender, e);
-		}
-
-		public void HandleDetailsToggled(object sender, EventArgs e)
-		{
-			OnDetailsPanelToggled(sender, e);
 		}
 
 		public void HandleRemoveClicked(object sender, EventArgs e)
@@ -512,11 +426,6 @@ namespace TextDecoding
 			OnModeSelected(sender, e);
 		}
 
-		public void HandleMoveDownClicked(object sender, EventArgs e)
-		{
-			OnBatchChanged3(sender, e);
-		}
-
 		public void HandlePreviewPaint2(object sender, PaintEventArgs e)
 		{
 			OnPreviewPaint4(sender, e);
@@ -525,11 +434,6 @@ namespace TextDecoding
 		public void HandleResize(object sender, EventArgs e)
 		{
 			OnClearClicked2(sender, e);
-		}
-
-		public void HandleSelectionChanged2(object sender, EventArgs e)
-		{
-			OnNavigateForward(sender, e);
 		}
 
 		public void HandlePickClicked(object sender, EventArgs e)

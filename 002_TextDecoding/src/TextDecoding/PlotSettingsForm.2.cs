@@ -25,17 +25,6 @@ namespace TextDecoding
             System.Diagnostics.Process.Start(HelpLinkLabel.Text);
         }
 
-        public String[] GetListedItems()
-        {
-            String[] Sheets = GetAvailableModes();
-            return Sheets;
-        }
-
-        public void HandleFirstClick(object sender, EventArgs e)
-        {
-            OnPrimaryAction(sender, e);
-        }
-
         public void HandleSecondClick(object sender, EventArgs e)
         {
             OnLayoutSelectionChanged(sender, e);
@@ -76,24 +65,9 @@ namespace TextDecoding
             HandleNewClick3(sender, e);
         }
 
-        public void HandleFifthClick(object sender, EventArgs e)
-        {
-            OnFifthAction(sender, e);
-        }
-
-        public void HandleSixthClick(object sender, EventArgs e)
-        {
-            OnValidateClick2(sender, e);
-        }
-
         public void HandleSeventhClick(object sender, EventArgs e)
         {
             OnLayoutChecked(sender, e);
-        }
-
-        public void HandleEighthClick(object sender, EventArgs e)
-        {
-            OnEighthAction(sender, e);
         }
 
         public void OpenLinkedPageAlt(object sender, LinkLabelLinkClickedEventArgs e)
@@ -107,11 +81,6 @@ namespace TextDecoding
         public void HandleNinthClick(object sender, EventArgs e)
         {
             RelayTextChanged(sender, e);
-        }
-
-        public void HandleTenthClick(object sender, EventArgs e)
-        {
-            OnRefreshAliasClick(sender, e);
         }
 
         /// <summary>
@@ -129,7 +98,7 @@ namespace TextDecoding
 
         public void HandleLinkClickA(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            OnLinkClickedA(sender, e);
+            OnHelpLinkClicked2(sender, e);
         }
 
         public void RefreshStatus()
@@ -151,11 +120,6 @@ namespace TextDecoding
             OnSelectionChanged10(sender, e);
         }
 
-        public void HandleTwelfthClick(object sender, EventArgs e)
-        {
-            HandleBrowseFolder(sender, e);
-        }
-
         /// <summary>
         /// Visits every index from 0 to Count - 1. An empty list does nothing.
         /// </summary>
@@ -167,11 +131,6 @@ namespace TextDecoding
             }
         }
 
-        public void HandleThirteenthClick(object sender, EventArgs e)
-        {
-            OnThirteenthAction(sender, e);
-        }
-
         public void HandleFourteenthClick(object sender, EventArgs e)
         {
             OnErrorShown(sender, e);
@@ -180,11 +139,6 @@ namespace TextDecoding
         public void ResetPanels()
         {
             ResetView();
-        }
-
-        public void HandleFifteenthClick(object sender, EventArgs e)
-        {
-            OnFifteenthAction(sender, e);
         }
 
         public void ApplyOptions()
@@ -200,11 +154,6 @@ namespace TextDecoding
         public void HandleSeventeenthClick(object sender, EventArgs e)
         {
             OnAlignClick(sender, e);
-        }
-
-        public void HandleEighteenthClick(object sender, EventArgs e)
-        {
-            HandleStartClick3(sender, e);
         }
 
         public void HandleNineteenthClick(object sender, EventArgs e)
@@ -271,11 +220,6 @@ namespace TextDecoding
                 }
                 LanguageCombo.EndUpdate();
             }
-        }
-
-        public void HandleTwentySecondClick(object sender, EventArgs e)
-        {
-            OnTwentySecondAction(sender, e);
         }
 
         /// <summary>
@@ -363,16 +307,6 @@ namespace TextDecoding
         public void HandleLinkClickC(object sender, LinkLabelLinkClickedEventArgs e)
         {
             OnHelpLinkClicked(sender, e);
-        }
-
-        public void HandleTwentyThirdClick(object sender, EventArgs e)
-        {
-            OnKeyShortcut(sender, e);
-        }
-
-        public void HandleTwentyFourthClick(object sender, EventArgs e)
-        {
-            OnCancelPlot(sender, e);
         }
 
         /// <summary>
@@ -506,17 +440,12 @@ namespace TextDecoding
 
         public void ResetDefaults()
         {
-            ResetDefaultsCore();
+            InitializeDefaults2(null, null);
         }
 
         public void HandleTwentyNinthClick(object sender, EventArgs e)
         {
             OnStopPlot(sender, e);
-        }
-
-        public void HandleThirtiethClick(object sender, EventArgs e)
-        {
-            OnThirtiethAction(sender, e);
         }
 
         public void HandleThirtyFirstClick(object sender, EventArgs e)
@@ -589,11 +518,6 @@ namespace TextDecoding
             ReloadLayers();
         }
 
-        public void HandleThirtyFifthClick(object sender, EventArgs e)
-        {
-            OnDeleteClicked2(sender, e);
-        }
-
         public void HandleThirtySixthClick(object sender, EventArgs e)
         {
             HandleHideClick(sender, e);
@@ -632,12 +556,6 @@ namespace TextDecoding
         public void HandleThirtyNinthClick(object sender, EventArgs e)
         {
             OnPreviewCleared(sender, e);
-        }
-
-        public string[] GetRecentFileNames()
-        {
-            String[] Sheets = GetRecentFiles4();
-            return Sheets;
         }
 
         public void RefreshPreview2()
@@ -753,24 +671,9 @@ namespace TextDecoding
             }
         }
 
-        public void ResetFolderSelection()
-        {
-            ApplySettings2();
-        }
-
-        public void HandleFortyThirdClick(object sender, EventArgs e)
-        {
-            OnFortyThirdAction(sender, e);
-        }
-
         public void HandleFileDrop(object sender, DragEventArgs e)
         {
             OnFolderDropped(sender, e);
-        }
-
-        public void HandleFortyFourthClick(object sender, EventArgs e)
-        {
-            OnExportClick13(sender, e);
         }
 
         public void HandleFortyFifthClick(object sender, EventArgs e)
@@ -782,16 +685,6 @@ namespace TextDecoding
         {
             // RatioBox is editable only while ModeFourRadio is selected.
             RatioBox.Enabled = ModeFourRadio.Checked;
-        }
-
-        public void HandleFortySixthClick(object sender, System.EventArgs e)
-        {
-            HandleTenthClick(sender, e);
-        }
-
-        public void HandleFortySeventhClick(object sender, EventArgs e)
-        {
-            HandleRenameClick2(sender, e);
         }
 
         public void HandleFortyEighthClick(object sender, System.EventArgs e)
@@ -839,19 +732,9 @@ namespace TextDecoding
             HandlePaint(sender, e);
         }
 
-        public bool IsValidPath6(string path)
-        {
-            return IsValidPathCore(path);
-        }
-
         public void HandleFiftyFourthClick(object sender, EventArgs e)
         {
             OnOpenHelp(sender, e);
-        }
-
-        public void HandleFiftyFifthClick(object sender, EventArgs e)
-        {
-            OnGroupChanged(sender, e);
         }
 
         public void ResetListViewSortingAlt(object sender, EventArgs e)
@@ -892,11 +775,6 @@ namespace TextDecoding
             ClearPreview5();
         }
 
-        public void HandleFiftyNinthClick(object sender, EventArgs e)
-        {
-            OnFiftyNinthAction(sender, e);
-        }
-
         public void HandleSixtiethClick(object sender, EventArgs e)
         {
             OnSaveProfileClick(sender, e);
@@ -905,16 +783,6 @@ namespace TextDecoding
         public void RefreshAll()
         {
             InitializeToolTips();
-        }
-
-        public void HandleSixtyFirstClick(object sender, EventArgs e)
-        {
-            OnResizeEnd3(sender, e);
-        }
-
-        public void HandleSixtySecondClick(object sender, EventArgs e)
-        {
-            OnStatusRefresh(sender, e);
         }
 
         public void HandleSixtyThirdClick(object sender, EventArgs e)
@@ -951,12 +819,12 @@ namespace TextDecoding
 
         public void UpdateDiagram(bool defaultMode, bool firstAxis, bool secondAxis)
         {
-            RenderDiagram(defaultMode, firstAxis, secondAxis);
+            DrawStatusIcon(defaultMode, firstAxis, secondAxis);
         }
 
         public void HandleFormClosed3(object sender, FormClosedEventArgs e)
         {
-            OnFormClosedCore(sender, e);
+            OnSelectionFormClosed(sender, e);
         }
 
         public void HandleLinkClickF(object sender, LinkLabelLinkClickedEventArgs e)
@@ -984,11 +852,6 @@ namespace TextDecoding
             HandleFormLoad2(sender, e);
         }
 
-        public void HandleSixtyEighthClick(object sender, EventArgs e)
-        {
-            OnSixtyEighthAction(sender, e);
-        }
-
         public void UncheckAllItemsAlt(object sender, System.EventArgs e)
         {
             for (int i = 0; i <= LayoutsCheckedList.Items.Count - 1; i++)
@@ -999,7 +862,7 @@ namespace TextDecoding
 
         public void HandleSixtyNinthClick(object sender, EventArgs e)
         {
-            OnCloseRequested3(sender, e);
+            OnCloseClicked(sender, e);
         }
 
         /// <summary>
@@ -1020,11 +883,6 @@ namespace TextDecoding
             return false;
         }
 
-        public void HandleSeventiethClick(object sender, EventArgs e)
-        {
-            OnEditClick4(sender, e);
-        }
-
         public void ResetCatalog()
         {
             RefreshLayoutSelection();
@@ -1038,12 +896,6 @@ namespace TextDecoding
         public void HandleSeventySecondClick(object sender, EventArgs e)
         {
             HandleRemoveClicked(sender, e);
-        }
-
-        public string[] GetColorNameList()
-        {
-            String[] Sheets = GetColorNames();
-            return Sheets;
         }
 
         public void HandleSeventyThirdClick(object sender, EventArgs e)
@@ -1061,24 +913,9 @@ namespace TextDecoding
             RelayValidate(sender, e);
         }
 
-        public void HandleSeventySixthClick(object sender, EventArgs e)
-        {
-            OnHelpRequested2(sender, e);
-        }
-
         public void ResetTertiary()
         {
             SaveSettings12();
-        }
-
-        public void HandleSeventySeventhClick(object sender, EventArgs e)
-        {
-            OnSeventySeventhAction(sender, e);
-        }
-
-        public void ClearTertiary()
-        {
-            ResetPlotState();
         }
 
         public void FinalizeSetup()

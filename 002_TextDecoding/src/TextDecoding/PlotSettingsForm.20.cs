@@ -273,17 +273,9 @@ namespace TextDecoding
 		{
 			BrowseButton3.Enabled = CustomRadio.Checked;
 		}
-		public bool ValidatePathText(string path)
-		{
-			return IsPathValid(path);
-		}
 		public void OnBrowseClick5(object sender, System.EventArgs e)
 		{
 			OnRowSelected3(sender, e);
-		}
-		public void ResetPreview()
-		{
-			ResetPreviewState();
 		}
 		public void OnFileDragEnter2(object sender, System.Windows.Forms.DragEventArgs e)
 		{
@@ -299,11 +291,7 @@ namespace TextDecoding
 		}
 		public void OnHelpLinkClicked12(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			OnHelpLinkClicked6(sender, e);
-		}
-		public void OnStyleSheetChanged2(object sender, System.EventArgs e)
-		{
-			OnLayoutSelected3(sender, e);
+			OnHelpLinkClicked2(sender, e);
 		}
 		public void OnScaleChanged16(object sender, System.EventArgs e)
 		{
@@ -313,53 +301,9 @@ namespace TextDecoding
 		{
 			OnBrowseClick9(sender, e);
 		}
-		public void OnControlChanged(object sender, System.EventArgs e)
-		{
-			HandleControlChanged(sender, e);
-		}
-		public void OnWindowChanged2(object sender, System.EventArgs e)
-		{
-			OnSnapToggled(sender, e);
-		}
-		public void OnDeviceChanged7(object sender, System.EventArgs e)
-		{
-			RelayLogAlias(sender, e);
-		}
-		public bool IsPlotFileValid(string path)
-		{
-			return CheckFileExists(path);
-		}
-		/// <summary>
-		/// Returns null, not an empty array, when nothing is checked. Otherwise the checked items
-		/// come back in list order.
-		/// </summary>
-		public string[] GetCheckedLayouts()
-		{
-			string[] result = null;
-			int last = - 1;
-			for (int i = 0; i <= LayoutsCheckedList.CheckedItems.Count - 1; i++)
-			{
-				last = last + 1;
-				System.Array.Resize(ref result, last + 1);
-				result[last] = LayoutsCheckedList.CheckedItems[i].ToString();
-			}
-			return result;
-		}
-		public void OnLayoutSelected2(object sender, System.EventArgs e)
-		{
-			OnSourceComboChanged(sender, e);
-		}
-		public void OnCustomScaleChanged(object sender, System.EventArgs e)
-		{
-			RelayNameChanged(sender, e);
-		}
 		public void OnMarginChanged5(object sender, System.EventArgs e)
 		{
 			OnTileChanged(sender, e);
-		}
-		public void OnRefreshStatusClick(object sender, System.EventArgs e)
-		{
-			OnStatusRefresh3(sender, e);
 		}
 		public string[] GetStyleNames()
 		{
@@ -388,10 +332,6 @@ namespace TextDecoding
 		public void OnSortColumnClick(object sender, System.EventArgs e)
 		{
 			OnOffsetChanged3(sender, e);
-		}
-		public void OnSearchTextChanged2(object sender, System.EventArgs e)
-		{
-			OnDetailsChanged3(sender, e);
 		}
 		public void RefreshListAfterEditing(object sender, System.EventArgs e)
 		{
@@ -460,17 +400,9 @@ namespace TextDecoding
 		{
 			RefreshListItems();
 		}
-		public void ReloadPlotters()
-		{
-			ApplySettings();
-		}
 		public void PersistWindowState()
 		{
 			SaveWindowState();
-		}
-		public void OnSelectAllClick10(object sender, System.EventArgs e)
-		{
-			OnSettingsApplied(sender, e);
 		}
 		public void OnLinkLabelOpened(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
@@ -509,11 +441,11 @@ namespace TextDecoding
 		}
 		public void OnMoveUpClick10(object sender, System.EventArgs e)
 		{
-			MoveSelectedItemUp(sender, e);
+			HandleSortReset2(sender, e);
 		}
 		public void OnMoveDownClick2(object sender, System.EventArgs e)
 		{
-			MoveSelectedItemDown(sender, e);
+			ResetListSorter(sender, e);
 		}
 		public void ResetListSorting(object sender, System.EventArgs e)
 		{
@@ -522,10 +454,6 @@ namespace TextDecoding
 			ItemsListView.ListViewItemSorter = (System.Collections.IComparer) null;
 			ListViewReordering.ListViewItemMover.RestoreOrder(ItemsListView);
 		}
-		public void OnBackgroundChanged2(object sender, System.EventArgs e)
-		{
-			OnOptionsChanged2(sender, e);
-		}
 		public void OnFormClosed4(object sender, System.Windows.Forms.FormClosedEventArgs e)
 		{
 			// Clears the selected entities when the form closes.
@@ -533,11 +461,7 @@ namespace TextDecoding
 		}
 		public void OnDropBitmap(object sender, System.Windows.Forms.DragEventArgs e)
 		{
-			HandleDrop(sender, e);
-		}
-		public void ResetSettings()
-		{
-			RestoreDefaults();
+			HandleFilesDropped(sender, e);
 		}
 		public void OnSaveClick11(object sender, System.EventArgs e)
 		{
@@ -545,7 +469,7 @@ namespace TextDecoding
 		}
 		public void OnLoadClick2(object sender, System.EventArgs e)
 		{
-			HandleLoadClick(sender, e);
+			LoadSettings();
 		}
 		public void OnCopyClick7(object sender, System.EventArgs e)
 		{
@@ -561,11 +485,11 @@ namespace TextDecoding
 		}
 		public void OnUnitChanged2(object sender, System.EventArgs e)
 		{
-			HandleUnitChanged(sender, e);
+			SyncTargetLabels(sender, e);
 		}
 		public void OnPaperChanged(object sender, System.EventArgs e)
 		{
-			HandlePaperChanged(sender, e);
+			RefreshDeviceList(sender, e);
 		}
 		public void OnPlotAreaChanged2(object sender, System.EventArgs e)
 		{
@@ -575,21 +499,17 @@ namespace TextDecoding
 		{
 			UpdateDisplay();
 		}
-		public void OnShadeChanged5(object sender, System.EventArgs e)
-		{
-			OnExtraClicked(sender, e);
-		}
 		public void OnQualityChanged4(object sender, System.EventArgs e)
 		{
 			HandleSixtyNinthClick(sender, e);
 		}
 		public void RefreshStyleList()
 		{
-			LoadStyleList();
+			LoadSettings();
 		}
 		public string[] GetPlotterNames4()
 		{
-			return ReadPlotterNames();
+			return PlotPaperSizes.PlotPaperCatalog.PlotOptionRoute81();
 		}
 		public void OnFilterChanged6(object sender, System.EventArgs e)
 		{

@@ -15,7 +15,7 @@ namespace TextDecoding
         
         public void OnFormLoad(System.Object e, System.EventArgs z)
         {
-            OnBackgroundChanged3(e, z);
+            LoadDialog(e, z);
         }
         
         public void OnButtonOkClick(System.Object e, System.EventArgs z)
@@ -163,11 +163,6 @@ namespace TextDecoding
             UpdateSheetFlags(e, z, aa);
         }
 
-        public void OnBrowseClick12(System.Object e, System.EventArgs z)
-        {
-            HandleBrowseClick(e, z);
-        }
-
         public void OnOutputPathChanged(System.Object e, System.EventArgs z)
         {
             OnCopiesChanged2(e, z);
@@ -188,11 +183,6 @@ namespace TextDecoding
             ResetListViewSort(e, z);
         }
 
-        public void OnLayoutChanged6(System.Object e, System.EventArgs z)
-        {
-            HandleLayoutChanged(e, z);
-        }
-
         public void OnUnitsChanged8(System.Object e, System.EventArgs z)
         {
             UpdateDependentControls3(e, z);
@@ -208,11 +198,6 @@ namespace TextDecoding
             // The second flag is true for view index 0 or 1, the third for index 0 or 2, so index
             // 0 sets both and index 3 sets neither.
             UpdateDiagram(DefaultModeRadio.Checked, ViewCombo.SelectedIndex == 0 | ViewCombo.SelectedIndex == 1, ViewCombo.SelectedIndex == 0 | ViewCombo.SelectedIndex == 2);
-        }
-
-        public bool IsValidLayerName(string e)
-        {
-            return IsPathAllowed(e);
         }
 
         public void OnListDoubleClick(System.Object e, System.EventArgs z)
@@ -241,11 +226,6 @@ namespace TextDecoding
             }
         }
 
-        public void OnPreviewClick7(System.Object e, System.EventArgs z)
-        {
-            OnStampToggled2(e, z);
-        }
-
         public void SyncLabelText(System.Object e, System.EventArgs z)
         {
             CustomScaleLabel.Text = PaperUnitsCombo.Text;
@@ -257,11 +237,6 @@ namespace TextDecoding
             LoadLayoutList();
         }
 
-        public void ClearPreviewImage()
-        {
-            UpdateSummary();
-        }
-
         public void OnCustomOptionChanged(System.Object e, System.EventArgs z)
         {
             ScaleNumeric.Enabled = EnableScale.Checked;
@@ -271,16 +246,6 @@ namespace TextDecoding
         public void OnFitToPageChanged(System.Object e, System.EventArgs z)
         {
             OnPaperSizeChanged14(e, z);
-        }
-
-        public void OnScaleChanged10(System.Object e, System.EventArgs z)
-        {
-            OnLayoutSelected2(e, z);
-        }
-
-        public void OnRotationChanged5(System.Object e, System.EventArgs z)
-        {
-            OnLayoutPreviewChanged(e, z);
         }
 
         public void OnMarginChanged10(System.Object e, System.EventArgs z)
@@ -296,11 +261,6 @@ namespace TextDecoding
         public void OnPenTableChanged2(System.Object e, System.EventArgs z)
         {
             OnMarginChanged2(e, z);
-        }
-
-        public void OnViewportChanged2(System.Object e, System.EventArgs z)
-        {
-            HandlePasteClick(e, z);
         }
 
         public void ResetDefaults2()
@@ -341,16 +301,6 @@ namespace TextDecoding
         public void OnFormClosedSave(object e, FormClosedEventArgs z)
         {
             HandleClosingSave(e, z);
-        }
-
-        public void OnApplyClick4(System.Object e, System.EventArgs z)
-        {
-            OnCustomPathChanged(e, z);
-        }
-
-        public void OnResetClick8(System.Object e, System.EventArgs z)
-        {
-            OnRemoveClicked3(e, z);
         }
         
         public void ApplyPlotSettings5()
@@ -401,34 +351,14 @@ namespace TextDecoding
             HandleMoveUpClick(e, z);
         }
 
-        public void OnPlotAreaChanged5(System.Object e, System.EventArgs z)
-        {
-            HandlePauseClick(e, z);
-        }
-
         public void OnWindowExtentsChanged(System.Object e, System.EventArgs z)
         {
             HandleCellEdit(e, z);
         }
 
-        public void OnReportLinkClicked(System.Object e, System.Windows.Forms.LinkLabelLinkClickedEventArgs z)
-        {
-            HandleReportLinkClick(e, z);
-        }
-
         public void OnPrintOffsetChanged(System.Object e, System.EventArgs z)
         {
             OnPlotFinished(e, z);
-        }
-
-        public void RelaySelectAllClick(System.Object e, System.EventArgs z)
-        {
-            OnSelectAllClick10(e, z);
-        }
-
-        public void OnCheckListRefresh(System.Object e, System.EventArgs z)
-        {
-            OnStyleSheetChanged(e, z);
         }
 
         public void OnNameFilterChanged(System.Object e, System.EventArgs z)
@@ -456,11 +386,6 @@ namespace TextDecoding
             OnDuplicateClick4(e, z);
         }
 
-        public void OnPlotFileNameChanged(System.Object e, System.EventArgs z)
-        {
-            OnWidthChanged(e, z);
-        }
-
         public void OnSessionReset(System.Object e, System.EventArgs z)
         {
             // The running flag and the selection are cleared around the save, so SaveSettings6
@@ -477,7 +402,7 @@ namespace TextDecoding
 
         public void OnPlotStatusUpdate(System.Object e, System.EventArgs z)
         {
-            UpdatePlotStatus(e, z);
+            PlotAndClose();
         }
 
         public void OnPreviewPaint9(object e, PaintEventArgs z)
@@ -549,16 +474,6 @@ namespace TextDecoding
             OnProfileChanged(e, z);
         }
 
-        public void OnTransparencyChanged2(System.Object e, System.EventArgs z)
-        {
-            HandleTransparencyChanged(e, z);
-        }
-
-        public string[] GetPaperSizes2()
-        {
-            return GetPlotterNames5();
-        }
-
         public void OnFileDragOver(System.Object e, System.Windows.Forms.DragEventArgs z)
         {
             OnDragEnter2(e, z);
@@ -572,21 +487,6 @@ namespace TextDecoding
         public void OnZoomChanged4(System.Object e, System.EventArgs z)
         {
             HandleToolbarClick2(e, z);
-        }
-
-        public void OnLineWeightChanged2(System.Object e, System.EventArgs z)
-        {
-            OnStyleSheetChanged2(e, z);
-        }
-
-        public void ResetLayoutSelection()
-        {
-            ClearLayoutSelection();
-        }
-
-        public void OnGridToggle(System.Object e, System.EventArgs z)
-        {
-            OnSettingsRefreshed(e, z);
         }
 
         public void SyncPreviewLabels(System.Object e, System.EventArgs z)
@@ -649,30 +549,15 @@ namespace TextDecoding
             OnDeleteLayerClick(e, z);
         }
 
-        public bool IsValidSheetName(string e)
-        {
-            return IsValidLayerName(e);
-        }
-
         public void OnFilterToggle(System.Object e, System.EventArgs z)
         {
             // The option is disabled only while ModeOneRadio is selected.
             MinimizeOnCloseCheck.Enabled = !ModeOneRadio.Checked;
         }
 
-        public void OnProfileChanged2(System.Object e, System.EventArgs z)
-        {
-            HandleProfileChanged(e, z);
-        }
-
         public void OnSaveProfileClick(System.Object e, System.EventArgs z)
         {
             OnBrowseLayoutsClick(e, z);
-        }
-
-        public void OnLoadProfileClick(System.Object e, System.EventArgs z)
-        {
-            OnZoomChanged3(e, z);
         }
 
         public void OnSheetSelectionChanged2(System.Object e, System.EventArgs z)
@@ -692,17 +577,12 @@ namespace TextDecoding
 
         public void OnLayoutNameChanged2(System.Object e, System.EventArgs z)
         {
-            HandleLayoutNameChanged(e, z);
+            RefreshLayerCheckList();
         }
 
         public void OnFormatChanged2(System.Object e, System.EventArgs z)
         {
             OnStampChanged(e, z);
-        }
-
-        public void OnResolutionChanged(System.Object e, System.EventArgs z)
-        {
-            HandleCollapseClick(e, z);
         }
 
         public void OnDpiChanged(System.Object e, System.EventArgs z)
@@ -713,11 +593,6 @@ namespace TextDecoding
         public void OnBackgroundToggle(System.Object e, System.EventArgs z)
         {
             OnSelectionDone2(e, z);
-        }
-
-        public bool IsValidFilePath(string e)
-        {
-            return CheckFilePath(e);
         }
 
         public void OnRetryClick(System.Object e, System.EventArgs z)
@@ -745,16 +620,6 @@ namespace TextDecoding
             OnPaperUnitsChanged(e, z);
         }
 
-        public bool IsValidDeviceName(string e)
-        {
-            return IsDirectoryValid(e);
-        }
-
-        public void OnStatusRefresh3(System.Object e, System.EventArgs z)
-        {
-            RefreshStatus(e, z);
-        }
-
         public void RefreshDeviceList4()
         {
             ReloadLayouts();
@@ -763,11 +628,6 @@ namespace TextDecoding
         public void OnShowAllToggle(System.Object e, System.EventArgs z)
         {
             OnCustomRadioChanged(e, z);
-        }
-
-        public void OnLayoutPreviewChanged(System.Object e, System.EventArgs z)
-        {
-            HandleThirtiethClick(e, z);
         }
 
         public void OnBatchItemChanged(System.Object e, System.EventArgs z)
@@ -785,19 +645,9 @@ namespace TextDecoding
             HandleSecondaryClick(e, z);
         }
 
-        public string[] GetColorNames()
-        {
-            return LoadColorNames();
-        }
-
         public void OnCaptionChanged(System.Object e, System.EventArgs z)
         {
             OnScopeChanged2(e, z);
-        }
-
-        public void OnSearchChanged6(System.Object e, System.EventArgs z)
-        {
-            RelayApplyAll(e, z);
         }
 
         public void OnSortChanged6(System.Object e, System.EventArgs z)
@@ -843,11 +693,6 @@ namespace TextDecoding
         public void OnAboutLinkClicked4(object e, System.Windows.Forms.LinkLabelLinkClickedEventArgs z)
         {
             HandleDocsLinkClick2(e, z);
-        }
-
-        public void OnAnimateChanged(System.Object e, System.EventArgs z)
-        {
-            HandleOkClick3(e, z);
         }
 
         public void OnCopyClick12(System.Object e, System.EventArgs z)
@@ -991,22 +836,12 @@ namespace TextDecoding
 
         public void OnMoveUp2(System.Object e, System.EventArgs z)
         {
-            OnFinish(e, z);
+            HandleSortReset2(e, z);
         }
 
         public void OnMoveDown(System.Object e, System.EventArgs z)
         {
             RelayConfirm(e, z);
-        }
-
-        public void OnSortAscending(System.Object e, System.EventArgs z)
-        {
-            OnMarginChanged9(e, z);
-        }
-
-        public void OnSortDescending(System.Object e, System.EventArgs z)
-        {
-            RelayRestore(e, z);
         }
 
         public void ResetLayerTable()
@@ -1019,11 +854,6 @@ namespace TextDecoding
             OnReportClick(e, z);
         }
 
-        public void OnInvertSelection2(System.Object e, System.EventArgs z)
-        {
-            InvertSelection(e, z);
-        }
-
         public void RelayFormatOptions(System.Object e, System.EventArgs z)
         {
             UpdateFormatOptions(e, z);
@@ -1032,16 +862,6 @@ namespace TextDecoding
         public void UpdateDimensions()
         {
             RefreshDimensions();
-        }
-
-        public string[] GetViewNames2()
-        {
-            return GetViewNames3();
-        }
-
-        public void OnViewChanged2(System.Object e, System.EventArgs z)
-        {
-            OnClearClick5(e, z);
         }
 
         public void OnDetailsChanged2(System.Object e, System.EventArgs z)
@@ -1097,7 +917,7 @@ namespace TextDecoding
         
         public string[] GetLayoutItems()
         {
-            return GetLayoutNames();
+            return GetCheckedLayouts3();
         }
 
         public void OnBlockInsertClick(System.Object e, System.EventArgs z)
@@ -1117,7 +937,7 @@ namespace TextDecoding
 
         public void OnAnnotationScaleChanged(System.Object e, System.EventArgs z)
         {
-            HandleAnnotationScaleChanged(e, z);
+            UpdateScaleInputs(e, z);
         }
 
         public void OnDragEnterFile2(object e, DragEventArgs z)
@@ -1136,7 +956,7 @@ namespace TextDecoding
 
         public void OnWindowResize(System.Object e, System.EventArgs z)
         {
-            OnGridClick2(e, z);
+            RefreshPreview7();
         }
         #endregion // Functions
     }

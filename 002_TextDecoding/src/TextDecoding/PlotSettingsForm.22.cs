@@ -70,11 +70,6 @@ namespace TextDecoding
             RatioBox.Enabled = ModeFourRadio.Checked;
         }
 
-        public void OnApplyChanged(object sender, EventArgs e)
-        {
-            RelayBack(sender, e);
-        }
-
         public void OnExportRequested()
         {
             ResetPreview4();
@@ -83,16 +78,6 @@ namespace TextDecoding
         public void OnOpenOutputRequested(object sender, EventArgs e)
         {
             OnOpenOutputClick(sender, e);
-        }
-
-        public void OnRefreshRequested(object sender, EventArgs e)
-        {
-            HandleRefresh3(sender, e);
-        }
-
-        public void OnSourceChanged3(object sender, EventArgs e)
-        {
-            OnOffsetChanged9(sender, e);
         }
 
         public void OnDefaultsRequested()
@@ -105,38 +90,11 @@ namespace TextDecoding
             ReloadItems3();
         }
 
-        public void OnPreviewPanelClick(object sender, EventArgs e)
-        {
-            if (!StringTable.IsFeatureEnabled(1692))
-            {
-                Point point = PreviewPanel.PointToClient(Control.MousePosition);
-                // Hit-tests five 15x15 squares in preview-panel coordinates: (0,48), (48,48),
-                // (0,0), (48,0) and the centre (24,24). A click outside all five leaves TipIndex
-                // unchanged, but the preview is still refreshed.
-                if (IsInCell(point, 0, 48))
-                    TipIndex = 0;
-                else if (IsInCell(point, 48, 48))
-                    TipIndex = 1;
-                else if (IsInCell(point, 0, 0))
-                    TipIndex = 2;
-                else if (IsInCell(point, 48, 0))
-                    TipIndex = 3;
-                else if (IsInCell(point, 24, 24))
-                    TipIndex = 4;
-                RefreshPreview7();
-            }
-        }
-
         private static bool IsInCell(Point point, int left, int top)
         {
             // Bounds are strict on every side, so a click exactly on an edge pixel does not count
             // as a hit.
             return point.X > left && point.X < left + 15 && point.Y > top && point.Y < top + 15;
-        }
-
-        public void OnNavigationChanged(object sender, EventArgs e)
-        {
-            OnSelectionChanged15(sender, e);
         }
 
         public void OnSettingsSaved(object sender, EventArgs e)
@@ -191,11 +149,6 @@ namespace TextDecoding
             PickEntities();
         }
 
-        public bool ValidateEntry(string name)
-        {
-            return IsValidSheetName(name);
-        }
-
         public void OnFormClosed9(object sender, FormClosedEventArgs e)
         {
             OnFormClosed8(sender, e);
@@ -226,19 +179,9 @@ namespace TextDecoding
             MinimizeOnCloseCheck.Enabled = !ModeOneRadio.Checked;
         }
 
-        public string[] GetSelectedItems3()
-        {
-            return GetPlotFileNames();
-        }
-
         public void OnOptionSelected(object sender, EventArgs e)
         {
             HandleTimerTick5(sender, e);
-        }
-
-        public bool IsNameAvailable(string path)
-        {
-            return IsPathAllowed2(path);
         }
 
         public void OnFileDropped6(object sender, DragEventArgs e)
@@ -277,7 +220,7 @@ namespace TextDecoding
 
         public void OnLoadCompleted()
         {
-            ResetDefaults11();
+            LoadSettings();
         }
 
         public void OnProcessingStarted(object sender, EventArgs e)
@@ -301,8 +244,8 @@ namespace TextDecoding
                 ClearSelection6();
                 LoadSupportedFormats();
                 RefreshFrameState();
-                UpdateControlStates();
-                HandleFormatRefresh(sender, e);
+                DisableLockedFeatures();
+                OnLockedStateChanged(sender, e);
             }
         }
 
@@ -322,11 +265,6 @@ namespace TextDecoding
             // sorted order.
             ItemsListView.ListViewItemSorter = null;
             ListViewItemMover.ShiftSelectionDown(ItemsListView);
-        }
-
-        public void OnHelpRequested(object sender, EventArgs e)
-        {
-            OnBrowseClicked3(sender, e);
         }
 
         public void PopulateSourceLists2()
@@ -375,11 +313,6 @@ namespace TextDecoding
             HandleValidateClick2(sender, e);
         }
 
-        public void OnAdvancedClicked(object sender, EventArgs e)
-        {
-            OnAdvancedOptionsClick(sender, e);
-        }
-
         public void EditPresetList(object sender, EventArgs e)
         {
             if (StringTable.IsFeatureEnabled(1704))
@@ -422,11 +355,6 @@ namespace TextDecoding
             }
         }
 
-        public void OnDeleteClicked(object sender, EventArgs e)
-        {
-            OnSelectAllClick8(sender, e);
-        }
-
         public void OnDocsLinkClicked6(object sender, LinkLabelLinkClickedEventArgs e)
         {
             OnHelpLinkClicked12(sender, e);
@@ -437,11 +365,6 @@ namespace TextDecoding
             HandleDropFiles2(sender, e);
         }
 
-        public void OnCheckAllChanged2(object sender, EventArgs e)
-        {
-            OnCommentChanged(sender, e);
-        }
-
         public void OnTroubleshootLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             HandleContactLinkClicked(sender, e);
@@ -449,7 +372,7 @@ namespace TextDecoding
 
         public void OnMoveUpClicked4(object sender, EventArgs e)
         {
-            OnMoveItemClicked(sender, e);
+            HandleSortReset2(sender, e);
         }
 
         public void OnModeLabelsRefresh(object sender, EventArgs e)
@@ -480,11 +403,6 @@ namespace TextDecoding
             OnSelectAllClick3(sender, e);
         }
 
-        public void OnRecalculateRequested()
-        {
-            LoadRecentItems();
-        }
-
         public void OnItemActivated2(object sender, EventArgs e)
         {
             HandleLoadClick5(sender, e);
@@ -493,11 +411,6 @@ namespace TextDecoding
         public void OnBrowseClicked2(object sender, EventArgs e)
         {
             HandleStampChanged(sender, e);
-        }
-
-        public void OnLayoutSelected(object sender, EventArgs e)
-        {
-            HandleLayoutSelected2(sender, e);
         }
 
         public void OnModeLabelsUpdate(object sender, EventArgs e)
@@ -528,19 +441,9 @@ namespace TextDecoding
             OnFormatLinkClicked(sender, e);
         }
 
-        public void OnDetailsChanged3(object sender, EventArgs e)
-        {
-            HandleMoveDownClicked(sender, e);
-        }
-
         public void OnResetClicked2(object sender, EventArgs e)
         {
             OnInfoShown(sender, e);
-        }
-
-        public void OnRunClicked(object sender, EventArgs e)
-        {
-            OnPlotDialogShown(sender, e);
         }
 
         public void OnCleanupRequested()
@@ -570,19 +473,9 @@ namespace TextDecoding
             Close();
         }
 
-        public void OnCopyClicked(object sender, EventArgs e)
-        {
-            OnSortAscending(sender, e);
-        }
-
         public void OnLayoutNameEdited(object sender, EventArgs e)
         {
             OnLayoutNameChanged2(sender, e);
-        }
-
-        public void OnViewportEdited(object sender, EventArgs e)
-        {
-            OnViewportChanged2(sender, e);
         }
 
         public void DrawStatePreviewPanel(bool first, bool second, bool third)

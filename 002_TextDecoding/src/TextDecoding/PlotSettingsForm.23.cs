@@ -14,14 +14,6 @@ namespace TextDecoding
         {
             OnFilesDropped4(sender, args);
         }
-        public bool IsPathAcceptable(string path)
-        {
-            return Y7ny0lKRLs(path);
-        }
-        public void HandleOptionsChanged(object sender, EventArgs args)
-        {
-            OnColorModeChanged(sender, args);
-        }
         public void HandleFormDragEnter(object sender, DragEventArgs args)
         {
             HandleItemDrop(sender, args);
@@ -33,10 +25,6 @@ namespace TextDecoding
         public void HandleFormClosed2(object sender, FormClosedEventArgs args)
         {
             HandleDialogClosed(sender, args);
-        }
-        public void RefreshLayerList2()
-        {
-            UpdateStatusBar3();
         }
         public void HandleBrowseClick7(object sender, EventArgs args)
         {
@@ -53,7 +41,7 @@ namespace TextDecoding
         }
         public void HandleSelectLayersClick(object sender, EventArgs args)
         {
-            SlMdabA6x5(sender, args);
+            RefreshLayerCheckList();
         }
         public void HandleCopyClick8(object sender, EventArgs args)
         {
@@ -87,10 +75,6 @@ namespace TextDecoding
         {
             OnSelectLayoutsClick(sender, args);
         }
-        public void HandleImportClick8(object sender, EventArgs args)
-        {
-            OnImportClick8(sender, args);
-        }
         public void HandleMoveClick(object sender, EventArgs args)
         {
             OnSaveClick(sender, args);
@@ -111,7 +95,7 @@ namespace TextDecoding
         }
         public void HandleDeleteClick8(object sender, EventArgs args)
         {
-            lRSuT8bboe(sender, args);
+            OnSortClick3(sender, args);
         }
         public void HandleMergeClick(object sender, EventArgs args)
         {
@@ -144,16 +128,12 @@ namespace TextDecoding
             ClearSelection6();
             LoadSupportedFormats();
             RefreshFrameState();
-            WEAouhVm2xg();
-            O4oybQ88HL(sender, args);
+            DisableLockedFeatures();
+            OnLockedStateChanged(sender, args);
         }
         public void ResetView()
         {
             ResetCheckedItems();
-        }
-        public void HandleSortClick2(object sender, EventArgs args)
-        {
-            WGcopeRjSI6(sender, args);
         }
         public void HandleFilterClick(object sender, EventArgs args)
         {
@@ -185,10 +165,6 @@ namespace TextDecoding
         {
             SaveLayerSelection();
         }
-        public void HandleFileDrop2(object sender, DragEventArgs args)
-        {
-            OnFileDrop2(sender, args);
-        }
         public void HandleFormLoad6(object sender, EventArgs args)
         {
             OnFormLoad6(sender, args);
@@ -197,17 +173,9 @@ namespace TextDecoding
         {
             OnSettingsClosed(sender, args);
         }
-        public void HandleUndoClick5(object sender, EventArgs args)
-        {
-            OnUndoClick5(sender, args);
-        }
         public void HandleImportClick5(object sender, EventArgs args)
         {
             OnPlotCompleted2(sender, args);
-        }
-        public void HandleExtractClick(object sender, EventArgs args)
-        {
-            OnFilterClick2(sender, args);
         }
         public void HandleAboutLinkClicked(object sender, LinkLabelLinkClickedEventArgs args)
         {
@@ -216,10 +184,6 @@ namespace TextDecoding
         public void HandleContactLinkClicked2(object sender, LinkLabelLinkClickedEventArgs args)
         {
             OnFeedbackLinkClicked2(sender, args);
-        }
-        public void HandleApplyClick3(object sender, EventArgs args)
-        {
-            OnSearchChanged2(sender, args);
         }
         public void RefreshFileList()
         {
@@ -267,11 +231,7 @@ namespace TextDecoding
         }
         public void HandleLayerPick(object sender, EventArgs args)
         {
-            OnSelectAll(sender, args);
-        }
-        public void HandleDetailsClick(object sender, EventArgs args)
-        {
-            OnMoveUpClick4(sender, args);
+            OnPickBlockClick(sender, args);
         }
         /// <summary>
         /// Hides the dialog while the user selects entities in the current layout, then stores the
@@ -379,19 +339,11 @@ namespace TextDecoding
         }
         public void HandleRowActivated2(object sender, EventArgs args)
         {
-            OnSearchChanged4(sender, args);
-        }
-        public void HandleTabChanged4(object sender, EventArgs args)
-        {
-            OnNameEdited(sender, args);
-        }
-        public void HandleThemeChanged3(object sender, EventArgs args)
-        {
-            lMvRhkYTs2(sender, args);
+            UpdateListState(sender, args);
         }
         public void HandleDetailView(object sender, EventArgs args)
         {
-            OnPreviewClick13(sender, args);
+            UpdatePreviewThumbnail(sender, args);
         }
         /// <summary>
         /// Fills the device and paper combos only when the feature check passes. Otherwise they
@@ -452,10 +404,6 @@ namespace TextDecoding
         {
             OnLineTypeChanged2(sender, args);
         }
-        public void HandleNextClick3(object sender, EventArgs args)
-        {
-            OnTabChanged4(sender, args);
-        }
         public void SetLayerVisibility(bool first, bool second, bool third)
         {
             ApplyPrintOptions(first, second, third);
@@ -463,18 +411,6 @@ namespace TextDecoding
         public void HandleItemDrop(object sender, DragEventArgs args)
         {
             OnDroppedPaths(sender, args);
-        }
-        public void HandleSecondaryAction(object sender, EventArgs args)
-        {
-            hinoOjqV7VE(sender, args);
-        }
-        public void RunDeferredUpdate()
-        {
-            Tato36ufP4D();
-        }
-        public void HandleTreeSelect(object sender, EventArgs args)
-        {
-            OnLoadClicked2(sender, args);
         }
         public void HandleBorderPaint(object sender, EventArgs args)
         {
@@ -496,10 +432,6 @@ namespace TextDecoding
                 TitleLabel.Text = Support.StringTable.GetCodePage(1814);
                 DescriptionLabel.Text = Support.StringTable.GetCodePage(1824);
             }
-        }
-        public void HandleNavigateClick(object sender, EventArgs args)
-        {
-            OnExportClick4(sender, args);
         }
         /// <summary>
         /// Lets the user pick block references in the drawing and copies a block name into
@@ -545,7 +477,7 @@ namespace TextDecoding
         }
         public void HandleFormClosing3(object sender, FormClosedEventArgs args)
         {
-            z0GAlrAlfi(sender, args);
+            OnSelectionFormClosed(sender, args);
         }
         public void HandleHideClick(object sender, EventArgs args)
         {
@@ -553,7 +485,7 @@ namespace TextDecoding
         }
         public void HandleShowHelp(object sender, EventArgs args)
         {
-            El9oD52Waeg(sender, args);
+            OnOpenHelpFolderClicked(sender, args);
         }
         public void SetFlagsState(bool first, bool second, bool third)
         {
@@ -597,17 +529,9 @@ namespace TextDecoding
                 LayoutsCheckedList.SetItemCheckState(index, CheckState.Unchecked);
             }
         }
-        public void HandleCollapseClick2(object sender, EventArgs args)
-        {
-            OnZoomClick(sender, args);
-        }
         public void HandleClearAllClicked(object sender, EventArgs args)
         {
             OnClearAllClicked(sender, args);
-        }
-        public void HandleGridClick(object sender, EventArgs args)
-        {
-            VPaosFY1jte(sender, args);
         }
         public void HandleGridDrop(object sender, DragEventArgs args)
         {
@@ -626,17 +550,9 @@ namespace TextDecoding
             ItemsListView.ListViewItemSorter = null;
             ListViewItemMover.RelayToShiftSelectionC(ItemsListView);
         }
-        public void HandleStartClick3(object sender, EventArgs args)
-        {
-            RelaySelectionChange(sender, args);
-        }
         public void HandleResizeEnd2(object sender, EventArgs args)
         {
             OnResizeEnd2(sender, args);
-        }
-        public void HandlePauseClick(object sender, EventArgs args)
-        {
-            OnPageSetupClick(sender, args);
         }
         public void HandleRunClick(object sender, EventArgs args)
         {
@@ -668,10 +584,6 @@ namespace TextDecoding
             PlotSettings2.SelectedEntities = null;
             PlotSettings2.IsPlotRunning = true;
             SaveSettings6();
-        }
-        public void HandleRedoClick(object sender, EventArgs args)
-        {
-            rufoU1ie7aF(sender, args);
         }
         /// <summary>
         /// MinimizeOnCloseCheck is disabled while ModeOneRadio is selected.
@@ -731,17 +643,13 @@ namespace TextDecoding
         {
             HandleRunClick(sender, args);
         }
-        public void HandleExtraOptionClick(object sender, EventArgs args)
-        {
-            YpRot1kieS8(sender, args);
-        }
         public void HandleExportAll(object sender, EventArgs args)
         {
             OnPreviewRefreshClick(sender, args);
         }
         public void HandleLayerSelected(object sender, EventArgs args)
         {
-            ouWlyOPhAl(sender, args);
+            RefreshLayerCheckList();
         }
         public void HandleSaveLayout(object sender, EventArgs args)
         {
@@ -749,7 +657,7 @@ namespace TextDecoding
         }
         public void HandlePreviewPaint(object sender, PaintEventArgs args)
         {
-            EBsopZ6Mbfo(sender, args);
+            DrawPreview(sender, args);
         }
         /// <summary>
         /// Returns the names of all layers in the active drawing, in layer table order. The array
@@ -786,10 +694,6 @@ namespace TextDecoding
         {
             OnApplyClicked7(sender, args);
         }
-        public void HandleFilterTextChanged(object sender, EventArgs args)
-        {
-            OnMoveDownClick10(sender, args);
-        }
         public string[] GetViewNames()
         {
             return GetSelectedLayers();
@@ -802,17 +706,9 @@ namespace TextDecoding
         {
             OnPreviewClick10(sender, args);
         }
-        public void HandleMouseClick(object sender, EventArgs args)
-        {
-            OnCancelClick10(sender, args);
-        }
         public void HandleScrollChanged(object sender, EventArgs args)
         {
             OnSortChanged6(sender, args);
-        }
-        public void HandleWindowResize(object sender, EventArgs args)
-        {
-            OnColorChanged3(sender, args);
         }
         public void HandleListSortCleared(object sender, EventArgs args)
         {
@@ -867,10 +763,6 @@ namespace TextDecoding
         {
             OnPaperChanged4(sender, args);
         }
-        public void HandleColorChanged(object sender, EventArgs args)
-        {
-            OnSourceChanged3(sender, args);
-        }
         public void HandleDocsLinkClicked(object sender, LinkLabelLinkClickedEventArgs args)
         {
             OnForumLinkClicked(sender, args);
@@ -898,21 +790,9 @@ namespace TextDecoding
         {
             OnLayerChanged2(sender, args);
         }
-        public void LoadRecentItems()
-        {
-            ResetDefaults9();
-        }
-        public void HandleUnitsChanged(object sender, EventArgs args)
-        {
-            OnPasteClick3(sender, args);
-        }
         public string[] GetRecentNames()
         {
             return GetSelectedFileNames();
-        }
-        public void HandleAddClick6(object sender, EventArgs args)
-        {
-            HandleAddFiles(sender, args);
         }
         public void HandleRemoveClick2(object sender, EventArgs args)
         {
@@ -921,18 +801,6 @@ namespace TextDecoding
         public void HandleMoveUpClick4(object sender, EventArgs args)
         {
             OnFocusLeave(sender, args);
-        }
-        public void HandleMoveDownClick2(object sender, EventArgs args)
-        {
-            OnApplyChanged(sender, args);
-        }
-        public void HandleValidateClick(object sender, EventArgs args)
-        {
-            OnTitleClick(sender, args);
-        }
-        public string[] GetAvailableNames()
-        {
-            return GetSelectedItems3();
         }
         public void HandleHelpClick(object sender, EventArgs args)
         {

@@ -60,11 +60,6 @@ namespace TextDecoding
 			this.ResetOptions();
 		}
 
-		public void RebuildPreviewImage()
-		{
-			this.RefreshPaperSizes();
-		}
-
 		public void PaintPreview2(object e, PaintEventArgs z)
 		{
 			this.RefreshPreview7();
@@ -75,11 +70,6 @@ namespace TextDecoding
 			this.OnApplyClick17(e, z);
 		}
 
-		public void OnBrowseClicked(object e, EventArgs z)
-		{
-			this.OnEditClick(e, z);
-		}
-
 		public void LoadLayoutList2()
 		{
 			this.RefreshList();
@@ -88,11 +78,6 @@ namespace TextDecoding
 		public void OnHelpLinkClicked20(object e, LinkLabelLinkClickedEventArgs z)
 		{
 			this.OnDocsLinkClicked6(e, z);
-		}
-
-		public bool IsValidPath7(string e)
-		{
-			return this.ValidateStyleName(e);
 		}
 
 		public void OnUpdateLinkClicked2(object e, LinkLabelLinkClickedEventArgs z)
@@ -227,21 +212,6 @@ namespace TextDecoding
 			this.HandleMailLinkClick(e, z);
 		}
 
-		public void OnRefreshClicked6(object e, EventArgs z)
-		{
-			this.HandleSeventiethClick(e, z);
-		}
-
-		public void OnCancelClicked8(object e, EventArgs z)
-		{
-			this.OnLoadCompleted2(e, z);
-		}
-
-		public void OnApplyClicked9(object e, EventArgs z)
-		{
-			this.OnApplyRequested(e, z);
-		}
-
 		public void ApplyCheckStates4(bool e, bool z, bool aa)
 		{
 			this.SetPlotFlags(e, z, aa);
@@ -274,16 +244,6 @@ namespace TextDecoding
 		public string[] GetPlotStyleNames2()
 		{
 			return this.GetPaperSizes();
-		}
-
-		public bool IsKnownDevice(string e)
-		{
-			return this.IsPathAcceptable(e);
-		}
-
-		public void OnLoadPlotStyles(object e, EventArgs z)
-		{
-			this.OnCancelClicked9(e, z);
 		}
 
 		/// <summary>
@@ -346,11 +306,6 @@ namespace TextDecoding
 			}
 		}
 
-		public void ResetDeviceDefaults()
-		{
-			this.ReloadPlotters();
-		}
-
 		public void OnPaperSizeChanged4(object e, EventArgs z)
 		{
 			this.HandleUndoClick(e, z);
@@ -361,16 +316,6 @@ namespace TextDecoding
 			// ViewCombo index 0 turns both flags on, 1 only the first, 2 only the second. Any
 			// other index turns both off.
 			this.UpdateDiagram(this.DefaultModeRadio.Checked, this.ViewCombo.SelectedIndex == 0 || this.ViewCombo.SelectedIndex == 1, this.ViewCombo.SelectedIndex == 0 || this.ViewCombo.SelectedIndex == 2);
-		}
-
-		public string[] GetDeviceNames()
-		{
-			return this.GetFontNames();
-		}
-
-		public void OnCopiesChanged(object e, EventArgs z)
-		{
-			this.OnWindowOptionChanged(e, z);
 		}
 
 		/// <summary>
@@ -411,7 +356,7 @@ namespace TextDecoding
 
 		public void OnWindowSizeChanged(object e, EventArgs z)
 		{
-			this.OnOrientationChanged7(e, z);
+			RefreshPreview7();
 		}
 
 		/// <summary>
@@ -470,11 +415,6 @@ namespace TextDecoding
 		public string[] GetFileNameList()
 		{
 			return this.GetFileNames4();
-		}
-
-		public void OnLineWeightSelected(object e, EventArgs z)
-		{
-			this.OnLineWeightChanged2(e, z);
 		}
 
 		public void OnApplySettingsClicked(object e, EventArgs z)
@@ -603,7 +543,7 @@ namespace TextDecoding
 
 		public void OnRotationChanged2(object e, EventArgs z)
 		{
-			this.OnApplyLayout(e, z);
+			RefreshLayerCheckList();
 		}
 
 		public void ResetViewport()
@@ -642,7 +582,7 @@ namespace TextDecoding
 
 		public void OnItemActivated(object e, EventArgs z)
 		{
-			this.HandleItemActivate(e, z);
+			UpdateListState(e, z);
 		}
 
 		/// <summary>
@@ -657,11 +597,6 @@ namespace TextDecoding
 
 		public void OnDragEnterEmpty(object e, DragEventArgs z)
 		{
-		}
-
-		public void OnMarginChanged7(object e, EventArgs z)
-		{
-			this.OnHideDialog(e, z);
 		}
 
 		public void OnCenterPlotChanged2(object e, EventArgs z)
@@ -781,17 +716,12 @@ namespace TextDecoding
 
 		public void ReloadPlotStyleTable()
 		{
-			this.LoadPlotStyleTable();
+			LoadSettings();
 		}
 
 		public void SetLayoutFlags(bool e, bool z, bool aa)
 		{
 			this.SetPreviewOptions(e, z, aa);
-		}
-
-		public void OnRegenClicked(object e, EventArgs z)
-		{
-			this.HandleFifthClick(e, z);
 		}
 
 		public void UpdatePaperLabels2(object e, EventArgs z)
@@ -812,16 +742,6 @@ namespace TextDecoding
 		public void SetViewFlags(bool e, bool z, bool aa)
 		{
 			this.ApplyFilterStates(e, z, aa);
-		}
-
-		public void ApplyStoredSettings()
-		{
-			this.ReloadFileList();
-		}
-
-		public void OnExportClicked(object e, EventArgs z)
-		{
-			this.HandleExportClick(e, z);
 		}
 
 		public void OnImportClicked(object e, EventArgs z)
@@ -860,7 +780,7 @@ namespace TextDecoding
 
 		public void OnInfoPaint(object e, PaintEventArgs z)
 		{
-			this.HandleInfoPaint(e, z);
+			DrawPreview(e, z);
 		}
 
 		/// <summary>
@@ -877,11 +797,6 @@ namespace TextDecoding
 		public void OnCloseButtonClicked(object e, EventArgs z)
 		{
 			this.Close();
-		}
-
-		public void OnCustomizeClicked(object e, EventArgs z)
-		{
-			this.HandleCustomizeClick(e, z);
 		}
 
 		/// <summary>
@@ -907,20 +822,10 @@ namespace TextDecoding
 			this.ClearSelection2();
 		}
 
-		public bool ValidateFileName(string e)
-		{
-			return this.IsExistingPreset(e);
-		}
-
 		public void OnSendHelpCommand(object e, EventArgs z)
 		{
 			Document mdiActiveDocument = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
 			mdiActiveDocument.SendStringToExecute(Support.StringTable.GetCodePage(1290), true, false, false);
-		}
-
-		public void ReloadLayerList()
-		{
-			this.ClearPreviewImage();
 		}
 
 		/// <summary>
@@ -972,11 +877,6 @@ namespace TextDecoding
 			this.OnHelpRequested5(e, z);
 		}
 
-		public string[] GetPlotterNames()
-		{
-			return this.GetDeviceNames();
-		}
-
 		/// <summary>
 		/// Returns null when no layout is checked, so callers must test for null before reading
 		/// Length.
@@ -992,11 +892,6 @@ namespace TextDecoding
 				array[num] = this.LayoutsCheckedList.CheckedItems[i].ToString();
 			}
 			return array;
-		}
-
-		public void OnLayoutSelectionChanged(object e, EventArgs z)
-		{
-			this.OnLayoutChanged6(e, z);
 		}
 
 		public void OnSelectAllLayouts(object e, EventArgs z)

@@ -98,11 +98,6 @@ namespace TextDecoding
             OnUnitsChanged8(sender, e);
         }
 
-        public void RelayFontChanged(object sender, System.EventArgs e)
-        {
-            HandleFontChanged2(sender, e);
-        }
-
         public void RelayApplySelection(object sender, System.EventArgs e)
         {
             ApplySelection(sender, e);
@@ -135,44 +130,6 @@ namespace TextDecoding
             OnSupportLinkClicked11(sender, e);
         }
 
-        /// <summary>
-        /// Maps a click to one of five 15x15 hot spots: the four corners and the centre of a 63 px
-        /// square. The bounds are strict, so clicks on an edge pixel or outside every spot leave
-        /// TipIndex unchanged, but the preview still refreshes.
-        /// </summary>
-        public void HandlePreviewPanelClick(object sender, System.EventArgs e)
-        {
-            // Control.MousePosition is read at handling time in screen coordinates and converted
-            // to panel coordinates; the event args carry no position.
-            Point clickPoint = PreviewPanel.PointToClient(Control.MousePosition);
-            if (clickPoint.X > 0 && clickPoint.X < 15 && clickPoint.Y > 48 && clickPoint.Y < 63)
-            {
-                TipIndex = 0;
-            }
-            else if (clickPoint.X > 48 && clickPoint.X < 63 && clickPoint.Y > 48 && clickPoint.Y < 63)
-            {
-                TipIndex = 1;
-            }
-            else if (clickPoint.X > 0 && clickPoint.X < 15 && clickPoint.Y > 0 && clickPoint.Y < 15)
-            {
-                TipIndex = 2;
-            }
-            else if (clickPoint.X > 48 && clickPoint.X < 63 && clickPoint.Y > 0 && clickPoint.Y < 15)
-            {
-                TipIndex = 3;
-            }
-            else if (clickPoint.X > 24 && clickPoint.X < 39 && clickPoint.Y > 24 && clickPoint.Y < 39)
-            {
-                TipIndex = 4;
-            }
-            RefreshPreview7();
-        }
-
-        public void RelayViewChanged(object sender, System.EventArgs e)
-        {
-            OnViewChanged3(sender, e);
-        }
-
         public void HandleRefreshRequest3(object sender, System.EventArgs e)
         {
             OnRefreshRequested(sender, e);
@@ -200,12 +157,7 @@ namespace TextDecoding
 
         public void LoadSettings8()
         {
-            LoadSettingsCore();
-        }
-
-        public string[] GetPlotStyleNames()
-        {
-            return GetPlotStyleNames4();
+            LoadSettings();
         }
 
         public void InitializeFileDialog(object sender, System.EventArgs e)
@@ -218,11 +170,6 @@ namespace TextDecoding
             SourceFileDialog.FilterIndex = 0;
             SourceFileDialog.RestoreDirectory = true;
             SourceFileDialog.Multiselect = true;
-        }
-
-        public string[] GetPlotFileNames()
-        {
-            return GetPageNames2();
         }
 
         public void HandleFontChange(object sender, System.EventArgs e)
@@ -240,19 +187,9 @@ namespace TextDecoding
             ResetPlotter();
         }
 
-        public void HandleCustomizeClick(object sender, System.EventArgs e)
-        {
-            OnCustomizeClick2(sender, e);
-        }
-
         public void HandleDoubleClick(object sender, System.EventArgs e)
         {
             RelayDoubleClick(sender, e);
-        }
-
-        public void HandleSearchTextChanged(object sender, System.EventArgs e)
-        {
-            OnSearchTextChanged5(sender, e);
         }
 
         public void UpdateDisplay()
@@ -286,19 +223,9 @@ namespace TextDecoding
             this.Visible = true;
         }
 
-        public void HandleLayoutChanged(object sender, System.EventArgs e)
-        {
-            HandleTabChanged4(sender, e);
-        }
-
         public void HandleLinkClicked2(object sender, LinkLabelLinkClickedEventArgs e)
         {
             OnHelpActivated(sender, e);
-        }
-
-        public void ResetDefaults9()
-        {
-            RefreshPlotStyles3();
         }
 
         public void HandleShown6(object sender, EventArgs e)
@@ -313,12 +240,7 @@ namespace TextDecoding
 
         public void ApplySelection(object sender, System.EventArgs e)
         {
-            OnPrintPreview(sender, e);
-        }
-
-        public void HandleResizeEnd(object sender, System.EventArgs e)
-        {
-            OnResizeEnd(sender, e);
+            PlotAndClose();
         }
 
         public void HandleWebLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -401,11 +323,6 @@ namespace TextDecoding
         public void HandleMarginsChanged(object sender, System.EventArgs e)
         {
             OnTrayChanged(sender, e);
-        }
-
-        public string[] GetPlotConfigNames()
-        {
-            return ReadPlotConfigNames();
         }
 
         public void HandlePlotConfigChanged(object sender, System.EventArgs e)

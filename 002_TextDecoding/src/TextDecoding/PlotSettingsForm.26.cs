@@ -264,16 +264,6 @@ namespace TextDecoding
 			HandleApplyClicked(sender, e);
 		}
 
-		public bool ValidateStyleName(string name)
-		{
-			return IsKnownDevice(name);
-		}
-
-		public void OnBrowseClicked3(object sender, EventArgs e)
-		{
-			HandleUnitsChanged(sender, e);
-		}
-
 		public void OnCancelClicked2(object sender, EventArgs e)
 		{
 			OnDrawingChanged(sender, e);
@@ -303,7 +293,7 @@ namespace TextDecoding
 
 		public void OnPreviewLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			HandlePreviewLinkClicked(sender, e);
+			OnHelpLinkClicked2(sender, e);
 		}
 
 		public void OnResetClicked(object sender, EventArgs e)

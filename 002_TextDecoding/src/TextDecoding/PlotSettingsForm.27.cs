@@ -204,9 +204,6 @@ namespace TextDecoding
         public void OnBrowseClicked6(object sender,System.EventArgs e) {
             OnWindowChanged(sender,e);
         }
-        public void OnRemoveClicked3(object sender,System.EventArgs e) {
-            OnApplyClick4(sender,e);
-        }
         public void OnPaperSizeChanged12(object sender,System.EventArgs e) {
             OnMoveUpClick11(sender,e);
         }
@@ -249,7 +246,7 @@ namespace TextDecoding
             OnMediumChanged(sender,e);
         }
         public void OnSaveClicked5(object sender,System.EventArgs e) {
-            SaveSettings(sender,e);
+            SaveSettings6();
         }
         public void ReloadPlotters4() {
             RefreshPreviewImage();
@@ -317,14 +314,8 @@ namespace TextDecoding
             HelpLinkLabel.LinkVisited=false;
             System.Diagnostics.Process.Start(HelpLinkLabel.Text);
         }
-        public void OnAddItemClicked(object sender,System.EventArgs e) {
-            OnViewportChanged3(sender,e);
-        }
         public void OnRemoveItemClicked(object sender,System.EventArgs e) {
             OnSaveRequested(sender,e);
-        }
-        public void OnMoveUpClicked2(object sender,System.EventArgs e) {
-            HandleDeviceChanged2(sender,e);
         }
         public void OnMoveDownClicked3(object sender,System.EventArgs e) {
             OnStyleChanged7(sender,e);
@@ -341,9 +332,6 @@ namespace TextDecoding
         public void OnClearAllClicked(object sender,System.EventArgs e) {
             OnKeyUpEvent(sender,e);
         }
-        public void OnSaveAsClicked(object sender,System.EventArgs e) {
-            OnBrowseFolderClick(sender,e);
-        }
         public void OnSupportLinkClicked4(object sender,System.Windows.Forms.LinkLabelLinkClickedEventArgs e) {
             HandleLinkClicked2(sender,e);
         }
@@ -352,9 +340,6 @@ namespace TextDecoding
         /// </summary>
         public void UpdateCustomOptionsState(object sender,System.EventArgs e) {
             MinimizeOnCloseCheck.Enabled=!ModeOneRadio.Checked;
-        }
-        public void OnPreviewChanged3(object sender,System.EventArgs e) {
-            OnGridToggle(sender,e);
         }
         public void OnStampChanged2(object sender,System.EventArgs e) {
             HandleTimerTick7(sender,e);
@@ -388,9 +373,6 @@ namespace TextDecoding
         public void OnLayerChanged3(object sender,System.EventArgs e) {
             HandleCreateClick(sender,e);
         }
-        public void OnOptionChanged(object sender,System.EventArgs e) {
-            HandleOptionChanged(sender,e);
-        }
         /// <summary>
         /// The paper-space option only applies when either source box is checked. The name box and
         /// browse button additionally need that option to be checked.
@@ -401,19 +383,10 @@ namespace TextDecoding
             BrowseButton.Enabled=Convert.ToBoolean((AutoCheckBox.Checked||AlternateSourceCheck.Checked)&&PlotPaperSpaceCheck.Checked);
         }
         public void OnPlotStyleChanged5(object sender,System.EventArgs e) {
-            HandlePlotStyleChanged(sender,e);
+            RefreshDeviceList(sender, e);
         }
         public void OnUnitsChanged2(object sender,System.EventArgs e) {
             OnScaleChanged9(sender,e);
-        }
-        public void OnViewChanged(object sender,System.EventArgs e) {
-            RelayCheckboxAction(sender,e);
-        }
-        public void OnSaveAsRequested(object sender,System.EventArgs e) {
-            OnSaveAsClicked(sender,e);
-        }
-        public string[] GetSelectedItems() {
-            return CollectSelectedItems();
         }
         public void OnCloseClicked4(object sender,System.EventArgs e) {
             HandleMoveUpClick4(sender,e);

@@ -67,14 +67,9 @@ namespace TextDecoding
             }
         }
 
-        public void OnFrameOptionsChanged(object sender, EventArgs args)
-        {
-            this.OnDeviceChanged7(sender, args);
-        }
-
         public void OnPlotStyleRequested(object sender, EventArgs args)
         {
-            this.OnPlotStyleClick(sender, args);
+            RefreshDeviceList(sender, args);
         }
 
         public void OnLayoutSelectionChanged2(object sender, EventArgs args)
@@ -91,11 +86,6 @@ namespace TextDecoding
             this.ScaleLabel.Enabled = this.EnableScale.Checked;
         }
 
-        public bool ValidateFileName2(string path)
-        {
-            return this.IsValidPath2(path);
-        }
-
         public void OnSettingsLoaded(object sender, EventArgs args)
         {
             this.OnPreviewLoaded(sender, args);
@@ -104,11 +94,6 @@ namespace TextDecoding
         public void OnNameEditChanged(object sender, EventArgs args)
         {
             this.OnLayersChanged(sender, args);
-        }
-
-        public void RelayOptionChange(object sender, EventArgs args)
-        {
-            this.HandleOptionChange(sender, args);
         }
 
         public void RelayPlotCancel(object sender, EventArgs args)
@@ -167,17 +152,12 @@ namespace TextDecoding
 
         public void RefreshFrameState()
         {
-            this.RebuildPreview();
+            UpdatePreviewThumbnail(null, null);
         }
 
         public void RelayLoadSettings(object sender, EventArgs args)
         {
             this.OnLoadSettingsClick(sender, args);
-        }
-
-        public void ResetOptions4()
-        {
-            this.RefreshLayerList3();
         }
 
         public void OnCustomTextCheckChanged(object sender, EventArgs args)
@@ -218,16 +198,6 @@ namespace TextDecoding
             this.SourceFileDialog.Multiselect = true;
         }
 
-        public void RelayUnitsChange(object sender, EventArgs args)
-        {
-            this.OnUnitsChanged3(sender, args);
-        }
-
-        public void OnCancelClicked9(object sender, EventArgs args)
-        {
-            this.OnWeightChanged(sender, args);
-        }
-
         public void OnBlockChosen(object sender, EventArgs args)
         {
             this.OnCheckedListItemChanged(sender, args);
@@ -245,12 +215,12 @@ namespace TextDecoding
 
         public void OnPreviewPainted(object sender, EventArgs args)
         {
-            this.HandlePreviewPaint(sender, args);
+            UpdatePreviewThumbnail(sender, args);
         }
 
         public void UpdatePreviewFrames(bool firstRow, bool secondRow, bool thirdRow)
         {
-            this.ApplyControlState(firstRow, secondRow, thirdRow);
+            DrawStatusIcon(firstRow, secondRow, thirdRow);
         }
 
         public void OnHelpLinkClicked13(object sender, LinkLabelLinkClickedEventArgs args)
@@ -316,7 +286,7 @@ namespace TextDecoding
 
         public void OnLayoutRadioChanged(object sender, EventArgs args)
         {
-            this.OnValidate2(sender, args);
+            RefreshLayerCheckList();
         }
 
         public void OnHelpClicked4(object sender, EventArgs args)
@@ -368,11 +338,6 @@ namespace TextDecoding
             this.OnScaleChanged17(sender, args);
         }
 
-        public void OnEnableChecked(object sender, EventArgs args)
-        {
-            this.OnPaperSizeChanged6(sender, args);
-        }
-
         public void OnTextToggleChanged(object sender, EventArgs args)
         {
             this.AmountBox.Enabled = this.MinimizeToTrayCheck.Checked;
@@ -393,14 +358,9 @@ namespace TextDecoding
             this.HandlePaperSizeChanged(sender, args);
         }
 
-        public void OnScaleValueChanged2(object sender, EventArgs args)
-        {
-            this.HandleTwelfthClick(sender, args);
-        }
-
         public void OnPaperTextChanged(object sender, EventArgs args)
         {
-            this.OnTextChanged2(sender, args);
+            RefreshDeviceList(sender, args);
         }
 
         public void RelayCustomize(object sender, EventArgs args)
@@ -476,18 +436,8 @@ namespace TextDecoding
             graphics.DrawRectangle(Pens.Green, new Rectangle(7, 7, 50, 50));
         }
 
-        public void OnPreviewPanelPaint(object sender, PaintEventArgs args)
-        {
-            this.RefreshPreview7();
-        }
-
         public void OnPlaceholderClick2(object sender, EventArgs args)
         {
-        }
-
-        public void SetupDialog()
-        {
-            this.InitializeDialog();
         }
 
         public void OnDialogClosed3(object sender, FormClosedEventArgs args)
@@ -513,11 +463,6 @@ namespace TextDecoding
         public void OnDrawLayoutPreview(object sender, EventArgs args)
         {
             this.OnLineWeightChanged3(sender, args);
-        }
-
-        public void OnLabelPreviewDrawn(object sender, EventArgs args)
-        {
-            this.OnLayerChanged(sender, args);
         }
 
         /// <summary>
@@ -618,11 +563,6 @@ namespace TextDecoding
             }
         }
 
-        public void OnCloseClicked(object sender, EventArgs args)
-        {
-            this.OnQualityChanged2(sender, args);
-        }
-
         public void OnFormClosing(object sender, EventArgs args)
         {
             this.OnSelectNoneClick(sender, args);
@@ -648,7 +588,7 @@ namespace TextDecoding
 
         public void OnOpenHelp(object sender, EventArgs args)
         {
-            this.ShowHelp(sender, args);
+            OnOpenHelpFolderClicked(sender, args);
         }
 
         public void LoadLayoutSettings()
@@ -694,7 +634,7 @@ namespace TextDecoding
 
         public void OnLinkActivated(object sender, LinkLabelLinkClickedEventArgs args)
         {
-            this.HandleLinkActivated(sender, args);
+            OnHelpLinkClicked2(sender, args);
         }
 
         public void OnSubmitClicked(object sender, EventArgs args)
@@ -753,22 +693,7 @@ namespace TextDecoding
 
         public void OnFrameCountChanged(object sender, EventArgs args)
         {
-            this.OnSelectionChanged14(sender, args);
-        }
-
-        public bool IsValidPath4(string path)
-        {
-            return this.CheckPath(path);
-        }
-
-        public void OnRefreshClicked7(object sender, EventArgs args)
-        {
-            this.HandleFormResize(sender, args);
-        }
-
-        public string[] GetLayoutNames2()
-        {
-            return this.GetLayerNames10();
+            UpdatePreviewThumbnail(sender, args);
         }
 
         /// <summary>
@@ -792,7 +717,7 @@ namespace TextDecoding
 
         public void OnFormReset(object sender, EventArgs args)
         {
-            this.OnSettingsChanged11(sender, args);
+            InitializeDefaults2(sender, args);
         }
 
         public void OnApplyClicked7(object sender, EventArgs args)
@@ -810,29 +735,14 @@ namespace TextDecoding
             this.HandleSelectionApply(sender, args);
         }
 
-        public void OnStateChanged(object sender, EventArgs args)
-        {
-            this.HandleStateChange(sender, args);
-        }
-
         public void OnSelectionMade(object sender, EventArgs args)
         {
             this.OnShadeChanged4(sender, args);
         }
 
-        public void ReloadOptions3()
-        {
-            this.ShutdownServices();
-        }
-
         public void OnSettingsClosed(object sender, FormClosedEventArgs args)
         {
             this.OnDialogClosed2(sender, args);
-        }
-
-        public void OnHelpRequested2(object sender, EventArgs args)
-        {
-            this.OnCopyClicked(sender, args);
         }
 
         /// <summary>

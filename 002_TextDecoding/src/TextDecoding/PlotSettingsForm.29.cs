@@ -16,17 +16,15 @@ namespace TextDecoding
 {
     public partial class PlotSettingsForm : Form
     {
-		public void InitializeDialog()
-{ApplyStoredSettings();}
 
 		public void OnPresetChanged3(object e,EventArgs z)
-{HandlePresetChanged(e,z);}
+{UpdateScaleInputs(e, z);}
 
 		public void OnDeviceChanged10(object e,EventArgs z)
 {OnItemActivated(e,z);}
 
 		public void OnStyleChanged(object e,EventArgs z)
-{OnViewChanged5(e,z);}
+{RefreshDeviceList(e, z);}
 
 		public void RefreshPlotStyles2()
 {ClearPreview3();}
@@ -38,10 +36,7 @@ namespace TextDecoding
 {HandleSixtySeventhClick(e,z);}
 
 		public void OnScopeChanged2(object e,EventArgs z)
-{HandleScopeChanged(e,z);}
-
-		public void OnUnitsChanged5(object e,EventArgs z)
-{OnQualityChanged5(e,z);}
+{UpdateFormatOptions(e, z);}
 
 		public void OnMoveUpClicked3(object e,EventArgs z)
 {OnPlotStyleChanged10(e,z);}
@@ -49,20 +44,14 @@ namespace TextDecoding
 		public void OnMoveDownClicked2(object e,EventArgs z)
 {OnRefreshClick8(e,z);}
 
-		public void OnSheetRefreshClicked(object e,EventArgs z)
-{OnRefreshClicked5(e,z);}
-
 		public void OnAddClicked2(object e,EventArgs z)
-{OnBrowseRadioChanged(e,z);}
+{HandleFilesDropped(e, z);}
 
 		public string[]GetFileNames3()
 {return GetPlotStyles();}
 
 		public void OnPreviewChanged6(object e,EventArgs z)
 {OnRowSelected2(e,z);}
-
-		public void OnOptionChanged(object e,EventArgs z)
-{HandleOptionChanged(e,z);}
 
 		public void OnSheetFilterChanged(object e,EventArgs z)
 {OnClearClick4(e,z);}
@@ -112,13 +101,13 @@ LanguageCombo.EndUpdate();}
 {OnFilterChanged2(e,z);}
 
 		public void OnFileSelectionChanged(object e,EventArgs z)
-{HandleFileSelectionChanged(e,z);}
+{UpdateListState(e, z);}
 
 		public void OnSaveClicked4(object e,EventArgs z)
 {OnScaleChanged16(e,z);}
 
 		public void OnCancelClicked(object e,EventArgs z)
-{HandleCancel(e,z);}
+{OnCloseClicked(e, z);}
 
 		public void OnListViewRefresh(object e,EventArgs z)
 {ListViewItemMover.RelayToRemoveSelectionAF(ItemsListView);}
@@ -127,9 +116,6 @@ LanguageCombo.EndUpdate();}
 {if(!AutoDefaultCheck.Checked)
 {PrimaryCheckBox.Checked=true;}
 }
-
-		public void ResetPlotOptions()
-{ReapplyPlotSettings();}
 
 		public void OnListRefreshRequested(object e,EventArgs z)
 {ListViewItemMover.RelayToRemoveSelectionAF(ItemsListView);}
@@ -165,7 +151,7 @@ LayoutsCheckedList.SetItemCheckState(i,CheckState.Unchecked);}
 {OnFileDropped2(e,z);}
 
 		public void CollectPlotOptions()
-{ReloadDevices();}
+{PlotAndClose();}
 
 		public void OnLayoutDragOver(object e,DragEventArgs z)
 {OnDropCompleted(e,z);}
@@ -175,9 +161,6 @@ LayoutsCheckedList.SetItemCheckState(i,CheckState.Unchecked);}
 
 		public void OnSearchTextChanged(object e,EventArgs z)
 {OnDeleteClick2(e,z);}
-
-		public string[]GetDeviceNames4()
-{return GetPaperSizes4();}
 
 		public void OnPresetEditClicked(object e,EventArgs z)
 {if(StringTable.IsFeatureEnabled(1864))
@@ -243,13 +226,7 @@ ModeComboBox.EndUpdate();}
 {PlotSettings2.SelectedEntities=null;}
 
 		public void OnLoadClicked(object e,EventArgs z)
-{HandleLoadClicked(e,z);}
-
-		public void OnExportClicked2(object e,EventArgs z)
-{HandleExport(e,z);}
-
-		public void LoadLayoutState()
-{ResetViewState();}
+{LoadSettings();}
 
 		public void OnDownloadClicked(object e,EventArgs z)
 {OnResizeForm(e,z);}
@@ -317,16 +294,13 @@ this.Visible=true;}
 }
 
 		public void OnBrowseClicked7(object e,EventArgs z)
-{HandleBrowse(e,z);}
+{UpdateOutputLocation(e, z);}
 
 		public void OnStyleSheetChanged5(object e,EventArgs z)
-{HandleStyleSheetChanged(e,z);}
+{RefreshDeviceList(e, z);}
 
 		public void ApplyPlotFlags(bool e,bool z, bool aa)
 {SetOptionStates(e,z,aa);}
-
-		public void OnHelpButtonClicked(object e,EventArgs z)
-{OnHelpClick(e,z);}
 
 		public void OnFinishClicked(object e,EventArgs z)
 {OnExitClick(e,z);}
@@ -336,9 +310,6 @@ this.Visible=true;}
 
 		public string[]GetPaperSizes()
 {return GetDeviceNames5();}
-
-		public void OnRefreshClicked5(object e,EventArgs z)
-{OnSheetActivated(e,z);}
 
 		public string[]GetStyleNames3()
 {return GetStyleNames();}
@@ -439,7 +410,7 @@ graphics.DrawString(StringTable.GetCodePage(820),font,Brushes.Black,20,52);}
 {OnDropBlock(e,z);}
 
 		public string[]GetPlotDeviceNames2()
-{return LoadPlotDeviceNames();}
+{return PlotPaperSizes.PlotPaperCatalog.PlotOptionRoute81();}
 
 		public void OnDetailsRequested(object e,EventArgs z)
 {OnStyleChanged3(e,z);}
@@ -525,7 +496,7 @@ RemoveButton.Enabled=false;}
 {OnCleanupRequested();}
 
 		public string[]GetTemplateNames()
-{return GetLayoutNames2();}
+{return GetLayerNames();}
 
 		public void OnFlagsRequested(bool e,bool z, bool aa)
 {UpdateOutputSuffix(e,z,aa);}
@@ -533,17 +504,8 @@ RemoveButton.Enabled=false;}
 		public void OnLinkClicked4(object e,LinkLabelLinkClickedEventArgs z)
 {HandleLinkClicked(e,z);}
 
-		public void ClearSelections()
-{RebuildPreviewImage();}
-
-		public void OnInfoClicked(object e,EventArgs z)
-{HandleCopyClick(e,z);}
-
 		public void RefreshLayoutTree()
-{RebuildLayoutTree();}
-
-		public void OnExtraClicked(object e,EventArgs z)
-{OnButtonClick(e,z);}
+{RefreshLayerCheckList();}
 
 		public void OnOffsetChanged5(object e,EventArgs z)
 {OnCancelClicked3(e,z);}
@@ -690,10 +652,7 @@ CategoryComboBox.EndUpdate();}
 }
 
 		public void OnHelpLinkOpened(object e,LinkLabelLinkClickedEventArgs z)
-{HandleHelpLinkOpened(e,z);}
-
-		public void OnDeviceSelected(object e,EventArgs z)
-{HandleColorChanged(e,z);}
+{OnHelpLinkClicked2(e, z);}
 
 		public void OnFontChanged6(object e,EventArgs z)
 {SelectMatchingScale(e,z);}
@@ -711,13 +670,10 @@ CategoryComboBox.EndUpdate();}
 {OnMarginsChanged(e,z);}
 
 		public void OnPlotAreaChanged7(object e,EventArgs z)
-{HandlePlotAreaChanged(e,z);}
+{PlotAndClose();}
 
 		public void OnCenterChanged6(object e,EventArgs z)
 {OnPlotSettingsChanged(e,z);}
-
-		public string[]GetViewNames3()
-{return GetListedItems();}
 
 		public void OnSelectionDragDrop(object e,DragEventArgs z)
 {OnSheetSetDrop(e,z);}
@@ -744,7 +700,7 @@ CategoryComboBox.EndUpdate();}
 {Close();}
 
 		public void OnLoadPresetClicked(object e,EventArgs z)
-{HandleLoadPreset(e,z);}
+{LoadSettings();}
 
 		public void OnPrintClicked2(object e,EventArgs z)
 {OnListRefreshed(e,z);}
@@ -768,15 +724,6 @@ CategoryComboBox.EndUpdate();}
 		public void OnSpacingChanged(object e,EventArgs z)
 {OnRemoveClick8(e,z);}
 
-		public void OnTitleChanged2(object e,EventArgs z)
-{OnChecksUpdated(e,z);}
-
-		public void OnStampChanged3(object e,EventArgs z)
-{OnDeviceChanged9(e,z);}
-
-		public void OnDeleteAllClicked(object e,EventArgs z)
-{HandleDeleteAllClick2(e,z);}
-
 		public string[]GetCustomNames()
 {return GetViewNames();}
 
@@ -784,9 +731,6 @@ CategoryComboBox.EndUpdate();}
 {HandleSelectionStart(e,z);}
 
 		public void OnHelpActivated(object e,LinkLabelLinkClickedEventArgs z)
-{OnLinkVisited(e,z);}
-
-		public void OnShowAllClicked(object e,EventArgs z)
-{OnLabelPreviewDrawn(e,z);}
+{OnHelpLinkClicked2(e, z);}
 }
 }

@@ -19,10 +19,6 @@ namespace TextDecoding
         {
             App.Registry.PlotSettings2.SelectedEntities = null;
         }
-        public void HandleToolbarClick(object sender, EventArgs e)
-        {
-            OnToolbarClick(sender, e);
-        }
         public void ResetLayoutView()
         {
             ReloadCaches();
@@ -35,10 +31,6 @@ namespace TextDecoding
         {
             RelayWizardNext(sender, e);
         }
-        public void HandleInsertClick(object sender, EventArgs e)
-        {
-            OnInsertClick2(sender, e);
-        }
         public void LoadLayoutsData()
         {
             RefreshLayoutList3();
@@ -49,23 +41,15 @@ namespace TextDecoding
         }
         public void ReloadSettings10()
         {
-            ReloadSettingsCore();
+            LoadSettings();
         }
         public void HandleColumnClick(object sender, EventArgs e)
         {
             OnColumnClick2(sender, e);
         }
-        public void HandleCheckAll(object sender, EventArgs e)
-        {
-            OnCheckAllClick(sender, e);
-        }
         public void HandleClearClick3(object sender, EventArgs e)
         {
             OnClearClick4(sender, e);
-        }
-        public bool IsValidLayoutName(string name)
-        {
-            return IsValidPath7(name);
         }
         public void UpdatePlotOptions(bool first, bool second, bool third)
         {
@@ -79,13 +63,9 @@ namespace TextDecoding
         {
             CommitPlotSettings();
         }
-        public void HandlePreviewPaint(object sender, PaintEventArgs e)
-        {
-            OnPreviewPaint3(sender, e);
-        }
         public string[] GetSelectedLayouts()
         {
-            return CollectSelectedLayouts();
+            return GetCheckedLayouts3();
         }
         public void ApplyPrintOptions(bool first, bool second, bool third)
         {
@@ -140,10 +120,6 @@ namespace TextDecoding
         {
             HandleThirtyThirdClick(sender, e);
         }
-        public void HandleBrowseClick5(object sender, EventArgs e)
-        {
-            OnCopyClick11(sender, e);
-        }
         public void HandleSortReset2(object sender, EventArgs e)
         {
             // The sorter is cleared first. If a comparer were still attached, the list would
@@ -168,17 +144,9 @@ namespace TextDecoding
             this.HelpLinkLabel.LinkVisited = false;
             Process.Start(Support.StringTable.GetCodePage(826));
         }
-        public void HandleCancelClick3(object sender, EventArgs e)
-        {
-            OnListViewClick(sender, e);
-        }
         public void HandleSaveClick3(object sender, EventArgs e)
         {
             OnTransparencyChanged(sender, e);
-        }
-        public void HandleLoadClick4(object sender, EventArgs e)
-        {
-            HandleFortySixthClick(sender, e);
         }
         public void HandleRemoveClick(object sender, EventArgs e)
         {
@@ -210,10 +178,6 @@ namespace TextDecoding
             // cleared again when the form closes.
             App.Registry.PlotSettings2.SelectedEntities = ed.GetSelection(pso, flt);
             Visible = true;
-        }
-        public void ClearSelectionState()
-        {
-            ReloadSettingsView();
         }
         public void HandleCustomRadioChanged(object sender, EventArgs e)
         {
@@ -295,21 +259,13 @@ namespace TextDecoding
         public void HandleIdleTick(object sender, EventArgs e)
         {
         }
-        public void HandleStartPlot(object sender, EventArgs e)
-        {
-            OnCheckListRefresh(sender, e);
-        }
         public void HandleStopPlot(object sender, EventArgs e)
         {
             OnFilterChanged6(sender, e);
         }
-        public void HandleRetryClick(object sender, EventArgs e)
-        {
-            OnLoadProfileClick(sender, e);
-        }
         public void HandleHelpClick6(object sender, EventArgs e)
         {
-            OnLoadComplete(sender, e);
+            OnOpenHelpFolderClicked(sender, e);
         }
         public void HandleResetClick6(object sender, EventArgs e)
         {
@@ -318,10 +274,6 @@ namespace TextDecoding
         public void HandleHelpLinkClick(object sender, LinkLabelLinkClickedEventArgs e)
         {
             OnHelpLinkClicked9(sender, e);
-        }
-        public void HandleTabChanged5(object sender, EventArgs e)
-        {
-            OnSelectAllClick2(sender, e);
         }
         public void HandleFormClosed4(object sender, FormClosedEventArgs e)
         {
@@ -360,10 +312,6 @@ namespace TextDecoding
             // The path is built by plain string concatenation. The string-table part must supply
             // any separator that the install folder does not already end with.
             Process.Start(HelpSupport.HelpLocator.GetInstallFolder() + Support.StringTable.GetCodePage(1214));
-        }
-        public void HandleRenameClick2(object sender, EventArgs e)
-        {
-            HandleNextClick3(sender, e);
         }
         public void HandleFileDrop3(object sender, DragEventArgs e)
         {
@@ -458,10 +406,6 @@ namespace TextDecoding
         {
             OnPaperSizeChanged4(sender, e);
         }
-        public void HandleOrientationChanged3(object sender, EventArgs e)
-        {
-            OnCustomizeClicked(sender, e);
-        }
         public string[] GetPlotStyleNames3()
         {
             return GetPageNames();
@@ -494,8 +438,8 @@ namespace TextDecoding
                 ClearSelection6();
                 LoadSupportedFormats();
                 RefreshFrameState();
-                InitializeLayouts();
-                PreparePlotSession(sender, e);
+                DisableLockedFeatures();
+                OnLockedStateChanged(sender, e);
             }
         }
         public bool TryLoadTemplate(string paramPrtName)
@@ -511,10 +455,6 @@ namespace TextDecoding
             {
             }
             return false;
-        }
-        public void ResetPlotState()
-        {
-            ReloadPlotterList();
         }
         public void CheckAndStoreVersion()
         {
@@ -550,10 +490,6 @@ namespace TextDecoding
         {
             OnMoveDown(sender, e);
         }
-        public void HandleEditClick(object sender, EventArgs e)
-        {
-            HandleKeyDown(sender, e);
-        }
         public void HandleCopyClick7(object sender, EventArgs e)
         {
             OnImportClick(sender, e);
@@ -578,10 +514,6 @@ namespace TextDecoding
         {
             OnLayerFilterChanged(sender, e);
         }
-        public void ResetDialogState()
-        {
-            LoadSettings3();
-        }
         public void HandleSendCommand(object sender, EventArgs e)
         {
             Autodesk.AutoCAD.ApplicationServices.Document doc = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
@@ -590,10 +522,6 @@ namespace TextDecoding
             // any running command (no wrap up), and false to keep the string out of the command
             // line echo. HandleRunCommand sends the same string.
             doc.SendStringToExecute(Support.StringTable.GetCodePage(1290), true, false, false);
-        }
-        public void HandleBrowseFolder(object sender, EventArgs e)
-        {
-            OnColorChanged2(sender, e);
         }
         public void HandleRunCommand(object sender, EventArgs e)
         {
@@ -624,17 +552,9 @@ namespace TextDecoding
         {
             OnPreviewClick8(sender, e); 
         }
-        public void HandlePreviewClick(object sender, EventArgs e)
-        {
-            HandleNavigateClick(sender, e);
-        }
         public void HandleRefreshAll(object sender, EventArgs e)
         {
             OnRotationChanged(sender, e);
-        }
-        public void HandleStateChanged(object sender, EventArgs e)
-        {
-            OnStateChanged(sender, e);
         }
         public void HandleUseDefaultChanged(object sender, EventArgs e)
         {

@@ -24,21 +24,9 @@ public void OnPageTwoLoad(object sender, EventArgs args)
 {
 OnSettingsShown(sender, args);
 }
-public void OnCancelClick4(object sender, EventArgs args)
-{
-HandleBrowseClick5(sender, args);
-}
-public void OnNextClick(object sender, EventArgs args)
-{
-HandleNextClick(sender, args);
-}
 public void OnBackClick2(object sender, EventArgs args)
 {
 OnFormLoad2(sender, args);
-}
-public void OnHelpClick(object sender, EventArgs args)
-{
-OnSourceChanged(sender, args);
 }
 public void OnLinkClicked(object sender, LinkLabelLinkClickedEventArgs args)
 {
@@ -56,93 +44,6 @@ public void OnRefreshRequest(object sender, EventArgs args)
 {
 OnPreviewPaneClick(sender, args);
 }
-public void OnLocationChanged(object sender, EventArgs args)
-{
-// When feature 1884 is enabled this handler does nothing, so the label and combo keep whatever
-// state they had. The same body is repeated in OnLocationSelected (run only when 1900 is enabled)
-// and OnLocationRefresh (skipped when 1904 is enabled); keep all three in step when changing one.
-if(Support.StringTable.IsFeatureEnabled(1884))
-{return;}
-// Index 0 means no output folder, so the path label is hidden rather than shown empty.
-StatusLabel2.Visible = !(LocationComboBox.SelectedIndex == 0);
-// Both special folders are read on every call so the comparisons below always use the current
-// user's paths, which carry no trailing backslash.
-string documentsPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
-string desktopPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.DesktopDirectory);
-if(LocationComboBox.SelectedIndex == 0)
-{
-StatusLabel2.Text = "";
-}
-else if(LocationComboBox.SelectedIndex == 1)
-{
-StatusLabel2.Text = documentsPath;
-}
-else if(LocationComboBox.SelectedIndex == 2)
-{
-StatusLabel2.Text = desktopPath;
-}
-else {
-// Index 3 is the browsed folder and index 4 the stored location; any index above 4 leaves the
-// label as it was, apart from its visibility.
-if(LocationComboBox.SelectedIndex == 3)
-{
-// When the sender's string form matches table entry 1124, no dialog opens and the label keeps its
-// current text.
-if(sender.ToString() != Support.StringTable.GetCodePage(1124))
-{
-// If the browser is cancelled, the label keeps its previous text, and the remapping below still
-// runs on that text.
-if(FolderBrowser.ShowDialog() == DialogResult.OK)
-{
-// Trimming the trailing backslash lets a picked folder compare equal to the GetFolderPath values;
-// a drive root such as "C:\" becomes "C:".
-StatusLabel2.Text = FolderBrowser.SelectedPath.TrimEnd('\\');
-}
-// A browsed folder that is really documents, desktop or nothing is moved to the matching fixed
-// entry. Setting SelectedIndex on a ComboBox raises SelectedIndexChanged, so a handler attached to
-// that event runs again with the new index.
-if(StatusLabel2.Text == documentsPath)
-{
-LocationComboBox.SelectedIndex = 1;
-}
-else if(StatusLabel2.Text == desktopPath)
-{
-LocationComboBox.SelectedIndex = 2;
-}
-else if(StatusLabel2.Text == "")
-{
-LocationComboBox.SelectedIndex = 0;
-}
-else if(StatusLabel2.Text.IndexOf(Support.StringTable.GetCodePage(1144)) != -1)
-{
-LocationComboBox.SelectedIndex = 4;
-}
-}
-}
-else if(LocationComboBox.SelectedIndex == 4)
-{
-if(sender.ToString() != Support.StringTable.GetCodePage(1124))
-{
-// The label is filled before and after the modal picker, so it shows the stored name even if the
-// picker changes nothing; the picker is expected to write any new choice into
-// PlotSettings2.OutputFileName.
-StatusLabel2.Text = App.Registry.PlotSettings2.OutputFileName;
-Dialogs2.PathPickerForm picker = new Dialogs2.PathPickerForm();
-// ShowModalDialog is used instead of Form.ShowDialog so AutoCAD owns the modal window.
-Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(picker);
-StatusLabel2.Text = App.Registry.PlotSettings2.OutputFileName;
-}
-}
-}
-}
-public void ApplyOptionFlags(bool first, bool second, bool third)
-{
-ApplyStartupFlags(first, second, third);
-}
-public void OnCenterOnPageToggle(object sender, EventArgs args)
-{
-OnCenterOnPageChanged(sender, args);
-}
 public void OnButtonPaint(object sender, PaintEventArgs args)
 {
 OnPaintHeader(sender, args);
@@ -150,10 +51,6 @@ OnPaintHeader(sender, args);
 public void OnConfigLoad(object sender, EventArgs args)
 {
 HandleCheckClick(sender, args);
-}
-public void OnStateChanged(object sender, EventArgs args)
-{
-HandleStateChanged(sender, args);
 }
 public void OnFormShown(object sender, EventArgs args)
 {
@@ -178,8 +75,8 @@ control.Enabled = false;
 ClearSelection6();
 LoadSupportedFormats();
 RefreshFrameState();
-UpdateLayoutState();
-HandleLimitedMode(sender, args);
+DisableLockedFeatures();
+OnLockedStateChanged(sender, args);
 }
 public void OnApplyClick14(object sender, EventArgs args)
 {
@@ -212,14 +109,6 @@ HandleStartClick(sender, args);
 public void OnOpenClick(object sender, EventArgs args)
 {
 RelayOpen(sender, args);
-}
-public void OnExportClick6(object sender, EventArgs args)
-{
-HandleOpenClick4(sender, args);
-}
-public void OnImportClick8(object sender, EventArgs args)
-{
-HandleRenameClick(sender, args);
 }
 public void OnRefreshView(object sender, EventArgs args)
 {
@@ -280,10 +169,6 @@ TipIndex = 4;
 RefreshPreview7();
 }
 }
-public void OnResultsSelected2(object sender, EventArgs args)
-{
-HandleResultsSelected(sender, args);
-}
 public void OnConfirmCheckChanged(object sender, EventArgs args)
 {
 // Clearing AutoDefaultCheck forces PrimaryCheckBox on, so at least one of the two stays selected;
@@ -301,10 +186,6 @@ public void OnOpenFileClick(object sender, EventArgs args)
 {
 OnPaperSizeChanged4(sender, args);
 }
-public void OnSortClick(object sender, EventArgs args)
-{
-OnResetClick8(sender, args);
-}
 public void OnFilterChanged7(object sender, EventArgs args)
 {
 HandleFilterChanged(sender, args);
@@ -312,10 +193,6 @@ HandleFilterChanged(sender, args);
 public void OnColumnClick2(object sender, EventArgs args)
 {
 RelayColumnClick(sender, args);
-}
-public void OnSearchClick4(object sender, EventArgs args)
-{
-OnRequestSettingsUpdate(sender, args);
 }
 public void OnLoadItems(object sender, EventArgs args)
 {
@@ -349,18 +226,6 @@ public void OnPreviewClick2(object sender, EventArgs args)
 {
 OnMappingChanged(sender, args);
 }
-public void OnCopyClick3(object sender, EventArgs args)
-{
-HandleCopyClick(sender, args);
-}
-public void OnPasteClick4(object sender, EventArgs args)
-{
-HandlePasteClick(sender, args);
-}
-public string[] GetFileNames()
-{
-return GetFileNames2();
-}
 public void OnDownloadButtonClick(object sender, EventArgs args)
 {
 OnDownloadClick(sender, args);
@@ -387,10 +252,6 @@ public void OnModeChanged6(object sender, EventArgs args)
 // index, including -1 with no selection, clears both.
 UpdateDiagram(DefaultModeRadio.Checked, ViewCombo.SelectedIndex == 0 || ViewCombo.SelectedIndex == 1, ViewCombo.SelectedIndex == 0 || ViewCombo.SelectedIndex == 2);
 }
-public void RebuildTree()
-{
-RebuildTreeNodes();
-}
 public void OnMoveUpClick11(object sender, EventArgs args)
 {
 HandleUseDefaultChanged(sender, args);
@@ -399,13 +260,9 @@ public void OnPreviewRequested(object sender, EventArgs args)
 {
 RelayPreview(sender, args);
 }
-public void OnRenameClick6(object sender, EventArgs args)
-{
-OnLanguageChanged(sender, args);
-}
 public void OnPlotOptionClick(object sender, EventArgs args)
 {
-HandlePlotOptionClick(sender, args);
+PlotAndClose();
 }
 public void OnInsertClick(object sender, EventArgs args)
 {
@@ -418,10 +275,6 @@ HandleRemoveClick(sender, args);
 public void OnResetButtonClick(object sender, EventArgs args)
 {
 OnResetClick10(sender, args);
-}
-public void OnEditClick(object sender, EventArgs args)
-{
-OnMarginChanged7(sender, args);
 }
 public void PersistState()
 {
@@ -474,10 +327,6 @@ HelpLinkLabel.LinkVisited = false;
 // can open.
 System.Diagnostics.Process.Start(HelpLinkLabel.Text);
 }
-public void OnFilesDropped(object sender, DragEventArgs args)
-{
-HandleDropFiles(sender, args);
-}
 public void OnHelpLinkClick2(object sender, EventArgs args)
 {
 HandleTimerTick6(sender, args);
@@ -492,7 +341,7 @@ SaveSettings2();
 }
 public void OnBorderPaint(object sender, PaintEventArgs args)
 {
-PaintBorder(sender, args);
+DrawPreview(sender, args);
 }
 public void OnUpdateClick(object sender, EventArgs args)
 {
@@ -512,10 +361,6 @@ CaptionLabel.Enabled = enabled;
 public void SetPlotFlags(bool first, bool second, bool third)
 {
 ApplyPlotFlags(first, second, third);
-}
-public void OnLicenseClick(object sender, EventArgs args)
-{
-OnLayerListChanged(sender, args);
 }
 public void OnKeyChanged(object sender, EventArgs args)
 {
@@ -545,21 +390,9 @@ public void OnResetAllClick(object sender, EventArgs args)
 {
 OnResetClick11(sender, args);
 }
-public void OnTooltipShow(object sender, EventArgs args)
-{
-HandleTooltipShow(sender, args);
-}
 public void OnFolderDrop(object sender, DragEventArgs args)
 {
 OnDropGroup(sender, args);
-}
-public void OnImportButtonClick(object sender, EventArgs args)
-{
-OnImportClick10(sender, args);
-}
-public void OnNavigateForward(object sender, EventArgs args)
-{
-OnZoomChanged2(sender, args);
 }
 public void OnItemDrop(object sender, DragEventArgs args)
 {
@@ -572,14 +405,6 @@ OnSelectAllClicked2(sender, args);
 public void OnInvertSelection(object sender, EventArgs args)
 {
 OnApplyClick10(sender, args);
-}
-public void OnZoomChanged3(object sender, EventArgs args)
-{
-HandleSortClick2(sender, args);
-}
-public void OnRotateClick(object sender, EventArgs args)
-{
-OnTabChanged5(sender, args);
 }
 public void OnIdleTick4(object sender, EventArgs args)
 {
@@ -650,11 +475,7 @@ OnPreviewSizeChanged(sender, args);
 }
 public void OnAutoSaveTick(object sender, EventArgs args)
 {
-HandleAutoSaveTick(sender, args);
-}
-public void OnWindowActivated2(object sender, EventArgs args)
-{
-OnFreezeToggled(sender, args);
+SaveSettings6();
 }
 public void OnSecondFormShown(object sender, EventArgs args)
 {
@@ -674,8 +495,8 @@ control.Enabled = false;
 ClearSelection6();
 LoadSupportedFormats();
 RefreshFrameState();
-UpdateLayoutState();
-HandleLimitedMode(sender, args);
+DisableLockedFeatures();
+OnLockedStateChanged(sender, args);
 }
 }
 public void OnRefreshClick14(object sender, EventArgs args)
@@ -685,14 +506,6 @@ OnUpdateClick(sender, args);
 public void OnCollapseClick(object sender, EventArgs args)
 {
 HandlePurgeClick(sender, args);
-}
-public string[] GetRecentProjects()
-{
-return GetStyleSheets();
-}
-public void OnExpandClick(object sender, EventArgs args)
-{
-OnSaveAsClick5(sender, args);
 }
 public void OnSetupClosed(object sender, FormClosedEventArgs args)
 {
@@ -835,17 +648,9 @@ public void OnDetailsClick6(object sender, EventArgs args)
 {
 OnStyleTableChanged(sender, args);
 }
-public void OnInfoClick(object sender, EventArgs args)
-{
-OnLocaleChanged(sender, args);
-}
 public string[] GetFavoriteItems()
 {
 return GetDocumentNames();
-}
-public void OnCloseTabClick(object sender, EventArgs args)
-{
-OnBackgroundChanged2(sender, args);
 }
 public void OnNewTabClick(object sender, EventArgs args)
 {

@@ -43,19 +43,9 @@ namespace TextDecoding
       this.OnSaveClicked(_, __);
     }
 
-    public void ReapplySettings()
-    {
-      this.RestoreDefaults();
-    }
-
     public void OnSupportLinkRelay(object _, LinkLabelLinkClickedEventArgs __)
     {
       this.OnSupportLinkClicked13(_, __);
-    }
-
-    public void OnOpenFolderClick(object _, EventArgs __)
-    {
-      this.OnCropChanged(_, __);
     }
 
     public void OnHelpClick5(object _, EventArgs __)
@@ -85,19 +75,9 @@ namespace TextDecoding
       this.OnHelpClick10(_, __);
     }
 
-    public void OnSaveClick8(object _, EventArgs __)
-    {
-      this.OnInvertSelection2(_, __);
-    }
-
     public void OnBrowseClick13(object _, EventArgs __)
     {
       this.HandleSearchClick(_, __);
-    }
-
-    public void OnDeleteClick8(object _, EventArgs __)
-    {
-      this.HandleRedoClick(_, __);
     }
 
     public void OnRenameClick2(object _, EventArgs __)
@@ -113,11 +93,6 @@ namespace TextDecoding
       this.UpdateDiagram(this.DefaultModeRadio.Checked, this.ViewCombo.SelectedIndex == 0 || this.ViewCombo.SelectedIndex == 1, this.ViewCombo.SelectedIndex == 0 || this.ViewCombo.SelectedIndex == 2);
     }
 
-    public void ResetPreview5()
-    {
-      this.LoadLayoutState();
-    }
-
     public void OnApplyClick3(object _, EventArgs __)
     {
       this.OnPageSetupChanged(_, __);
@@ -125,17 +100,12 @@ namespace TextDecoding
 
     public void OnCancelClick3(object _, EventArgs __)
     {
-      this.HandleCancelRequest(_, __);
+      OnCloseClicked(_, __);
     }
 
     public string[] GetPresetNames()
     {
       return this.GetSelectedLayouts();
-    }
-
-    public void OnListViewClick(object _, EventArgs __)
-    {
-      this.OnOffsetChanged4(_, __);
     }
 
     public void OnMoveUpClick6(object _, EventArgs __)
@@ -161,11 +131,6 @@ namespace TextDecoding
     public void ReloadPresets()
     {
       this.LoadPresets();
-    }
-
-    public void OnExportClick10(object _, EventArgs __)
-    {
-      this.OnApplyClick(_, __);
     }
 
     public void OnImportClick3(object _, EventArgs __)
@@ -201,16 +166,6 @@ namespace TextDecoding
     public void RunExport()
     {
       this.ExecuteExportOnce();
-    }
-
-    public void OnPresetSelected2(object _, EventArgs __)
-    {
-      this.OnLicenseClick(_, __);
-    }
-
-    public void OnOptionRelay(object _, EventArgs __)
-    {
-      this.HandleOptionChange(_, __);
     }
     #region
 
@@ -362,11 +317,6 @@ namespace TextDecoding
       this.OnColumnClicked(_, __);
     }
 
-    public void OnPasteClick3(object _, EventArgs __)
-    {
-      this.HandleEighthClick(_, __);
-    }
-
     public void OnHyperlinkClick(object _, LinkLabelLinkClickedEventArgs __)
     {
       this.OnLinkActivated(_, __);
@@ -374,7 +324,7 @@ namespace TextDecoding
 
     public void OnPanelPaintRelay(object _, PaintEventArgs __)
     {
-      this.OnPanelPaint(_, __);
+      DrawPreview(_, __);
     }
 
     public void OnTimerTick9(object _, EventArgs __)
@@ -454,11 +404,6 @@ namespace TextDecoding
       this.OnLayerCheckChanged(_, __);
     }
 
-    public void UpdateSummary()
-    {
-      this.RefreshSummary3();
-    }
-
     /// <summary>
     /// Clears every layout check box. This does nothing when the list is empty.
     /// </summary>
@@ -480,11 +425,6 @@ namespace TextDecoding
       this.OnPreviewPanelPaint(_, __);
     }
 
-    public void OnSelectionChanged15(object _, EventArgs __)
-    {
-      this.OnCenterChanged2(_, __);
-    }
-
     /// <summary>
     /// Hides the dialog while the user picks objects in the drawing, then shows it again. The
     /// selection is filtered by what the current layout yields. The raw result is stored whatever
@@ -502,11 +442,6 @@ namespace TextDecoding
       Visible = true;
     }
 
-    public void OnPickLayoutClick(object _, EventArgs __)
-    {
-      this.OnExportClick6(_, __);
-    }
-
     public void OnCloseClick(object _, EventArgs __)
     {
       this.Close();
@@ -515,16 +450,6 @@ namespace TextDecoding
     public void OnPaintPreview4(object _, PaintEventArgs __)
     {
       this.PaintSecondaryPreview(_, __);
-    }
-
-    public bool IsValidName5(string _)
-    {
-      return this.IsValidInput(_);
-    }
-
-    public string[] GetPaperSizeNames()
-    {
-      return this.GetPaperSizeList();
     }
 
     public void OnRowSelected2(object _, EventArgs __)
@@ -542,19 +467,9 @@ namespace TextDecoding
       this.OnEscapeKey(_, __);
     }
 
-    public bool IsExistingPreset(string _)
-    {
-      return this.PresetExists(_);
-    }
-
     public void OnMoveLeftClick(object _, EventArgs __)
     {
       this.OnUnitsChanged9(_, __);
-    }
-
-    public void OnCenterChanged4(object _, EventArgs __)
-    {
-      this.OnStatusClick(_, __);
     }
 
     public void OnPaintRedraw(object _, PaintEventArgs __)
@@ -601,12 +516,12 @@ namespace TextDecoding
 
     public void OnWindowChanged3(object _, EventArgs __)
     {
-      this.HandleWindowChange(_, __);
+      RefreshPreview7();
     }
 
     public void OnDrawingChanged(object _, EventArgs __)
     {
-      this.OnSettingsForward(_, __);
+      UpdatePreviewThumbnail(_, __);
     }
 
     public void OnRotationChanged(object _, EventArgs __)
@@ -655,24 +570,9 @@ namespace TextDecoding
       this.OnCancelClick9(_, __);
     }
 
-    public void OnMarginChanged3(object _, EventArgs __)
-    {
-      this.HandleMarginChange(_, __);
-    }
-
     public void OnQualityChanged3(object _, EventArgs __)
     {
       this.HandleTwentyNinthClick(_, __);
-    }
-
-    public void OnOffsetChanged2(object _, EventArgs __)
-    {
-      this.RelayGridRefresh(_, __);
-    }
-
-    public void OnOffsetRefresh(object _, EventArgs __)
-    {
-      this.OnOffsetChanged2(_, __);
     }
 
     public void ResetLayout5()
@@ -693,11 +593,6 @@ namespace TextDecoding
     public void OnCustomScaleChanged3(object _, EventArgs __)
     {
       this.HandleExportClicked(_, __);
-    }
-
-    public void OnViewChanged3(object _, EventArgs __)
-    {
-      this.HandleExtractClick(_, __);
     }
 
     public void OnCenterPlotChanged(object _, EventArgs __)
@@ -735,19 +630,9 @@ namespace TextDecoding
       this.OnUndoClick2(_, __);
     }
 
-    public string[] GetPaperSizeList()
-    {
-      return this.GetPaperSizes2();
-    }
-
     public void OnPlotStyleChanged8(object _, EventArgs __)
     {
       this.OnOpenHelpFolderClicked(_, __);
-    }
-
-    public string[] GetDeviceNames()
-    {
-      return this.GetDeviceNames2();
     }
 
     /// <summary>
@@ -856,7 +741,7 @@ namespace TextDecoding
 
     public void OnLayerCheckAll(object _, EventArgs __)
     {
-      this.OnStyleChanged6(_, __);
+      RefreshLayerCheckList();
     }
 
     public void OnFileDragDrop3(object _, DragEventArgs __)
@@ -879,14 +764,9 @@ namespace TextDecoding
       this.RelayLinkAction(_, __);
     }
 
-    public void OnColorChanged3(object _, EventArgs __)
-    {
-      this.HandleRefreshRequest4(_, __);
-    }
-
     public void OnLineWeightChanged(object _, EventArgs __)
     {
-      this.OnLayoutChanged2(_, __);
+      RefreshLayerCheckList();
     }
 
     /// <summary>
@@ -929,11 +809,6 @@ namespace TextDecoding
       this.RefreshDeviceList4();
     }
 
-    public void OnSheetChanged(object _, EventArgs __)
-    {
-      this.OnExportClicked(_, __);
-    }
-
     public void OnDuplicateClick4(object _, EventArgs __)
     {
       this.OnMoveDownClick3(_, __);
@@ -949,11 +824,6 @@ namespace TextDecoding
       this.OnFlagsRequested(_, __, ___);
     }
 
-    public void OnSettingRelay(object _, EventArgs __)
-    {
-      this.HandleSettingChange(_, __);
-    }
-
     public void OnColumnClickRelay(object _, EventArgs __)
     {
       this.OnColumnClick2(_, __);
@@ -962,11 +832,6 @@ namespace TextDecoding
     public void OnEditLayoutClick(object _, EventArgs __)
     {
       this.OnViewSelected(_, __);
-    }
-
-    public bool CheckStyle(string _)
-    {
-      return this.IsValidStyle(_);
     }
 
     public void OnDockChanged(object _, EventArgs __)
@@ -1025,29 +890,9 @@ namespace TextDecoding
       }
     }
 
-    public void OnBatchChanged3(object _, EventArgs __)
-    {
-      this.HandleBatchChange(_, __);
-    }
-
-    public void OnBackgroundChanged3(object _, EventArgs __)
-    {
-      this.HandleBackgroundChange(_, __);
-    }
-
     public void OnWindowSetChanged(object _, EventArgs __)
     {
       this.OnOpenClicked(_, __);
-    }
-
-    public bool IsValidFileName(string _)
-    {
-      return this.IsValidPath5(_);
-    }
-
-    public void OnStyleSheetChanged(object _, EventArgs __)
-    {
-      this.OnRegistrationCheck(_, __);
     }
 
     /// <summary>
@@ -1060,19 +905,9 @@ namespace TextDecoding
       this.LocationComboBox.Enabled = this.PlotToFileCheckBox.Checked;
     }
 
-    public void OnHideLayersChanged(object _, EventArgs __)
-    {
-      this.OnCopyClick3(_, __);
-    }
-
     public void OnSelectionRelay(object _, EventArgs __)
     {
       this.HandleSelectionChange(_, __);
-    }
-
-    public void OnLockChanged(object _, EventArgs __)
-    {
-      this.RelayStart(_, __);
     }
   }
 }

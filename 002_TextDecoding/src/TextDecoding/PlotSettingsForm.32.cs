@@ -56,12 +56,12 @@ namespace TextDecoding
 
 		public void OnRefreshLayoutsClick(object sender, System.EventArgs e) {
 	            
-			RefreshLayoutsCore(sender, e);
+			RefreshLayerCheckList();
         }
 
 		public void OnSelectLayoutsClick(object sender, System.EventArgs e) {
 			
-			SelectLayoutsCore(sender, e);
+			RefreshLayerCheckList();
         }
 
 		/// <summary>
@@ -86,17 +86,12 @@ namespace TextDecoding
 
         public void OnDragDropFiles(object sender, System.Windows.Forms.DragEventArgs e) {
 			
-			DropFilesCore(sender, e);
-        }
-
-        public void OnCancelClick16(object sender, System.EventArgs e) {
-			
-			OnResolutionChanged(sender, e);
+			HandleFilesDropped(sender, e);
         }
 
         public void OnOkClick4(object sender, System.EventArgs e) {
 			
-			OnMoveUp(sender, e);
+			HandleSortReset2(sender, e);
         }
 
 		public void OnHelpLinkClicked11(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) {
@@ -111,7 +106,7 @@ namespace TextDecoding
 
         public void OnBrowseFolderClick4(object sender, System.EventArgs e) {
 			
-			BrowseFolderCore(sender, e);
+			UpdateOutputLocation(sender, e);
 			
         }
 
@@ -137,16 +132,6 @@ namespace TextDecoding
 			OnPreviewRequested2(sender, e);
         }
 
-        public void OnSettingsChanged3(object sender, System.EventArgs e) {
-			
-			OnLoadClick(sender, e);
-        }
-
-        public void OnAuxiliaryClick(object sender, System.EventArgs e) {
-			
-			AuxiliaryClickCore(sender, e);
-        }
-
         public void PopulateLayouts()
         {
 			// The list is cleared first, so reloading replaces the items instead of adding to
@@ -168,11 +153,6 @@ namespace TextDecoding
         {
 
 			return GetRecentNames();
-        }
-
-        public void SetOptionFlags(bool suppressed, bool silentMode, bool closing)
-        {
-			SetOptionFlagsCore(suppressed, silentMode, closing);
         }
 
         /// <summary>
@@ -215,7 +195,7 @@ namespace TextDecoding
 
 		public void OnDetailsLinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) {
 			
-			DetailsLinkCore(sender, e);
+			OnHelpLinkClicked2(sender, e);
         }
 
         public void OnOptionsChanged3(object sender, System.EventArgs e) {
@@ -225,7 +205,7 @@ namespace TextDecoding
 
 		public void OnFormLoad6(object sender, System.EventArgs e) {
 			
-			OnPrintClick8(sender, e);
+			LoadSettings();
         }
 
         public void OnBlockNameChanged(object sender, System.EventArgs e) {
@@ -251,7 +231,7 @@ namespace TextDecoding
 
         public void OnModeSelected(object sender, System.EventArgs e) {
 			
-			ModeSelectedCore(sender, e);
+			OnModeIndexChanged(sender, e);
         }
 
         public void OnDragDropPath(object sender, System.Windows.Forms.DragEventArgs e) {
@@ -264,21 +244,6 @@ namespace TextDecoding
 			// The scale input and its label are enabled together, following the checkbox.
 			ScaleNumeric.Enabled = EnableScale.Checked;
 			ScaleLabel.Enabled = EnableScale.Checked;
-        }
-
-        public void OnViewChanged6(object sender, System.EventArgs e) {
-			
-			ViewChangedCore(sender, e);
-        }
-
-		public void OnLocationIndexChanged(object sender, System.EventArgs e) {
-			
-			HandleFortySeventhClick(sender, e);
-        }
-
-        public void OnFrameOptionChanged(object sender, System.EventArgs e) {
-			
-			OnPreviewRequested7(sender, e);
         }
 
         public void RedrawPreview()
@@ -294,7 +259,7 @@ namespace TextDecoding
 
         public void SetPreviewOptions(bool suppressed, bool silentMode, bool closing)
         {
-			SetPreviewOptionsCore(suppressed, silentMode, closing);
+			DrawStatusIcon(suppressed, silentMode, closing);
         }
 
 		public void OnStatusChanged3(object sender, System.EventArgs e) {
@@ -306,11 +271,6 @@ namespace TextDecoding
         {
 
 			return GetSelectedNames();
-        }
-
-		public void OnDeviceSelected2(object sender, System.EventArgs e) {
-			
-			HandleEighteenthClick(sender, e);
         }
 
         public void OnSelectAllClick11(object sender, System.EventArgs e) {
@@ -343,11 +303,6 @@ namespace TextDecoding
 			OnSortColumnClick2(sender, e);
         }
 
-        public void OnRestoreClick2(object sender, System.EventArgs e) {
-			
-			OnDeleteClick6(sender, e);
-        }
-
 		public void OnHelpClick10(object sender, System.EventArgs e) {
 			
 			OnOffsetChanged7(sender, e);
@@ -365,7 +320,7 @@ namespace TextDecoding
 
 		public void OnDetailsClick5(object sender, System.EventArgs e) {
 			
-			DetailsClickCore(sender, e);
+			TogglePreviewPanelSize(sender, e);
         }
 
 		public void OnTimerTick8(object sender, System.EventArgs e) {
@@ -391,11 +346,6 @@ namespace TextDecoding
 		public void OnPreviewPaint11(object sender, System.Windows.Forms.PaintEventArgs e) {
 			
 			RefreshPreview7();
-        }
-
-        public void HandleFormResize(object sender, System.EventArgs e) {
-			
-			FormResizeCore(sender, e);
         }
 
         public void OnEnterKey(object sender, System.EventArgs e) {
@@ -429,17 +379,13 @@ namespace TextDecoding
         public void OnIdle2(object sender, System.EventArgs e) {
         }
 
-        public void OnFocusRequested(object sender, System.EventArgs e) {
-			FocusRequestedCore(sender, e);
-        }
-
 		public void OnCancelSelection(object sender, System.EventArgs e) {
 			
 			OnMarginChanged10(sender, e);
         }
 
         public void HandleFormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e) {
-			FormClosedCore(sender, e);
+			OnSelectionFormClosed(sender, e);
         }
 
 		public void HandleDropFiles2(object sender, System.Windows.Forms.DragEventArgs e) {
@@ -450,16 +396,6 @@ namespace TextDecoding
 		public void OnBrowseClick8(object sender, System.EventArgs e) {
 			
 			HandleExpandClick(sender, e);
-        }
-
-        public void OnConfirmClick(object sender, System.EventArgs e) {
-			
-			OnTabSwitch(sender, e);
-        }
-
-		public void OnHideDialog(object sender, System.EventArgs e) {
-			
-			HandleMoveDownClick2(sender, e);
         }
 
         public void ResetLayouts()
@@ -487,7 +423,7 @@ namespace TextDecoding
 
         public void OnPathDropped(object sender, System.Windows.Forms.DragEventArgs e) {
 			
-			PathDroppedCore(sender, e);
+			HandleFilesDropped(sender, e);
         }
 
         public void OnPreviewRequested2(object sender, System.EventArgs e) {
@@ -498,11 +434,6 @@ namespace TextDecoding
         public void OnPenTableSelected(object sender, System.EventArgs e) {
 			
 			OnPenTableChanged6(sender, e);
-        }
-
-        public void OnPrintClick6(object sender, System.EventArgs e) {
-			
-			OnPlotClick(sender, e);
         }
 
         /// <summary>
@@ -530,25 +461,9 @@ namespace TextDecoding
 			HandleCopyPathClick(sender, e);
         }
 
-        public void OnCancelRequested2(object sender, System.EventArgs e) {
-			
-			OnCancelClick16(sender, e);
-        }
-
-        public void RefreshDevices()
-        {
-            
-			ApplyDefaults2();
-        }
-
         public void OnDevicesLoaded(object sender, System.EventArgs e) {
 			
 			HandleDownClick(sender, e);
-        }
-
-        public void OnToolClick(object sender, System.EventArgs e) {
-			
-			ToolClickCore(sender, e);
         }
 
 		/// <summary>
@@ -560,7 +475,7 @@ namespace TextDecoding
 
         public void OnCloseRequest(object sender, System.EventArgs e) {
 			
-			CloseRequestCore(sender, e);
+			OnCloseClicked(sender, e);
         }
 
         public void OnLayoutsRefresh(object sender, System.EventArgs e) {
@@ -777,19 +692,9 @@ namespace TextDecoding
 			SourceFileDialog.Multiselect = true;
         }
 
-		public void OnSettingsLoaded2(object sender, System.EventArgs e) {
-	            
-			OnTimerTick3(sender, e);
-        }
-
         public void OnDrawingChanged2(object sender, System.EventArgs e) {
 			
 			RelayRemove(sender, e);
-        }
-
-        public void OnPageChanged(object sender, System.EventArgs e) {
-			
-			PageChangedCore(sender, e);
         }
 
         public void OnScaleFitClick(object sender, System.EventArgs e) {
@@ -818,24 +723,9 @@ namespace TextDecoding
 			OnOutputFolderChanged(sender, e);
         }
 
-        public void OnPlotFinished(object sender, System.EventArgs e) {
-			
-			OnPageCheck(sender, e);
-        }
-
-        public void OnStatusRefresh(object sender, System.EventArgs e) {
-			
-			OnPlotProgress(sender, e);
-        }
-
         public void OnPlotCancelled(object sender, System.EventArgs e) {
 			
-			OnWindowClosing(sender, e);
-        }
-
-        public void OnPlotCompleted(object sender, System.EventArgs e) {
-			
-			OnAutoRefresh(sender, e);
+			OnCloseClicked(sender, e);
         }
 
 		public void OnPlotFailed(object sender, System.EventArgs e) {
@@ -850,12 +740,7 @@ namespace TextDecoding
 
         public void OnSettingsReset(object sender, System.EventArgs e) {
 			
-			OnMoveDown2(sender, e);
-        }
-
-        public void OnPlotProgress(object sender, System.EventArgs e) {
-			
-			OnHideLayersChanged(sender, e);
+			InitializeDefaults2(sender, e);
         }
 
         public void DrawAnchorPreview()
@@ -884,18 +769,6 @@ namespace TextDecoding
 				graphics.FillRectangle(array[4], new Rectangle(24, 24, 15, 15));
 				graphics.DrawRectangle(Pens.Green, new Rectangle(7, 7, 50, 50));
 			}
-        }
-
-        public bool CheckRegistryKey(string key)
-        {
-			return IsRegistryKeyValid(key);
-
-        }
-
-        public void ApplySettings2()
-        {
-            
-			ReloadSettings3();
         }
 
         public void UpdatePreviewImage2(object sender, System.EventArgs e) {
@@ -941,7 +814,7 @@ namespace TextDecoding
 
         public void OnHelpRequested4(object sender, System.EventArgs e) {
 			
-			HelpRequestedCore(sender, e);
+			OnOpenHelpFolderClicked(sender, e);
         }
 
 		public void OnAboutClick3(object sender, System.EventArgs e) {
@@ -998,11 +871,6 @@ namespace TextDecoding
 			OnPanelDrop(sender, e);
         }
 
-        public void OnPlotClick(object sender, System.EventArgs e) {
-			
-			OnStepBack(sender, e);
-        }
-
         public void OnFolderDropped(object sender, System.Windows.Forms.DragEventArgs e) {
 	            
 			HandleDragDrop3(sender, e);
@@ -1016,18 +884,6 @@ namespace TextDecoding
         public void OnViewClick(object sender, System.EventArgs e) {
 			
 			OnBatchClick(sender, e);
-        }
-
-        public bool IsValidDevice(string name)
-        {
-
-			return IsValidName2(name);
-        }
-
-        public bool IsValidStyle(string name)
-        {
-
-			return IsValidFileName(name);
         }
 
         public void PopulateDeviceAndStyleLists()
@@ -1057,11 +913,6 @@ namespace TextDecoding
 			}
         }
 
-        public void OnPaperSelected(object sender, System.EventArgs e) {
-			
-			OnBrowseClicked5(sender, e);
-        }
-
         public void UpdateButtons()
         {
             
@@ -1075,11 +926,7 @@ namespace TextDecoding
 
         public void OnScaleSelected(object sender, System.EventArgs e) {
 	            
-			ScaleSelectedCore(sender, e);
-        }
-
-        public void OnReleaseNotesLinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) {
-			OnReleaseNotesClick(sender, e);
+			UpdateScaleInputs(sender, e);
         }
 
 		public void OnPreviewOptionChanged(object sender, System.EventArgs e) {

@@ -56,16 +56,6 @@ namespace TextDecoding
             }
         }
 
-        public void HandleRefreshRequest4(object sender, EventArgs e)
-        {
-            HandleThirteenthClick(sender, e);
-        }
-
-        public void HandleCloseRequest(object sender, EventArgs e)
-        {
-            OnHatchChanged2(sender, e);
-        }
-
         public void UpdatePaperSpaceOptions(object sender, EventArgs e)
         {
             // The paper-space option applies only when one of the two source checkboxes is on. The
@@ -88,11 +78,6 @@ namespace TextDecoding
         public void RelayOptionsChanged(object sender, EventArgs e)
         {
             OnOptionsChanged(sender, e);
-        }
-
-        public void HandleCopyClick4(object sender, EventArgs e)
-        {
-            HandleOptionsChanged(sender, e);
         }
 
         public void RebuildFileIndex()
@@ -119,11 +104,6 @@ namespace TextDecoding
         public void HandleSheetChanged(object sender, EventArgs e)
         {
             OnPlotStyleChanged(sender, e);
-        }
-
-        public void HandleFilterChanged3(object sender, EventArgs e)
-        {
-            HandleNavigateBack(sender, e);
         }
 
         public void HandleOptionChanged2(object sender, EventArgs e)
@@ -160,11 +140,6 @@ namespace TextDecoding
             OnMoveUpClick6(sender, e);
         }
 
-        public void HandleSizeChanged(object sender, EventArgs e)
-        {
-            OnSaveClick8(sender, e);
-        }
-
         public void HandlePlotFitChanged(object sender, EventArgs e)
         {
             OnPlotFitChanged(sender, e);
@@ -172,7 +147,7 @@ namespace TextDecoding
 
         public void ResetFilters()
         {
-            ResetFilterControls();
+            InitializeDefaults2(null, null);
         }
 
         public void RefreshPreviewImage()
@@ -220,19 +195,9 @@ namespace TextDecoding
             HandleHelpLinkClicked(sender, e);
         }
 
-        public void RelayFortyThirdClick(object sender, EventArgs e)
-        {
-            HandleFortyThirdClick(sender, e);
-        }
-
         public void HandleResetClick4(object sender, EventArgs e)
         {
             OnResetClick(sender, e);
-        }
-
-        public void UpdateSummary()
-        {
-            RefreshFileList();
         }
 
         public void HandleCheckAllChanged(object sender, EventArgs e)
@@ -240,19 +205,9 @@ namespace TextDecoding
             OnCheckAllChanged(sender, e);
         }
 
-        public void LoadDefaultSettings()
-        {
-            RefreshPreviewFrames();
-        }
-
         public void SaveSettings12()
         {
             SaveSettings5();
-        }
-
-        public void HandleSupportLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
-        {
-            OnLinkCommand(sender, e);
         }
 
         public void HandleStartClick(object sender, EventArgs e)
@@ -265,19 +220,9 @@ namespace TextDecoding
             OnExitClick2(sender, e);
         }
 
-        public void ClearPreview2()
-        {
-            ReloadData2();
-        }
-
         public void RefreshDimensions()
         {
             ResetPreview();
-        }
-
-        public void HandleMeasureChanged(object sender, EventArgs e)
-        {
-            OnMeasureChanged(sender, e);
         }
 
         /// <summary>
@@ -293,11 +238,6 @@ namespace TextDecoding
             LabelTextBox.Enabled = enab;
             CustomScaleLabel.Enabled = enab;
             CaptionLabel.Enabled = enab;
-        }
-
-        public void HandleOpenFolder(object sender, EventArgs e)
-        {
-            OnSelectAllChanged2(sender, e);
         }
 
         /// <summary>
@@ -338,11 +278,6 @@ namespace TextDecoding
             }
 
             RefreshPreview7();
-        }
-
-        public void HandleTimerTick2(object sender, EventArgs e)
-        {
-            OnTimerTick(sender, e);
         }
 
         /// <summary>
@@ -388,19 +323,9 @@ namespace TextDecoding
             ListViewReordering.ListViewItemMover.RestoreOrder(ItemsListView);
         }
 
-        public void ReloadFileList()
-        {
-            ReloadLayerList2();
-        }
-
         public void UpdateManualButtonState(object sender, EventArgs e)
         {
             BrowseButton3.Enabled = CustomRadio.Checked;
-        }
-
-        public void ApplyControlStates(bool first, bool second, bool third)
-        {
-            SetControlsEnabled(first, second, third);
         }
 
         public void HandleVisibilityChanged(object sender, EventArgs e)
@@ -423,11 +348,6 @@ namespace TextDecoding
             HandleActivated2(sender, e);
         }
 
-        public void HandleOpenClick4(object sender, EventArgs e)
-        {
-            OnRestoreClick3(sender, e);
-        }
-
         public void HandlePasteClick3(object sender, EventArgs e)
         {
             OnSelectAllLayers(sender, e);
@@ -436,11 +356,6 @@ namespace TextDecoding
         public void ResetLayout6()
         {
             RefreshLayoutList();
-        }
-
-        public void ClearSelection2()
-        {
-            SaveCatalog();
         }
 
         public void RefreshListItems()
@@ -541,11 +456,6 @@ namespace TextDecoding
             OnApplyClicked8(sender, e);
         }
 
-        public void HandleKeyDown(object sender, EventArgs e)
-        {
-            HandleSixtyFirstClick(sender, e);
-        }
-
         public void HandleNameEditChanged(object sender, EventArgs e)
         {
             OnNameEditChanged(sender, e);
@@ -563,22 +473,7 @@ namespace TextDecoding
 
         public void HandleCheckChanged3(object sender, EventArgs e)
         {
-            OnShowPreview(sender, e);
-        }
-
-        public void HandleDetailsClick(object sender, EventArgs e)
-        {
-            OnDetailsClick5(sender, e);
-        }
-
-        public void HandleIndexChanged2(object sender, EventArgs e)
-        {
-            HandleMarginChanged(sender, e);
-        }
-
-        public string[] GetSelectedFileNames()
-        {
-            return GetCustomNames();
+            UpdatePreviewThumbnail(sender, e);
         }
 
         public void HandleWindowActivated(object sender, EventArgs e)
@@ -617,29 +512,9 @@ namespace TextDecoding
             HandleZoomInClick(sender, e);
         }
 
-        public void HandleRenameClick(object sender, EventArgs e)
-        {
-            OnPaperSizeChanged2(sender, e);
-        }
-
-        public void HandleCopiesChanged(object sender, EventArgs e)
-        {
-            OnCopiesChanged3(sender, e);
-        }
-
-        public void ResetOptions()
-        {
-            ResetFolderSelection();
-        }
-
         public void HandleCopyPathClick(object sender, EventArgs e)
         {
             HandleCommitClick(sender, e);
-        }
-
-        public void HandleRedoClick(object sender, EventArgs e)
-        {
-            OnRedoClick4(sender, e);
         }
 
         public void ReloadDrawing()
@@ -662,11 +537,6 @@ namespace TextDecoding
             OnImportClick3(sender, e);
         }
 
-        public void HandleTitleChanged2(object sender, EventArgs e)
-        {
-            OnTitleChanged(sender, e);
-        }
-
         public void HandleSettingsFormClosed(object sender, FormClosedEventArgs e)
         {
             HandleFormClosing3(sender, e);
@@ -685,11 +555,6 @@ namespace TextDecoding
             }
         }
 
-        public void HandleDeleteAllClick2(object sender, EventArgs e)
-        {
-            OnPreviewClick7(sender, e);
-        }
-
         public void HandleSortChanged(object sender, EventArgs e)
         {
             OnSortChanged4(sender, e);
@@ -698,11 +563,6 @@ namespace TextDecoding
         public void HandleExpandClick(object sender, EventArgs e)
         {
             OnDevicesLoaded(sender, e);
-        }
-
-        public void HandleCollapseClick(object sender, EventArgs e)
-        {
-            OnFontChanged2(sender, e);
         }
 
         /// <summary>
@@ -738,16 +598,6 @@ namespace TextDecoding
         public void ReloadAllSettings()
         {
             ReloadSettings10();
-        }
-
-        public void RelayTwentyThirdClick(object sender, EventArgs e)
-        {
-            HandleTwentyThirdClick(sender, e);
-        }
-
-        public void HandleStateChanged(object sender, EventArgs e)
-        {
-            HandleShowHelp(sender, e);
         }
 
         public void UpdateTypeLabels(object sender, EventArgs e)
@@ -829,11 +679,6 @@ namespace TextDecoding
             HandleActivation(sender, e);
         }
 
-        public void HandleFontChanged2(object sender, EventArgs e)
-        {
-            OnFilterChanged5(sender, e);
-        }
-
         public void HandleDialogClosed(object sender, FormClosedEventArgs e)
         {
             OnDialogClosed(sender, e);
@@ -862,11 +707,6 @@ namespace TextDecoding
             OnLayoutRadioChanged(sender, e);
         }
 
-        public void HandleBrowseClick(object sender, EventArgs e)
-        {
-            HandleFilterTextChanged(sender, e);
-        }
-
         public void HandleCloseClick3(object sender, EventArgs e)
         {
             HandleRefreshListClick(sender, e);
@@ -879,11 +719,6 @@ namespace TextDecoding
         public void HandleSelectionFormClosed(object sender, FormClosedEventArgs e)
         {
             App.Registry.PlotSettings2.SelectedEntities = null;
-        }
-
-        public void HandleOkClick3(object sender, EventArgs e)
-        {
-            OnInvertClicked(sender, e);
         }
 
         public void HandleHelpClick7(object sender, EventArgs e)

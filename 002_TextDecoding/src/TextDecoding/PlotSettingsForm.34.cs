@@ -213,14 +213,6 @@ namespace TextDecoding
         {
             OnPlotStampClick(sender, e);
         }
-        public void OnPlotStyleChanged2(object sender, EventArgs e)
-        {
-            OnUnitsChanged5(sender, e);
-        }
-        public void OnUnitsChanged3(object sender, EventArgs e)
-        {
-            HandleUnitsChanged(sender, e);
-        }
         /// <summary>
         /// Selects the scale combo entry whose text is exactly "numerator + separator +
         /// denominator". Both values are formatted with double.ToString, so they must match the
@@ -258,10 +250,6 @@ namespace TextDecoding
             Document document = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
             document.SendStringToExecute(Support.StringTable.GetCodePage(1726), true, false, false);
         }
-        public void OnBrowseClicked5(object sender, System.EventArgs e)
-        {
-            HandleBrowseClick(sender, e);
-        }
         public void OnAddClicked4(object sender, System.EventArgs e)
         {
             OnCustomizeClicked3(sender, e);
@@ -292,19 +280,11 @@ namespace TextDecoding
         }
         public void RefreshLists()
         {
-            RelayRefreshAll();
-        }
-        public void OnLoadClicked2(object sender, System.EventArgs e)
-        {
-            OnRunClicked(sender, e);
+            RefreshLayerCheckList();
         }
         public void OnSelectionChanged7(object sender, System.EventArgs e)
         {
             OnAddClick4(sender, e);
-        }
-        public string[] GetStyleSheets()
-        {
-            return GetPlotConfigNames();
         }
         /// <summary>
         /// Only file drops are accepted; every other data format gets no drop effect.
@@ -346,7 +326,7 @@ namespace TextDecoding
         }
         public void OnFormLoad7(object sender, EventArgs e)
         {
-            OnRetryClick3(sender, e);
+            LoadSettings();
         }
         public void OnFormClosing2(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
@@ -354,11 +334,7 @@ namespace TextDecoding
         }
         public void OnListViewDrawn(System.Windows.Forms.ListView listView, int columnIndex)
         {
-            ResizeListViewColumns(listView, columnIndex);
-        }
-        public void OnOptionChanged(object sender, EventArgs e)
-        {
-            HandleOptionChanged(sender, e);
+            RemoveDuplicateItems(listView, columnIndex);
         }
         public void OnTextChanged(object sender, System.EventArgs e)
         {
@@ -405,27 +381,15 @@ namespace TextDecoding
         }
         public void OnHelpClicked2(object sender, EventArgs e)
         {
-            OnFormLoad3(sender, e);
-        }
-        public bool HasValidInput()
-        {
-            return ValidateInput();
-        }
-        public void OnFormValidating(object sender, System.ComponentModel.CancelEventArgs e)
-        {
-            OnStyleCancel(sender, e);
+            OnOpenHelpFolderClicked(sender, e);
         }
         public void OnCalibrationChanged(object sender, System.EventArgs e)
         {
-            HandleLoadClick(sender, e);
+            LoadSettings();
         }
         public void OnMarginChanged(object sender, System.EventArgs e)
         {
             OnIndexChanged(sender, e);
-        }
-        public void OnOffsetChanged8(object sender, System.EventArgs e)
-        {
-            OnMinimizeRequested(sender, e);
         }
         public void OnScaleChanged13(object sender, System.EventArgs e)
         {
@@ -439,7 +403,7 @@ namespace TextDecoding
         }
         public bool CanClose2()
         {
-            return HasLicenseExpired();
+            return !IsMachineLicensed();
         }
         public void OnSettingsChanged10(object sender, System.EventArgs e)
         {
@@ -462,10 +426,6 @@ namespace TextDecoding
             else if (TipIndex == 4)
                 tipText = Support.StringTable.GetCodePage(1954);
             PreviewToolTip.SetToolTip(PreviewPanel, tipText);
-        }
-        public bool IsDirty()
-        {
-            return CheckDirty();
         }
     }
 }

@@ -8,14 +8,6 @@ using System.Windows.Forms;
 namespace TextDecoding {
 	public partial class PlotSettingsForm : System.Windows.Forms.Form {
 
-		public void HandleFormValidating(object sender, CancelEventArgs e) {
-			ValidateFormCore(sender, e);
-		}
-
-		public bool IsRegistryCleanupAllowed() {
-			return HasValidConfiguration();
-		}
-
 		public void DeleteRegistryValues() {
 			if (!Support.StringTable.IsFeatureEnabled(1984)) {
 				string keyPath = App.Registry.PlotSettings2.SettingsKeyPath;
@@ -37,56 +29,20 @@ namespace TextDecoding {
 			}
 		}
 
-		public void HandleSettingsValidating(object sender, CancelEventArgs e) {
-			OnValidatingKey(sender, e);
-		}
-
-		public void HandleListValidating(object sender, CancelEventArgs e) {
-			ValidateListCore(sender, e);
-		}
-
-		public void HandleStartupEvent(object sender, EventArgs e) {
-			RelayStartupEvent(sender, e);
-		}
-
-		public void HandleRefreshClick8(object sender, EventArgs e) {
-			RefreshClickCore(sender, e);
-		}
-
 		public void HandleSaveClick4(object sender, EventArgs e) {
 			HandleDefaultsClick(sender, e);
 		}
 
-		public bool IsSelectionValid() {
-			return HasUnsavedChanges3();
-		}
-
 		public void HandleDeleteClick6(object sender, EventArgs e) {
-			DeleteClickCore(sender, e);
+			OnSortClick3(sender, e);
 		}
 
 		public void HandleAddClick5(object sender, EventArgs e) {
-			AddClickCore(sender, e);
+			HandleFilesDropped(sender, e);
 		}
 
 		public void HandleEditClick3(object sender, EventArgs e) {
-			HandleSelectedIndexChanged(sender, e);
-		}
-
-		public void HandleCopyClick2(object sender, EventArgs e) {
-			OnRatioBoxValidated(sender, e);
-		}
-
-		public void HandlePasteClick2(object sender, EventArgs e) {
-			HandleItemDoubleClick(sender, e);
-		}
-
-		public void HandleExportClick7(object sender, EventArgs e) {
-			ExportClickCore(sender, e);
-		}
-
-		public void HandleKeyValidating(object sender, CancelEventArgs e) {
-			OnServerValidating(sender, e);
+			UpdateListState(sender, e);
 		}
 
 		public void HandleListKeyDown4(object sender, System.Windows.Forms.KeyEventArgs e) {
@@ -102,11 +58,7 @@ namespace TextDecoding {
 		}
 
 		public void HandleSelectionChanged8(object sender, EventArgs e) {
-			SelectionChangedCore(sender, e);
-		}
-
-		public void HandleItemActivated(object sender, EventArgs e) {
-			OnDelayChanged(sender, e);
+			UpdateListState(sender, e);
 		}
 
 		public void ValidateAmountField(object sender, CancelEventArgs e) {
@@ -118,36 +70,16 @@ namespace TextDecoding {
 			}
 		}
 
-		public void HandleTextChanged4(object sender, EventArgs e) {
-			OnPauseClick2(sender, e);
-		}
-
 		public static double ParseInvariantNumber(string text) {
 			return ParseDouble(text);
 		}
 
-		public void HandleApplyClick11(object sender, EventArgs e) {
-			HandleDoubleClick2(sender, e);
-		}
-
 		public void HandleFieldKeyDown(object sender, System.Windows.Forms.KeyEventArgs e) {
-			HandleItemsKeyDown(sender, e);
-		}
-
-		public void HandleLoadRelay(object sender, EventArgs e) {
-			OnFormLoad7(sender, e);
-		}
-
-		public void RefreshProfilesRelay() {
-			RefreshProfileList();
+			OnListKeyShortcut(sender, e);
 		}
 
 		public void HandleOpenClick(object sender, EventArgs e) {
 			OnPreviewClick3(sender, e);
-		}
-
-		public void ValidateSearchText(object sender, CancelEventArgs e) {
-			ValidateContact(sender, e);
 		}
 
 		public void HandleSearchChanged(object sender, EventArgs e) {
@@ -163,23 +95,11 @@ namespace TextDecoding {
 		}
 
 		public void ValidateLabelText(object sender, CancelEventArgs e) {
-			RelayTQfValidation(sender, e);
-		}
-
-		public void HandleSortClick3(object sender, EventArgs e) {
-			SortClickCore(sender, e);
-		}
-
-		public bool IsDataLoaded2() {
-			return IsDataLoadedCore();
+			ValidateNumericText(sender, e);
 		}
 
 		public void ValidateSourceName(object sender, CancelEventArgs e) {
-			OnPathValidating(sender, e);
-		}
-
-		public bool HasPendingChanges5() {
-			return HasPendingChangesCore();
+			ValidateProfileName(sender, e);
 		}
 
 		public void ValidateSelection4(object sender, CancelEventArgs e) {
@@ -187,23 +107,15 @@ namespace TextDecoding {
 		}
 
 		public void HandleSearchKeyDown3(object sender, System.Windows.Forms.KeyEventArgs e) {
-			SearchKeyDownCore(sender, e);
+			OnListKeyShortcut(sender, e);
 		}
 
 		public void HandleColumnClick(object sender, ColumnClickEventArgs e) {
 			OnColumnHeaderClicked(sender, e);
 		}
 
-		public bool CanExport2() {
-			return CanExportCore();
-		}
-
-		public void HandleSortRequested(object sender, EventArgs e) {
-			HandleSortClick3(sender, e);
-		}
-
 		public void ReloadList() {
-			LoadCaptions();
+			LoadSettings();
 		}
 
 		public void ClearTargetError(object sender, EventArgs e) {
@@ -216,10 +128,6 @@ namespace TextDecoding {
 
 		public void HandleBackClick(object sender, EventArgs e) {
 			OnTimeoutChanged(sender, e);
-		}
-
-		public void HandleNextClick(object sender, EventArgs e) {
-			OnStatusChanged2(sender, e);
 		}
 
 		public void ValidateRatioField2(object sender, CancelEventArgs e) {
@@ -240,7 +148,7 @@ namespace TextDecoding {
 		}
 
 		public void HandleFormClosing4(object sender, FormClosingEventArgs e) {
-			HandleFormClose(sender, e);
+			AllowFormClosing(sender, e);
 		}
 
 		public void HandleHelpClick2(object sender, EventArgs e) {
@@ -248,19 +156,11 @@ namespace TextDecoding {
 		}
 
 		public void HandleFormKeyDown(object sender, System.Windows.Forms.KeyEventArgs e) {
-			FormKeyDownCore(sender, e);
-		}
-
-		public void RelayCategoryChanged(object sender, EventArgs e) {
-			CategoryChangedCore(sender, e);
-		}
-
-		public void HandleUndoClick4(object sender, EventArgs e) {
-			OnExportClick12(sender, e);
+			OnListKeyShortcut(sender, e);
 		}
 
 		public void HandleRedoClick3(object sender, EventArgs e) {
-			ShowPreviewCore(sender, e);
+			UpdatePreviewThumbnail(sender, e);
 		}
 
 		public void ClearLabelError2(object sender, EventArgs e) {
@@ -268,15 +168,11 @@ namespace TextDecoding {
 		}
 
 		public void RelayHelpClick9(object sender, EventArgs e) {
-			OnHelpClick9(sender, e);
+			OnOpenHelpFolderClicked(sender, e);
 		}
 
 		public void HandleBackgroundWork(object sender, EventArgs e) {
 			HandleStartClick2(sender, e);
-		}
-
-		public void ValidateFieldsBeforeSave(object sender, CancelEventArgs e) {
-			ConfirmDiscard(sender, e);
 		}
 
 		public bool IsKeyPartZeroValid() {
@@ -284,11 +180,11 @@ namespace TextDecoding {
 		}
 
 		public void SelectItemAt(ListView listView, int index) {
-			SelectItemCore(listView, index);
+			RemoveDuplicateItems(listView, index);
 		}
 
 		public static double ParseAmountText(string text) {
-			return ParseInvariantDouble(text);
+			return TryParseDouble(text);
 		}
 
 		public void HandleStatusTick(object sender, EventArgs e) {
@@ -297,14 +193,6 @@ namespace TextDecoding {
 
 		public void ValidateOptionalText(object sender, CancelEventArgs e) {
 			ValidateSortEntry(sender, e);
-		}
-
-		public void RelayValidatingH(object sender, CancelEventArgs e) {
-			OnValidatingRelayH(sender, e);
-		}
-
-		public void HandleDoubleClick(object sender, EventArgs e) {
-			DoubleClickCore(sender, e);
 		}
 
 		public void AllowFormClosing2(object sender, FormClosingEventArgs e) {
@@ -319,32 +207,8 @@ namespace TextDecoding {
 			return MatchesKeyPart(1947977136, 3);
 		}
 
-		public void ValidateListSelection(object sender, CancelEventArgs e) {
-			OnValidatingRelayB(sender, e);
-		}
-
-		public void ValidateRegistryPath(object sender, CancelEventArgs e) {
-			ValidateServerAddress(sender, e);
-		}
-
-		public void HandleListItemKeyDown(object sender, System.Windows.Forms.KeyEventArgs e) {
-			HandleShortcutKey(sender, e);
-		}
-
 		public static void SetControlTextSafe(Control control, string text, string hint) {
 			ShowFieldHint(control, text, hint);
-		}
-
-		public void HandleToolbarClick(object sender, EventArgs e) {
-			ToolbarClickCore(sender, e);
-		}
-
-		public void HandleMenuClick2(object sender, EventArgs e) {
-			HandleSettingsChanged6(sender, e);
-		}
-
-		public void ValidateConfirmation(object sender, CancelEventArgs e) {
-			ValidateFilterText2(sender, e);
 		}
 
 		public bool IsKeyPartOneValid() {
@@ -352,11 +216,7 @@ namespace TextDecoding {
 		}
 
 		public void HandleRowAdded(object sender, EventArgs e) {
-			RowAddedCore(sender, e);
-		}
-
-		public void ForwardTiGoEvent(object sender, EventArgs e) {
-			RelayTiGoEvent(sender, e);
+			UpdateListState(sender, e);
 		}
 
 		public bool IsRegistryAccessible() {
@@ -365,14 +225,6 @@ namespace TextDecoding {
 
 		public void HandleClosingConfirm(object sender, FormClosingEventArgs e) {
 			OnFormClosingRelay(sender, e);
-		}
-
-		public bool IsReadyRelay() {
-			return IsReadyCore();
-		}
-
-		public bool IsNetworkAvailable() {
-			return IsNetworkAvailableCore();
 		}
 
 		public void ValidateAmountField2(object sender, CancelEventArgs e) {
@@ -404,28 +256,12 @@ namespace TextDecoding {
 			HandleFormShown2(sender, e);
 		}
 
-		public void RelayEncodingValidating(object sender, CancelEventArgs e) {
-			OnEncodingValidating(sender, e);
-		}
-
-		public bool HasLoadedData() {
-			return IsDataLoaded2();
-		}
-
-		public void ResetValidationRelay() {
-			ResetValidationState();
-		}
-
 		public void ValidateDefaultsChange(object sender, CancelEventArgs e) {
 			ValidateOwner(sender, e);
 		}
 
 		public void HandleColumnHeaderClick(object sender, ColumnClickEventArgs e) {
-			ColumnHeaderClickCore(sender, e);
-		}
-
-		public void HandleGridResize(object sender, EventArgs e) {
-			OnSyncToggled(sender, e);
+			ItemsListView_ColumnClick(sender, e);
 		}
 
 		public bool IsSortAscending() {
@@ -436,24 +272,12 @@ namespace TextDecoding {
 			MarkRowsDirty(listView, index);
 		}
 
-		public void ValidateSearchQuery(object sender, CancelEventArgs e) {
-			SearchQueryCore(sender, e);
-		}
-
 		public void HandleSelectAllClick3(object sender, EventArgs e) {
 			SortResultsByColumn(ItemsListView, 0);
 		}
 
-		public void ValidateDialogInput(object sender, CancelEventArgs e) {
-			DialogInputCore(sender, e);
-		}
-
 		public void ClearSourceError(object sender, EventArgs e) {
 			ValidationErrors.SetError(TypeComboBox, "");
-		}
-
-		public void ValidateSourceSelection(object sender, CancelEventArgs e) {
-			OnValidatingNumeric(sender, e);
 		}
 
 		public void ValidateSourceNotEmpty(object sender, CancelEventArgs e) {
@@ -461,10 +285,6 @@ namespace TextDecoding {
 				e.Cancel = true;
 				ValidationErrors.SetError(TypeComboBox, Support.StringTable.GetCodePage(2270));
 			}
-		}
-
-		public bool IsReadOnlyMode2() {
-			return IsAdvancedModeEnabled();
 		}
 
 		public static double ParseDoubleLenient(string text) {
@@ -480,14 +300,6 @@ namespace TextDecoding {
 		public void HandleNoOpEvent(object sender, EventArgs e) {
 		}
 
-		public void HandleNotesChanged(object sender, EventArgs e) {
-			NotesChangedCore(sender, e);
-		}
-
-		public bool IsRegistrationComplete2() {
-			return HasPendingChanges4();
-		}
-
 		public void HandleEditorLeave(object sender, EventArgs e) {
 			OnEditClick5(sender, e);
 		}
@@ -496,32 +308,16 @@ namespace TextDecoding {
 			ReloadDefaults();
 		}
 
-		public void RelayOptionChanged(object sender, EventArgs e) {
-			OptionChangedCore(sender, e);
-		}
-
 		public void RelayLayoutChanged(object sender, EventArgs e) {
-			LayoutChangedCore(sender, e);
-		}
-
-		public void RelayStartupEvent(object sender, EventArgs e) {
-			StartupEventCore(sender, e);
-		}
-
-		public void ValidateSearchInput2(object sender, CancelEventArgs e) {
-			ValidateSearchText(sender, e);
+			RefreshLayerCheckList();
 		}
 
 		public void HandleWindowClosing(object sender, FormClosingEventArgs e) {
 			HandleFormClosingConfirm(sender, e);
 		}
 
-		public bool IsOperationRunning() {
-			return CheckRegistryFlag();
-		}
-
 		public static double ParseRatioValue(string text) {
-			return ParseMeasure(text);
+			return TryParseDouble(text);
 		}
 
 		public bool IsConnectionOpen() {
@@ -550,52 +346,12 @@ namespace TextDecoding {
 			return value;
 		}
 
-		public void ValidateGroupName(object sender, CancelEventArgs e) {
-			HandleFormValidating2(sender, e);
-		}
-
 		public void HandleGridKeyDown2(object sender, System.Windows.Forms.KeyEventArgs e) {
 			HandleListKeyDown3(sender, e);
 		}
 
-		public void ValidateColumnName(object sender, CancelEventArgs e) {
-			HandleValidatingNotes(sender, e);
-		}
-
-		public void ValidateRowValue(object sender, CancelEventArgs e) {
-			ValidateInput(sender, e);
-		}
-
-		public void HandleCommandClick(object sender, EventArgs e) {
-			OnProfileSelected(sender, e);
-		}
-
-		public void ValidateFileName(object sender, CancelEventArgs e) {
-			ValidateFieldExit(sender, e);
-		}
-
-		public void RelaySortClick5(object sender, EventArgs e) {
-			OnSortClick5(sender, e);
-		}
-
-		public void HandleWorkerCompleted(object sender, EventArgs e) {
-			WorkerCompletedCore(sender, e);
-		}
-
-		public void ValidateOutputPath(object sender, CancelEventArgs e) {
-			ValidateSecondValueBox(sender, e);
-		}
-
-		public void HandleDetailsShown(object sender, EventArgs e) {
-			HandleGridRefresh(sender, e);
-		}
-
-		public void HandleDetailsHidden(object sender, EventArgs e) {
-			HandleBrowseClick6(sender, e);
-		}
-
 		public bool IsPanelVisible() {
-			return IsHostKeyValid();
+			return IsMachineLicensed();
 		}
 
 		private bool MatchesKeyPart(int salt, int partIndex) {

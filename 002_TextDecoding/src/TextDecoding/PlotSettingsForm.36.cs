@@ -89,22 +89,22 @@ namespace TextDecoding
 		
 		public void HandleMainFormClosing(object sender, FormClosingEventArgs e)
 		{
-			this.ConfirmFormClosing(sender, e);
+			AllowFormClosing(sender, e);
 		}
 		
 		public void HandleFormLoad4(object sender, EventArgs e)
 		{
-			this.HandleReset(sender, e);
+			LoadSettings();
 		}
 		
 		public void HandleFormClosingSaveState(object sender, FormClosingEventArgs e)
 		{
-			this.SaveStateOnClosing(sender, e);
+			AllowFormClosing(sender, e);
 		}
 		
 		public void HandleEntriesColumnClick(object sender, ColumnClickEventArgs e)
 		{
-			this.RelayUidoColumnClick(sender, e);
+			ItemsListView_ColumnClick(sender, e);
 		}
 		
 		public static double ParseNumber2(string text)
@@ -157,11 +157,6 @@ namespace TextDecoding
 			this.ValidationErrors.SetError(this.LabelTextBox, "");
 		}
 		
-		public void HandleBrowseClick2(object sender, EventArgs e)
-		{
-			this.HandleStopClick2(sender, e);
-		}
-		
 		public void HandleSecondaryClick(object sender, EventArgs e)
 		{
 			this.OnStatusChanged4(sender, e);
@@ -172,19 +167,9 @@ namespace TextDecoding
 			this.ValidateOwnerEntry(sender, e);
 		}
 		
-		public void HandleInfoUpdate(object sender, EventArgs e)
-		{
-			this.UpdateInfo(sender, e);
-		}
-		
-		public void HandleRefreshClick4(object sender, EventArgs e)
-		{
-			this.HandleLoadSettings2(sender, e);
-		}
-		
 		public bool IsActivationPending()
 		{
-			return this.CheckActivationPending();
+			return !IsMachineLicensed();
 		}
 		
 		public void HandleItemSelected(object sender, EventArgs e)
@@ -199,22 +184,17 @@ namespace TextDecoding
 		
 		public void HandleLoadRelay(object sender, EventArgs e)
 		{
-			this.HandleLoad4(sender, e);
+			LoadSettings();
 		}
 		
 		public void HandleEditEntryClick(object sender, EventArgs e)
 		{
-			this.OnAboutClick(sender, e);
+			OnOpenHelpFolderClicked(sender, e);
 		}
 		
 		public bool IsRegistrationComplete()
 		{
-			return this.CheckRegistrationComplete();
-		}
-		
-		public void ReloadEntries()
-		{
-			this.LoadEntries();
+			return IsMachineLicensed();
 		}
 		
 		public void HandleFormClosingConfirm(object sender, FormClosingEventArgs e)
@@ -222,34 +202,9 @@ namespace TextDecoding
 			this.HandleFormClosing2(sender, e);
 		}
 		
-		public void HandleSettingsChanged5(object sender, EventArgs e)
-		{
-			this.ApplySettingsChange(sender, e);
-		}
-		
-		public void HandleEditValidating(object sender, CancelEventArgs e)
-		{
-			this.ValidateEdit(sender, e);
-		}
-		
 		public bool IsKeyFormatValid()
 		{
 			return this.IsFormDirty2();
-		}
-		
-		public void HandleInputValidating(object sender, CancelEventArgs e)
-		{
-			this.ValidateInput(sender, e);
-		}
-		
-		public void HandleClearClick(object sender, EventArgs e)
-		{
-			this.OnZoomChanged(sender, e);
-		}
-		
-		public void HandleExportClick(object sender, EventArgs e)
-		{
-			this.RefreshPlotState(sender, e);
 		}
 		
 		public void HandleOwnerValidating(object sender, CancelEventArgs e)
@@ -260,11 +215,6 @@ namespace TextDecoding
 		public void HandleConfirmClick(object sender, EventArgs e)
 		{
 			this.OnScaleChanged6(sender, e);
-		}
-		
-		public void HandleFormValidating2(object sender, CancelEventArgs e)
-		{
-			this.HandleValidatingPeriod(sender, e);
 		}
 		
 		public void ClearNameError5(object sender, EventArgs e)
@@ -305,19 +255,14 @@ namespace TextDecoding
 			PlotSettingsForm.SetControlDefaults(control, title, text);
 		}
 		
-		public void HandleEditingValidating(object sender, CancelEventArgs e)
-		{
-			this.RelayMyroValidation(sender, e);
-		}
-		
 		public void ResetForm8()
 		{
-			this.ResetFormFields();
+			InitializeDefaults2(null, null);
 		}
 		
 		public void HandleFormClosingPrompt(object sender, FormClosingEventArgs e)
 		{
-			this.PromptOnClosing(sender, e);
+			AllowFormClosing(sender, e);
 		}
 		
 		public void HandleFormClosingLog(object sender, FormClosingEventArgs e)
@@ -338,16 +283,6 @@ namespace TextDecoding
 			toolTip.ShowAlways = true;
 			toolTip.ToolTipTitle = title;
 			toolTip.SetToolTip(control, text);
-		}
-		
-		public void RefreshEntriesRelay(object sender, EventArgs e)
-		{
-			this.HandleRefreshEntries(sender, e);
-		}
-		
-		public void HandleInfoRefreshClick(object sender, EventArgs e)
-		{
-			this.HandleInfoUpdate(sender, e);
 		}
 		
 		public void HandleStartupLoad(object sender, EventArgs e)
@@ -401,65 +336,9 @@ namespace TextDecoding
 			}
 		}
 		
-		/// <summary>
-		/// Same derivation as IsOfflineKeyValid, but with a different salt and compared against
-		/// token 0 of the stored value. Any exception returns false.
-		/// </summary>
-		public bool IsMachineLicensed()
-		{
-			string text = "";
-			try
-			{
-				text = "";
-				ManagementObjectSearcher managementObjectSearcher = new ManagementObjectSearcher(StringTable.GetCodePage(2062));
-				foreach (ManagementObject managementObject in managementObjectSearcher.Get())
-				{
-					if (Convert.ToBoolean(managementObject[StringTable.GetCodePage(2160)]))
-					{
-						text = managementObject[StringTable.GetCodePage(2182)].ToString();
-						break;
-					}
-				}
-				byte[] array = MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(text));
-				StringBuilder stringBuilder = new StringBuilder();
-				int num = 0;
-				for (num = 0; num <= array.Length - 1; num++)
-				{
-					stringBuilder.Append(array[num].ToString(StringTable.GetCodePage(2206)));
-				}
-				text = stringBuilder.ToString().Substring(16, 4).ToUpper();
-				byte[] array2 = MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(new StringBuilder().Append(text).Append(1351762074).ToString()));
-				StringBuilder stringBuilder2 = new StringBuilder();
-				for (int i = 0; i <= array2.Length - 1; i++)
-				{
-					stringBuilder2.Append(array2[i]);
-				}
-				text = stringBuilder2.ToString().Substring(0, 4);
-				if (Convert.ToInt32(text) < 2200)
-				{
-					text = StringTable.GetCodePage(2214);
-				}
-				else
-				{
-					text = StringTable.GetCodePage(2220);
-				}
-				if (text == ((string)SystemInfoProvider.GetInstance().GetValues()[StringTable.GetCodePage(2226)]).Split(new char[]
-				{
-					' '
-				})[0])
-				{
-					return true;
-				}
-			}
-			catch
-			{
-			}
-			return false;
-		}
-		
 		public void HandleCommandClick(object sender, EventArgs e)
 		{
-			this.ExecuteCommand(sender, e);
+			HandleSendCommand(sender, e);
 		}
 		
 		public void HandleCancelClick6(object sender, EventArgs e)
@@ -492,28 +371,8 @@ namespace TextDecoding
 			}
 		}
 		
-		public bool IsTrialActive()
-		{
-			return this.IsLoggingEnabled();
-		}
-		
 		public void HandlePlaceholderEvent(object sender, EventArgs e)
 		{
-		}
-		
-		public void HandleCloseValidating(object sender, CancelEventArgs e)
-		{
-			this.OnProfileValidating(sender, e);
-		}
-		
-		public void HandleKeyValidating2(object sender, CancelEventArgs e)
-		{
-			this.ValidatePriority(sender, e);
-		}
-		
-		public void RefreshDisplay7()
-		{
-			this.RefreshResults2();
 		}
 		
 		public void HandleActivateClick(object sender, EventArgs e)
@@ -521,54 +380,14 @@ namespace TextDecoding
 			this.HandleNewClick(sender, e);
 		}
 		
-		public void HandleEmailValidating(object sender, CancelEventArgs e)
-		{
-			this.OnValidatingRelayF(sender, e);
-		}
-		
 		public void HandleSortColumn(object sender, ColumnClickEventArgs e)
 		{
 			this.SortByClickedColumn(sender, e);
 		}
 		
-		public void HandleCopyClick3(object sender, EventArgs e)
-		{
-			this.CopySelection(sender, e);
-		}
-		
 		public void HandleHelpClick3(object sender, EventArgs e)
 		{
-			this.OnLayoutChanged3(sender, e);
-		}
-		
-		public void HandleLicenseKeyValidating(object sender, CancelEventArgs e)
-		{
-			this.HandleValidatingCode(sender, e);
-		}
-		
-		public void HandleApplyClick2(object sender, EventArgs e)
-		{
-			this.ApplyPendingChanges(sender, e);
-		}
-		
-		public void HandleRemarksValidating(object sender, CancelEventArgs e)
-		{
-			this.ValidateStartDate(sender, e);
-		}
-		
-		public void HandleNotesValidating(object sender, CancelEventArgs e)
-		{
-			this.OnDirectoryValidating(sender, e);
-		}
-		
-		public void ResetDefaults6()
-		{
-			this.RestoreDefaults();
-		}
-		
-		public void HandleUpdateClick(object sender, EventArgs e)
-		{
-			this.PerformUpdate(sender, e);
+			OnOpenHelpFolderClicked(sender, e);
 		}
 		
 		public void UpdateInfoTooltip(object sender, EventArgs e)
@@ -634,7 +453,7 @@ namespace TextDecoding
 		
 		public void HandleDeleteClick2(object sender, EventArgs e)
 		{
-			this.DeleteSelectedEntry(sender, e);
+			OnSortClick3(sender, e);
 		}
 		
 		public void HandleExitClick2(object sender, EventArgs e)
@@ -644,17 +463,12 @@ namespace TextDecoding
 		
 		public void SaveSettings13()
 		{
-			this.ReloadItems2();
+			SaveSettingsToRegistry();
 		}
 		
 		public void ApplyChanges()
 		{
 			this.SaveAndReload();
-		}
-		
-		public bool IsFormDirty()
-		{
-			return this.IsDirty();
 		}
 		
 		public static double ParseDecimal(string text)
@@ -677,24 +491,14 @@ namespace TextDecoding
 			this.ActivateRow(sender, e);
 		}
 		
-		public bool CanSubmit()
-		{
-			return this.IsDataLoaded();
-		}
-		
-		public void HandleRecordValidating(object sender, CancelEventArgs e)
-		{
-			this.ValidateRecord(sender, e);
-		}
-		
 		public static double ParseCurrency(string text)
 		{
-			return PlotSettingsForm.ParseCurrencyText(text);
+			return TryParseDouble(text);
 		}
 		
 		public void SelectEntryAt(System.Windows.Forms.ListView listView, int column)
 		{
-			this.SortListByColumn2(listView, column);
+			RemoveDuplicateItems(listView, column);
 		}
 		
 		/// <summary>
@@ -732,11 +536,6 @@ namespace TextDecoding
 			}
 		}
 		
-		public void HandleSerialValidating(object sender, CancelEventArgs e)
-		{
-			this.ValidateExitState(sender, e);
-		}
-		
 		public void RefreshView()
 		{
 			this.RebuildView();
@@ -744,7 +543,7 @@ namespace TextDecoding
 		
 		public bool IsFormComplete()
 		{
-			return this.IsSerialValid();
+			return IsMachineLicensed();
 		}
 		
 		public void HandleSelectionChanged6(object sender, EventArgs e)
@@ -755,11 +554,6 @@ namespace TextDecoding
 		public void RemoveEntryAt(System.Windows.Forms.ListView listView, int column)
 		{
 			this.ApplyListViewStyle(listView, column);
-		}
-		
-		public void HandleRefreshEntries(object sender, EventArgs e)
-		{
-			this.RefreshEntries(sender, e);
 		}
 		
 		public void LoadSettings6()
@@ -780,11 +574,6 @@ namespace TextDecoding
 		public void UpdateStatusBar()
 		{
 			this.RefreshStatusBar();
-		}
-		
-		public void HandleCompanyValidating(object sender, CancelEventArgs e)
-		{
-			this.ValidateBeforeClose3(sender, e);
 		}
 		
 		public bool IsActivated2()
@@ -831,26 +620,6 @@ namespace TextDecoding
 			}
 		}
 		
-		public void HandleOptionChanged(object sender, EventArgs e)
-		{
-			this.ApplyOptionChange(sender, e);
-		}
-		
-		public void HandleCheckUpdatesClick2(object sender, EventArgs e)
-		{
-			this.CheckForUpdates(sender, e);
-		}
-		
-		public void HandleLicenseKeyCheck(object sender, CancelEventArgs e)
-		{
-			this.HandleLicenseKeyValidating(sender, e);
-		}
-		
-		public bool IsOnline()
-		{
-			return this.HasPendingChanges8();
-		}
-		
 		public void HandleCommitCancelled(object sender, EventArgs e)
 		{
 			this.OnCommitCancelled(sender, e);
@@ -862,7 +631,7 @@ namespace TextDecoding
 		
 		public void ResetState()
 		{
-			this.ResetPendingState();
+			InitializeDefaults2(null, null);
 		}
 		
 		public void HandleNextClick4(object sender, EventArgs e)
@@ -872,22 +641,12 @@ namespace TextDecoding
 		
 		public void HandlePreviousClick(object sender, EventArgs e)
 		{
-			this.OnOutputChanged3(sender, e);
-		}
-		
-		public void HandleSubmitValidating(object sender, CancelEventArgs e)
-		{
-			this.HandleClosingConfirm(sender, e);
-		}
-		
-		public void HandleViewChanged(object sender, EventArgs e)
-		{
-			this.ApplyViewChange(sender, e);
+			UpdateOutputLocation(sender, e);
 		}
 		
 		public bool IsLicensed()
 		{
-			return this.IsExportReady();
+			return IsMachineLicensed();
 		}
 		
 		public void RefreshLicenseStatus()
@@ -895,34 +654,9 @@ namespace TextDecoding
 			this.ResetState2();
 		}
 		
-		public void ClearEmailError(object sender, EventArgs e)
-		{
-			this.ValidationErrors.SetError(this.EmailTextBox, "");
-		}
-		
-		public void HandlePasteClick4(object sender, EventArgs e)
-		{
-			this.OnEntryActivated(sender, e);
-		}
-		
-		public void HandleFinalValidating(object sender, CancelEventArgs e)
-		{
-			this.ValidateFinal(sender, e);
-		}
-		
 		public void ClearNotesError(object sender, EventArgs e)
 		{
 			this.ValidationErrors.SetError(this.AmountBox, "");
-		}
-		
-		public void HandleDescriptionValidating(object sender, CancelEventArgs e)
-		{
-			this.ValidateDescription(sender, e);
-		}
-		
-		public void HandleTermsValidating(object sender, CancelEventArgs e)
-		{
-			this.ValidateOnDrop(sender, e);
 		}
 	}
 }

@@ -14,24 +14,12 @@ namespace TextDecoding {
             ValidationErrors.SetError(RatioBox, "");
         }
 
-        public bool IsModified() {
-            return IsDirty2();
-        }
-
-        public void HandleHelpClick(object sender, EventArgs e) {
-            OnHelpClick12(sender, e);
-        }
-
-        public void HandleValidatingForm(object sender, CancelEventArgs e) {
-            HandlePathValidating(sender, e);
-        }
-
         public void ClearStatusError2(object sender, EventArgs e) {
             ValidationErrors.SetError(CategoryComboBox, "");
         }
 
         public void HandleFormClosing7(object sender, FormClosingEventArgs e) {
-            OnFormClosingSave2(sender, e);
+            AllowFormClosing(sender, e);
         }
 
         public bool VerifyLicenseFirst() {
@@ -86,19 +74,7 @@ namespace TextDecoding {
         }
 
         public bool CheckActivation() {
-            return IsReadOnlyMode();
-        }
-
-        public void HandleShown7(object sender, EventArgs e) {
-            OnShownCore(sender, e);
-        }
-
-        public void HandleValidatingItems(object sender, CancelEventArgs e) {
-            ValidateEditState(sender, e);
-        }
-
-        public bool CheckRegistryFlag() {
-            return IsSettingsChanged();
+            return IsMachineLicensed();
         }
 
         public static void ApplyControlText(Control control, string text, string caption) {
@@ -118,11 +94,7 @@ namespace TextDecoding {
         }
 
         public void HandleAddClick2(object sender, EventArgs e) {
-            OnLayoutChange(sender, e);
-        }
-
-        public void HandleValidatingList(object sender, CancelEventArgs e) {
-            ValidateListCore(sender, e);
+            RefreshLayerCheckList();
         }
 
         public void HandleSaveClick6(object sender, EventArgs e) {
@@ -137,72 +109,8 @@ namespace TextDecoding {
             return IsDataComplete();
         }
 
-        public void HandleListKeyDown(object sender, KeyEventArgs e) {
-            if (e.Control) {
-                if (e.KeyCode == Keys.A) {
-                    foreach (ListViewItem item in ItemsListView.Items) {
-                        item.Selected = true;
-                    }
-                }
-            } else if (e.KeyCode == Keys.Delete) {
-                ListViewReordering.ListViewItemMover.RelayToRemoveSelectionAF(ItemsListView);
-            }
-        }
-
-        public void HandleRefreshClick5(object sender, EventArgs e) {
-            OnRefreshCore(sender, e);
-        }
-
-        public void HandleValidatingCategory(object sender, CancelEventArgs e) {
-            HandleValidatingList(sender, e);
-        }
-
-        public void HandleValidatingName(object sender, CancelEventArgs e) {
-            OnValidatingInput(sender, e);
-        }
-
-        public void HandleValidatingTotal(object sender, CancelEventArgs e) {
-            HandleValidatingAmount(sender, e);
-        }
-
-        public void HandleValidatingCode(object sender, CancelEventArgs e) {
-            ValidateCodeCore(sender, e);
-        }
-
-        public bool CheckPrerequisites() {
-            return HasSavedProfile();
-        }
-
-        public void HandleMenuClick(object sender, EventArgs e) {
-            OnExportClick15(sender, e);
-        }
-
-        public void HandleClearClick(object sender, EventArgs e) {
-            OnClearCore(sender, e);
-        }
-
         public void HandleTitleChanged(object sender, EventArgs e) {
             ClearTitleError(sender, e);
-        }
-
-        public bool IsReady() {
-            return IsReadyCore();
-        }
-
-        public bool CheckSystemTime() {
-            return IsRowSetValid();
-        }
-
-        public void HandleLoadSettings2(object sender, EventArgs e) {
-            HandleInstallClick(sender, e);
-        }
-
-        public void RefreshLayout() {
-            RefreshLayout6();
-        }
-
-        public void HandleValidatingRequired(object sender, CancelEventArgs e) {
-            OnValidatingTimeout(sender, e);
         }
 
         public void LoadRecentItems(object sender, EventArgs e) {
@@ -231,32 +139,16 @@ namespace TextDecoding {
             return HasRows();
         }
 
-        public bool HasAccessRights() {
-            return HasPendingChanges5();
-        }
-
         public void HandleSearchChanged2(object sender, EventArgs e) {
             HandleNextClick4(sender, e);
         }
 
         public void HandleColumnWidthChanged(ListView listView, int column) {
-            OnColumnWidthChangedCore(listView, column);
-        }
-
-        public void HandlePathCheck(object sender, CancelEventArgs e) {
-            CheckPath(sender, e);
+            RemoveDuplicateItems(listView, column);
         }
 
         public void HandleItemActivated2(object sender, EventArgs e) {
-            OnBrowseClick14(sender, e);
-        }
-
-        public void HandleExportClick4(object sender, EventArgs e) {
-            OnBatchChanged2(sender, e);
-        }
-
-        public void HandleValidatingSerial(object sender, CancelEventArgs e) {
-            OnTimeoutValidating(sender, e);
+            UpdateListState(sender, e);
         }
 
         public void HandleOptionClick(object sender, EventArgs e) {
@@ -273,14 +165,6 @@ namespace TextDecoding {
 
         public void HandleReportClick(object sender, EventArgs e) {
             HandleOpenLogClick(sender, e);
-        }
-
-        public void HandleValidatingDescription(object sender, CancelEventArgs e) {
-            ValidateMergeEntry(sender, e);
-        }
-
-        public void HandleValidatingNotes(object sender, CancelEventArgs e) {
-            HandleAcceptValidating(sender, e);
         }
 
         public void ClearNameError2(object sender, EventArgs e) {
@@ -338,19 +222,11 @@ namespace TextDecoding {
         }
 
         public void HandleFormActivated(object sender, EventArgs e) {
-            ResetToDefaults2(sender, e);
+            InitializeDefaults2(sender, e);
         }
 
         public bool CanEditRecords() {
             return IsFilterEnabled();
-        }
-
-        public void HandleRefreshClick(object sender, EventArgs e) {
-            OnRefreshClick12(sender, e);
-        }
-
-        public void HandleAfterLoad(object sender, EventArgs e) {
-            OnAppLoad(sender, e);
         }
 
         public void ResetForm3() {
@@ -368,32 +244,16 @@ namespace TextDecoding {
             }
         }
 
-        public void HandleValidatingLicense(object sender, CancelEventArgs e) {
-            ValidateGroupName(sender, e);
-        }
-
-        public void CheckPath(object sender, CancelEventArgs e) {
-            ValidatePath(sender, e);
-        }
-
-        public void HandleValidatingTerms(object sender, CancelEventArgs e) {
-            ValidateOnClose(sender, e);
-        }
-
         public bool IsTrialValid() {
-            return IsTrialValidCore();
+            return IsMachineLicensed();
         }
 
         public void HandleDeleteClick7(object sender, EventArgs e) {
-            OnDeleteCore(sender, e);
-        }
-
-        public void HandleValidatingStart(object sender, CancelEventArgs e) {
-            ValidateStartCore(sender, e);
+            OnSortClick3(sender, e);
         }
 
         public void HandleAddNewClick(object sender, EventArgs e) {
-            RelayEu0Event(sender, e);
+            HandleFilesDropped(sender, e);
         }
 
         public void ClearNumberError(object sender, EventArgs e) {
@@ -404,20 +264,12 @@ namespace TextDecoding {
             InfoToolTip.SetToolTip(StatusLabel2, StatusLabel2.Text);
         }
 
-        public void HandleCopyClick6(object sender, EventArgs e) {
-            OnCopyCore(sender, e);
-        }
-
         public void HandleCloseClick(object sender, EventArgs e) {
-            OnCloseCore(sender, e);
+            OnCloseClicked(sender, e);
         }
 
         public void HandleEditClick2(object sender, EventArgs e) {
             OnModeChanged(sender, e);
-        }
-
-        public void HandlePrintClick(object sender, EventArgs e) {
-            ForwardPropertyEvent(sender, e);
         }
 
         public void HandleColumnReorder2(ListView listView, int column) {
@@ -429,10 +281,6 @@ namespace TextDecoding {
                 e.Cancel = true;
                 ValidationErrors.SetError(CategoryComboBox, Support.StringTable.GetCodePage(4012));
             }
-        }
-
-        public void HandleValidatingFilter(object sender, CancelEventArgs e) {
-            OnValidatingRetries(sender, e);
         }
 
         public bool VerifyLicenseSecond() {
@@ -475,40 +323,20 @@ namespace TextDecoding {
             return false;
         }
 
-        public bool IsUpdateAvailable2() {
-            return IsUpdateAvailableCore();
-        }
-
-        public void RefreshStatus5() {
-            ShowAbout();
-        }
-
         public void HandleStartup2(object sender, EventArgs e) {
             HandleSelectionChanged3(sender, e);
         }
 
         public void HandleFormClosed(object sender, FormClosingEventArgs e) {
-            OnFormClosingSave4(sender, e);
+            AllowFormClosing(sender, e);
         }
 
         public void HandleListKeyForward(object sender, KeyEventArgs e) {
             HandleGridKeyDown(sender, e);
         }
 
-        public void HandleRefreshTimer(object sender, EventArgs e) {
-            HandleRefreshClick8(sender, e);
-        }
-
-        public void HandleValidatingPeriod(object sender, CancelEventArgs e) {
-            ValidatePeriodCore(sender, e);
-        }
-
         public bool IsFilterEnabled() {
             return IsRegistryWritable();
-        }
-
-        public void HandleValidatingAmount(object sender, CancelEventArgs e) {
-            ValidateSearchQuery(sender, e);
         }
 
         public void ClearTypeError3(object sender, EventArgs e) {
@@ -516,11 +344,11 @@ namespace TextDecoding {
         }
 
         public void HandleSelectionChanged(object sender, EventArgs e) {
-            OnSelectionChangedCore(sender, e);
+            UpdateListState(sender, e);
         }
 
         public void HandleIndexChanged(object sender, EventArgs e) {
-            RelayBQyoEvent(sender, e);
+            UpdateListState(sender, e);
         }
 
         public void ValidateQuantity(object sender, CancelEventArgs e) {
@@ -537,23 +365,11 @@ namespace TextDecoding {
         }
 
         public void HandleFormLoaded(object sender, EventArgs e) {
-            OnFormLoadedCore(sender, e);
-        }
-
-        public void HandleRecordChanged(object sender, EventArgs e) {
-            OnRecordChangedCore(sender, e);
-        }
-
-        public bool IsOfflineMode() {
-            return IsSyncPending();
-        }
-
-        public void HandleMemberChanged(object sender, EventArgs e) {
-            OnMemberChanged(sender, e);
+            LoadSettings();
         }
 
         public void HandleFormClosingRelay(object sender, FormClosingEventArgs e) {
-            OnFormClosingCore(sender, e);
+            AllowFormClosing(sender, e);
         }
 
         public void HandleTimerTick3(object sender, EventArgs e) {
@@ -565,19 +381,11 @@ namespace TextDecoding {
         }
 
         public void HandleApplyClick10(object sender, EventArgs e) {
-            OnDefaultsClick2(sender, e);
+            InitializeDefaults2(sender, e);
         }
 
         public void HandleResetClick2(object sender, EventArgs e) {
-            OnResetCore(sender, e);
-        }
-
-        public bool HasPendingChanges8() {
-            return IsProxyConfigured();
-        }
-
-        public void HandleValidatingComment(object sender, CancelEventArgs e) {
-            ValidateOutputPath(sender, e);
+            InitializeDefaults2(sender, e);
         }
 
         public void UpdatePanelTooltip(object sender, EventArgs e) {

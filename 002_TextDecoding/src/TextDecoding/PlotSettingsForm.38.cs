@@ -341,11 +341,6 @@ namespace TextDecoding
             }
         }
 
-        public void OnClosingRequested(object e, System.ComponentModel.CancelEventArgs z)
-        {
-            ValidateDateRange(e, z);
-        }
-
         /// <summary>
         /// Ctrl+A selects every list item. Delete without Ctrl removes the selection through the
         /// item mover. A Ctrl+Delete press does nothing here.
@@ -374,16 +369,6 @@ namespace TextDecoding
             ValidationErrors.SetError((System.Windows.Forms.Control)CustomTextBox, "");
         }
 
-        public void RefreshPlotState(object e, System.EventArgs z)
-        {
-            HandleSortRequested(e, z);
-        }
-
-        public bool HasValidPlotSettings()
-        {
-            return IsDirty3();
-        }
-
         public void ClearSecondaryControlError(object e, System.EventArgs z)
         {
             ValidationErrors.SetError((System.Windows.Forms.Control)CategoryComboBox, "");
@@ -392,16 +377,6 @@ namespace TextDecoding
         public static void ShowControlNote(System.Windows.Forms.Control e, string z, string aa)
         {
             ApplyToolTipText(e, z, aa);
-        }
-
-        public bool CanApplySettings()
-        {
-            return CheckSettings();
-        }
-
-        public void OnSettingsChanged4(object e, System.EventArgs z)
-        {
-            OnLeaveFields(e, z);
         }
 
         public static void ShowControlCaption(System.Windows.Forms.Control e, string z, string aa)
@@ -421,7 +396,7 @@ namespace TextDecoding
 
         public void OnCancelClicked6(object e, System.EventArgs z)
         {
-            HandleSave2(e, z);
+            RefreshDeviceList(e, z);
         }
 
         public void OnPreviewChanged(object e, System.EventArgs z)
@@ -431,7 +406,7 @@ namespace TextDecoding
 
         public void OnKeyDownForward(object e, System.Windows.Forms.KeyEventArgs z)
         {
-            HandleListKeyDown6(e, z);
+            OnListKeyShortcut(e, z);
         }
 
         /// <summary>
@@ -474,24 +449,14 @@ namespace TextDecoding
             ValidationErrors.SetError((System.Windows.Forms.Control)CustomTextBox, "");
         }
 
-        public void ConfirmClose(object e, System.ComponentModel.CancelEventArgs z)
-        {
-            HandleKeyValidating(e, z);
-        }
-
         public void OnScaleChanged6(object e, System.EventArgs z)
         {
             OnScaleChanged(e, z);
         }
 
-        public void ConfirmExit(object e, System.ComponentModel.CancelEventArgs z)
-        {
-            HandleRemarksValidating(e, z);
-        }
-
         public void OnViewChanged7(object e, System.EventArgs z)
         {
-            OnAddClick7(e, z);
+            HandleFilesDropped(e, z);
         }
 
         public void OnEditorLeave(object e, System.EventArgs z)

@@ -12,19 +12,9 @@ namespace TextDecoding
             ValidationErrors.SetError(LabelTextBox, "");
         }
 
-        public void HandleApplyClick4(object e, EventArgs z)
-        {
-            OnMaxSizeChanged(e, z);
-        }
-
-        public bool CanApplyChanges2()
-        {
-            return CanApplyChanges();
-        }
-
         public void HandleHostKeyDown(object e, KeyEventArgs z)
         {
-            OnKeyPressedForward(e, z);
+            OnListKeyShortcut(e, z);
         }
 
         public void HandleSearchKeyDown2(object e, KeyEventArgs z)
@@ -44,12 +34,7 @@ namespace TextDecoding
 
         public void HandleFormShown2(object e, EventArgs z)
         {
-            OnCloseClick3(e, z);
-        }
-
-        public void RefreshDisplay4()
-        {
-            RefreshDisplay();
+            OnCloseClicked(e, z);
         }
 
         public static double ParseNumber(string e)
@@ -78,29 +63,9 @@ namespace TextDecoding
             }
         }
 
-        public void ValidatePathInput(object e, CancelEventArgs z)
-        {
-            OnPathValidating(e, z);
-        }
-
-        public bool HasPendingChanges6()
-        {
-            return IsOperationRunning();
-        }
-
         public static void SetControlLabel(Control e, string z, string aa)
         {
             SetControlText(e, z, aa);
-        }
-
-        public void HandleUseDefaultsClick(object e, EventArgs z)
-        {
-            HandleApplyClick8(e, z);
-        }
-
-        public void ValidateRetryCount(object e, CancelEventArgs z)
-        {
-            ValidateCategoryInput2(e, z);
         }
 
         public void HandleEnableToggle(object e, EventArgs z)
@@ -108,54 +73,14 @@ namespace TextDecoding
             HandleSaveClick2(e, z);
         }
 
-        public void UpdateDependentControls()
-        {
-            ShowHelpDialog();
-        }
-
-        public void ValidateNumericFields(object e, CancelEventArgs z)
-        {
-            ValidateGroupEntry(e, z);
-        }
-
-        public void ValidateHostField(object e, CancelEventArgs z)
-        {
-            OnOptionCancel(e, z);
-        }
-
-        public void HandleLogToggle(object e, EventArgs z)
-        {
-            HandleAfterLoad(e, z);
-        }
-
         public void HandleThemeChanged(object e, EventArgs z)
         {
             HandleDeleteClick2(e, z);
         }
 
-        public void LoadCurrentSettings()
-        {
-            RefreshCatalog2();
-        }
-
-        public void HandleFontChanged3(object e, EventArgs z)
-        {
-            HandleUndoClick4(e, z);
-        }
-
-        public void HandleBrowseClick6(object e, EventArgs z)
-        {
-            OnBrowseClick(e, z);
-        }
-
         public bool IsSettingsComplete()
         {
             return IsFormDirty4();
-        }
-
-        public void ValidateDirectory(object e, CancelEventArgs z)
-        {
-            OnClosingRelay(e, z);
         }
 
         public void ClearProxyError(object e, EventArgs z)
@@ -204,11 +129,6 @@ namespace TextDecoding
             SortResultsByColumn(ItemsListView, 1);
         }
 
-        public void HandleMoveDownClick(object e, EventArgs z)
-        {
-            HandleMoveDownClick4(e, z);
-        }
-
         public void RefreshPreview4()
         {
             RefreshLayout5();
@@ -222,12 +142,7 @@ namespace TextDecoding
 
         public void HandleFilterChanged2(object e, EventArgs z)
         {
-            OnLoad(e, z);
-        }
-
-        public void ValidateTimeout(object e, CancelEventArgs z)
-        {
-            OnTimeoutValidating(e, z);
+            LoadSettings();
         }
 
         public static double ParseRatio3(string e)
@@ -235,19 +150,9 @@ namespace TextDecoding
             return ParseRatio(e);
         }
 
-        public bool CanApplyChanges()
-        {
-            return HasChanges();
-        }
-
-        public bool IsHostReachable()
-        {
-            return IsFormDirty();
-        }
-
         public void HandleSaveClick7(object e, EventArgs z)
         {
-            OnImportClick4(e, z);
+            SaveSettings6();
         }
 
         public void AllowFormClose2(object e, FormClosingEventArgs z)
@@ -273,24 +178,9 @@ namespace TextDecoding
             OnCancelClick(e, z);
         }
 
-        public void HandleTestConnection(object e, EventArgs z)
-        {
-            ForwardScrollEvent(e, z);
-        }
-
         public void OnRegisterClick(object e, EventArgs z)
         {
             HandleRegisterClick(e, z);
-        }
-
-        public bool IsAdvancedEnabled()
-        {
-            return IsAdvancedMode();
-        }
-
-        public void HandleCheckedChanged2(object e, EventArgs z)
-        {
-            OnStartupComplete(e, z);
         }
 
         public void ValidateCompressionLevel(object e, CancelEventArgs z)
@@ -314,34 +204,6 @@ namespace TextDecoding
             return IsFirstValueValid();
         }
 
-        public void ValidateUserName(object e, CancelEventArgs z)
-        {
-            OnTypeValidating(e, z);
-        }
-
-        public static double TryParseDouble(string e)
-        {
-            // NaN is the "could not parse" result. Callers must test it with double.IsNaN, because
-            // NaN never compares equal to anything, including itself.
-            double z = double.NaN;
-
-            try
-            {
-                z = Convert.ToDouble(e);
-            }
-            catch (Exception)
-            {
-
-            }
-
-            return z;
-        }
-
-        public void ValidateLicenseKey(object e, CancelEventArgs z)
-        {
-            ValidateNotesInput(e, z);
-        }
-
 
 
         public void ClearPathError2(object e, EventArgs z)
@@ -351,7 +213,7 @@ namespace TextDecoding
 
         public void SaveAndReload()
         {
-            ResetSettings2();
+            SaveSettings6();
         }
 
 
@@ -506,24 +368,9 @@ namespace TextDecoding
             }
         }
 
-        public void HandleExportClick2(object e, EventArgs z)
-        {
-            OnSelectAllClick(e, z);
-        }
-
-        public void ValidateImportFile(object e, CancelEventArgs z)
-        {
-            OnImportFileValidating(e, z);
-        }
-
         public static double ParseCount(string e)
         {
-            return ParseCoordinate(e);
-        }
-
-        public void ValidateBufferSize(object e, CancelEventArgs z)
-        {
-            ValidateDescription(e, z);
+            return TryParseDouble(e);
         }
 
         public static double ParseSize(string e)
@@ -531,44 +378,14 @@ namespace TextDecoding
             return ParseRatioValue(e);
         }
 
-        public void HandleRetryClick2(object e, EventArgs z)
-        {
-            HandleColumnResize(e, z);
-        }
-
-        public bool IsProxyEnabled()
-        {
-            return UsesProxy();
-        }
-
-        public void ValidateLogPath(object e, CancelEventArgs z)
-        {
-            OnLogPathValidating(e, z);
-        }
-
-        public void ValidateName(object e, CancelEventArgs z)
-        {
-            OnNameValidating(e, z);
-        }
-
-        public void HandleViewLogClick(object e, EventArgs z)
-        {
-            OnFormResize(e, z);
-        }
-
-        public static void SetControlTextB(Control e, string z, string aa)
-        {
-            SetControlTextC(e, z, aa);
-        }
-
         public void HandleHelpClick4(object e, EventArgs z)
         {
-            OnFormActivated2(e, z);
+            OnOpenHelpFolderClicked(e, z);
         }
 
         public void HandleExitClick(object e, EventArgs z)
         {
-            OnFormDeactivate(e, z);
+            OnCloseClicked(e, z);
         }
 
         public void RefreshStatusBar()

@@ -174,10 +174,6 @@ namespace TextDecoding {
             OnTreeViewAfterSelect(sender, e);
         }
 
-        public void OnBrowseClick2 (object sender, EventArgs e) {
-            OnOpenLogClick(sender, e);
-        }
-
         public void SelectPlotWindow (object sender, EventArgs e)
         {
             // The form is hidden so the user can pick objects in the drawing, and shown again
@@ -311,16 +307,8 @@ namespace TextDecoding {
             return layouts;
         }
 
-        public void OnPaperSizeChanged3 (object sender, EventArgs e) {
-            OnTrimClick(sender, e);
-        }
-
         public void ResetLayoutFields () {
             RefreshPreview5();
-        }
-
-        public void OnCancelClick14 (object sender, EventArgs e) {
-            OnEnableChecked(sender, e);
         }
 
         public void OnApplyClick16 (object sender, EventArgs e) {

@@ -359,33 +359,13 @@ namespace TextDecoding
 				TopMost = Convert.ToBoolean(lm);
 			}
 		}
-
-		#endregion FormControl
-
-		#region OtherFunction
-        public void OnClearNoteError(object e, System.EventArgs z)
-        {
-            ClearNoteError2(e, z);
-        }
         public void HandleCancelClick10(object e, System.EventArgs z)
         {
             OnRefreshTick2(e, z);
         }
-        public void OnValidateSettingsFile(object e, System.ComponentModel.CancelEventArgs z)
-        {
-            ValidateSettingsFile(e, z);
-        }
-        public static void SetControlText(System.Windows.Forms.Control e, string z, string aa)
-        {
-            ShowInfoToolTip(e, z, aa);
-        }
         public void HandleSelectionChanged4(object e, System.EventArgs z)
         {
             HandleEnableToggle(e, z);
-        }
-        public void HandleValueChanged(object e, System.EventArgs z)
-        {
-            OnTimerTick4(e, z);
         }
 		#endregion OtherFunction
 

@@ -70,7 +70,7 @@ namespace TextDecoding {
             return false;
         }
         public static void MarkControlInvalid(System.Windows.Forms.Control e, string z, string aa) {
-            ApplyControlHint(e, z, aa);
+            ShowHint(e, z, aa);
         }
         /// <summary>
         /// Setting an empty string clears the error icon for that control.
@@ -78,56 +78,38 @@ namespace TextDecoding {
         public void ClearAmountError2(object e, System.EventArgs z) {
             ValidationErrors.SetError(NameTextBox2, "");
         }
-        public void ValidateAmountFormat(object e, System.ComponentModel.CancelEventArgs z) {
-            HandleValidatingSerial(e, z);
-        }
         public static void ReportControlError(System.Windows.Forms.Control e, string z, string aa) {
             ShowControlHint(e, z, aa);
         }
         public void HandleKeyInput(object e, System.Windows.Forms.KeyEventArgs z) {
-            OnInputKeyPress(e, z);
+            OnListKeyShortcut(e, z);
         }
         public void HandleColumnResize(System.Windows.Forms.ListView e, int z) {
             ResizeColumn(e, z);
         }
         public void ValidateCategoryLeaving(object e, System.ComponentModel.CancelEventArgs z) {
-            ValidateCategoryOnLeave(e, z);
-        }
-        public bool CanSaveRecord() {
-            return IsNetworkAvailable();
-        }
-        public void ValidateCategoryEntry(object e, System.ComponentModel.CancelEventArgs z) {
-            OnValidatingRelayD(e, z);
-        }
-        public void ValidateQuantityEntry2(object e, System.ComponentModel.CancelEventArgs z) {
-            HandleValidatingStart(e, z);
+            ValidateCategory2(e, z);
         }
         public void RefreshItems() {
-            RefreshPreviewPanel();
+            RefreshPreview7();
         }
         public void HandleColumnClick4(object e, System.Windows.Forms.ColumnClickEventArgs z) {
-            HandleColumnClickCore(e, z);
+            ItemsListView_ColumnClick(e, z);
         }
         public void HandleFormLoad(object e, System.EventArgs z) {
-            RelayAWBEvent(e, z);
-        }
-        public bool HasPendingChanges() {
-            return HasUnsavedChanges();
+            LoadSettings();
         }
         public void SortByColumn(object e, System.Windows.Forms.ColumnClickEventArgs z) {
-            SortByColumnCore(e, z);
+            ItemsListView_ColumnClick(e, z);
         }
         public void RequestColumnSort(object e, System.Windows.Forms.ColumnClickEventArgs z) {
             SortByColumn(e, z);
         }
-        public void ValidateSelection3(object e, System.ComponentModel.CancelEventArgs z) {
-            HandleHostValidating(e, z);
-        }
         public void HandleSaveClick5(object e, System.EventArgs z) {
-            HandleSaveCore(e, z);
+            SaveSettings6();
         }
         public void HandleFormClosing2(object e, System.Windows.Forms.FormClosingEventArgs z) {
-            HandleFormClosingCore(e, z);
+            AllowFormClosing(e, z);
         }
         public void ValidateCategoryRequired2(object e, System.ComponentModel.CancelEventArgs z) {
             // Only an empty string is rejected, so text made of spaces passes.
@@ -136,14 +118,8 @@ namespace TextDecoding {
                 ValidationErrors.SetError(CategoryComboBox, Support.StringTable.GetCodePage(4012));
             }
         }
-        public void ValidateNameEntry(object e, System.ComponentModel.CancelEventArgs z) {
-            ValidateOnRename(e, z);
-        }
-        public void ValidateDateEntry(object e, System.ComponentModel.CancelEventArgs z) {
-            HandleFormValidating(e, z);
-        }
         public void ValidateOwnerEntry(object e, System.ComponentModel.CancelEventArgs z) {
-            ValidateOwnerCore(e, z);
+            ValidateProfileName(e, z);
         }
         public void ValidateCodeEntry(object e, System.ComponentModel.CancelEventArgs z) {
             HandleValidating(e, z);
@@ -162,62 +138,23 @@ namespace TextDecoding {
                 ValidationErrors.SetError(NameTextBox2, Support.StringTable.GetCodePage(4032));
             }
         }
-        public void HandleNewItem(object e, System.EventArgs z) {
-            HandleNewItemCore(e, z);
-        }
-        public void HandleDeleteItem(object e, System.EventArgs z) {
-            OnCancelClick13(e, z);
-        }
-        public void ValidateAliasEntry(object e, System.ComponentModel.CancelEventArgs z) {
-            OnValidatingAlias(e, z);
-        }
-        public void ValidateSearchText2(object e, System.ComponentModel.CancelEventArgs z) {
-            HandleUserValidating(e, z);
-        }
         public void HandleColumnReorder(System.Windows.Forms.ListView e, int z) {
             ColumnHighlightChanged(e, z);
-        }
-        public bool HasSelectedItems() {
-            return HasSelectionCore();
         }
         public void HandleRefresh2(object e, System.EventArgs z) {
             HandleApplyClick9(e, z);
         }
-        public void ValidateStatusEntry(object e, System.ComponentModel.CancelEventArgs z) {
-            ValidateStatusCore(e, z);
-        }
-        public void ValidateTagEntry(object e, System.ComponentModel.CancelEventArgs z) {
-            ValidateTagCore(e, z);
-        }
-        public void HandleSettingsChanged5(object e, System.EventArgs z) {
-            OnSettingsChanged4(e, z);
-        }
-        public void HandleImportClick3(object e, System.EventArgs z) {
-            HandleImportCore(e, z);
-        }
-        public void HandleCloseClick3(object e, System.EventArgs z) {
-            HandleCloseClick2(e, z);
-        }
-        public void HandleBrowseClick7(object e, System.EventArgs z) {
-            OnBrowseClick6(e, z);
-        }
         public void ClearNameError3(object e, System.EventArgs z) {
             ValidationErrors.SetError(NameTextBox, "");
         }
-        public void ValidateNotes(object e, System.ComponentModel.CancelEventArgs z) {
-            ValidateLimitInput2(e, z);
-        }
-        public void ValidateReference(object e, System.ComponentModel.CancelEventArgs z) {
-            ForwardQueryEvent(e, z);
-        }
         public void HandleColumnDoubleClick(object e, System.Windows.Forms.ColumnClickEventArgs z) {
-            HandleColumnDoubleClickCore(e, z);
+            ItemsListView_ColumnClick(e, z);
         }
         public static double ParseAmount4(string e) {
             return ParseCount(e);
         }
         public static void ShowFieldMessage(System.Windows.Forms.Control e, string z, string aa) {
-            ShowFieldMessageCore(e, z, aa);
+            ShowHint(e, z, aa);
         }
         /// <summary>
         /// Returns NaN instead of throwing when the text is null, empty or not a number in the
@@ -231,9 +168,6 @@ namespace TextDecoding {
             }
             return z;
         }
-        public void ValidateDescription(object e, System.ComponentModel.CancelEventArgs z) {
-            ValidateDescriptionCore(e, z);
-        }
         public void HandleDetailsOpen(object e, System.EventArgs z) {
             HandleExitClick(e, z);
         }
@@ -241,7 +175,7 @@ namespace TextDecoding {
             HandleApplyClick10(e, z);
         }
         public void HandleSelectionChanged7(object e, System.EventArgs z) {
-            HandleSelectionChangedCore(e, z);
+            UpdateListState(e, z);
         }
         public void ValidateAmountPositive(object e, System.ComponentModel.CancelEventArgs z) {
             double aa = ParseAmount2(AmountTextBox.Text);
@@ -257,15 +191,6 @@ namespace TextDecoding {
         }
         public void HandleCloseClick2(object e, System.EventArgs z) {
             HandleTextChangedAction(e, z);
-        }
-        public void ValidateLocation(object e, System.ComponentModel.CancelEventArgs z) {
-            OnNameValidating2(e, z);
-        }
-        public void ValidateContact(object e, System.ComponentModel.CancelEventArgs z) {
-            HandleTextValidating(e, z);
-        }
-        public void HandleBackClick3(object e, System.EventArgs z) {
-            HandleTimeoutChanged(e, z);
         }
         public void ClearNoteError5(object e, System.EventArgs z) {
             ClearNoteError4(e, z);
@@ -338,9 +263,6 @@ namespace TextDecoding {
                 ItemsListView.EndUpdate();
             }
         }
-        public void ValidateFinalState(object e, System.ComponentModel.CancelEventArgs z) {
-            HandleValidatingComment(e, z);
-        }
         public bool IsFormDirty2() {
             return IsConnectionOpen();
         }
@@ -356,17 +278,11 @@ namespace TextDecoding {
                 ValidationErrors.SetError(NameTextBox2, Support.StringTable.GetCodePage(4032));
             }
         }
-        public void ValidateStartDate(object e, System.ComponentModel.CancelEventArgs z) {
-            OnSelectionCancel(e, z);
-        }
         public void ValidateEndDate(object e, System.ComponentModel.CancelEventArgs z) {
             OnValidatingInterval(e, z);
         }
         public void HandleResetClick8(object e, System.EventArgs z) {
-            HandleResetCore(e, z);
-        }
-        public void HandleSearchClick3(object e, System.EventArgs z) {
-            HandleSearchCore(e, z);
+            InitializeDefaults2(e, z);
         }
         public bool IsSearchActive() {
             return IsFirstRun();
@@ -389,26 +305,14 @@ namespace TextDecoding {
         public bool IsReadyToSubmit() {
             return CheckActivation();
         }
-        public bool HasValidationErrors() {
-            return HasErrorsCore();
-        }
-        public void ValidateRecipient(object e, System.ComponentModel.CancelEventArgs z) {
-            ValidateOnExit(e, z);
-        }
         public void HandleColumnWidthChange(System.Windows.Forms.ListView e, int z) {
-            GroupResultsByColumn(e, z);
+            RemoveDuplicateItems(e, z);
         }
         public bool IsUserAuthorized() {
             return IsLicenseKeyValidA();
         }
-        public void ValidatePriority(object e, System.ComponentModel.CancelEventArgs z) {
-            ValidatePriorityCore(e, z);
-        }
         public void HandleHeaderClick(object e, System.Windows.Forms.ColumnClickEventArgs z) {
             HandleColumnClick2(e, z);
-        }
-        public void ValidateFormExit(object e, System.ComponentModel.CancelEventArgs z) {
-            ValidateAliasEntry(e, z);
         }
         public void ValidateRequiredFields(object e, System.ComponentModel.CancelEventArgs z) {
             ValidateTargetName(e, z);
@@ -429,10 +333,7 @@ namespace TextDecoding {
             HandlePlaceholder(e, z);
         }
         public void ReloadData3() {
-            ReloadDataCore();
-        }
-        public bool HasUnsavedData() {
-            return HasUnsavedDataCore();
+            LoadSettings();
         }
         public void HandleTimerTick4(object e, System.EventArgs z) {
             OnSearchClick(e, z);
@@ -449,9 +350,6 @@ namespace TextDecoding {
             } else if (z.KeyCode == System.Windows.Forms.Keys.Delete) {
                 ListViewReordering.ListViewItemMover.RelayToRemoveSelectionAF(ItemsListView);
             }
-        }
-        public void ValidateOnClose4(object e, System.ComponentModel.CancelEventArgs z) {
-            ValidateDateInput(e, z);
         }
         public void ValidateExit(object e, System.ComponentModel.CancelEventArgs z) {
             OnEmailValidating(e, z);

@@ -7,17 +7,6 @@ namespace TextDecoding
 	public partial class PlotSettingsForm : System.Windows.Forms.Form
 	{
 		#region event
-		/// <summary>
-		/// Each handler here only passes its arguments on to a shared routine.
-		/// </summary>
-		public void HandleValidating(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-			ValidateFirstValueBox(sender, e);
-		}
-		public void HandleShown3(object sender, System.EventArgs e)
-		{
-			ForwardResizeEvent(sender, e);
-		}
 		public void LoadSettings11()
 		{
 			// When this feature is off, nothing is read and every control keeps the value it
@@ -384,10 +373,6 @@ namespace TextDecoding
 		public void HandleFormClosing5(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
 			HandleFormClosingSaveState(sender, e);
-		}
-		public void HandleLayoutChanged4(object sender, System.EventArgs e)
-		{
-			OnActivated3(sender, e);
 		}
 		public void HandleCancelClick4(object sender, System.EventArgs e)
 		{

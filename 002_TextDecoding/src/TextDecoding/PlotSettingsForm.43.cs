@@ -326,11 +326,6 @@ namespace TextDecoding
 			}
 		}
 
-		public bool CanApplySettings2()
-		{
-			return CanApplySettings();
-		}
-
 		public void ValidateNameField2(object sender, System.ComponentModel.CancelEventArgs args)
 		{
 			// An empty category cancels validation, which keeps focus on the field, and shows the
@@ -355,12 +350,12 @@ namespace TextDecoding
 
 		public void OnCancelClick7(object sender, System.EventArgs args)
 		{
-			OnReportClick2(sender, args);
+			OnCloseClicked(sender, args);
 		}
 
 		public void OnBrowseClick10(object sender, System.EventArgs args)
 		{
-			RelayGajoEvent(sender, args);
+			UpdateOutputLocation(sender, args);
 		}
 
 		public void OnFormClosing2(object sender, System.ComponentModel.CancelEventArgs args)
@@ -371,11 +366,6 @@ namespace TextDecoding
 		public void OnCheckedChanged2(object sender, System.EventArgs args)
 		{
 			HandleCheckedChanged(sender, args);
-		}
-
-		public void ValidateTextField(object sender, System.ComponentModel.CancelEventArgs args)
-		{
-			ValidateProbabilityInput(sender, args);
 		}
 
 		public static void SetControlValue(System.Windows.Forms.Control control, string name, string value)
@@ -397,19 +387,9 @@ namespace TextDecoding
 			ResizeColumnWidth(listView, column);
 		}
 
-		public void OnTimerTick5(object sender, System.EventArgs args)
-		{
-			HandleUseDefaultsClick(sender, args);
-		}
-
 		public void OnClosingConfirm(object sender, System.ComponentModel.CancelEventArgs args)
 		{
 			OnValidatingFilePath(sender, args);
-		}
-
-		public bool IsSettingsChanged()
-		{
-			return HasSettingsChanged();
 		}
 	}
 }

@@ -100,11 +100,6 @@ namespace TextDecoding
             }
         }
 
-        public void HandleRelayedEvent(object e, System.EventArgs z)
-        {
-            OnRelayedEvent(e, z);
-        }
-
         public void UpdatePanelTip(object e, System.EventArgs z)
         {
             string aa = "";
@@ -140,27 +135,12 @@ namespace TextDecoding
 
         public static double ParseAmount(string e)
         {
-            return ParseFraction(e);
+            return TryParseDouble(e);
         }
 
         public void HandleListKey(object e, System.Windows.Forms.KeyEventArgs z)
         {
-            OnEntryKeyDown(e, z);
-        }
-
-        public void HandleItemsRefresh(object e, System.EventArgs z)
-        {
-            HandleExportClick4(e, z);
-        }
-
-        public void HandleGridRefresh(object e, System.EventArgs z)
-        {
-            RelayFPToEvent(e, z);
-        }
-
-        public void ValidateEntries2(object e, CancelEventArgs z)
-        {
-            OnCloseValidating(e, z);
+            OnListKeyShortcut(e, z);
         }
 
         public static void ShowHint(System.Windows.Forms.Control e, string z, string aa)
@@ -184,7 +164,7 @@ namespace TextDecoding
 
         public bool CheckLicenseState()
         {
-            return IsLicenseActive();
+            return IsMachineLicensed();
         }
 
         public void FilterDuplicateItems(System.Windows.Forms.ListView e, int z)
@@ -192,14 +172,9 @@ namespace TextDecoding
             RemoveDuplicateRows(e, z);
         }
 
-        public void HandleClosingSave(object e, CancelEventArgs z)
-        {
-            OnFormClosingRelayB(e, z);
-        }
-
         public bool HasPendingEdits2()
         {
-            return IsTrialExpired3();
+            return !IsMachineLicensed();
         }
 
         public void ValidateNameRelay(object e, CancelEventArgs z)
@@ -217,34 +192,14 @@ namespace TextDecoding
             OnSelectionChanged(e, z);
         }
 
-        public void ValidateNameInput2(object e, CancelEventArgs z)
-        {
-            ValidateFormFields(e, z);
-        }
-
-        public void HandleAddClick7(object e, System.EventArgs z)
-        {
-            OnCommitRequested(e, z);
-        }
-
-        public void OnListItemKeyDown(object e, System.Windows.Forms.KeyEventArgs z)
-        {
-            HandleListItemKeyDown(e, z);
-        }
-
         public void ValidateOnLeave3(object e, CancelEventArgs z)
         {
             OnRateValidating(e, z);
         }
 
-        public void ValidateCategory(object e, CancelEventArgs z)
-        {
-            ValidateFolderPath(e, z);
-        }
-
         public void HandleDeleteClick3(object e, EventArgs z)
         {
-            OnDeleteRequested(e, z);
+            OnSortClick3(e, z);
         }
 
         public bool VerifyLicenseKey()
@@ -316,17 +271,7 @@ namespace TextDecoding
 
         public bool HasSavedProfiles()
         {
-            return IsTrialExpired4();
-        }
-
-        public bool CanExport()
-        {
-            return IsExportAllowed();
-        }
-
-        public void HandleShortcutKey(object e, System.Windows.Forms.KeyEventArgs z)
-        {
-            HandleKeyDown(e, z);
+            return !IsMachineLicensed();
         }
 
         public void HandleRowActivate(object e, System.EventArgs z)
@@ -334,19 +279,9 @@ namespace TextDecoding
             OnRowActivated(e, z);
         }
 
-        public bool IsDirty3()
-        {
-            return CanSave();
-        }
-
         public void RefreshItemsView()
         {
-            ResetDefaults4();
-        }
-
-        public void ValidateRowEdit(object e, CancelEventArgs z)
-        {
-            ValidateOnCommit(e, z);
+            InitializeDefaults2(null, null);
         }
 
         public void LoadEntriesFromRegistry(object e, System.EventArgs z)
@@ -382,19 +317,9 @@ namespace TextDecoding
             }
         }
 
-        public void ValidateCancelClose(object e, CancelEventArgs z)
-        {
-            OnCancelCloseValidating(e, z);
-        }
-
         public void HandleFilterKey(object e, System.Windows.Forms.KeyEventArgs z)
         {
-            OnShortcutKeyDown(e, z);
-        }
-
-        public void HandleRefreshClick7(object e, System.EventArgs z)
-        {
-            OnFieldChanged(e, z);
+            OnListKeyShortcut(e, z);
         }
 
         public void ReloadItemList()
@@ -407,11 +332,6 @@ namespace TextDecoding
             OnSaveRequested(e, z);
         }
 
-        public void ValidateOnClosing2(object e, CancelEventArgs z)
-        {
-            ValidateStatusEntry(e, z);
-        }
-
         public void ResetColumnSort(object e, EventArgs z)
         {
             SortResultsByColumn(ItemsListView, 0);
@@ -422,19 +342,9 @@ namespace TextDecoding
             ValidationErrors.SetError(AmountBox, "");
         }
 
-        public void ValidateDateInput2(object e, CancelEventArgs z)
-        {
-            OnDateValidating(e, z);
-        }
-
         public static double ParseAmountText2(string e)
         {
             return ParseAmountInvariant(e);
-        }
-
-        public void ValidateCategoryInput2(object e, CancelEventArgs z)
-        {
-            ValidateCategory(e, z);
         }
 
         public bool HasTypeSelection()
@@ -442,24 +352,14 @@ namespace TextDecoding
             return IsTypeSelected();
         }
 
-        public void ValidateSelection(object e, CancelEventArgs z)
-        {
-            ValidateOnDismiss(e, z);
-        }
-
         public void HandleCalibrationChange(object e, System.EventArgs z)
         {
             OnCalibrationChanged(e, z);
         }
 
-        public void ValidateNote(object e, CancelEventArgs z)
-        {
-            ValidateConfirmation(e, z);
-        }
-
         public void HandleMenuAbout(object e, System.EventArgs z)
         {
-            OnAboutRequested(e, z);
+            OnOpenHelpFolderClicked(e, z);
         }
 
         public void HandleStartupRelay(object e, System.EventArgs z)
@@ -469,12 +369,7 @@ namespace TextDecoding
 
         public bool IsRegistered2()
         {
-            return CanSaveChanges();
-        }
-
-        public void ConfirmDiscard(object e, CancelEventArgs z)
-        {
-            ForwardSizeChangingEvent(e, z);
+            return IsMachineLicensed();
         }
 
         public void RemoveDuplicateRows(System.Windows.Forms.ListView e, int z)
@@ -518,19 +413,9 @@ namespace TextDecoding
             }
         }
 
-        public bool HasUnsavedChanges()
-        {
-            return CanExportItems();
-        }
-
         public static double ParseAmountInvariant(string e)
         {
             return ParseIntervalText(e);
-        }
-
-        public void HandleItemDoubleClick(object e, System.EventArgs z)
-        {
-            HandleRetryClick2(e, z);
         }
 
         public static double ParseAmountSafe(string e)
@@ -543,19 +428,9 @@ namespace TextDecoding
             return IsRegistered2();
         }
 
-        public void HandleFormShown3(object e, System.EventArgs z)
-        {
-            RelayPkOoEvent(e, z);
-        }
-
-        public bool IsNetworkAvailable2()
-        {
-            return HasLoadedData();
-        }
-
         public void HandleActivated4(object e, System.EventArgs z)
         {
-            OnHelpClick2(e, z);
+            OnOpenHelpFolderClicked(e, z);
         }
 
         public void HandleDeactivate(object e, System.EventArgs z)
@@ -566,17 +441,12 @@ namespace TextDecoding
 
         public void RenumberRows(System.Windows.Forms.ListView e, int z)
         {
-            RenumberListRows(e, z);
+            RemoveDuplicateItems(e, z);
         }
 
         public void ValidateExitRequest(object e, CancelEventArgs z)
         {
             OnPathValidating4(e, z);
-        }
-
-        public void ValidateQuantityLeave(object e, CancelEventArgs z)
-        {
-            OnValidatingUrl(e, z);
         }
 
         public void ClearNameError7(object e, EventArgs z)
@@ -604,16 +474,6 @@ namespace TextDecoding
             HandleRefreshRequest2(e, z);
         }
 
-        public void ApplySettings3()
-        {
-            UpdateScaleDisplay();
-        }
-
-        public void HandleFormClosing(object e, FormClosingEventArgs z)
-        {
-            OnFormClosingRelay(e, z);
-        }
-
         public void HandleNoteTextChanged(object e, System.EventArgs z)
         {
             OnNoteTextChanged(e, z);
@@ -622,11 +482,6 @@ namespace TextDecoding
         public bool IsValidLicense()
         {
             return HasValidLicense3();
-        }
-
-        public void HandleCellEdit2(object e, EventArgs z)
-        {
-            OnCheckboxToggled2(e, z);
         }
 
         public void HandleAddEntryRelay(object e, EventArgs z)
@@ -638,16 +493,6 @@ namespace TextDecoding
         {
         }
 
-        public void ValidateFieldExit(object e, CancelEventArgs z)
-        {
-            OnPreviewCancel(e, z);
-        }
-
-        public void ResetValidationState()
-        {
-            RefreshDisplay3();
-        }
-
         public void ClearCategoryError3(object e, EventArgs z)
         {
             ValidationErrors.SetError(TypeComboBox, "");
@@ -655,7 +500,7 @@ namespace TextDecoding
 
         public bool IsFirstRun()
         {
-            return IsRegistered();
+            return IsMachineLicensed();
         }
 
         public void ClearNoteError(object e, EventArgs z)
@@ -668,16 +513,6 @@ namespace TextDecoding
             OnListResized(e, z);
         }
 
-        public void HandleColumnResize(object e, System.EventArgs z)
-        {
-            OnColumnResized(e, z);
-        }
-
-        public void HandleMenuPrint(object e, System.EventArgs z)
-        {
-            OnLoadRelayF(e, z);
-        }
-
         public void HandleGlobalKey(object e, System.Windows.Forms.KeyEventArgs z)
         {
             HandleFieldKeyDown(e, z);
@@ -686,16 +521,6 @@ namespace TextDecoding
         public void HandleStatusTick2(object e, EventArgs z)
         {
             OnPaperSizeChanged8(e, z);
-        }
-
-        public void ValidateClose(object e, CancelEventArgs z)
-        {
-            RelayDraCancel(e, z);
-        }
-
-        public void HandleHelpClick8(object e, System.EventArgs z)
-        {
-            HandleAddClick4(e, z);
         }
 
         public void ClearRegistryEntries()
@@ -791,11 +616,6 @@ namespace TextDecoding
             {
             }
             return false;
-        }
-
-        public void HandleAutoSave(object e, EventArgs z)
-        {
-            OnLeaveRelayB(e, z);
         }
 
     }

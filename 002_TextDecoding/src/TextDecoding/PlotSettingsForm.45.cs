@@ -77,16 +77,8 @@ namespace TextDecoding
 
 		public void HandleFormLoad5(object sender, System.EventArgs e)
 		{HandleFormLoad(sender,e);}
-		public void HandleSettingsChanged6(object sender, System.EventArgs e)
-		{ApplySettingsChange(sender,e);}
-		public void HandleFormClosing(object sender, System.ComponentModel.CancelEventArgs e)
-		{ValidateReference(sender,e);}
-		public void HandleInstallClick(object sender, System.EventArgs e)
-		{InstallSelected(sender,e);}
 		public void HandleRemoveClick5(object sender, System.EventArgs e)
-		{RemoveSelected(sender,e);}
-		public void HandleAddClick4(object sender, System.EventArgs e)
-		{HandleSettingChanged(sender,e);}
+		{OnSortClick3(sender, e);}
 		public void HandleListKeyDown3(object sender, System.Windows.Forms.KeyEventArgs e)
 		{OnListKeyPressed(sender,e);}
 		public void HandleEditClick5(object sender, System.EventArgs e)
@@ -96,16 +88,8 @@ namespace TextDecoding
 		/// </summary>
 		public void ClearPathError(object sender, System.EventArgs e)
 		{ValidationErrors.SetError(LabelTextBox,"");}
-		public void HandleServerChanged(object sender, System.EventArgs e)
-		{UpdateServerSelection(sender,e);}
-		public bool CanSaveSettings2()
-		{return IsEntryListValid();}
-		public void ValidateServerAddress(object sender, System.ComponentModel.CancelEventArgs e)
-		{ValidateTimeout(sender,e);}
 		public static double ParseDecimalInput(string text)
 		{return ParseDecimalText(text);}
-		public void HandleBrowseClick4(object sender, System.EventArgs e)
-		{OnTimerTick5(sender,e);}
 		/// <summary>
 		/// The selection is refused while the combo box still shows one particular string-table
 		/// entry, which blocks leaving that choice in place.
@@ -117,7 +101,7 @@ namespace TextDecoding
 		public void ClearLimitError(object sender, System.EventArgs e)
 		{ValidationErrors.SetError(AmountTextBox,"");}
 		public static double ParseLimitValue(string text)
-		{return ParseLimitText(text);}
+		{return TryParseDouble(text);}
 		/// <summary>
 		/// Cancel is forced back to false so pending Validating failures cannot keep the form from
 		/// closing.
@@ -125,33 +109,25 @@ namespace TextDecoding
 		public void AllowFormClose3(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{e.Cancel=false;}
 		public void HandleTrayClick(object sender, System.EventArgs e)
-		{OnCopyClick4(sender,e);}
+		{OnTextInputToggled(sender, e);}
 		public void HandleMinimizeChanged(object sender, System.EventArgs e)
 		{HandleAutoSaveToggle(sender,e);}
 		public bool IsLanguageSupported()
 		{return IsCategoryFilled();}
 		public void ResizeListColumns(System.Windows.Forms.ListView listView, int column)
-		{AutoSizeListColumns(listView,column);}
+		{RemoveDuplicateItems(listView, column);}
 		public void HandleResetClick7(object sender, System.EventArgs e)
-		{ResetSettings(sender,e);}
+		{InitializeDefaults2(sender, e);}
 		public void HandleMoveUpClick3(object sender, System.EventArgs e)
 		{ClearNoteError(sender,e);}
-		public void HandleMoveDownClick4(object sender, System.EventArgs e)
-		{HandleItemActivated(sender,e);}
-		public void ValidateItemEntry(object sender, System.ComponentModel.CancelEventArgs e)
-		{ValidateItemText(sender,e);}
 		public void HandleImportClick2(object sender, System.EventArgs e)
-		{OnRestoreClick(sender,e);}
+		{LoadSettings();}
 		public static void ApplyToolTipText(System.Windows.Forms.Control control, string title, string text)
 		{SetControlTextSafe(control,title,text);}
 		public void HandleColumnClick6(object sender, System.Windows.Forms.ColumnClickEventArgs e)
 		{HandleColumnClick4(sender,e);}
 		public void HandleExportClick5(object sender, System.EventArgs e)
 		{RefreshResultsColumn(sender,e);}
-		public void ValidateFormExit2(object sender, System.ComponentModel.CancelEventArgs e)
-		{ValidateSelection(sender,e);}
-		public void ValidateFolderPath(object sender, System.ComponentModel.CancelEventArgs e)
-		{HandleSettingsValidating(sender,e);}
 		public static double ParseRatioInput(string text)
 		{return ParseFractionText(text);}
 		public bool HasPendingChanges2()
@@ -163,14 +139,6 @@ namespace TextDecoding
 		{SortResultsByColumn(ItemsListView,0);}
 		public void HandleDefaultsClick3(object sender, System.EventArgs e)
 		{HandleEditEntryClick(sender,e);}
-		public void ClearNameError(object sender, System.EventArgs e)
-		{ValidationErrors.SetError(NameTextBox,"");}
-		public void ValidatePathInput2(object sender, System.ComponentModel.CancelEventArgs e)
-		{ValidateEntries2(sender,e);}
-		public void ValidateLabelInput(object sender, System.ComponentModel.CancelEventArgs e)
-		{HandleDebugValidating(sender,e);}
-		public void HandleApplyClick8(object sender, System.EventArgs e)
-		{OnStartClick6(sender,e);}
 		/// <summary>
 		/// A new ToolTip is created on every call, so calling this repeatedly for the same control
 		/// attaches another tooltip instance each time. The delays are in milliseconds: shown after
@@ -199,21 +167,15 @@ namespace TextDecoding
 		public void ClearIntervalError(object sender, System.EventArgs e)
 		{ValidationErrors.SetError(AmountBox,"");}
 		public void HandleRefreshClick(object sender, System.EventArgs e)
-		{RefreshPreview(sender,e);}
+		{UpdatePreviewThumbnail(sender, e);}
 		/// <summary>
 		/// Same rule and message as ValidateIntervalInput, so both handlers reject the same
 		/// AmountBox inputs.
 		/// </summary>
 		public void ValidateIntervalOnLeave(object sender, System.ComponentModel.CancelEventArgs e)
 		{double scale = ParseAmount2(AmountBox.Text);if (Double.IsNaN(scale)||scale<=0) {e.Cancel = true;AmountBox.SelectAll();ValidationErrors.SetError(AmountBox,Support.StringTable.GetCodePage(2038));}}
-		public bool CanApplyChanges()
-		{return IsLicenseFlagSet();}
-		public void ValidateHelpField(object sender, System.ComponentModel.CancelEventArgs e)
-		{HandleFormClosing2(sender,e);}
 		public void HandleCheckUpdatesClick(object sender, System.EventArgs e)
 		{HandleNewClick2(sender,e);}
-		public bool IsAutoStartAllowed()
-		{return CheckAutoStart();}
 		/// <summary>
 		/// The status label's full text doubles as its tooltip, so text clipped by the label width
 		/// can still be read.
@@ -225,9 +187,7 @@ namespace TextDecoding
 		public static double ParseWidthInput(string text)
 		{return ParseCurrency(text);}
 		public void ResizeColumnWidth(System.Windows.Forms.ListView listView, int column)
-		{SetColumnWidth(listView,column);}
-		public bool IsRunningOnStartup()
-		{return IsRegistrationValid();}
+		{RemoveDuplicateItems(listView, column);}
 		/// <summary>
 		/// Same positive-number rule, applied to AmountTextBox. Its error is cleared by
 		/// ClearLimitError and ClearLimitErrorText.
@@ -237,7 +197,7 @@ namespace TextDecoding
 		public void ResetLayout4()
 		{RefreshItemCounts();}
 		public void HandleHelpClick9(object sender, System.EventArgs e)
-		{OnNewClick2(sender,e);}
+		{OnOpenHelpFolderClicked(sender, e);}
 		public void HandleAboutClick(object sender, System.EventArgs e)
 		{OnTimerTick10(sender,e);}
 		public void HandleOpenLogClick(object sender, System.EventArgs e)
@@ -250,15 +210,7 @@ namespace TextDecoding
 		public void ReloadDefaults2()
 		{ResetToDefaults2();}
 		public void HandleStartClick2(object sender, System.EventArgs e)
-		{StartPlotting(sender,e);}
-		public void HandleStopClick2(object sender, System.EventArgs e)
-		{OnPanelClicked(sender,e);}
-		public void ValidateCloseRequest2(object sender, System.ComponentModel.CancelEventArgs e)
-		{ValidateNumericFields(sender,e);}
-		public void ValidateLanguageChange(object sender, System.ComponentModel.CancelEventArgs e)
-		{OnValidatingTarget(sender,e);}
-		public void HandleOptionsClick(object sender, System.EventArgs e)
-		{OnAdvancedClick(sender,e);}
+		{PlotAndClose();}
 		public void ForwardTrayClick(object sender, System.EventArgs e)
 		{HandleTrayClick(sender,e);}
 		/// <summary>
@@ -273,8 +225,6 @@ namespace TextDecoding
 		/// </summary>
 		public void CleanupRegistryValues()
 		{if (Support.StringTable.IsFeatureEnabled(2112))return;string path=App.Registry.PlotSettings2.SettingsKeyPath;int pos=path.IndexOf(Support.StringTable.GetCodePage(1976));path=path.Substring(pos+1,path.Length-pos-1);RegistryKey key=Registry.CurrentUser.OpenSubKey(path,true);if (key==null) return;string[] names=key.GetValueNames();for (int i=0;i<=names.Length-1;i++)if (names[i]!=Support.StringTable.GetCodePage(1272) && names[i]!=Support.StringTable.GetCodePage(1982) && names[i]!=Support.StringTable.GetCodePage(1996) && names[i]!=Support.StringTable.GetCodePage(2016)) try {key.DeleteValue(names[i]);} catch(System.Exception) {}}
-		public void RefreshStartupEntry()
-		{ApplyPendingChanges();}
 
 		#endregion
     }

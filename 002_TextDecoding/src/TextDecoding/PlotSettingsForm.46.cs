@@ -88,27 +88,9 @@ namespace TextDecoding
 		}
 
 
-		public void RelayEventA(object sender, System.EventArgs e)
-		{
-			HandleRefreshClick7(sender, e);
-		}
-
-
-		public void OnValidatingRelayA(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-			HandleProfileValidating(sender, e);
-		}
-
-
 		public void ClearRatioError(object sender, System.EventArgs e)
 		{
 			ValidationErrors.SetError(RatioBox, "");
-		}
-
-
-		public bool HasValidConfiguration()
-		{
-			return CanApplySettings2();
 		}
 
 
@@ -147,12 +129,6 @@ namespace TextDecoding
 		public void OnKeyDownRelay(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			OnListKeyDown(sender, e);
-		}
-
-
-		public void OnClickRelay(object sender, System.EventArgs e)
-		{
-			VDmorIbQvOs(sender, e);
 		}
 
 
@@ -246,45 +222,15 @@ namespace TextDecoding
 		}
 
 
-		public void OnClosingRelay(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-			HandleValidatingTotal(sender, e);
-		}
-
-
 		public void OnEnterRelay(object sender, System.EventArgs e)
 		{
-			OnCancelClick6(sender, e);
-		}
-
-
-		public void OnValidatingRelayB(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-			ValidateFilterInput(sender, e);
-		}
-
-
-		public void OnValidatingRelayC(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-			HandleEditValidating(sender, e);
-		}
-
-
-		public void OnValidatingRelayD(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-			ValidateEntryDate(sender, e);
+			OnCloseClicked(sender, e);
 		}
 
 
 		public void OnLoadRelayB(object sender, System.EventArgs e)
 		{
-			OnRowSelected4(sender, e);
-		}
-
-
-		public void OnValidatingRelayE(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-			HandleCloseValidating(sender, e);
+			LoadSettings();
 		}
 
 
@@ -315,21 +261,9 @@ namespace TextDecoding
 		}
 
 
-		public void RefreshCatalog2()
-		{
-			ReloadProfiles2();
-		}
-
-
-		public void OnTextChangedRelay(object sender, System.EventArgs e)
-		{
-			UB73CkkZmlx(sender, e);
-		}
-
-
 		public void ApplyColumnSortRelay(System.Windows.Forms.ListView listView, int column)
 		{
-			SortListByColumn(listView, column);
+			RemoveDuplicateItems(listView, column);
 		}
 
 
@@ -341,7 +275,7 @@ namespace TextDecoding
 
 		public void ReloadItems2()
 		{
-			laooc8UflM4();
+			LoadSettings();
 		}
 
 
@@ -371,19 +305,13 @@ namespace TextDecoding
 
 		public bool CheckLicenseState2()
 		{
-			return HasRegistryEntries();
+			return IsMachineLicensed();
 		}
 
 
 		public void OnFormClosingRelay(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
-			IyboTNY7C6j(sender, e);
-		}
-
-
-		public void OnResizeRelay(object sender, System.EventArgs e)
-		{
-			OnQuantityChanged(sender, e);
+			AllowFormClosing(sender, e);
 		}
 
 
@@ -425,25 +353,19 @@ namespace TextDecoding
 
 		public bool IsRegistrationActive()
 		{
-			return mWv3PCSaqJ0();
+			return IsMachineLicensed();
 		}
 
 
 		public void OnPaintRelay(object sender, System.EventArgs e)
 		{
-			OnTotalsChanged(sender, e);
+			UpdatePreviewThumbnail(sender, e);
 		}
 
 
 		public void RefreshPreview8()
 		{
-			ResetForm2();
-		}
-
-
-		public void SaveSettings9()
-		{
-			ResetDefaults6();
+			RefreshPreview7();
 		}
 
 
@@ -542,18 +464,6 @@ namespace TextDecoding
 		}
 
 
-		public void RunRelayAction()
-		{
-			RHQoSM1DPpv();
-		}
-
-
-		public void OnSelectedIndexRelay(object sender, System.EventArgs e)
-		{
-			F62olKKEWoF(sender, e);
-		}
-
-
 		public void OnTextChangedRelayB(object sender, System.EventArgs e)
 		{
 			HandleCloseClick(sender, e);
@@ -566,22 +476,10 @@ namespace TextDecoding
 		}
 
 
-		public void InitializeCatalog()
-		{
-			uuboy3vlHXr();
-		}
-
-
 		/// <summary>
 		/// Clears the same provider error as ClearTypeError.
 		/// </summary>
 		public void ClearChoiceError(object sender, System.EventArgs e)
-		{
-			ValidationErrors.SetError(TypeComboBox, "");
-		}
-
-
-		public void ClearTypeError(object sender, System.EventArgs e)
 		{
 			ValidationErrors.SetError(TypeComboBox, "");
 		}
@@ -633,21 +531,9 @@ namespace TextDecoding
 		}
 
 
-		public void OnDoubleClickRelay(object sender, System.EventArgs e)
-		{
-			EDpofYPQt2k(sender, e);
-		}
-
-
 		public static void ShowControlMessage(System.Windows.Forms.Control control, string caption, string message)
 		{
-			ETUolsEdfsy(control, caption, message);
-		}
-
-
-		public bool IsTrialExpired()
-		{
-			return IsScaleLocked();
+			ShowHint(control, caption, message);
 		}
 
 
@@ -667,39 +553,9 @@ namespace TextDecoding
 		}
 
 
-		public void OnValidatingRelayF(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-			hXJ3CithAu7(sender, e);
-		}
-
-
 		public void OnEnterRelayB(object sender, System.EventArgs e)
 		{
 			HandleRefreshClick(sender, e);
-		}
-
-
-		public void OnLeaveRelayB(object sender, System.EventArgs e)
-		{
-			g2gouQkYN3W(sender, e);
-		}
-
-
-		public void OnFormClosingRelayB(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-			ValidateSelection3(sender, e);
-		}
-
-
-		public void OnFormClosingRelayC(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-			S02ovedOIh7(sender, e);
-		}
-
-
-		public void OnShownRelayB(object sender, System.EventArgs e)
-		{
-			MRi33ZtRZX6(sender, e);
 		}
 
 
@@ -750,15 +606,9 @@ namespace TextDecoding
 		}
 
 
-		public void OnValidatingRelayG(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-			ValidateLicenseKey(sender, e);
-		}
-
-
 		public void OnColumnClickRelay(object sender, System.Windows.Forms.ColumnClickEventArgs e)
 		{
-			SortResultsByColumn(sender, e);
+			ItemsListView_ColumnClick(sender, e);
 		}
 
 
@@ -770,7 +620,7 @@ namespace TextDecoding
 
 		public void OnLoadRelayD(object sender, System.EventArgs e)
 		{
-			yVoouiq3hyl(sender, e);
+			LoadSettings();
 		}
 
 
@@ -780,27 +630,9 @@ namespace TextDecoding
 		}
 
 
-		public void OnLoadRelayF(object sender, System.EventArgs e)
-		{
-			HandleExportClick2(sender, e);
-		}
-
-
-		public void OnValidatingRelayH(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-			ValidateRetryCount(sender, e);
-		}
-
-
 		public void OnLoadRelayG(object sender, System.EventArgs e)
 		{
-			dgToiLJCapE(sender, e);
-		}
-
-
-		public void OnValidatingRelayI(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-			BuxoSklYuLx(sender, e);
+			LoadSettings();
 		}
 
 
@@ -813,12 +645,6 @@ namespace TextDecoding
 		public void OnLoadRelayH(object sender, System.EventArgs e)
 		{
 			OnHintRefresh(sender, e);
-		}
-
-
-		public bool IsFormValid()
-		{
-			return IsFormValid2();
 		}
 	}
 }

@@ -100,34 +100,14 @@ namespace TextDecoding
 			ResizeColumnToContent( e,  z);
 		}
 
-		public void ValidateOnClosing(object e, System.ComponentModel.CancelEventArgs z)
-		{
-			ValidateClosing( e,  z);
-		}
-
-		public void OnAppLoad(object e, System.EventArgs z)
-		{
-			HandleFormShown3( e,  z);
-		}
-
-		public void OnValidatingInput(object e, CancelEventArgs z)
-		{
-			ValidateSettingsClosing( e,  z);
-		}
-
 		public static double ParseAmount6(string e)
 		{
-			return ParseDouble3( e);
+			return TryParseDouble(e);
 		}
 
 		public void OnWindowClosing(object e, FormClosingEventArgs z)
 		{
 			HandleFormClosing5( e,  z);
-		}
-
-		public void OnPageLeaving(object e, CancelEventArgs z)
-		{
-			ValidateFilterText( e,  z);
 		}
 
 		public void OnSaveClick9(object e, EventArgs z)
@@ -157,17 +137,12 @@ namespace TextDecoding
 
 		public void ValidateNumberField(object e, CancelEventArgs z)
 		{
-			OnLinkValidating( e,  z);
+			ValidateNumericText(e, z);
 		}
 
 		public void OnBrowseClick3(object e, EventArgs z)
 		{
-			OnSelectionChanged11( e,  z);
-		}
-
-		public void OnAddClick6(object e, System.EventArgs z)
-		{
-			OnProxySettingsChanged( e,  z);
+			UpdateOutputLocation(e, z);
 		}
 
 		public void ReloadSettings9()
@@ -175,27 +150,9 @@ namespace TextDecoding
 			LoadSettings();
 		}
 
-		/// <summary>
-		/// An empty message clears the error icon on NameTextBox.
-		/// </summary>
-		public void ClearNameError(object e, System.EventArgs z)
-		{
-			this.ValidationErrors.SetError(NameTextBox, "");
-		}
-
 		public void OnListColumnSort(object e, System.Windows.Forms.ColumnClickEventArgs z)
 		{
 			HandleColumnClick( e,  z);
-		}
-
-		public void OnListKeyDown(object e, KeyEventArgs z)
-		{
-			HandleFilterKey( e,  z);
-		}
-
-		public bool HasPendingChanges4()
-		{
-			return IsFormReadyToSave();
 		}
 
 		public void RefreshEntryList()
@@ -205,7 +162,7 @@ namespace TextDecoding
 
 		public void OnWindowShown(object e, EventArgs z)
 		{
-			HandleWindowShown( e,  z);
+			RefreshPreview7();
 		}
 
 		public void OnRemoveClick7(object e, System.EventArgs z)
@@ -225,37 +182,27 @@ namespace TextDecoding
 
 		public void OnResetClick2(object e, EventArgs z)
 		{
-			RefreshResults( e,  z);
+			InitializeDefaults2(e, z);
 		}
 
 		public void ValidateOwnerInput(object e, System.ComponentModel.CancelEventArgs z)
 		{
-			OnPageValidating( e,  z);
+			ValidateProfileName(e, z);
 		}
 
 		public void ApplyDefaults5()
 		{
-			ApplyDefaultValues();
-		}
-
-		public bool HasValidSettings2()
-		{
-			return IsSetupComplete();
+			InitializeDefaults2(null, null);
 		}
 
 		public void OnSelectionChanged8(object e, System.EventArgs z)
 		{
-			OnCategoryChanged( e,  z);
-		}
-
-		public void OnNameTextChanged(object e, System.EventArgs z)
-		{
-			OnLanguageChanged5( e,  z);
+			UpdateListState(e, z);
 		}
 
 		public void RefreshLayout5()
 		{
-			UpdateDependentControls();
+			RefreshLayerCheckList();
 		}
 
 		public void LoadEntriesFromRegistry2(object e, System.EventArgs z)
@@ -313,7 +260,7 @@ namespace TextDecoding
 		
 		public void OnHelpClick12(object e, System.EventArgs z)
 		{
-			ShowHelp( e,  z);
+			OnOpenHelpFolderClicked(e, z);
 		}
 
 		public void ValidateOffset(object e, CancelEventArgs z)
@@ -345,11 +292,6 @@ namespace TextDecoding
 			ResetAllControls();
 		}
 
-		public void OnDetailsClick3(object e, System.EventArgs z)
-		{
-			HandleButtonClick2( e,  z);
-		}
-
 		public void OnPreviewClick3(object e, EventArgs z)
 		{
 			HandleConfirmClick( e,  z);
@@ -357,52 +299,17 @@ namespace TextDecoding
 
 		public void ResetForm6()
 		{
-			ResetDefaults7();
+			InitializeDefaults2(null, null);
 		}
 
 		public void OnEntryValidating(object e, CancelEventArgs z)
 		{
-			ValidateNumericInput( e,  z);
-		}
-
-		public bool IsRegistryAvailable()
-		{
-			return CheckRegistryAccess();
-		}
-
-		public void OnImportClick6(object e, EventArgs z)
-		{
-			OnSettingsChanged5( e,  z);
-		}
-
-		public void OnExportValidating(object e, System.ComponentModel.CancelEventArgs z)
-		{
-			HandleExportValidating( e,  z);
-		}
-
-		public void OnPathValidating3(object e, System.ComponentModel.CancelEventArgs z)
-		{
-			HandlePathValidating( e,  z);
-		}
-
-		public void OnNameValidating2(object e, System.ComponentModel.CancelEventArgs z)
-		{
-			ValidateEncoding( e,  z);
-		}
-
-		public bool HasEntries()
-		{
-			return IsSelectionValid();
+			ValidateNumericText(e, z);
 		}
 
 		public void OnColumnClick2(object e, System.Windows.Forms.ColumnClickEventArgs z)
 		{
 			HandleSortColumn( e,  z);
-		}
-
-		public bool CanSave2()
-		{
-			return IsOnline();
 		}
 
 		public void SaveSettingsToRegistry()
@@ -544,12 +451,12 @@ namespace TextDecoding
 
 				Microsoft.Win32.Registry.SetValue(PlotSettings2.SettingsKeyPath,
 					StringTable.GetCodePage(3400),
-					PlotSettings2.TopMargin,
+					PlotSettings2.TopMargin.ToString(),
 					Microsoft.Win32.RegistryValueKind.String);
 
 				Microsoft.Win32.Registry.SetValue(PlotSettings2.SettingsKeyPath,
 					StringTable.GetCodePage(3500),
-					PlotSettings2.LeftMargin,
+					PlotSettings2.LeftMargin.ToString(),
 					Microsoft.Win32.RegistryValueKind.String);
 
 				Microsoft.Win32.Registry.SetValue(PlotSettings2.SettingsKeyPath,
@@ -587,12 +494,12 @@ namespace TextDecoding
 				// the same culture.
 				Microsoft.Win32.Registry.SetValue(PlotSettings2.SettingsKeyPath,
 					StringTable.GetCodePage(3702),
-					ScaleFactorNumeric.Value,
+					ScaleFactorNumeric.Value.ToString(),
 					Microsoft.Win32.RegistryValueKind.String);
 
 				Microsoft.Win32.Registry.SetValue(PlotSettings2.SettingsKeyPath,
 					StringTable.GetCodePage(3748),
-					OffsetYNumeric.Value,
+					OffsetYNumeric.Value.ToString(),
 					Microsoft.Win32.RegistryValueKind.String);
 
 				Microsoft.Win32.Registry.SetValue(PlotSettings2.SettingsKeyPath,
@@ -602,7 +509,7 @@ namespace TextDecoding
 				
 				Microsoft.Win32.Registry.SetValue(PlotSettings2.SettingsKeyPath,
 					StringTable.GetCodePage(3834),
-					ScaleNumeric.Value,
+					ScaleNumeric.Value.ToString(),
 					Microsoft.Win32.RegistryValueKind.String);
 
 				// The device list is written only when the list has items. Emptying the list
@@ -626,19 +533,9 @@ namespace TextDecoding
 			}
 		}
 
-		public void OnDisplaySettingChanged(object e, EventArgs z)
-		{
-			OnBackgroundWorkerDone( e,  z);
-		}
-
 		public void InitializeDefaults()
 		{
-			InitializeDefaultValues();
-		}
-
-		public void OnCategoryValidating(object e, CancelEventArgs z)
-		{
-			OnValidatingCredentials( e,  z);
+			InitializeDefaults2(null, null);
 		}
 
 		public void AllowWindowClose(object e, FormClosingEventArgs z)
@@ -669,11 +566,6 @@ namespace TextDecoding
 			}
 		}
 
-		public void OnTypeValidating(object e, System.ComponentModel.CancelEventArgs z)
-		{
-			ValidateTaxBox( e,  z);
-		}
-
 		public void OnTypeKeyDown(object e, System.Windows.Forms.KeyEventArgs z)
 		{
 			HandleSearchKeyDown2( e,  z);
@@ -686,12 +578,7 @@ namespace TextDecoding
 
 		public void OnSettingsLoaded6(object e, System.EventArgs z)
 		{
-			HandleSettingsLoaded( e,  z);
-		}
-
-		public bool IsFormDirty3()
-		{
-			return IsReady();
+			LoadSettings();
 		}
 
 		public void OnListShortcutKey(object e, KeyEventArgs z)

@@ -131,25 +131,21 @@ namespace TextDecoding
                 this.ValidationErrors.SetError(this.TypeComboBox, StringTable.GetCodePage(0x8de));
             }
         }
-        public void HandleValidatingSelection(object e, CancelEventArgs z)
-        {
-            this.ValidateResultFilter(e, z);
-        }
         public void HandleSelectionLoad(object e, EventArgs z)
         {
-            this.RelayMtpoEvent(e, z);
+            LoadSettings();
         }
         public void HandleSelectionChanged3(object e, EventArgs z)
         {
-            this.HandleSelectedIndexChanged(e, z);
+            UpdateListState(e, z);
         }
         public void HandleDefaultsClick2(object e, EventArgs z)
         {
-            this.HandleButtonClick(e, z);
+            InitializeDefaults2(e, z);
         }
         public void HandleApplyClick6(object e, EventArgs z)
         {
-            this.OnHelpRequested3(e, z);
+            OnOpenHelpFolderClicked(e, z);
         }
         public void HandleValidatingNumber(object e, CancelEventArgs z)
         {
@@ -195,7 +191,7 @@ namespace TextDecoding
                 // The validated flag is rewritten before ReloadPlotSettings runs, so the reload
                 // happens after the registry already holds the reset value.
                 Registry.SetValue(PlotSettings2.SettingsKeyPath, StringTable.GetCodePage(0x5da), StringTable.GetCodePage(0xff0));
-                this.ReloadPlotSettings(e, z);
+                this.UpdateOutputLocation(e, z);
                 // The status text is cleared after the reload, so any message the reload leaves is
                 // not shown.
                 this.StatusLabel2.Text = "";
@@ -253,62 +249,13 @@ namespace TextDecoding
                 this.TopMost = false;
             }
         }
-        public void HandleCheckedChanged3(object e, EventArgs z)
-        {
-            this.OnTimeChanged(e, z);
-
-        }
         public void HandleTextChangedAction(object e, EventArgs z)
         {
             this.HandleAddClick5(e, z);
         }
-        public bool HasPendingChanges3()
-        {
-            return this.HasPendingChanges7();
-        }
-        public void HandleRefresh4(object e, EventArgs z)
-        {
-            this.OnStartClick4(e, z);
-        }
-        public void ValidateOnClose3(object e, CancelEventArgs z)
-        {
-            this.OnTemplateCancel(e, z);
-        }
-        public void HandleFormLoad3(object e, EventArgs z)
-        {
-            this.HandleBackClick3(e, z);
-        }
-        public bool IsValidState()
-        {
-
-            return this.IsConnected();
-        }
         public void HandleCancelClick(object e, EventArgs z)
         {
-            this.OnCancelClick12(e, z);
-        }
-        public void HandleTextChanged3(object e, EventArgs z)
-        {
-            this.RelayLyioEvent(e, z);
-        }
-        /// <summary>
-        /// Removes the message set by ValidateSelection2 once the type selection changes.
-        /// </summary>
-        public void ClearTypeError(object e, EventArgs z)
-        {
-            this.ValidationErrors.SetError(this.TypeComboBox, "");
-        }
-        public void ValidateSecondaryField(object e, CancelEventArgs z)
-        {
-            this.ValidateOnLeave(e, z);
-        }
-        public void ValidateInput(object e, CancelEventArgs z)
-        {
-            this.ValidateNoteEntry(e, z);
-        }
-        public bool CheckAdvancedEnabled()
-        {
-            return this.IsAdvancedEnabled();
+            OnCloseClicked(e, z);
         }
         /// <summary>
         /// Accepts only a ratio greater than 0 and at most 1. For example, 0.5 and 1 pass, while 0,
@@ -344,15 +291,7 @@ namespace TextDecoding
         }
         public void HandleColumnClick3(object e, ColumnClickEventArgs z)
         {
-            this.OnColumnClick3(e, z);
-        }
-        public bool IsReady()
-        {
-            return this.CheckReady();
-        }
-        public bool HasChanges()
-        {
-            return this.IsFormDirty3();
+            ItemsListView_ColumnClick(e, z);
         }
         public void HandleFormClosing3(object e, FormClosingEventArgs z)
         {

@@ -289,7 +289,7 @@ namespace TextDecoding
 
 		public void OnListItemActivated(object sender, EventArgs e)
 		{
-			HandleListItemActivated(sender, e);
+			UpdateListState(sender, e);
 		}
 
 		public void OnPreviewClick6(object sender, EventArgs e)
@@ -300,16 +300,6 @@ namespace TextDecoding
 		public void OnOkClick2(object sender, EventArgs e)
 		{
 		    OnPreviewRequested(sender, e);
-        }
-
-        public void OnFileDragEnter(object sender, DragEventArgs e)
-        {
-            HandleFileDragEnter(sender, e);
-        }
-
-		public void OnLoadClick(object sender, EventArgs e)
-		{
-		    OnBackupToggled(sender, e);
         }
 
 		public void OnOpenHelpClick(object sender, EventArgs e)
@@ -376,20 +366,10 @@ namespace TextDecoding
 		    OnCancelSelection(sender, e);
         }
 
-		public void OnMoveDownClick10(object sender, EventArgs e)
-		{
-		   HandleRenameClick3(sender, e);
-        }
-
 		public void OnClearClick4(object sender, EventArgs e)
 		{
 		    OnScaleChanged14(sender, e);
         }
-
-		public void OnBrowseClick(object sender, EventArgs e)
-		{
-		   HandleBrowseClick(sender, e);
-		}
 
 		public void OnSelectAllClick6(object sender, EventArgs e)
 		{
@@ -448,17 +428,12 @@ namespace TextDecoding
 
 		public void OnPreviewPaneClick(object sender, EventArgs e)
 		{
-		   HandlePreviewPaneClick(sender, e);
+		   UpdatePreviewThumbnail(sender, e);
 		}
 
 		public void OnPreviewDragDrop(object sender, DragEventArgs e)
 		{
 		    OnDragEnter(sender, e);
-        }
-
-		public void OnResetClick4(object sender, EventArgs e)
-		{
-		    OnExportClick7(sender, e);
         }
 
 		public void UpdateControlStates(bool first, bool second, bool third)
@@ -469,16 +444,6 @@ namespace TextDecoding
         public void OnWebsiteLinkClicked3(object sender, LinkLabelLinkClickedEventArgs e)
         {
             OnAboutLinkClicked2(sender, e);
-        }
-
-        public void OnSettingsChanged7(object sender, EventArgs e)
-        {
-            OnCenterChanged5(sender, e);
-        }
-
-        public void OnCheckAllClick(object sender, EventArgs e)
-        {
-            OnResetClick5(sender, e);
         }
 
         public void OnUncheckAllClick2(object sender, EventArgs e)
@@ -505,7 +470,7 @@ namespace TextDecoding
 
         public void LoadFormData()
         {
-            LoadFormDataCore();
+            LoadSettings();
         }
 
         public void OnFormShown5(object sender, EventArgs e)

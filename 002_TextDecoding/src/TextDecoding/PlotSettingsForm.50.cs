@@ -66,34 +66,9 @@ namespace TextDecoding
             }
         }
 
-        public void OnGeneralTabChanged(object e, System.EventArgs z)
-        {
-            ForwardLeaveEvent(e, z);
-        }
-
-        public void OnProxySettingsChanged(object e, System.EventArgs z)
-        {
-           HandleLogChanged( e,  z);
-        }
-
-        public void OnProtocolChanged(object e, System.EventArgs z)
-        {
-            HandleProtocolChanged(e, z);
-        }
-
-        public void OnHostNameChanged(object e, System.EventArgs z)
-        {
-            HandleDeleteItem(e, z);
-        }
-
         public void RefreshProxyState()
         {
             ApplyFilters();
-        }
-
-        public bool IsProxyConfigured()
-        {
-            return IsReadOnly();
         }
 
         public static double ParseNumericText(string e)
@@ -101,29 +76,14 @@ namespace TextDecoding
             return ParseNumber4( e);
         }
 
-        public void OnPortChanged(object e, System.EventArgs z)
-        {
-            OnSelectedIndexRelay( e,  z);
-        }
-
         public void OnPortValidating2(object e, System.ComponentModel.CancelEventArgs z)
         {
             ValidateSelection4( e,  z);
         }
 
-        public void OnRetryCountChanged(object e, System.EventArgs z)
-        {
-            OnRedoClick3( e,  z);
-        }
-
         public void OnTimeoutChanged(object e, System.EventArgs z)
         {
-            HandleLoaded( e,  z);
-        }
-
-        public void OnCertificateToggled(object e, System.EventArgs z)
-        {
-            HandleTestConnection( e,  z);
+            LoadSettings();
         }
 
         public void OnCertificateValidating(object e, System.ComponentModel.CancelEventArgs z)
@@ -131,34 +91,9 @@ namespace TextDecoding
             ValidateRatioField2( e,  z);
         }
 
-        public void ClearAmountError(object e, System.EventArgs z)
-        {
-            ValidationErrors.SetError(AmountBox, "");
-        }
-
         public void OnCredentialsChanged(object e, System.EventArgs z)
         {
             HandleHelpClick2( e,  z);
-        }
-
-        public void OnLoginTypeChanged(object e, System.EventArgs z)
-        {
-            OnLoadDefaultsClick( e,  z);
-        }
-
-        public void OnProfileValidating2(object e, System.ComponentModel.CancelEventArgs z)
-        {
-            ValidateProfile(e, z);
-        }
-
-        public void OnServerValidating(object e, System.ComponentModel.CancelEventArgs z)
-        {
-            HandleValidatingItems( e,  z);
-        }
-
-        public void OnEncodingValidating(object e, System.ComponentModel.CancelEventArgs z)
-        {
-            OnValidatingFolder( e,  z);
         }
 
         public void ValidateLanguageSelection(object e, System.ComponentModel.CancelEventArgs z)
@@ -175,39 +110,14 @@ namespace TextDecoding
             ValidationErrors.SetError(RatioBox, "");
         }
 
-        public void OnApplyClick8(object e, System.EventArgs z)
-        {
-            HandleApply( e,  z);
-        }
-
-        public void OnThemeValidating(object e, System.ComponentModel.CancelEventArgs z)
-        {
-            ValidateTheme( e,  z);
-        }
-
-        public void OnLanguageValidating(object e, System.ComponentModel.CancelEventArgs z)
-        {
-            ValidateLanguageChange( e,  z);
-        }
-
         public void OnResetClick3(object e, System.EventArgs z)
         {
-            HandleReset( e,  z);
+            InitializeDefaults2(e, z);
         }
 
         public void OnPathValidating4(object e, System.ComponentModel.CancelEventArgs z)
         {
             OnClosingRequested( e,  z);
-        }
-
-        public void OnCancelClick13(object e, System.EventArgs z)
-        {
-            HandleSearchClick3( e,  z);
-        }
-
-        public void RefreshLayout()
-        {
-            ClearListItems();
         }
 
         public void LoadDefaultValues(object e, System.EventArgs z)
@@ -242,7 +152,7 @@ namespace TextDecoding
                 ShadePlotCombo.SelectedIndex = 0;
                 LocationComboBox.SelectedIndex = 0;
                 Microsoft.Win32.Registry.SetValue(App.Registry.PlotSettings2.SettingsKeyPath, "ver", "7.0.0.0");
-                ResetPreviewOptions( e,  z);
+                UpdateOutputLocation( e,  z);
                 StatusLabel2.Text = "";
                 ModelSpaceRadio.Checked = true;
                 LayoutRadio.Checked = false;
@@ -294,12 +204,7 @@ namespace TextDecoding
 
         public void OnHardwareModeToggled(object e, System.EventArgs z)
         {
-            OnHardwareModeChanged( e,  z);
-        }
-
-        public void OnLogFileValidating(object e, System.ComponentModel.CancelEventArgs z)
-        {
-            ValidateGapInput( e,  z);
+            OnModeIndexChanged(e, z);
         }
 
         public void OnAdvancedClick(object e, System.EventArgs z)
@@ -312,39 +217,14 @@ namespace TextDecoding
             OnBrowseClicked9( e,  z);
         }
 
-        public void OnFilterValidating(object e, System.ComponentModel.CancelEventArgs z)
-        {
-            ValidateFilter( e,  z);
-        }
-
-        public void OnMaxSizeChanged(object e, System.EventArgs z)
-        {
-           OnOffsetChanged8(e, z);
-        }
-
-        public void OnOptionToggled(object e, System.EventArgs z)
-        {
-            HandleOptionToggled( e,  z);
-        }
-
         public void OnBrowseClick7(object e, System.EventArgs z)
         {
             HandleCancelClick6( e,  z);
         }
 
-        public void OnTimeoutValidating(object e, System.ComponentModel.CancelEventArgs z)
-        {
-            ValidateReferenceBox( e,  z);
-        }
-
         public void OnColumnResized(System.Windows.Forms.ListView e, int z)
         {
             ResizeListColumns( e,  z);
-        }
-
-        public bool IsAdvancedModeEnabled()
-        {
-            return ValidateInput2();
         }
 
         public static double ParseNumericValue(string e)
@@ -357,45 +237,14 @@ namespace TextDecoding
             return IsMachineLicensedCheck();
         }
 
-        public void OnSearchClick3(object e, System.EventArgs z)
-        {
-           HandleSearch( e,  z);
-
-        }
-
-        public void OnTestConnectionClick(object e, System.EventArgs z)
-        {
-            OnTooltipShow2(e, z);
-        }
-
-        public void OnExportClick9(object e, System.EventArgs z)
-        {
-            ClearCategoryErrorOnChange(e, z);
-        }
-
         public void OnListResized(object e, System.EventArgs z)
         {
             HandleListResize(e, z);
         }
 
-        public bool IsSyncEnabled()
-        {
-            return HasValidSettings2();
-        }
-
-        public void OnSyncToggled(object e, System.EventArgs z)
-        {
-            HandleSyncToggled( e,  z);
-        }
-
         public void OnFormClosing3(object e, System.Windows.Forms.FormClosingEventArgs z)
         {
             z.Cancel = false;
-        }
-
-        public void OnClosingValidating(object e, System.ComponentModel.CancelEventArgs z)
-        {
-            ValidateSecondaryField( e,  z);
         }
 
         public void ClearErrorOnPasswordEdit(object e, System.EventArgs z)
@@ -405,22 +254,7 @@ namespace TextDecoding
 
         public void OnDirectoryChanged(object e, System.EventArgs z)
         {
-            OnAboutClick4( e,  z);
-        }
-
-        public void OnDirectoryValidating(object e, System.ComponentModel.CancelEventArgs z)
-        {
-            ValidateDirectory( e,  z);
-        }
-
-        public void OnSchemaValidating(object e, System.ComponentModel.CancelEventArgs z)
-        {
-            ValidateOnClose2( e,  z);
-        }
-
-        public void OnSchemaChanged(object e, System.EventArgs z)
-        {
-            HandleExportClick7( e,  z);
+            UpdateOutputLocation(e, z);
         }
         public void ValidateTimeoutInput(object e, System.ComponentModel.CancelEventArgs z)
         {
@@ -439,17 +273,12 @@ namespace TextDecoding
 
         public void RefreshCertificateList()
         {
-            ReloadCertificates();
+            LoadSettings();
         }
 
         public void OnRefreshClick2(object e, System.EventArgs z)
         {
-            HandleLoad5( e,  z);
-        }
-
-        public void OnCopyClick5(object e, System.EventArgs z)
-        {
-           HandleCopy(e, z);
+            LoadSettings();
         }
        
         public void OnDeleteClick9(object e, System.EventArgs z)
@@ -470,12 +299,6 @@ namespace TextDecoding
         public void ReloadProfiles()
         {
             ResetTotals();
-        }
-
-        public void OnSyncRequested(object e, System.EventArgs z)
-        {
-           OnTestConnectionClick (e,  z);
-           
         }
 
         public bool CheckLicenseSecondKey()

@@ -14,41 +14,17 @@ using System.ServiceModel.Dispatcher;
 
 namespace TextDecoding
 {
-    [LicenseProvider(typeof(Licensing3.LicenseKeyProvider))]
     public partial class PlotSettingsForm : System.Windows.Forms.Form
     {
-        /// <summary>
-        /// Forwards unchanged to ApplySettingChange. The other single-line members in this class
-        /// also pass their arguments straight through to the named handler.
-        /// </summary>
-        public void HandleSettingChanged(object sender, System.EventArgs e)
-        {
-            ApplySettingChange(sender, e);
-        }
 
         public void HandlePaperSizeChanged2(object sender, System.EventArgs e)
         {
             LoadSavedItemsFromRegistry(sender, e);
         }
 
-        public bool CanSaveSettings()
-        {
-            return HasPendingChanges();
-        }
-
-        public bool IsValidTemplate()
-        {
-            return HasValidSettings();
-        }
-
         public void HandleCheckedChanged(object sender, System.EventArgs e)
         {
             OnCollapseDone(sender, e);
-        }
-
-        public void RefreshControls()
-        {
-            UpdateControlStates();
         }
 
         public static void SetControlText3(System.Windows.Forms.Control control, string caption, string message)
@@ -61,78 +37,9 @@ namespace TextDecoding
             HandleColumnReorder(listView, column);
         }
 
-        public bool HasUnsavedChanges5()
-        {
-            return IsTrialExpired();
-        }
-
-        public void HandleFormLoad6(object sender, System.EventArgs e)
-        {
-            HandleItemsRefresh(sender, e);
-        }
-
-        /// <summary>
-        /// The CancelEventArgs is passed through, so ConfirmClose can stop the close by setting
-        /// Cancel.
-        /// </summary>
-        public void HandleFormClosing3(object sender, System.ComponentModel.CancelEventArgs e)
-        {
-            ConfirmClose(sender, e);
-        }
-
-        public void HandleButtonClick2(object sender, System.EventArgs e)
-        {
-            OnButtonClick(sender, e);
-        }
-
-        public void HandleValidatingCancel(object sender, System.ComponentModel.CancelEventArgs e)
-        {
-            HandleListValidating(sender, e);
-        }
-
-        public bool IsPlotEnabled()
-        {
-            return IsReadyToSave();
-        }
-
         public void HandleColumnClick2(object sender, System.Windows.Forms.ColumnClickEventArgs e)
         {
             OnColumnResize(sender, e);
-        }
-
-        public void HandleValidating4(object sender, System.ComponentModel.CancelEventArgs e)
-        {
-            ValidateInput(sender, e);
-        }
-
-        public void HandleTextValidating(object sender, System.ComponentModel.CancelEventArgs e)
-        {
-            HandleLicenseKeyCheck(sender, e);
-        }
-
-        public void HandleTabChanged(object sender, System.EventArgs e)
-        {
-            OnRefreshClick13(sender, e);
-        }
-
-        public void HandleAcceptValidating(object sender, System.ComponentModel.CancelEventArgs e)
-        {
-            ValidateAccept(sender, e);
-        }
-
-        public void HandleFormShown(object sender, System.EventArgs e)
-        {
-            HandleFormLoaded(sender, e);
-        }
-
-        public void HandleCancelClick(object sender, System.EventArgs e)
-        {
-            HandleCancelClick10(sender, e);
-        }
-
-        public bool IsScaleLocked()
-        {
-            return CheckScaleLocked();
         }
 
         /// <summary>
@@ -145,17 +52,12 @@ namespace TextDecoding
 
         public void HandleStyleChanged3(object sender, System.EventArgs e)
         {
-            OnConfigureClick(sender, e);
+            RefreshDeviceList(sender, e);
         }
 
         public void HandleOrientationChanged2(object sender, System.EventArgs e)
         {
-            RelayMKHoEvent(sender, e);
-        }
-
-        public void HandleCenterChanged(object sender, System.EventArgs e)
-        {
-            OnInitialized(sender, e);
+            UpdateFormatOptions(sender, e);
         }
 
         public void HandleValidating5(object sender, System.ComponentModel.CancelEventArgs e)
@@ -490,12 +392,7 @@ namespace TextDecoding
 
         public void HandlePrintAreaChanged(object sender, System.EventArgs e)
         {
-            OnPrintAreaChanged(sender, e);
-        }
-
-        public void HandleExportClick(object sender, System.EventArgs e)
-        {
-            HandleExportClick5(sender, e);
+            PlotAndClose();
         }
 
         /// <summary>
@@ -510,11 +407,6 @@ namespace TextDecoding
                 e.Cancel = true;
                 ValidationErrors.SetError((System.Windows.Forms.Control)CategoryComboBox, Support.StringTable.GetCodePage(4012));
             }
-        }
-
-        public void HandleFilterValidating(object sender, System.ComponentModel.CancelEventArgs e)
-        {
-            OnFilterValidating(sender, e);
         }
     }
 }

@@ -15,14 +15,6 @@ namespace TextDecoding
             return IsReadyToSubmit();
         }
 
-        /// <summary>
-        /// Passes the closing event on, so setting Cancel there keeps the form open.
-        /// </summary>
-        public void HandleClosing(object e, CancelEventArgs z)
-        {
-            OnClosingValidating(e, z);
-        }
-
         public void RequestProfileReload()
         {
             ReloadProfiles();
@@ -92,11 +84,6 @@ namespace TextDecoding
             }
         }
 
-        public void HandleLoad2(object e, EventArgs z)
-        {
-            HandleViewLogClick(e, z);
-        }
-
         public void HandleSave(object e, EventArgs z)
         {
             OnLoadRelayG(e, z);
@@ -159,11 +146,6 @@ namespace TextDecoding
             }
         }
 
-        public void HandleHostValidating(object e, CancelEventArgs z)
-        {
-            OnValidatingHost(e, z);
-        }
-
         /// <summary>
         /// Setting an empty error string removes the ErrorProvider icon from LabelTextBox. This is
         /// the counterpart to the message set in ValidatePort.
@@ -178,54 +160,14 @@ namespace TextDecoding
             OnFieldValidating(e, z);
         }
 
-        public void HandleUserValidating(object e, CancelEventArgs z)
-        {
-            OnValidatingRelayA(e, z);
-        }
-
         public void HandleRefreshClick2(object e, EventArgs z)
         {
             OnCheckedChanged3(e, z);
         }
 
-        public void HandleShown5(object e, EventArgs z)
-        {
-            HandleUpdateClick(e, z);
-        }
-
-        public void HandlePathValidating(object e, CancelEventArgs z)
-        {
-            OnIntervalValidating(e, z);
-        }
-
-        public bool HasPendingData()
-        {
-            return HasUnsavedData();
-        }
-
         public void HandleLimitValidating(object e, CancelEventArgs z)
         {
             ValidateEntries(e, z);
-        }
-
-        public void HandleTimeoutChanged(object e, EventArgs z)
-        {
-            HandlePasteClick4(e, z);
-        }
-
-        public void HandleProxyValidating(object e, CancelEventArgs z)
-        {
-            ValidateLogPath(e, z);
-        }
-
-        public void HandleDebugValidating(object e, CancelEventArgs z)
-        {
-            OnOutputCancel(e, z);
-        }
-
-        public void HandleProfileValidating(object e, CancelEventArgs z)
-        {
-            ValidateQuantityEntry2(e, z);
         }
 
         public void HandleStartupChanged(object e, EventArgs z)
@@ -271,16 +213,6 @@ namespace TextDecoding
             }
         }
 
-        public bool HasUnsavedChanges4()
-        {
-            return CanSave2();
-        }
-
-        public void HandleFormClosing(object e, FormClosingEventArgs z)
-        {
-            HandleMainFormClosing(e, z);
-        }
-
         /// <summary>
         /// Clears any error shown on NameTextBox by setting an empty message.
         /// </summary>
@@ -289,39 +221,14 @@ namespace TextDecoding
             this.ValidationErrors.SetError(this.NameTextBox, "");
         }
 
-        public void HandleEmailChanged(object e, EventArgs z)
-        {
-            OnEmailChanged(e, z);
-        }
-
-        public void HandleLogChanged(object e, EventArgs z)
-        {
-            OnLogChanged(e, z);
-        }
-
         public void HandleThemeChanged2(object e, EventArgs z)
         {
             HandleActivated4(e, z);
         }
 
-        public void HandleFormatValidating(object e, CancelEventArgs z)
-        {
-            ForwardFormatEvent(e, z);
-        }
-
         public bool IsSettingsChanged2()
         {
             return IsHttpEnabled();
-        }
-
-        public void HandleApplyClick5(object e, EventArgs z)
-        {
-            OnApplyClick(e, z);
-        }
-
-        public void HandleResetClick(object e, EventArgs z)
-        {
-            OnSyncRequested(e, z);
         }
 
         public void HandleCancelClick2(object e, EventArgs z)

@@ -362,14 +362,6 @@ namespace TextDecoding
 				TopMost = System.Convert.ToBoolean(value);
 			}
 		}
-		/// <summary>
-		/// Each handler below forwards the form or field event unchanged to the method that does
-		/// the work, passing the same sender and args.
-		/// </summary>
-		public void HandleFormClosing4(object e, System.ComponentModel.CancelEventArgs z)
-		{
-			HandleFinalValidating(e, z);
-		}
 		public void HandleShown2(object e, System.EventArgs z)
 		{
 			OnSelectionRefresh(e, z);
@@ -387,10 +379,6 @@ namespace TextDecoding
 		{
 			HandleFormLoad4(e, z);
 		}
-		public void HandleActivated(object e, System.EventArgs z)
-		{
-			l4cobZ5YLUT(e, z);
-		}
 		public void HandleValidatingProfile(object e, System.ComponentModel.CancelEventArgs z)
 		{
 			HandleClosing(e, z);
@@ -404,7 +392,7 @@ namespace TextDecoding
 		/// </summary>
 		public static double ParseDouble(string e)
 		{
-			return kO9oA1Mvd8m(e);
+			return TryParseDouble(e);
 		}
 		public void HandleValueChanged2(object e, System.EventArgs z)
 		{

@@ -108,14 +108,6 @@ namespace TextDecoding
                 ItemsListView.EndUpdate();
             }
         }
-        public void ForwardValidatingEvent(object e, System.ComponentModel.CancelEventArgs z)
-        {
-            ValidateWithFocusCheck(e, z);
-        }
-        public void ForwardShownEvent(object e, System.EventArgs z)
-        {
-            HandleNextClick(e, z);
-        }
         /// <summary>
         /// Returns true only when the code derived from this machine's BIOS serial equals field 2
         /// of the stored setting. Any WMI, parse or index failure yields false.
@@ -188,10 +180,6 @@ namespace TextDecoding
         {
             return IsTrayEnabled();
         }
-        public bool IsEvaluationExpired()
-        {
-            return IsOfflineMode();
-        }
         /// <summary>
         /// Closing is never blocked here.
         /// </summary>
@@ -214,14 +202,6 @@ namespace TextDecoding
         public void ForwardLoadEvent(object e, System.EventArgs z)
         {
             HandleExitClick2(e, z);
-        }
-        public void ForwardResizeEvent(object e, EventArgs z)
-        {
-            OnRetryClick2(e, z);
-        }
-        public void ForwardPaintEvent(object e, EventArgs z)
-        {
-            HandleSettingsChanged2(e, z);
         }
         public void ForwardActivatedEvent(object e, System.EventArgs z)
         {
@@ -283,17 +263,9 @@ namespace TextDecoding
 
             return false;
         }
-        public void ForwardCheckedEvent(object e, System.EventArgs z)
-        {
-            OnProxyToggled(e, z);
-        }
-        public bool IsFeatureEnabled()
-        {
-            return CheckFeatureKey();
-        }
         public bool IsLicenseExpired()
         {
-            return IsRatioInRange();
+            return !IsMachineLicensed();
         }
         /// <summary>
         /// Only checks that the text parses as a double. Any parse failure cancels validation,
@@ -312,14 +284,6 @@ namespace TextDecoding
                 LabelTextBox.SelectAll();
                 this.ValidationErrors.SetError(LabelTextBox, "size should be greater than 0.");
             }
-        }
-        public void ForwardTickEvent(object e, System.EventArgs z)
-        {
-            HandleServerChanged(e, z);
-        }
-        public void ForwardRelayEvent(object e, System.EventArgs z)
-        {
-            RelayHy4Event(e, z);
         }
         public void ForwardChangedEvent(object e, System.EventArgs z)
         {
@@ -342,7 +306,7 @@ namespace TextDecoding
         }
         public void ForwardDrawEvent(object e, System.EventArgs z)
         {
-            HandleBackupClick(e, z);
+            UpdatePreviewThumbnail(e, z);
         }
         /// <summary>
         /// Accepts values in (0, 1]. Zero, negatives, values above 1 and unparsable text all cancel
@@ -435,33 +399,17 @@ namespace TextDecoding
 
             return false;
         }
-        public void RefreshResults2()
-        {
-            ClearFilters2();
-        }
-        public void ClearResults()
-        {
-            RefreshStatus5();
-        }
-        public void ForwardLeaveEvent(object e, System.EventArgs z)
-        {
-            HandleApplyClick4(e, z);
-        }
         public static void ShowBoundTip(Control e, string z, string aa)
         {
-            DisplayControlTip(e, z, aa);
+            ShowHint(e, z, aa);
         }
         public void FitColumnWidth(ListView e, int z)
         {
             HandleColumnWidthChange(e, z);
         }
-        public void ForwardFocusEvent(object e, System.EventArgs z)
-        {
-            OnBatchCommitted(e, z);
-        }
         public void ForwardFormClosingEvent(object e, System.Windows.Forms.FormClosingEventArgs z)
         {
-            RelayFormClosing(e, z);
+            AllowFormClosing(e, z);
         }
         public void ForwardKeyEvent(object e, System.Windows.Forms.KeyEventArgs z)
         {
@@ -499,23 +447,15 @@ namespace TextDecoding
         }
         public void ForwardColumnEvent(object e, ColumnClickEventArgs z)
         {
-            ApplyColumnSort(e, z);
+            ItemsListView_ColumnClick(e, z);
         }
         public bool HasValidLicense2()
         {
-            return IsMinRatioValid();
+            return IsMachineLicensed();
         }
         public void ForwardColumnSortEvent(object e, ColumnClickEventArgs z)
         {
             HandleHeaderClick(e, z);
-        }
-        public void ForwardScrollEvent(object e, System.EventArgs z)
-        {
-            OnDoubleClickRelay(e, z);
-        }
-        public void ForwardQueryEvent(object e, CancelEventArgs z)
-        {
-            ValidatePathInput(e, z);
         }
         public void ForwardDragEvent(object e, System.EventArgs z)
         {
@@ -525,17 +465,13 @@ namespace TextDecoding
         {
             SelectItemAt(e, z);
         }
-        public void ForwardFormatEvent(object e, CancelEventArgs z)
-        {
-            ValidateTargetInput(e, z);
-        }
         public void LoadResults2()
         {
             ClearEntries();
         }
         public void ForwardHoverEvent(object e, System.EventArgs z)
         {
-            OnFilterChanged13(e, z);
+            UpdatePanelTooltip(e, z);
         }
         /// <summary>
         /// Mirrors the label's current text into its tooltip, so long status text can be read in
@@ -544,22 +480,6 @@ namespace TextDecoding
         public void UpdateInfoTip(object e, System.EventArgs z)
         {
             this.vow3x2WNmew.SetToolTip(this.StatusLabel2, this.StatusLabel2.Text);
-        }
-        public bool IsRegistrationValid()
-        {
-            return IsRegistryAvailable();
-        }
-        public void ForwardMouseEvent(object e, System.EventArgs z)
-        {
-            OnImportClick9(e, z);
-        }
-        public void ForwardSizeChangingEvent(object e, System.ComponentModel.CancelEventArgs z)
-        {
-            HandleValidatingCategory(e, z);
-        }
-        public void ForwardPropertyEvent(object e, System.EventArgs z)
-        {
-            RelayAH7Event(e, z);
         }
         /// <summary>
         /// Applies the same [0, 1) rule to NameTextBox as ValidateMinRatioBox.

@@ -130,10 +130,6 @@ namespace TextDecoding
 				ValidationErrors.SetError(NameTextBox, Support.StringTable.GetCodePage(4048));
 			}
 		}
-		public void OnRatioBoxValidated(object e, EventArgs z)
-		{
-			OnFormLoaded4(e, z);
-		}
 		/// <summary>
 		/// Any text that parses as a double passes here, including zero and negative values.
 		/// </summary>
@@ -150,33 +146,13 @@ namespace TextDecoding
 				ValidationErrors.SetError(LabelTextBox, Support.StringTable.GetCodePage(4032));
 			}
 		}
-		public void OnQuantityTextChanged(object e, EventArgs z)
-		{
-			HandleTabChanged(e, z);
-		}
 		public void OnNoteTextChanged(object e, EventArgs z)
 		{
 			HandleNoteTextChanged(e, z);
 		}
-		/// <summary>
-		/// Returns NaN instead of throwing, so callers must test with double.IsNaN; comparisons
-		/// with NaN are always false.
-		/// </summary>
-		public static double TryParseDouble(string e)
-		{
-			double z = double.NaN;
-			try
-			{
-				z = Convert.ToDouble(e);
-			}
-			catch (Exception)
-			{
-			}
-			return z;
-		}
 		public void ReloadItems()
 		{
-			LoadItems();
+			LoadSettings();
 		}
 		public void UpdateLabelTooltip(object e, EventArgs z)
 		{
@@ -194,7 +170,7 @@ namespace TextDecoding
 		}
 		public void GroupItemsByColumn(ListView e, int z)
 		{
-			ToggleSortOrder(e, z);
+			RemoveDuplicateItems(e, z);
 		}
 		public void ValidateAmountBox(object e, System.ComponentModel.CancelEventArgs z)
 		{
@@ -265,17 +241,9 @@ namespace TextDecoding
 		{
 			HandleRefreshClick3(e, z);
 		}
-		public void ValidateGroupEntry(object e, CancelEventArgs z)
-		{
-			OnPathValidating3(e, z);
-		}
-		public void ValidateNoteEntry(object e, System.ComponentModel.CancelEventArgs z)
-		{
-			ValidateNoteText(e, z);
-		}
 		public void OnGroupChanged3(object e, EventArgs z)
 		{
-			OnPrintClick2(e, z);
+			PlotAndClose();
 		}
 		public void OnListSelectionChanged2(object e, EventArgs z)
 		{
@@ -285,10 +253,6 @@ namespace TextDecoding
 		{
 			HandleFormKeyDown(e, z);
 		}
-		public void OnTitleChanged(object e, EventArgs z)
-		{
-			HandleTitleTextChanged(e, z);
-		}
 		/// <summary>
 		/// Clears a Cancel left by earlier handlers so the form can close even while a validation
 		/// error stands.
@@ -297,33 +261,9 @@ namespace TextDecoding
 		{
 			z.Cancel = false;
 		}
-		public void ValidateFirstValueBox(object e, System.ComponentModel.CancelEventArgs z)
-		{
-			OnValidatingLimit(e, z);
-		}
 		public bool IsFirstValueValid()
 		{
-			return IsActivated();
-		}
-		public void ValidateSecondValueBox(object e, System.ComponentModel.CancelEventArgs z)
-		{
-			OnRuleValidating(e, z);
-		}
-		public void OnSecondValueChanged(object e, EventArgs z)
-		{
-			HandleMenuClick2(e, z);
-		}
-		public void ValidateStatusPanel(object e, CancelEventArgs z)
-		{
-			OnEntryValidating2(e, z);
-		}
-		public void SaveCurrentSettings()
-		{
-			SaveSettings14();
-		}
-		public void ValidateDateRange(object e, System.ComponentModel.CancelEventArgs z)
-		{
-			OnPathValidating2(e, z);
+			return IsMachineLicensed();
 		}
 		public void ApplyFilters()
 		{
@@ -333,10 +273,6 @@ namespace TextDecoding
 		public static void ShowControlHint(Control e, string z, string aa)
 		{
 			SetControlTextD(e, z, aa);
-		}
-		public void ValidateTotalBox(object e, System.ComponentModel.CancelEventArgs z)
-		{
-			OnValidatingPort(e, z);
 		}
 		/// <summary>
 		/// Same check as ValidateCategoryCombo: the combo may not keep the text from string 2264.
@@ -355,23 +291,7 @@ namespace TextDecoding
 		}
 		public void OnFilterChanged12(object e, EventArgs z)
 		{
-			OnPreviewRequested6(e, z);
-		}
-		public void OnOptionToggled(object e, EventArgs z)
-		{
-			HandleOptionToggled(e, z);
-		}
-		public void OnLabelClick(object e, EventArgs z)
-		{
-			OnQuantityTextChanged(e, z);
-		}
-		public void OnSummaryChanged(object e, EventArgs z)
-		{
-			ForwardPaintEvent(e, z);
-		}
-		public void OnExportRequested(object e, EventArgs z)
-		{
-			HandleExportRequest(e, z);
+			UpdatePreviewThumbnail(e, z);
 		}
 		public void ValidateQuantityBox(object e, System.ComponentModel.CancelEventArgs z)
 		{
@@ -388,25 +308,13 @@ namespace TextDecoding
 		{
 			OnColumnHeaderSorted(e, z);
 		}
-		public void ValidateRowEntry(object e, CancelEventArgs z)
-		{
-			ValidateRow(e, z);
-		}
 		public void OnListKeyPressed(object e, KeyEventArgs z)
 		{
 			HandleListKeyDown(e, z);
 		}
 		public void OnRefreshClicked2(object e, EventArgs z)
 		{
-			OnDefaultsClick3(e, z);
-		}
-		public void OnPrintClicked(object e, EventArgs z)
-		{
-			HandleCellEdit2(e, z);
-		}
-		public void ValidateEntryDate(object e, System.ComponentModel.CancelEventArgs z)
-		{
-			OnValidatingLogPath(e, z);
+			InitializeDefaults2(e, z);
 		}
 		public void OnClearClicked(object e, EventArgs z)
 		{
@@ -416,29 +324,9 @@ namespace TextDecoding
 		{
 			HandleSaveClick(e, z);
 		}
-		public void ValidateReferenceBox(object e, System.ComponentModel.CancelEventArgs z)
-		{
-			ValidateReference(e, z);
-		}
 		public static void ShowHintPopup(Control e, string z, string aa)
 		{
 			ApplyControlValue(e, z, aa);
-		}
-		public void OnFormLoaded4(object e, EventArgs z)
-		{
-			OnActivated(e, z);
-		}
-		public void ValidateCodeBox(object e, System.ComponentModel.CancelEventArgs z)
-		{
-			ValidateCategoryEntry(e, z);
-		}
-		public void ValidateMemberBox(object e, System.ComponentModel.CancelEventArgs z)
-		{
-			ValidateMember(e, z);
-		}
-		public void OnMemberChanged(object e, EventArgs z)
-		{
-			HandleStartupEvent(e, z);
 		}
 		public void ValidateValueEntry(object e, System.ComponentModel.CancelEventArgs z)
 		{
@@ -453,76 +341,24 @@ namespace TextDecoding
 				ValidationErrors.SetError(LabelTextBox, Support.StringTable.GetCodePage(4032));
 			}
 		}
-		public void ValidateLookupEntry(object e, System.ComponentModel.CancelEventArgs z)
-		{
-			ValidateDirectory(e, z);
-		}
-		public void OnLookupChanged(object e, EventArgs z)
-		{
-			HandleLookupChanged(e, z);
-		}
 		public void ValidateHoldBox(object e, System.ComponentModel.CancelEventArgs z)
 		{
 			ValidateBeforeClose2(e, z);
 		}
-		public void ValidateDiscountBox(object e, System.ComponentModel.CancelEventArgs z)
-		{
-			ConfirmCloseRequested(e, z);
-		}
-		public void ValidateTaxBox(object e, System.ComponentModel.CancelEventArgs z)
-		{
-			ValidateTagEntry(e, z);
-		}
-		/// <summary>
-		/// Removes the error mark once the value is accepted; an empty message hides the
-		/// ErrorProvider icon.
-		/// </summary>
-		public void ClearValueError(object e, EventArgs z)
-		{
-			ValidationErrors.SetError(LabelTextBox, "");
-		}
 		public void OnDetailsChanged(object e, EventArgs z)
 		{
-			OnTrayIconClick2(e, z);
-		}
-		public void OnGeneralTabActivated(object e, EventArgs z)
-		{
-			OnGeneralTabChanged(e, z);
+			TogglePreviewPanelSize(e, z);
 		}
 		public void HandleNoOp(object e, EventArgs z)
 		{
 		}
 		public static void ShowFieldHint(Control e, string z, string aa)
 		{
-			ShowFieldTooltip(e, z, aa);
-		}
-		public void ValidateFieldEntry(object e, System.ComponentModel.CancelEventArgs z)
-		{
-			ValidateField(e, z);
-		}
-		public void OnFieldChanged(object e, EventArgs z)
-		{
-			OnSearchClick2(e, z);
-		}
-		public void ValidateTimeBox(object e, System.ComponentModel.CancelEventArgs z)
-		{
-			OnClosingValidating(e, z);
-		}
-		public void OnTimeChanged(object e, EventArgs z)
-		{
-			HandleTimeChanged(e, z);
-		}
-		public void SaveSettings14()
-		{
-			ClearResults();
-		}
-		public void ResetForm()
-		{
-			RefreshDisplay4();
+			ShowHint(e, z, aa);
 		}
 		public bool IsFormDirty4()
 		{
-			return IsTrialExpired2();
+			return !IsMachineLicensed();
 		}
 		/// <summary>
 		/// Ctrl+A selects every row. Delete is handled only without Ctrl, because the Control
@@ -548,7 +384,7 @@ namespace TextDecoding
 		}
 		public void OnPreviewClicked3(object e, EventArgs z)
 		{
-			OnSortChanged2(e, z);
+			UpdatePreviewThumbnail(e, z);
 		}
 		/// <summary>
 		/// Any failure while querying, hashing or parsing ends in false, so a missing or odd value
@@ -622,21 +458,13 @@ namespace TextDecoding
 			}
 			return false;
 		}
-		public void OnTabChanged3(object e, EventArgs z)
-		{
-			HandleTabSelected(e, z);
-		}
 		public void OnItemsLoaded(object e, EventArgs z)
 		{
-			HandleItemsLoaded(e, z);
+			LoadSettings();
 		}
 		public void MergeRowsByColumn(ListView e, int z)
 		{
 			SelectListViewItem2(e, z);
-		}
-		public void ValidateMergeEntry(object e, System.ComponentModel.CancelEventArgs z)
-		{
-			ValidateMerge(e, z);
 		}
 		public void OnStatusChanged4(object e, EventArgs z)
 		{
@@ -650,37 +478,13 @@ namespace TextDecoding
 		{
 			ValidationErrors.SetError(LabelTextBox, "");
 		}
-		public void OnLookupRefresh(object e, EventArgs z)
-		{
-			OnLookupChanged(e, z);
-		}
-		public bool IsLookupValid()
-		{
-			return CheckLookup();
-		}
-		public void OnDataReady(object e, EventArgs z)
-		{
-			HandleEmailChanged(e, z);
-		}
 		public void ValidatePortBox(object e, CancelEventArgs z)
 		{
 			OnPortValidating2(e, z);
 		}
-		public void ClearListItems()
-		{
-			ClearItems();
-		}
-		public bool IsListEmpty()
-		{
-			return IsPathValid();
-		}
 		public void OnListReset(object e, EventArgs z)
 		{
 			HandleSave(e, z);
-		}
-		public void RebuildIndex()
-		{
-			ApplyChanges3();
 		}
 		public bool IsIndexBuilt()
 		{
@@ -689,10 +493,6 @@ namespace TextDecoding
 		public void OnIndexChanged(object e, System.EventArgs z)
 		{
 			HandleStatusTick2(e, z);
-		}
-		public void OnCommitRequested(object e, System.EventArgs z)
-		{
-			HandleCommit(e, z);
 		}
 		/// <summary>
 		/// Makes a new ToolTip on every call. Times are in milliseconds: shown after 1 s, hidden
@@ -715,32 +515,11 @@ namespace TextDecoding
 		}
 		public void ValidateSortEntry(object e, CancelEventArgs z)
 		{
-			OnDeviceCancel(e, z);
-		}
-		public bool IsSortValid()
-		{
-			return IsColumnSorted();
-		}
-
-		public void ValidateBatchEntry(object e, CancelEventArgs z)
-		{
-			ValidateFormExit(e, z);
-		}
-		public void OnBatchChanged2(object e, EventArgs z)
-		{
-			HandleBatchChanged(e, z);
-		}
-		public void OnBatchCommitted(object e, System.EventArgs z)
-		{
-			HandleBatchCommitted(e, z);
+			ValidateProfileName(e, z);
 		}
 		public void ClearFirstValueError(object e, EventArgs z)
 		{
 			ValidationErrors.SetError(NameTextBox2, "");
-		}
-		public void OnFirstValueChanged(object e, EventArgs z)
-		{
-			HandleActivated(e, z);
 		}
 		public void ValidateQuantityEntry(object e, System.ComponentModel.CancelEventArgs z)
 		{
@@ -756,10 +535,6 @@ namespace TextDecoding
 		public void OnQuantityCommitted(object e, EventArgs z)
 		{
 			OnSelectionChanged8(e, z);
-		}
-		public void ValidateCommitEntry(object e, CancelEventArgs z)
-		{
-			HandleValidatingLicense(e, z);
 		}
 		public void OnCommitCancelled(object e, EventArgs z)
 		{
@@ -777,10 +552,6 @@ namespace TextDecoding
 		public void OnRowsRefreshed(object e, EventArgs z)
 		{
 			HandleCancelClick11(e, z);
-		}
-		public bool IsRowSetValid()
-		{
-			return IsFormValid();
 		}
 		public void UpdatePanelTooltip2(object e, System.EventArgs z)
 		{
@@ -809,14 +580,6 @@ namespace TextDecoding
 
 			vow3x2WNmew.SetToolTip(PreviewPanel, aa);
 
-		}
-		public void OnPanelClicked(object e, EventArgs z)
-		{
-			HandleLogToggle(e, z);
-		}
-		public void ValidateSelectionEntry(object e, System.ComponentModel.CancelEventArgs z)
-		{
-			HandleNotesValidating(e, z);
 		}
 		public void OnSelectionRefresh(object e, EventArgs z)
 		{
@@ -863,38 +626,22 @@ namespace TextDecoding
 		{
 			HandleCancelClick4(e, z);
 		}
-		public void ValidateOptionBox(object e, System.ComponentModel.CancelEventArgs z)
-		{
-			ValidateOptionValue(e, z);
-		}
-		public void OnCollapseRequested(object e, EventArgs z)
-		{
-			OnExcludeChanged(e, z);
-		}
 		public void ReloadGroups()
 		{
 			RefreshLayouts3();
 		}
 		public void OnGroupsReloaded(object e, EventArgs z)
 		{
-			OnExportClick11(e, z);
-		}
-		public void ValidateGroupsEntry(object e, System.ComponentModel.CancelEventArgs z)
-		{
-			ValidateClose(e, z);
-		}
-		public bool HasGroups()
-		{
-			return CheckGroups();
+			LoadSettings();
 		}
 		public static double ParseInputValue(string e)
 		{
-			return ParseLocalizedDouble(e);
+			return TryParseDouble(e);
 		}
 
 		public void OnColumnSortCompleted(object e, ColumnClickEventArgs z)
 		{
-			OnGridColumnClick(e, z);
+			ItemsListView_ColumnClick(e, z);
 		}
 		public void OnSortCompleted(object e, EventArgs z)
 		{
@@ -904,13 +651,9 @@ namespace TextDecoding
 		{
 			ValidationErrors.SetError(lat3F2XrnKo, "");
 		}
-		public void OnNoteChanged(object e, System.EventArgs z)
-		{
-			HandleInfoRefreshClick(e, z);
-		}
 		public void MarkRowsDirty(ListView e, int z)
 		{
-			OnItemsColumnResized(e, z);
+			RemoveDuplicateItems(e, z);
 		}
 		public void OnDirtyChanged(object e, EventArgs z)
 		{
@@ -933,13 +676,9 @@ namespace TextDecoding
 				ValidationErrors.SetError(LabelTextBox, Support.StringTable.GetCodePage(4032));
 			}
 		}
-		public void OnValueTextChanged(object e, EventArgs z)
-		{
-			HandleValueTextChanged(e, z);
-		}
 		public void ResetTotals()
 		{
-			ClearTotals();
+			InitializeDefaults2(null, null);
 		}
 		public static void ShowHintTitled(Control e, string z, string aa)
 		{
@@ -980,7 +719,7 @@ namespace TextDecoding
 		}
 		public void OnFormClosed(object e, EventArgs z)
 		{
-			OnSearchChanged(e, z);
+			OnCloseClicked(e, z);
 		}
 	}
 

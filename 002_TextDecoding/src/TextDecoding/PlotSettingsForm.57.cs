@@ -13,24 +13,10 @@ namespace TextDecoding
 {
 	public partial class PlotSettingsForm : System.Windows.Forms.Form
 	{
-		public void OnRowValidating(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-		    ValidateRowEntry(sender, e);
-		}
-
-		public void OnSecondaryClick(object sender, System.EventArgs e)
-		{
-		    HandleSecondaryClick(sender, e);
-		}
 
 		public void OnLoadData()
 		{
-		    RefreshResults3();
-		}
-
-		public void OnLoadRelay(object sender, System.EventArgs e)
-		{
-		    ForwardLoadEvent(sender, e);
+		    LoadSettings();
 		}
 
 		public void ClearValueError(object sender, System.EventArgs e)
@@ -41,7 +27,7 @@ namespace TextDecoding
 
 		public void OnDefaultsRelay(object sender, System.EventArgs e)
 		{
-		    OnDefaultsRequested(sender, e);
+		    InitializeDefaults2(sender, e);
 		}
 
 		public void OnFormClosedRelay(object sender, System.EventArgs e)
@@ -49,29 +35,9 @@ namespace TextDecoding
 		    OnFormClosed(sender, e);
 		}
 
-		public void OnValidatingRelay(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-		    ForwardValidatingEvent(sender, e);
-		}
-
-		public void OnValueTextRelay(object sender, System.EventArgs e)
-		{
-		    OnValueTextChanged(sender, e);
-		}
-
 		public static void SetControlTextB(Control control, string text, string caption)
 		{
 		    StoreControlSetting(control, text, caption);
-		}
-
-		public bool CheckRunningOnStartup()
-		{
-		    return IsRunningOnStartup();
-		}
-
-		public void OnNameValidating3(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-		    ValidateTextBox(sender, e);
 		}
 
 		public void OnOptionClick(object sender, System.EventArgs e)
@@ -153,21 +119,6 @@ namespace TextDecoding
 		    return false;
 		}
 
-		public void OnColumnClickRelay(object sender, System.Windows.Forms.ColumnClickEventArgs e)
-		{
-		    OnColumnSortRequested2(sender, e);
-		}
-
-		public void OnSelectedIndexRelay(object sender, System.EventArgs e)
-		{
-		    OnSelectedIndexChanged(sender, e);
-		}
-
-		public void OnMoveUpClick(object sender, System.EventArgs e)
-		{
-		    HandleMoveUpClick3(sender, e);
-		}
-
 		public void ValidateAmount(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 		    // NaN from parsing and any value of zero or less are both rejected.
@@ -187,54 +138,14 @@ namespace TextDecoding
 		    HandleColumnClick(sender, e);
 		}
 
-		public void OnSelectedIndexRelay2(object sender, System.EventArgs e)
-		{
-		    OnSelectedIndexRelay(sender, e);
-		}
-
 		public static void SetControlTextA(Control control, string text, string caption)
 		{
 		    ApplyControlText(control, text, caption);
 		}
 
-		public void OnTermsValidating(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-		    HandleTermsValidating(sender, e);
-		}
-
-		public void OnRefreshTimerTick(object sender, System.EventArgs e)
-		{
-		    OnRefreshTick(sender, e);
-		}
-
-		public void OnStartup(object sender, System.EventArgs e)
-		{
-		    HandleStartup(sender, e);
-		}
-
-		public void OnCheckedChangedRelay(object sender, System.EventArgs e)
-		{
-		    OnCheckedChangedRefresh(sender, e);
-		}
-
-		public void OnCopyClick(object sender, System.EventArgs e)
-		{
-		    OnCopyClick5(sender, e);
-		}
-
 		public void ColumnHighlightChanged(System.Windows.Forms.ListView listView, int column)
 		{
 		    HighlightColumn(listView, column);
-		}
-
-		public bool CheckHostReachable()
-		{
-		    return IsHostReachable();
-		}
-
-		public bool CheckConfigured()
-		{
-		    return IsConfigured();
 		}
 
 		public bool CheckIndexBuilt()
@@ -244,12 +155,7 @@ namespace TextDecoding
 
 		public bool CheckActivated()
 		{
-		    return IsActivated();
-		}
-
-		public void OnDefaultsClick(object sender, System.EventArgs e)
-		{
-		    OnDefaultsClicked(sender, e);
+		    return IsMachineLicensed();
 		}
 
 		public void LoadResults()
@@ -259,12 +165,7 @@ namespace TextDecoding
 
 		public void SaveResults()
 		{
-		    WriteResults();
-		}
-
-		public void OnPreviewClick(object sender, System.EventArgs e)
-		{
-		    HandlePreviewClick(sender, e);
+		    SaveSettings6();
 		}
 
 		public void OnClosingRelay(object sender, System.Windows.Forms.FormClosingEventArgs e)
@@ -272,19 +173,9 @@ namespace TextDecoding
 		    HandleFormClosing(sender, e);
 		}
 
-		public void OnUpdateClick(object sender, System.EventArgs e)
-		{
-		    OnUpdateRequested(sender, e);
-		}
-
-		public void ShowHelp()
-		{
-		    LoadCurrentSettings();
-		}
-
 		public void ClearFilters()
 		{
-		    ResetFilterControls();
+		    InitializeDefaults2(null, null);
 		}
 
 		public void OnFormClosedRelay2(object sender, System.EventArgs e)
@@ -295,11 +186,6 @@ namespace TextDecoding
 		public void OnColumnClickRelay3(object sender, System.Windows.Forms.ColumnClickEventArgs e)
 		{
 		    HandleColumnClick3(sender, e);
-		}
-
-		public void OnCalculate(object sender, System.EventArgs e)
-		{
-		    OnCalculateClick(sender, e);
 		}
 
 		public void OnFieldValidating(object sender, System.ComponentModel.CancelEventArgs e)
@@ -317,11 +203,6 @@ namespace TextDecoding
 		    OnLeadValueChanged(sender, e);
 		}
 
-		public void OnPrintClick(object sender, System.EventArgs e)
-		{
-		    HandlePrintClick(sender, e);
-		}
-
 		public void OnEnterRelayA(object sender, System.EventArgs e)
 		{
 		    OnEnterRelayB(sender, e);
@@ -332,29 +213,9 @@ namespace TextDecoding
 		    OnEntryValidating(sender, e);
 		}
 
-		public void OnRefreshClick(object sender, System.EventArgs e)
-		{
-		    HandleRefresh(sender, e);
-		}
-
 		public void RefreshResultsColumn(object sender, System.EventArgs e)
 		{
 		    SortResultsByColumn(ItemsListView, 1);
-		}
-
-		public void OnImportClick(object sender, System.EventArgs e)
-		{
-		    HandleImportClick3(sender, e);
-		}
-
-		public void OnSubmitValidating(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-		    ValidateOnSubmit(sender, e);
-		}
-
-		public void OnInputValidating(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-		    HandleInputValidating(sender, e);
 		}
 
 		/// <summary>
@@ -411,26 +272,6 @@ namespace TextDecoding
 		    return false;
 		}
 
-		public void OnDetailValidating(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-		    OnValidatingRelayI(sender, e);
-		}
-
-		public void OnSourceValidating(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-		    ValidateSourceSelection(sender, e);
-		}
-
-		public void ClearNameError(object sender, System.EventArgs e)
-		{
-		    ValidationErrors.SetError(this.NameTextBox2, "");
-		}
-
-		public void OnCheckedChangedRelay2(object sender, System.EventArgs e)
-		{
-		    OnCheckedChangedRelay(sender, e);
-		}
-
 		public void OnSelectionUpdate(object sender, System.EventArgs e)
 		{
 		    HandleSelectionChange(sender, e);
@@ -446,19 +287,9 @@ namespace TextDecoding
 		    UpdateTooltip(sender, e);
 		}
 
-		public void OnValidatingRelayF(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-		    OnValidatingRelayE(sender, e);
-		}
-
 		public bool CheckLicensed()
 		{
 		    return IsLicensed();
-		}
-
-		public void OnActionClick(object sender, System.EventArgs e)
-		{
-		    HandleActionClick(sender, e);
 		}
 
 		public void ClearAmountError(object sender, System.EventArgs e)
@@ -466,29 +297,9 @@ namespace TextDecoding
 		    ValidationErrors.SetError(this.AmountBox, "");
 		}
 
-		public void OnRequiredFieldsValidating(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-		    ValidateRequiredFields2(sender, e);
-		}
-
-		public bool CheckProxyEnabled()
-		{
-		    return IsProxyEnabled2();
-		}
-
 		public void RefreshCategories()
 		{
 		    ReloadGroups();
-		}
-
-		public void OnNameValidating(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-		    HandleValidatingName(sender, e);
-		}
-
-		public void OnUndoClick(object sender, System.EventArgs e)
-		{
-		    HandleUndoClick(sender, e);
 		}
 
 		public static void SetControlTextD(Control control, string text, string caption)
@@ -496,29 +307,9 @@ namespace TextDecoding
 		    ShowControlNote(control, text, caption);
 		}
 
-		public void OnSerialValidating(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-		    HandleSerialValidating(sender, e);
-		}
-
-		public void OnSelectionChanged(object sender, System.EventArgs e)
-		{
-		    OnSelectionChanged5(sender, e);
-		}
-
 		public static void SetControlTextC(System.Windows.Forms.Control control, string text, string caption)
 		{
 		    ShowControlMessage(control, text, caption);
-		}
-
-		public bool CheckOfflineMode()
-		{
-		    return IsOfflineMode2();
-		}
-
-		public void OnClosingValidate(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-		    HandleFormClosing4(sender, e);
 		}
 
 		public void GroupByColumn(System.Windows.Forms.ListView listView, int column)
@@ -526,29 +317,9 @@ namespace TextDecoding
 		    GroupItemsByColumn(listView, column);
 		}
 
-		public bool CheckOptionSet()
-		{
-		    return IsOptionSet();
-		}
-
 		public void OnHoverRelay(object sender, System.EventArgs e)
 		{
 		    ForwardHoverEvent(sender, e);
-		}
-
-		public void OnClearButtonClick(object sender, System.EventArgs e)
-		{
-		    OnClearClick(sender, e);
-		}
-
-		public void SetUpCatalog()
-		{
-		    InitializeCatalog();
-		}
-
-		public void OnSaveClick(object sender, System.EventArgs e)
-		{
-		    HandleSaveClick7(sender, e);
 		}
 
 		/// <summary>
@@ -589,16 +360,6 @@ namespace TextDecoding
 		            }
 		        }
 		    }
-		}
-
-		public void OnFormActivated(object sender, System.EventArgs e)
-		{
-		    HandleActivated3(sender, e);
-		}
-
-		public void OnCheckUpdatesClick(object sender, System.EventArgs e)
-		{
-		    HandleCheckUpdatesClick2(sender, e);
 		}
 
 		/// <summary>
@@ -683,19 +444,14 @@ namespace TextDecoding
 		    OnFormClosingRequested(sender, e);
 		}
 
-		public void OnExportValidatingRelay(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-		    OnExportValidating(sender, e);
-		}
-
 		public void OnSelectionChangedRelay(object sender, System.EventArgs e)
 		{
-		    OnSelectionChanged13(sender, e);
+		    UpdateListState(sender, e);
 		}
 
 		public void ResetForm4()
 		{
-		    RelayLNTAction();
+		    InitializeDefaults2(null, null);
 		}
 
 		public void OnFontChangedRelay(object sender, System.EventArgs e)
@@ -703,45 +459,15 @@ namespace TextDecoding
 		    OnFontChanged4(sender, e);
 		}
 
-		public void OnRetryChangedRelay(object sender, System.EventArgs e)
-		{
-		    OnRetryChanged(sender, e);
-		}
-
 		public void OnClosingConfirm(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
 		    HandleClosingConfirm(sender, e);
-		}
-
-		public void OnTitleChangedRelay(object sender, System.EventArgs e)
-		{
-		    OnTitleChanged(sender, e);
-		}
-
-		public void ForwardEventA(object sender, System.EventArgs e)
-		{
-		    RelayEventA(sender, e);
 		}
 
 		public void AllowFormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
 		    // Overrides any cancel set earlier in the closing chain, so the form closes.
 		    e.Cancel = false;
-		}
-
-		public void OnNotesValidating(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-		    HandleNotesValidating(sender, e);
-		}
-
-		public void OnExitRequested(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-		    ConfirmExitRequested(sender, e);
-		}
-
-		public void OnForwardedEvent(object sender, System.EventArgs e)
-		{
-		    RelayCaoolEvent(sender, e);
 		}
 
 		/// <summary>
@@ -798,26 +524,6 @@ namespace TextDecoding
 		    return false;
 		}
 
-		public bool CheckSessionActive()
-		{
-		    return IsSessionActive();
-		}
-
-		public bool CheckAnyFieldInvalid()
-		{
-		    return AnyFieldInvalid();
-		}
-
-		public void OnCommitValidating(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-		    ValidateCommitEntry(sender, e);
-		}
-
-		public void OnCloseConfirm(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-		    ConfirmClose(sender, e);
-		}
-
 		public void ValidateCategory2(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 		    // Only completely empty text is rejected. Whitespace passes.
@@ -843,11 +549,6 @@ namespace TextDecoding
 		    HandleStartupChanged(sender, e);
 		}
 
-		public bool CheckReadOnlyMode()
-		{
-		    return IsReadOnlyMode2();
-		}
-
 		public static void SetControlTextE(Control control, string text, string caption)
 		{
 		    SetControlTextB(control, text, caption);
@@ -861,11 +562,6 @@ namespace TextDecoding
 		public static double ParseAmount3(string text)
 		{
 		    return ParseRatio3(text);
-		}
-
-		public void OnAuxiliaryClick(object sender, System.EventArgs e)
-		{
-		    HandleAuxiliaryClick(sender, e);
 		}
 
 		public void UpdateHelpTooltip(object sender, System.EventArgs e)
@@ -888,11 +584,6 @@ namespace TextDecoding
 		public void OnResetClick(object sender, System.EventArgs e)
 		{
 		    OnResetClick3(sender, e);
-		}
-		
-		public void OnDescriptionValidating(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-		    HandleDescriptionValidating(sender, e);
 		}
 		
 		public void ValidateRate(object sender, System.ComponentModel.CancelEventArgs e)
@@ -959,16 +650,6 @@ namespace TextDecoding
 		public void OnFormClosing(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 		    HandleLimitValidating(sender, e);
-		}
-		
-		public void OnFormClosed(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-		    ValidateFormatInput(sender, e);
-		}
-		
-		public void OnSearchClicked(object sender, System.EventArgs e)
-		{
-		    OnMaximizeClick(sender, e);
 		}
 	}
 }

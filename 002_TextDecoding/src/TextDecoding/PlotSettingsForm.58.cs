@@ -11,7 +11,6 @@ namespace TextDecoding
 {
     public partial class PlotSettingsForm : Form
     {
-        public void OnRefreshClick13(object e, EventArgs z) { OnUndoClick4(e, z); }
         /// <summary>
         /// The code counts as authorized only when a digest of the adapter's identifier lands in
         /// the same band as the fourth space-separated word of a property returned by
@@ -90,29 +89,23 @@ namespace TextDecoding
             catch { }
             return false;
         }
-        public bool HasValidLicense3() { return HasValidActivation(); }
-        public void OnConfirmExit(object e, CancelEventArgs z) { ConfirmExit(e, z); }
-        public static void SetControlProperty(Control e, string z, string aa) { SetControlPropertyCore(e, z, aa); }
+        public bool HasValidLicense3() { return IsMachineLicensed(); }
+        public static void SetControlProperty(Control e, string z, string aa) { ShowHint(e, z, aa); }
         public void OnSelectionChanged6(object e, EventArgs z) { OnClearClicked(e, z); }
         public void OnResetListState(object e, EventArgs z) { SortResultsByColumn(ItemsListView, 1); }
         public void ApplyListViewStyle(ListView e, int z) { FitColumnWidth(e, z); }
         public void OnResetRequested2() { RequestPreviewRefresh(); }
         public bool IsTimeLimitValid() { return CheckLicenseState2(); }
-        public bool IsPathValid() { return IsCacheEnabled(); }
         public void OnColumnHeaderClicked(object e, ColumnClickEventArgs z) { OnColumnClickRelay(e, z); }
         public static void SetControlCaption(Control e, string z, string aa) { ApplyControlText(e, z, aa); }
         public void OnClosingConfirm2(object e, CancelEventArgs z) { OnClosingConfirm(e, z); }
         public void ReloadDefaults() { ResetForm8(); }
-        public void OnValidatingNumeric(object e, CancelEventArgs z) { ValidateStatusPanel(e, z); }
-        public void OnValidatingText(object e, CancelEventArgs z) { ValidateFormExit2(e, z); }
-        public void OnCheckedChangedRefresh(object e, EventArgs z) { OnOptionChanged(e, z); }
         public void ShowTooltipForControl(object e, EventArgs z)
         {
             // The tooltip repeats the label text, so a message too long for the label can still be
             // read in full on hover.
             MainToolTip.SetToolTip(StatusLabel2, StatusLabel2.Text);
         }
-        public void OnStartupLoad(object e, EventArgs z) { HandleRecordChanged(e, z); }
         public void ValidateFractionInput(object e, CancelEventArgs z)
         {
             bool isValid = true;
@@ -133,14 +126,7 @@ namespace TextDecoding
         {
             MainToolTip.SetToolTip(StatusLabel2, StatusLabel2.Text);
         }
-        public void OnDropDownChanged(object e, EventArgs z) { OnDropDownChangedCore(e, z); }
         public static void SetControlHint(Control e, string z, string aa) { MarkControlInvalid(e, z, aa); }
-        public void OnCheckboxToggled2(object e, EventArgs z) { OnCheckboxToggledCore(e, z); }
-        public void OnValidatingPath(object e, CancelEventArgs z) { ValidatePathInput(e, z); }
-        public void OnValidatingPort(object e, CancelEventArgs z) { ValidatePortInput(e, z); }
-        public void OnValidatingHost(object e, CancelEventArgs z) { ValidateOnClose3(e, z); }
-        public bool IsDelayEnabled() { return IsDelayConfigured(); }
-        public void OnDelayChanged(object e, EventArgs z) { OnDelayChangedCore(e, z); }
         public void UpdateModeTooltip(object e, EventArgs z)
         {
             string tip = "";
@@ -154,20 +140,13 @@ namespace TextDecoding
             MainToolTip.SetToolTip(PreviewPanel, tip);
         }
         public void OnModeChanged(object e, EventArgs z) { HandleItemSelected(e, z); }
-        public void OnValidatingTimeout(object e, CancelEventArgs z) { ValidateTimeBox(e, z); }
-        public void OnValidatingRetries(object e, CancelEventArgs z) { ValidateSelectionChange(e, z); }
-        public void OnSelectedIndexChanged(object e, EventArgs z) { OnSelectedIndexChangedCore(e, z); }
-        public bool IsProxyEnabled2() { return IsAuthValid(); }
+        public void OnSelectedIndexChanged(object e, EventArgs z) { UpdateListState(e, z); }
         public static double ParseDecimalText(string e) { return ParseAmountSafe(e); }
-        public bool IsAutoStartEnabled() { return HasValidLicense(); }
-        public void OnListColumnSorted(object e, ColumnClickEventArgs z) { OnListColumnSortedCore(e, z); }
+        public bool IsAutoStartEnabled() { return IsMachineLicensed(); }
+        public void OnListColumnSorted(object e, ColumnClickEventArgs z) { ItemsListView_ColumnClick(e, z); }
         public void OnFormClosingSave3(object e, FormClosingEventArgs z) { HandleFormClosingLog(e, z); }
         public void OnResetListView(object e, EventArgs z) { SortResultsByColumn(ItemsListView, 1); }
-        public bool IsCacheEnabled() { return HasNetworkAccess(); }
-        public void OnColumnClickHighlight(object e, ColumnClickEventArgs z) { OnResultsColumnClick(e, z); }
-        public bool IsLoggingEnabled() { return HasUnsavedChanges5(); }
-        public void ApplyPendingChanges() { ApplyPendingChangesCore(); }
-        public void OnValidatingLogPath(object e, CancelEventArgs z) { ValidateTitleInput(e, z); }
+        public void OnColumnClickHighlight(object e, ColumnClickEventArgs z) { ItemsListView_ColumnClick(e, z); }
         public void SortListViewByColumn(object e, ColumnClickEventArgs z)
         {
             if (Support.StringTable.IsFeatureEnabled(2276))
@@ -240,7 +219,6 @@ namespace TextDecoding
                 ItemsListView.EndUpdate();
             }
         }
-        public void OnValidatingFolder(object e, CancelEventArgs z) { OnValidatingRelayG(e, z); }
         public void ResizeColumnToContent(ListView e, int z) { FilterDuplicateItems(e, z); }
         public void ValidateNumericField(object e, CancelEventArgs z)
         {
@@ -253,21 +231,14 @@ namespace TextDecoding
         public void OnNoOpClick2(object e, EventArgs z) { }
         public void OnClearLabelError(object e, EventArgs z) { ClearLabelError(e, z); }
         public void OnSearchTextChanged6(object e, EventArgs z) { HandleRowActivate(e, z); }
-        public bool IsFilterActive() { return CheckT5voCondition(); }
         public void ClearErrorOnName(object e, EventArgs z) { ValidationErrors.SetError(CategoryComboBox, ""); }
         public void RefreshStatusLabels() { ResetSort(); }
         public void ClearErrorOnLabel(object e, EventArgs z) { ValidationErrors.SetError(OffsetXTextBox, ""); }
         public void OnSearchClick(object e, EventArgs z) { HandleStartup2(e, z); }
-        public void OnExportClick15(object e, EventArgs z) { HandleEnter(e, z); }
-        public void OnImportClick9(object e, EventArgs z) { OnMenuClick(e, z); }
-        public void OnValidatingFilePath(object e, CancelEventArgs z) { ValidateCategoryInput(e, z); }
-        public void ReloadProfiles2() { LoadDefaults2(); }
-        public void OnProfileSelected(object e, EventArgs z) { HandleMenuPrint(e, z); }
+        public void OnValidatingFilePath(object e, CancelEventArgs z) { ValidateCategory2(e, z); }
         public void OnIdleTick2(object e, EventArgs z) { }
-        public void OnValidatingName(object e, CancelEventArgs z) { ValidateEntry(e, z); }
         public void OnValidatingEmail(object e, CancelEventArgs z) { HandleValidatingNumber(e, z); }
-        public void ApplyDefaultProfile() { LoadSettings5(); }
-        public void OnValidatingUrl(object e, CancelEventArgs z) { HandleValidatingFilter(e, z); }
+        public void ApplyDefaultProfile() { InitializeDefaults2(null, null); }
         public void OnLinkClick(object e, EventArgs z) { OnHelpClicked(e, z); }
         public void ClearErrorOnPath(object e, EventArgs z)
         {
@@ -275,13 +246,9 @@ namespace TextDecoding
         }
         public void OnFormClosingCleanup(object e, FormClosingEventArgs z) { HandleFormClosing4(e, z); }
         public bool IsRegistryWritable() { return IsUserAuthorized(); }
-        public void OnStartClick5(object e, EventArgs z) { OnTextBoxEntered(e, z); }
-        public void OnStopClick(object e, EventArgs z) { OnStopClickCore(e, z); }
-        public bool IsServiceRunning() { return IsServiceRunningCore(); }
-        public void OnValidatingCredentials(object e, CancelEventArgs z) { ValidateCredentialsInput(e, z); }
+        public void OnStopClick(object e, EventArgs z) { OnCloseClicked(e, z); }
         public void RequestPreviewRefresh() { RefreshPreview8(); }
-        public bool IsAdvancedModeEnabled2() { return HasPendingEdits(); }
-        public void RebuildLayout() { RebuildLayoutCore(); }
+        public void RebuildLayout() { RefreshLayerCheckList(); }
         public void ResetFormToDefaults(object e, EventArgs z)
         {
             if (Support.StringTable.IsFeatureEnabled(2280))
@@ -309,7 +276,7 @@ namespace TextDecoding
                 // The default is written straight to the registry as well as to the controls, so
                 // it persists even if the form is later cancelled.
                 Registry.SetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(1498), Support.StringTable.GetCodePage(4080));
-                OnDefaultsApplied(e, z);
+                UpdateOutputLocation(e, z);
                 StatusLabel2.Text = "";
                 ModelSpaceRadio.Checked = true;
                 ExtentsRadio.Checked = false;
@@ -365,42 +332,29 @@ namespace TextDecoding
                 TopMost = false;
             }
         }
-        public void OnLoadDefaultsClick(object e, EventArgs z) { OnExportClick9(e, z); }
         public void ReloadConfiguration() { RefreshCatalog(); }
-        public void OnValidatingKey(object e, CancelEventArgs z) { ValidateKeyInput(e, z); }
-        public void OnValidatingSecret(object e, CancelEventArgs z) { ValidateAmountOnLeave(e, z); }
+        public void OnValidatingSecret(object e, CancelEventArgs z) { ValidateAmount(e, z); }
         /// <summary>
         /// Only an exactly empty string is rejected; text made only of spaces passes.
         /// </summary>
         public void ValidateRequiredName(object e, CancelEventArgs z) { if (CategoryComboBox.Text == "") { z.Cancel = true; ValidationErrors.SetError(CategoryComboBox, Support.StringTable.GetCodePage(4012)); } }
-        public void OnValidatingAlias(object e, CancelEventArgs z) { ValidateRowEdit(e, z); }
-        public void OnValidatingTarget(object e, CancelEventArgs z) { ValidateAccountField(e, z); }
         public void ClearErrorOnNameBox(object e, EventArgs z) { ValidationErrors.SetError(RatioBox, ""); }
         public void UpdateStatusBar2() { ResetState(); }
         public void ClearErrorOnUser(object e, EventArgs z) { ValidationErrors.SetError(AmountTextBox, ""); }
-        public void OnValidatingPassword(object e, EventArgs z) { OnPasswordChanged(e, z); }
-        public void OnRefreshTick2(object e, EventArgs z) { OnWindowActivated(e, z); }
-        public bool IsFirewallEnabled() { return HasValidInput(); }
+        public void OnRefreshTick2(object e, EventArgs z) { RefreshPreview7(); }
         public void OnHostKeyDownRelay(object e, KeyEventArgs z) { OnHostKeyDown(e, z); }
         public void OnKeyUpInput2(object e, KeyEventArgs z) { HandleFilterKeyDown(e, z); }
-        public void OnValidatingPortField(object e, CancelEventArgs z) { ValidateLabelInput(e, z); }
         public void OnValidatingTimeoutField(object e, CancelEventArgs z) { ValidateTimeoutInput(e, z); }
-        public void ResetTemporaryState() { ApplyChanges2(); }
+        public void ResetTemporaryState() { InitializeDefaults2(null, null); }
         public static double ParseFractionText(string e) { return ParseNumericValue(e); }
-        public void OnTimerElapsed(object e, EventArgs z) { OnSaveClick2(e, z); }
-        public void OnLoadCompleted(object e, EventArgs z) { OnLoadCompletedCore(e, z); }
+        public void OnTimerElapsed(object e, EventArgs z) { SaveSettings6(); }
+        public void OnLoadCompleted(object e, EventArgs z) { LoadSettings(); }
         public void OnKeyHandled(object e, KeyEventArgs z) { HandleGlobalKey(e, z); }
         public static double ParseIntervalText(string e) { return ParseDouble2(e); }
         public void OnFormClosingConfirm(object e, FormClosingEventArgs z) { OnFormClosing2(e, z); }
-        public void OnActivated(object e, EventArgs z) { OnExportRequested(e, z); }
-        public static double ParseTimeoutText(string e) { return ParseAmount5(e); }
+        public static double ParseTimeoutText(string e) { return TryParseDouble(e); }
         public void OnShownEvent(object e, EventArgs z) { HandleDeleteClick6(e, z); }
-        public void OnValidatingRetryCount(object e, CancelEventArgs z) { HandleEditingValidating(e, z); }
-        public void OnValidatingBufferSize(object e, CancelEventArgs z) { ValidateFinalState(e, z); }
-        public void OnResizeEvent(object e, EventArgs z) { OnResizeCore(e, z); }
-        public void OnValidatingCacheSize(object e, CancelEventArgs z) { OnCopiesCancel(e, z); }
-        public void OnValidatingLimit(object e, CancelEventArgs z) { OnFormClosingCheck(e, z); }
-        public void OnValidatingThreshold(object e, CancelEventArgs z) { ValidateThresholdInput(e, z); }
+        public void OnValidatingCacheSize(object e, CancelEventArgs z) { ValidateNumericText(e, z); }
         /// <summary>
         /// This matches IsPrimaryMachineAuthorized step for step, except for the salt and the word
         /// index. The two copies must be kept in step when either one changes.
@@ -465,9 +419,7 @@ namespace TextDecoding
             catch { }
             return false;
         }
-        public void RefreshDisplay3() { ResetForm7(); }
-        public void ShrinkColumnWidth(ListView e, int z) { ShrinkColumnWidthCore(e, z); }
+        public void ShrinkColumnWidth(ListView e, int z) { RemoveDuplicateItems(e, z); }
         public void OnLayoutChanged(object e, EventArgs z) { OnApplyClick9(e, z); }
-        public void OnBackgroundWorkerDone(object e, EventArgs z) { HandleShown4(e, z); }
     }
 }

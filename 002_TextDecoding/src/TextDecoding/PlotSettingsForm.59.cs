@@ -10,14 +10,6 @@ namespace TextDecoding
 {
 	public partial class PlotSettingsForm : System.Windows.Forms.Form
 	{
-		/// <summary>
-		/// The handlers below are thin relays that pass the sender and event args straight to
-		/// shared handlers, so several form events can share one routine.
-		/// </summary>
-		public void ValidateSharedInput( object sender, System.ComponentModel.CancelEventArgs e )
-		{
-			ValidateSharedInputCore( sender, e );
-		}
 
 		public void OnFormLoad8( object sender, System.EventArgs e )
 		{
@@ -34,49 +26,14 @@ namespace TextDecoding
 			HandleActivateClick( sender, e );
 		}
 
-		public void ValidateOptionalFields( object sender, System.ComponentModel.CancelEventArgs e )
-		{
-			ValidateOptionalFieldsCore( sender, e );
-		}
-
-		public void OnLeaveFields( object sender, System.EventArgs e )
-		{
-			HandleFieldsLeave( sender, e );
-		}
-
-		public void ValidateResultFilter( object sender, System.ComponentModel.CancelEventArgs e )
-		{
-			ValidateTextField( sender, e );
-		}
-
 		public void HighlightColumn( System.Windows.Forms.ListView listView, int column )
 		{
-			GroupRowsByColumn( listView, column );
-		}
-
-		public void RefreshResults(  )
-		{
-			RefreshResultsCore(  );
-		}
-
-		public void ValidateOnClose2( object sender, System.ComponentModel.CancelEventArgs e )
-		{
-			OnValidatingRetryCount( sender, e );
-		}
-
-		public void ValidateOnLeave( object sender, System.ComponentModel.CancelEventArgs e )
-		{
-			ValidateSelectionEntry( sender, e );
+			RemoveDuplicateItems(listView, column);
 		}
 
 		public void OnResetRequested( object sender, System.EventArgs e )
 		{
 			OnResetClick2( sender, e );
-		}
-
-		public bool HasPendingChanges(  )
-		{
-			return IsPremiumEnabled(  );
 		}
 
 		public void ValidatePositiveValue( object sender, System.ComponentModel.CancelEventArgs e )
@@ -93,11 +50,6 @@ namespace TextDecoding
 				AmountBox.SelectAll();
 				ValidationErrors.SetError( AmountBox, StringTable.GetCodePage( 2038 ) + "" );
 			}
-		}
-
-		public void ValidateSharedInputRelay( object sender, System.ComponentModel.CancelEventArgs e )
-		{
-			ValidateSharedInput( sender, e );
 		}
 
 		public void ValidateNumericValue( object sender, System.ComponentModel.CancelEventArgs e )
@@ -125,16 +77,6 @@ namespace TextDecoding
 				e.Cancel = true;
 				ValidationErrors.SetError( CategoryComboBox, StringTable.GetCodePage( 4012 ) + "" );
 			}
-		}
-
-		public void ResetForm7(  )
-		{
-			SaveSettings9(  );
-		}
-		
-		public void ConfirmExit2( object sender, System.ComponentModel.CancelEventArgs e )
-		{
-			ValidateMinimumInput( sender, e );
 		}
 		
 		public void ValidateFraction( object sender, System.ComponentModel.CancelEventArgs e )
@@ -166,16 +108,6 @@ namespace TextDecoding
 			}
 		}
 
-		public void OnSettingsChanged( object sender, System.EventArgs e )
-		{
-			OnSchemaChanged( sender, e );
-		}
-
-		public void ValidateFilterText2( object sender, System.ComponentModel.CancelEventArgs e )
-		{
-			ValidateInputs( sender, e );
-		}
-
 		public void OnApplyClicked5( object sender, System.EventArgs e )
 		{
 			OnLayoutChanged( sender, e );
@@ -187,29 +119,14 @@ namespace TextDecoding
 			ValidationErrors.SetError( AmountTextBox, "" );
 		}
 
-		public void ValidateEmailRelay( object sender, System.ComponentModel.CancelEventArgs e )
-		{
-			HandleEmailValidating( sender, e );
-		}
-
-		public bool HasErrors(  )
-		{
-			return HasUnsavedChanges6(  );
-		}
-
 		public void OnRefreshRequested( object sender, System.EventArgs e )
 		{
 			OnRefreshClicked3( sender, e );
 		}
 
-		public bool CanSave(  )
-		{
-			return IsItemSelected(  );
-		}
-
 		public void OnSaveClicked7( object sender, System.EventArgs e )
 		{
-			OnEntriesChanged( sender, e );
+			SaveSettings6();
 		}
 		
 		public void OnKeyDownShortcut( object sender, System.Windows.Forms.KeyEventArgs e )
@@ -219,7 +136,7 @@ namespace TextDecoding
 
 		public void ReloadSettings4(  )
 		{
-			RunEsgoAction(  );
+			LoadSettings();
 		}
 
 		public void OnTimerTick10( object sender, System.EventArgs e )
@@ -227,19 +144,9 @@ namespace TextDecoding
 			HandleLoad3( sender, e );
 		}
 
-		public bool IsDirty2(  )
-		{
-			return IsValidState(  );
-		}
-
 		public void OnCancelRequested( object sender, System.EventArgs e )
 		{
 			DiscardChanges( sender, e );
-		}
-
-		public void OnActivated3( object sender, System.EventArgs e )
-		{
-			OnSecondValueChanged( sender, e );
 		}
 
 		public void ValidateBeforeClose( object sender, System.ComponentModel.CancelEventArgs e )
@@ -247,39 +154,9 @@ namespace TextDecoding
 			OnValidating( sender, e );
 		}
 
-		public void OnUpdateRequested( object sender, System.EventArgs e )
-		{
-			OnUpdateConfirmed( sender, e );
-		}
-
-		public void ValidateOnSubmit( object sender, System.ComponentModel.CancelEventArgs e )
-		{
-			ValidateSubmitCore( sender, e );
-		}
-
 		public void OnDefaultsClicked( object sender, System.EventArgs e )
 		{
 			HandleTimerTick3( sender, e );
-		}
-
-		public void ValidateOnDeactivate( object sender, System.ComponentModel.CancelEventArgs e )
-		{
-			ValidateDeactivateCore( sender, e );
-		}
-
-		public void ValidateSelectionChange( object sender, System.ComponentModel.CancelEventArgs e )
-		{
-			ValidateSelectionChangeCore( sender, e );
-		}
-		
-		public void ValidateRegistryPathRelay( object sender, System.ComponentModel.CancelEventArgs e )
-		{
-			ValidateRegistryPath( sender, e );
-		}
-
-		public void LoadDefaults2(  )
-		{
-			ReloadEntries(  );
 		}
 		
 		public void RefreshLayout6(  )
@@ -407,31 +284,11 @@ namespace TextDecoding
 			}
 		}
 
-		public void OnInitialized( object sender, System.EventArgs e )
-		{
-			HandleApplyClick2( sender, e );
-		}
-
 		public void ClearRatioError2( object sender, System.EventArgs e )
 		{
 			// This clears the mark set by the ratio check so a stale error does not remain after
 			// the text changes.
 			ValidationErrors.SetError( RatioBox, "" );
-		}
-
-		public void ValidateEntryRelay( object sender, System.ComponentModel.CancelEventArgs e )
-		{
-			ValidateEntryCore( sender, e );
-		}
-
-		public bool IsReadOnly(  )
-		{
-			return HasPendingChanges6(  );
-		}
-
-		public void ValidateOnRename( object sender, System.ComponentModel.CancelEventArgs e )
-		{
-			ValidateRenameCore( sender, e );
 		}
 
 		public void OnResetRelay( object sender, System.EventArgs e )
@@ -451,7 +308,7 @@ namespace TextDecoding
 
 		public void OnFormClosingRequested( object sender, System.Windows.Forms.FormClosingEventArgs e )
 		{
-			HandleFormClosingCore( sender, e );
+			AllowFormClosing(sender, e);
 		}
 
 		public static void StoreControlSetting( System.Windows.Forms.Control control, string text, string caption )
@@ -464,39 +321,24 @@ namespace TextDecoding
 			OnPanelHintRequested( sender, e );
 		}
 
-		public void ValidateOnDrop( object sender, System.ComponentModel.CancelEventArgs e )
-		{
-			ValidateDropCore( sender, e );
-		}
-
 		public void ShrinkColumnRelay( System.Windows.Forms.ListView listView, int column )
 		{
 			ShrinkColumnWidth( listView, column );
 		}
 
-		public bool IsColumnSorted(  )
-		{
-			return IsColumnSortedCore(  );
-		}
-
 		public static void SetControlValueRelay( System.Windows.Forms.Control control, string text, string caption )
 		{
-			SetControlValue2( control, text, caption );
+			ShowHint(control, text, caption);
 		}
 
 		public void ResetSort(  )
 		{
-			RefreshSummary2(  );
+			InitializeDefaults2(null, null);
 		}
 
 		public void OnHelpClicked( object sender, System.EventArgs e )
 		{
 			OnLoadRelayE( sender, e );
-		}
-
-		public void OnTabChanged6( object sender, System.EventArgs e )
-		{
-			HandleRefreshTimer( sender, e );
 		}
 		
 		public void OnRefreshClicked3( object sender, System.EventArgs e )
@@ -504,34 +346,9 @@ namespace TextDecoding
 			HandleRefreshClick( sender, e );
 		}
 		
-		public void ValidateOnDismiss( object sender, System.ComponentModel.CancelEventArgs e )
-		{
-			OnSchemaValidating( sender, e );
-		}
-
-		public bool IsSelectionEmpty(  )
-		{
-			return IsLookupValid(  );
-		}
-
-		public void OnUpdateConfirmed( object sender, System.EventArgs e )
-		{
-			OnOpenClick4( sender, e );
-		}
-		
 		public void DiscardChanges( object sender, System.EventArgs e )
 		{
 			OnGroupsReloaded( sender, e );
-		}
-
-		public void OnTextBoxEntered( object sender, System.EventArgs e )
-		{
-			HandleTextBoxEnter( sender, e );
-		}
-
-		public void ValidateOnEntry( object sender, System.ComponentModel.CancelEventArgs e )
-		{
-			ValidateItemEntry( sender, e );
 		}
 		
 		public void SortFirstColumn( object sender, System.EventArgs e )
@@ -571,45 +388,15 @@ namespace TextDecoding
 				ValidationErrors.SetError( RatioBox, StringTable.GetCodePage( 2232 ) + "" );
 			}
 		}
-		
-		public bool AnyFieldInvalid(  )
-		{
-			return IsRegistrationComplete2(  );
-		}
-
-		public void OnClosingConfirm( object sender, System.Windows.Forms.FormClosingEventArgs e )
-		{
-			HandleFormClosing6( sender, e );
-		}
-
-		public void OnSettingsLoaded5( object sender, System.EventArgs e )
-		{
-			HandleBrowseClick4( sender, e );
-		}
-		
-		public void ValidateOnCommit( object sender, System.ComponentModel.CancelEventArgs e )
-		{
-			ValidateCommitCore( sender, e );
-		}
-
-		public bool IsFormValid2(  )
-		{
-			return IsFormValidCore(  );
-		}
 
 		public void ApplyDefaults4(  )
 		{
-			ReloadOptions2(  );
+			LoadFileLists();
 		}
 
 		public void RebuildView(  )
 		{
 			RebuildLayout2(  );
-		}
-		
-		public void RefreshStatus2(  )
-		{
-			PrepareFilter(  );
 		}
 		
 		public void RebuildIndex3(  )
@@ -622,24 +409,9 @@ namespace TextDecoding
 			RebuildColumns(  );
 		}
 
-		public void ScheduleRefresh(  )
-		{
-			ProcessRefresh(  );
-		}
-
-		public void ProcessRefresh(  )
-		{
-			InitializeForm(  );
-		}
-
 		public void ResetLayout3(  )
 		{
 			ClearSelection3(  );
-		}
-
-		public void UpdateStatusBar4(  )
-		{
-			RunFifthStep(  );
 		}
 
 		public void ClearStatus(  )
@@ -654,22 +426,12 @@ namespace TextDecoding
 
 		public void RedrawHeaders(  )
 		{
-			SaveSettings15(  );
-		}
-
-		public void ResetHeaders(  )
-		{
-			RunFourthStep(  );
+			SaveSettings6();
 		}
 
 		public void RebuildColumns(  )
 		{
 			RebuildIndex3(  );
-		}
-
-		public void ClearHeaders(  )
-		{
-			ClearHeadersCore(  );
 		}
 
 		public void RunSecondStepRelay(  )

@@ -175,20 +175,9 @@ namespace TextDecoding
             OnEditClick3(sender, e);
         }
 
-        public void ReloadLayerList2()
-        {
-            RebuildLayerTree();
-        }
-
         public void OnPlotStyleChanged9(object sender, EventArgs e)
         {
             OnSpacingChanged(sender, e);
-        }
-
-        public void RefreshPaperSizes()
-        {
-
-            ApplyLockState();
         }
 
         public void OnOutputChanged(object sender, EventArgs e)
@@ -199,22 +188,17 @@ namespace TextDecoding
         public void RefreshDeviceList()
         {
 
-            RefreshPaperSizes2();
+            RunWithLockedDocument();
         }
 
         public void OnDetailsButtonClick(object sender, EventArgs e)
         {
-            OnDetailsToggle(sender, e);
+            TogglePreviewPanelSize(sender, e);
         }
 
         public void OnScaleChanged2(object sender, EventArgs e)
         {
             OnBrowseClick5(sender, e);
-        }
-
-        public void OnPreviewClick17(object sender, EventArgs e)
-        {
-            HandleRecentClick(sender, e);
         }
 
         public void OnCancelClick17(object sender, EventArgs e)
@@ -247,8 +231,8 @@ namespace TextDecoding
             ClearSelection6();
             LoadSupportedFormats();
             RefreshFrameState();
-            StartPlotJob();
-            OnPlottingStarted(sender, e);
+            DisableLockedFeatures();
+            OnLockedStateChanged(sender, e);
         }
 
         public void OnPreviewPaint(object sender, PaintEventArgs e)
@@ -287,24 +271,9 @@ namespace TextDecoding
             BrowseButton.Enabled = Convert.ToBoolean((AutoCheckBox.Checked || AlternateSourceCheck.Checked) && PlotPaperSpaceCheck.Checked);
         }
 
-        public void OnWindowOptionChanged(object sender, EventArgs e)
-        {
-            OnMoveUpClicked2(sender, e);
-        }
-
-        public void OnMoveUpClick4(object sender, EventArgs e)
-        {
-            OnCustomTextChanged(sender, e);
-        }
-
         public void OnMoveDownClick(object sender, EventArgs e)
         {
-            OnRangeModeRefresh(sender, e);
-        }
-
-        public void OnSelectAllClick7(object sender, EventArgs e)
-        {
-            RelayRename(sender, e);
+            ResetListSorter(sender, e);
         }
 
         public void OnClearListClick(object sender, EventArgs e)
@@ -312,35 +281,9 @@ namespace TextDecoding
             OnDeleteClick(sender, e);
         }
 
-        public void OnImportButtonClick(object sender, EventArgs e)
-        {
-            OnImportClick5(sender, e);
-        }
-
-        public void OnExportClick(object sender, EventArgs e)
-        {
-            OnMarginChanged8(sender, e);
-        }
-
         public void OnFormClosedCleanup2(object sender, FormClosedEventArgs e)
         {
             HandleExitCleanup(sender, e);
-        }
-
-        public void OnPageSetupClick4(object sender, EventArgs e)
-        {
-            OnAddItemClicked(sender, e);
-        }
-
-        public void ApplyPlotSettings2()
-        {
-            ClearPreview2();
-        }
-
-        public void ReapplyPlotSettings()
-        {
-
-            ApplyPlotSettings2();
         }
 
         /// <summary>
@@ -371,7 +314,7 @@ namespace TextDecoding
         public void ResetCheckedItems()
         {
 
-            ClearCheckedItems();
+            InitializeDefaults2(null, null);
         }
 
         public void OnRefreshClick8(object sender, EventArgs e)
@@ -383,7 +326,7 @@ namespace TextDecoding
         public void OnListDragDrop3(object sender, DragEventArgs e)
         {
 
-            OnListDrop(sender, e);
+            HandleFilesDropped(sender, e);
         }
 
         public void OnLayoutPreviewClick(object sender, EventArgs e)
@@ -396,21 +339,10 @@ namespace TextDecoding
             OnPresetEditClicked(sender, e);
         }
 
-        public void OnViewClick2(object sender, EventArgs e)
-        {
-            OnApplyClicked9(sender, e);
-        }
-
         public void OnThumbnailPaint2(object sender, PaintEventArgs e)
         {
 
             RefreshPreview7();
-        }
-
-        public void OnSaveClick3(object sender, EventArgs e)
-        {
-
-            OnPageRangeChanged(sender, e);
         }
 
         public void OnOpenLayoutClick(object sender, EventArgs e)
@@ -431,7 +363,7 @@ namespace TextDecoding
         public void RefreshOutputOptions()
         {
 
-            LoadDevices2();
+            UpdateOutputLocation(null, null);
         }
 
         public void OnDocsLinkClicked4(object sender, LinkLabelLinkClickedEventArgs e)
@@ -547,7 +479,7 @@ namespace TextDecoding
 
         public void OnPanelDetailsClick(object sender, EventArgs e)
         {
-            OnPreviewChanged4(sender, e);
+            TogglePreviewPanelSize(sender, e);
         }
 
         /// <summary>
@@ -585,11 +517,6 @@ namespace TextDecoding
             }
         }
 
-        public void SetPlotFlags(bool first, bool second, bool third)
-        {
-            ApplyPlotFlags(first, second, third);
-        }
-
         public void OnSavePresetClick(object sender, EventArgs e)
         {
             HandleTemplateChanged(sender, e);
@@ -600,11 +527,6 @@ namespace TextDecoding
             System.Diagnostics.Process.Start(HelpSupport.HelpLocator.GetInstallFolder() + Support.StringTable.GetCodePage(1214));
         }
 
-        public void OnWebsiteLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
-        {
-            HandleLinkClickE(sender, e);
-        }
-
         public void OnReportClick(object sender, EventArgs e)
         {
             HandleOpenFolderClick(sender, e);
@@ -613,11 +535,6 @@ namespace TextDecoding
         public void OnCopyClick10(object sender, EventArgs e)
         {
             OnPenTableChanged7(sender, e);
-        }
-
-        public void OnPasteClick(object sender, EventArgs e)
-        {
-            OnPasteItems(sender, e);
         }
 
         public void OnMoveToTopClick(object sender, EventArgs e)
@@ -643,16 +560,6 @@ namespace TextDecoding
         public void OnStampOptionChanged(object sender, EventArgs e)
         {
             OnStampChanged2(sender, e);
-        }
-
-        public string[] GetPlotterNames()
-        {
-            return LoadPlotterNames();
-        }
-
-        public void OnCustomizeClick2(object sender, EventArgs e)
-        {
-            OnProfileChanged2(sender, e);
         }
 
         public void OnApplyClick13(object sender, EventArgs e)
@@ -684,17 +591,12 @@ namespace TextDecoding
 
         public void OnCollapseAllClick(object sender, EventArgs e)
         {
-            OnSortChanged5(sender, e);
+            TogglePreviewPanelSize(sender, e);
         }
 
         public void OnSelectNoneClick(object sender, EventArgs e)
         {
             HandleNextClick2(sender, e);
-        }
-
-        public void OnInvertSelectionClick(object sender, EventArgs e)
-        {
-            OnResetClick4(sender, e);
         }
 
         public void OnResetDefaultsClick(object sender, EventArgs e)
@@ -802,11 +704,6 @@ namespace TextDecoding
             OnLayoutComboChanged(sender, e);
         }
 
-        public void OnCenterChanged2(object sender, EventArgs e)
-        {
-            OnCenterOptionChanged(sender, e);
-        }
-
         public void OnOffsetChanged3(object sender, EventArgs e)
         {
             OnPrevPageClick(sender, e);
@@ -844,7 +741,7 @@ namespace TextDecoding
 
         public void OnPlotStyleTableChanged(object sender, EventArgs e)
         {
-            OnZoomReset(sender, e);
+            RefreshDeviceList(sender, e);
         }
 
         /// <summary>
@@ -856,11 +753,6 @@ namespace TextDecoding
             App.Registry.PlotSettings2.SelectedEntities = null;
             App.Registry.PlotSettings2.IsPlotRunning = true;
             SaveSettings6();
-        }
-
-        public void OnQualityChanged5(object sender, EventArgs e)
-        {
-            OnPageSetup(sender, e);
         }
 
         public void OnThumbnailClick(object sender, EventArgs e)
@@ -893,11 +785,6 @@ namespace TextDecoding
             HandleDetailView(sender, e);
         }
 
-        public void OnNewClick(object sender, EventArgs e)
-        {
-            CreateNewEntry(sender, e);
-        }
-
         public void OnOpenClick2(object sender, EventArgs e)
         {
             RelayMove(sender, e);
@@ -908,19 +795,9 @@ namespace TextDecoding
             OnFileNameChanged(sender, e);
         }
 
-        public void RefreshDocumentList2()
-        {
-            ApplyFilters2();
-        }
-
         public void RefreshViewports()
         {
             ResetFields();
-        }
-
-        public bool IsValidName2(string value)
-        {
-            return IsValidPath6(value);
         }
 
         public void ClearPreview6()
@@ -928,19 +805,9 @@ namespace TextDecoding
             ApplyLayerFilter();
         }
 
-        public void UpdateStatusBar3()
-        {
-            ClearSelections();
-        }
-
         public void OnFitToPageClick(object sender, EventArgs e)
         {
             OnUndoClick3(sender, e);
-        }
-
-        public void OnZoomClick(object sender, EventArgs e)
-        {
-            OnSectionCheckChanged(sender, e);
         }
 
         /// <summary>
@@ -989,18 +856,12 @@ namespace TextDecoding
 
         public void OnTutorialLinkClicked2(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            OnTutorialLinkNavigate(sender, e);
+            OnHelpLinkClicked2(sender, e);
         }
 
         public void OnLayerListLoaded(object sender, EventArgs e)
         {
-            OnLayerListReady(sender, e);
-        }
-
-        public void RebuildLayerTree()
-        {
-
-            SaveEntries();
+            LoadSettings();
         }
 
         /// <summary>
@@ -1054,11 +915,6 @@ namespace TextDecoding
             OnSaveClick4(sender, e);
         }
 
-        public void OnThemeChanged(object sender, EventArgs e)
-        {
-            OnValidateClick3(sender, e);
-        }
-
         public void OnDrawOrderClick(object sender, EventArgs e)
         {
             OnPlotStatusUpdate(sender, e);
@@ -1071,12 +927,12 @@ namespace TextDecoding
 
         public void OnFeedbackLinkClicked2(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            OnFeedbackLinkNavigate(sender, e);
+            OnSupportLinkClicked10(sender, e);
         }
 
         public void OnTestPlotClick(object sender, EventArgs e)
         {
-            OnCommitClick2(sender, e);
+            PlotAndClose();
         }
 
         /// <summary>

@@ -27,7 +27,7 @@ namespace TextDecoding
 			// This resource manager reads the RefreshButton image, the CloseButton image and the
 			// form icon. The type it is keyed to comes from a resolved handle, so that type must
 			// own the embedded resources those three lookups ask for.
-			ComponentResourceManager resources = new ComponentResourceManager(System.Type.GetTypeFromHandle(TypeHandleResolver.ResolveTypeHandle(33554437)));
+			ComponentResourceManager resources = new ComponentResourceManager(typeof(PlotSettingsForm));
 			MainTabControl = new TabControl();
 			OptionsTab2 = new TabPage();
 			SaveGroup = new GroupBox();

@@ -4,7 +4,7 @@ namespace TextDecoding
     using System.Text;
     using System.Windows.Forms;
 
-    [LicenseProvider(typeof(Licensing3.CadToolsLicense))]
+    [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
     public partial class PlotSettingsForm : Form
     {
         /// <summary>

@@ -15,10 +15,8 @@ namespace TextDecoding
   /// </summary>
   public void ToggleExpandPanel(object e, EventArgs z) {if (!Support.StringTable.IsFeatureEnabled(1388)) {if (isExpanded) {isExpanded = false;ItemsListView.Size = new Size(497, 319);expandButton.Location = new Point(506, 328);ItemsListView.Columns[0].Width = 80;ItemsListView.Columns[1].Width = 180;expandButton.Image = QuickPlot.Properties.Resources.ExpandTrue;detailsGroup.Visible = true;optionsGroup.Visible = true;} else {isExpanded = true;ItemsListView.Size = new Size(708, 319);expandButton.Location = new Point(682, 328);ItemsListView.Columns[0].Width = 150;ItemsListView.Columns[1].Width = 320;expandButton.Image = QuickPlot.Properties.Resources.ExpandFalse;detailsGroup.Visible = false;optionsGroup.Visible = false;}}}
   public void OnDeleteClick3(object e,EventArgs z){RelayCommit(e, z);}
-  public void OnAddClick8(object e, EventArgs z) { OnScaleChanged18(e, z); }
  public void OnMoveUpClick2(object e, EventArgs z) { HandleFortiethClick(e, z);}
   public void OnMoveDownClick8(object e, EventArgs z){HandleSelectionChanged10(e, z);}
-  public void OnClearClick5(object e, EventArgs z) {HandleValidateClick(e, z);}
   /// <summary>
   /// Both combo boxes are filled inside BeginUpdate and EndUpdate so the list is not redrawn for
   /// every item. Items are appended and never cleared, so calling this twice lists every entry
@@ -26,14 +24,13 @@ namespace TextDecoding
   /// </summary>
   public void PopulateComboBoxes() {if (!Support.StringTable.IsFeatureEnabled(1392)) {TypeComboBox.BeginUpdate();foreach (string e in PlotPaperSizes.PlotPaperCatalog.PlotOptionRoute81()) {TypeComboBox.Items.Add(e);}TypeComboBox.EndUpdate();LanguageCombo.BeginUpdate();foreach (string z in PlotPaperSizes.PlotPaperCatalog.PlotOptionRoute42()) {LanguageCombo.Items.Add(z);}LanguageCombo.EndUpdate();}}
   public void RefreshFileList2() { ClearOutputFolders(); }
-  public void RefreshLayouts() {OnRecalculateRequested(); }
   /// <summary>
   /// This whole refresh runs only when feature 1396 is enabled, so with that feature off the count
   /// label and buttons stay as they were.
   /// </summary>
   public void UpdateButtonStates(object e, EventArgs z) {if (Support.StringTable.IsFeatureEnabled(1396)) {CountLabel.Text = Support.StringTable.GetCodePage(1540) + Convert.ToString(ItemsListView.Items.Count) + Support.StringTable.GetCodePage(1548);if (ItemsListView.SelectedItems.Count > 0 && ItemsListView.SelectedIndices[0] >= 0) {string aa = ItemsListView.SelectedItems[0].SubItems[1].Text;if (aa.ToUpper().EndsWith(Support.StringTable.GetCodePage(1560))) {ColorSwatch.Image = ImageResources.ThumbnailLoader.r233W8Qw5Ps(aa);} else {ColorSwatch.Image = null;}}if (ItemsListView.Items.Count > 0) {Nen3Havi4d5.Checked = true;AutoSaveCheck.Checked = false;}if (ItemsListView.SelectedItems.Count > 0 && ItemsListView.SelectedIndices[0] > 0) {MoveUpButton.Enabled = true;} else {MoveUpButton.Enabled = false;}if (ItemsListView.SelectedItems.Count > 0 && ItemsListView.SelectedIndices[ItemsListView.SelectedItems.Count - 1] != ItemsListView.Items.Count - 1) {MoveDownButton2.Enabled = true;} else {MoveDownButton2.Enabled = false;}if (ItemsListView.SelectedItems.Count > 0) {RemoveButton.Enabled = true;} else {RemoveButton.Enabled = false;}}}
   public void ReloadPreview4() {RedrawLayers(); }
-  public void OnRowActivated(object e, EventArgs z) {OnKeyPress(e, z); }
+  public void OnRowActivated(object e, EventArgs z) {UpdateListState(e, z); }
   /// <summary>
   /// The running flag is cleared before the settings are saved, and the stored entity selection is
   /// dropped afterwards.
@@ -42,7 +39,7 @@ namespace TextDecoding
  public void OnHelpLinkClicked14(object e, LinkLabelLinkClickedEventArgs z) {HandleSupportLinkClick(e, z);}
   public void OnSettingsClick3(object e, EventArgs z) {HandleMoveUpClicked(e, z);}
  public void OnWebLinkClicked2(object e, LinkLabelLinkClickedEventArgs z) {OnLinkActivated(e, z);}
-  public void OnBrowseClick9(object e, EventArgs z) {z7Z7DWhabA(e, z);}
+  public void OnBrowseClick9(object e, EventArgs z) {UpdateOutputLocation(e, z);}
   public void OnRefreshClick3(object e, EventArgs z) {OnSheetSetChanged(e, z);}
   public void LoadDefaults() {ResetPlotState2(); }
   public void SaveSettings5() { ReloadDefaults3(); }
@@ -50,10 +47,8 @@ namespace TextDecoding
  public void OnFilesDragEnter(object e, DragEventArgs z) { OnFilesDragDrop(e, z); }
   public void OnFilesDropped4(object e, DragEventArgs z) {OnPreviewDragDrop(e, z);}
   public void OnBrowseLayoutClick(object e, EventArgs z) {OnLayoutSettingsReset(e, z);}
-  public void OnSelectAllClick9(object e, EventArgs z) { OnTemplateChanged(e, z);}
+  public void OnSelectAllClick9(object e, EventArgs z) { RefreshLayerCheckList();}
  public void OnIdleTick(object e, EventArgs z){}
-  public void OnExportClick8(object e, EventArgs z) {HandleClearClick2(e, z);}
- public void OnPreviewClick(object e, EventArgs z) {HandleRefreshClick6(e, z); }
   public void UpdateOutputSuffix(bool e, bool z, bool aa) { UpdatePlotOptions(e, z, aa);}
  public void OnStartClick2(object e, EventArgs z) {HandleSecondClick(e, z); }
  public void OnClosedCleanup2(object e, FormClosedEventArgs z) {HandleFormClosedCleanup(e, z);}
@@ -77,11 +72,6 @@ namespace TextDecoding
   public void OnSheetDragDrop(object e, DragEventArgs z) {OnFileDragDrop3(e, z);}
   public void OnAddFolderClick(object e, EventArgs z) {RelayTick(e, z);}
   public void OnSortChanged4(object e, EventArgs z) {OnFormLoaded3(e, z);}
- /// <summary>
- /// The sorter has to be removed first. While a sorter is set, the ListView re-sorts itself and
- /// would undo any manual reordering done by the mover.
- /// </summary>
- public void OnResetSortClick(object e, EventArgs z) {ItemsListView.ListViewItemSorter = null;ListViewReordering.ListViewItemMover.KAb39UTXteg(ItemsListView);}
   public string[] GetOutputFormats() { return GetPlotDevices(); }
   public void OnPlotClick2(object e, EventArgs z) {OnMoveUpClick(e, z);}
   public void OnPreviewPaint7(object e, PaintEventArgs z) {OnPaintPreview2(e, z);}
@@ -89,26 +79,19 @@ namespace TextDecoding
   public void OnPlotTypeChanged(object e, EventArgs z) {HandleFormatChanged(e, z);}
   public string[] GetPlotStyles() { return GetFileList(); }
   public void OnPageSetupClick3(object e, EventArgs z) {HandleAddClick3(e, z);}
-  public void OnPaperSizeChanged11(object e, EventArgs z) {TecojPjZEYs(e, z);}
+  public void OnPaperSizeChanged11(object e, EventArgs z) {RefreshDeviceList(e, z);}
   public void OnOrientationChanged8(object e, EventArgs z) {OnBrowseClicked7(e, z);}
  public void OnScaleChanged9(object e, EventArgs z) {OnPlotStyleChanged5(e, z);}
- public void OnRemoveAllRequested(object e, EventArgs z) {DivoXlbgfrg(e, z);}
- public void OnDeviceChanged8(object e, EventArgs z) {kX5onco32jb(e, z);}
+ public void OnRemoveAllRequested(object e, EventArgs z) {OnSortClick3(e, z);}
+ public void OnDeviceChanged8(object e, EventArgs z) {RefreshDeviceList(e, z);}
   public void OnMediaChanged(object e, EventArgs z) {OnScaleChanged4(e, z);}
-  public bool IsValidFileName2(string e) { return IsValidPath3(e); }
-  public void OnSearchChanged3(object e, EventArgs z) {wllo3VTPWH5(e, z);}
-  public void OnFilterChanged10(object e, EventArgs z) {OnStartPlotClick(e, z);}
   public void OnPlotAreaSelected(object e, EventArgs z) {OnPlotAreaChanged(e, z);}
-  public void OnViewportChanged(object e, EventArgs z) { RelayStateChanged(e, z);}
-  public void OnCenterOnPageChanged(object e, EventArgs z) { OnTreeNodeCollapse(e, z);}
   public void ApplyOptionsState(bool e, bool z, bool aa) { UpdateOptionsState(e, z, aa);}
   public void OnPenTableChanged7(object e, EventArgs z) { OnTrayIconClick(e, z);}
   public void OnQualityChanged(object e, EventArgs z) {OnDocumentDeactivated(e, z);}
-  public void OnTextChangedRelay(object e, EventArgs z) {OnTextBoxChanged(e, z);}
- public void OnColorModeChanged(object e, EventArgs z){OnBatchChanged(e, z);}
-  public void ReloadLayoutList() {PumoY1gulc4(); }
+  public void ReloadLayoutList() {LoadSettings(); }
   public void ResetFields() {ResetLayoutDefaults(); }
-  public void RefreshSummary() {ReloadPlotters2(); }
+  public void RefreshSummary() {LoadSettings(); }
   public void ValidateInputs() {ResetPreview2(); }
   public void RebuildTree2() {RestoreWindowState(); }
   public void OnSheetSetDrop(object e, DragEventArgs z) {OnDeviceDrop(e, z);}
@@ -129,11 +112,9 @@ namespace TextDecoding
   public void OnSwatchPaint(object e, PaintEventArgs z) {RelayPaint(e, z);}
   public void OnApplyClick15(object e, EventArgs z) {OnApplyClick3(e, z);}
   public void OnLicenseLinkClicked(object e, LinkLabelLinkClickedEventArgs z) {OnSampleLinkClicked(e, z);}
-  public void OnActionClick(object e, EventArgs z) {BZ6yTDkh6O(e, z);}
   public void OnDocsLinkClicked5(object e, LinkLabelLinkClickedEventArgs z) {OnHelpLinkClicked8(e, z);}
   public void OnOpenClick5(object e, EventArgs z) {OnFinishClick(e, z);}
   public void SetFlags(bool e, bool z, bool aa) { ApplyFlags(e,z,aa);}
-  public void OnCloseClick8(object e, EventArgs z) {OnSelectAllClick7(e, z);}
  /// <summary>
  /// The mouse position is turned into panel coordinates and checked against five 15-pixel squares:
  /// bottom-left (TipIndex 0), bottom-right (1), top-left (2), top-right (3) and centre (4). The
@@ -141,20 +122,15 @@ namespace TextDecoding
  /// matches, TipIndex keeps its last value, but the preview is redrawn either way.
  /// </summary>
  public void UpdateHoverZone(object e, EventArgs z) {if (Support.StringTable.IsFeatureEnabled(1404)) {Point aa = PreviewPanel.PointToClient(Control.MousePosition);if (aa.X > 0 && aa.X < 15 && aa.Y > 48 && aa.Y < 63) {TipIndex = 0;} else if (aa.X > 48 && aa.X < 63 && aa.Y > 48 && aa.Y < 63) {TipIndex = 1;} else if (aa.X > 0 && aa.X < 15 && aa.Y > 0 && aa.Y < 15) {TipIndex = 2;} else if (aa.X > 48 && aa.X < 63 && aa.Y > 0 && aa.Y < 15) {TipIndex = 3;} else if (aa.X > 24 && aa.X < 39 && aa.Y > 24 && aa.Y < 39) {TipIndex = 4;}RefreshPreview7();}}
-  public void OnTimerTick3(object e, EventArgs z) {HandleSortClick(e, z); }
   public void ClearSelection() { RefreshLayout3(); }
   public void RefreshDisplay2() { ApplyOptions(); }
- public void OnDeselectAllClick(object e, EventArgs z){OnDeselectAll(e, z);}
-  public void OnResizeEnd(object e, EventArgs z) { OnPickLayoutClick(e, z); }
  public void OnSampleLinkClicked(object e, LinkLabelLinkClickedEventArgs z) {HandleContactLinkClick2(e, z);}
- public string[] GetDefaultLayouts() {return GetSelectedItems();}
- public void OnDroppedPaths(object e, DragEventArgs z) { HandleDragDrop4(e, z);}
- public void OnTitleChanged4(object e, EventArgs z) {OnNavigationChanged(e, z); }
+ public void OnDroppedPaths(object e, DragEventArgs z) { HandleFilesDropped(e, z);}
  /// <summary>
  /// When feature 1408 is on, the title gets an extra suffix and every direct child control of both
  /// tabs is disabled. Controls nested inside groups are reached only through their disabled parent.
  /// </summary>
- public void OnLockUI(object e, EventArgs z) { if (Support.StringTable.IsFeatureEnabled(1408)) {this.Text += Support.StringTable.GetCodePage(1150);StatusLabel.Text = Support.StringTable.GetCodePage(1166);foreach (Control aa in OptionsTab.Controls) {aa.Enabled = false;}foreach (Control ab in MainTab.Controls) {ab.Enabled = false;}ClearSelection6();LoadSupportedFormats();RefreshFrameState();WEAouhVm2xg();O4oybQ88HL(e, z);}}
+ public void OnLockUI(object e, EventArgs z) { if (Support.StringTable.IsFeatureEnabled(1408)) {this.Text += Support.StringTable.GetCodePage(1150);StatusLabel.Text = Support.StringTable.GetCodePage(1166);foreach (Control aa in OptionsTab.Controls) {aa.Enabled = false;}foreach (Control ab in MainTab.Controls) {ab.Enabled = false;}ClearSelection6();LoadSupportedFormats();RefreshFrameState();DisableLockedFeatures();OnLockedStateChanged(e, z);}}
   public void OnFormShown7(object e, EventArgs z) {HandleFiftyFourthClick(e, z); }
  /// <summary>
  /// Every layout's check state is flipped item by item. An empty list does nothing, because the
@@ -163,7 +139,7 @@ namespace TextDecoding
  public void OnInvertSelectionClick(object e, EventArgs z) {for (int aa = 0; aa <= LayoutsCheckedList.Items.Count - 1; aa++) {if (LayoutsCheckedList.GetItemChecked(aa)) {LayoutsCheckedList.SetItemCheckState(aa, CheckState.Unchecked);} else {LayoutsCheckedList.SetItemCheckState(aa, CheckState.Checked);}}}
  public void OnOkClick3(object e, EventArgs z) {OnRefreshClick6(e, z);}
   public void ReloadCatalog() { ClearLayoutList(); }
-  public void SaveCatalog() { siho0oHRiLY(); }
+  public void SaveCatalog() { SaveSettings6(); }
  /// <summary>
  /// The frame preview image depends on two choices: the multi-frame checkbox and the space radio
  /// (Model, the TBJ3HQ0PGOW radio, or neither, which is treated as all). Any choice other than
@@ -175,24 +151,18 @@ namespace TextDecoding
   /// The browse button works only while the custom option is selected.
   /// </summary>
   public void OnRadioChanged(object e, EventArgs z) {BrowseButton3.Enabled = CustomRadio.Checked; }
-  public void ApplyTheme() { cViowWVo0In(); }
-  public void ResetOptions() { ResetPlotOptions(); }
  /// <summary>
  /// Unchecking the auto-default option always turns the primary checkbox back on. Checking it
  /// changes nothing.
  /// </summary>
  public void OnCheckAllChanged(object e, EventArgs z){if (AutoDefaultCheck.Checked != true) {PrimaryCheckBox.Checked = true;}}
- public void OnCheckboxChanged(object e, EventArgs z) {IXMowbJ74CV(e, z); }
-  public void OnButtonClick(object e, EventArgs z) {ET1RNIVXLR(e, z);}
   public void RedrawFrames() { DrawModelFrames(); }
  public void OnInputChanged(object e, EventArgs z) {OnHelpRequested6(e, z);}
   public string[] GetRecentFiles3() {return GetSelectedNames2();}
  public void OnRecentDrop(object e, DragEventArgs z) { OnPathDragDrop(e, z);}
  public void OnRecentClick(object e, EventArgs z) {OnListItemActivated(e, z); }
-  public void OnBrowseFolderClick(object e, EventArgs z) {RelayApply(e, z);}
-  public void OnCommandClick(object e, EventArgs z) {OnOptionChanged(e, z);}
   public void OnValidateClick(object e, EventArgs z) {OnValidateInput(e, z);}
-  public void OnHelpClick4(object e, EventArgs z) {u6io8PLEX8M(e, z);}
+  public void OnHelpClick4(object e, EventArgs z) {OnOpenHelpFolderClicked(e, z);}
   public void OnTimerEmpty(object e, EventArgs z) {}
   public void OnTabSelected2(object e, EventArgs z) {OnLayoutsRefresh2(e, z);}
   public string[] GetFontNames() {return GetStyleNames3();}
@@ -215,7 +185,7 @@ namespace TextDecoding
   /// </summary>
   public void OnRangeChanged(object e, EventArgs z) { if (Support.StringTable.IsFeatureEnabled(1420)) {} else {bool aa = ModeComboBox.SelectedIndex != 0 && ModeComboBox.SelectedIndex != 1 && ModeComboBox.SelectedIndex != 2;lat3F2XrnKo.Enabled = aa;AmountTextBox.Enabled = aa;if (ModeComboBox.SelectedIndex > 3) {string[] ab;char[] ac = new char[1];ac[0] = ':';ab = ModeComboBox.Text.Split(ac);lat3F2XrnKo.Text = ab[0];AmountTextBox.Text = ab[1];}}}
  public void OnLegendPaint(object e, PaintEventArgs z) { PaintThirdPreview(e, z); }
-  public string[] GetTemplateNames2() {return tomotBlboZ9();}
+  public string[] GetTemplateNames2() {return GetCheckedLayouts3();}
   public void OnTemplateSelected(object e, EventArgs z) {OnResetLayoutClicked(e, z);}
  public void OnFormatSelected(object e, EventArgs z) {OnFormatChanged(e, z);}
 }

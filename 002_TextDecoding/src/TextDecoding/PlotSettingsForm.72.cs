@@ -8,7 +8,7 @@ namespace TextDecoding
     /// The license provider attribute only declares a provider; nothing in this class calls
     /// LicenseManager.Validate.
     /// </summary>
-    [LicenseProvider(typeof(Licensing3.LicenseKeyProvider))]
+    [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
 
     public class PlotSettingsForm : Form
     {

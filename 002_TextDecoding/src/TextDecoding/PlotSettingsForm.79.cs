@@ -10,7 +10,7 @@ using Autodesk.AutoCAD.EditorInput;
 
 namespace TextDecoding
 {
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing3.CadToolsLicense))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ActivationLicenseProvider))]
     public class PlotSettingsForm : System.Windows.Forms.Form
     {
         /// <summary>

@@ -18,27 +18,18 @@ public void RelayListDoubleClick(object sender,System.EventArgs e){OnListDoubleC
 /// becomes visible again instead of closing.
 /// </summary>
 public void ExecuteExportOnce(){Visible=false;int savedValue=0;savedValue=System.Convert.ToInt32(Autodesk.AutoCAD.ApplicationServices.Application.GetSystemVariable(Support.StringTable.GetCodePage(1754)));Autodesk.AutoCAD.ApplicationServices.Application.SetSystemVariable(Support.StringTable.GetCodePage(1754),0);ReloadSettings8();RefreshDeviceList();SaveSettings13();Autodesk.AutoCAD.ApplicationServices.Application.SetSystemVariable(Support.StringTable.GetCodePage(1754),savedValue);App.Registry.PlotSettings2.ViewportSettings.Close();if(App.Registry.PlotSettings2.IsPlotRunning){Visible=true;return;}Close();}
-public void RelayEvent1(object sender,System.EventArgs e){XitAjonViJ(sender,e);}
-public void RelayColorChanged(object sender,System.EventArgs e){OnColorChanged4(sender,e);}
-public void RelayBrowseClick(object sender,System.EventArgs e){HandleBrowseClick(sender,e);}
-public void RelayEvent2(object sender,System.EventArgs e){MOwoakSLhLv(sender,e);}
 public void RelayLinkOpened2(object sender,LinkLabelLinkClickedEventArgs e){RelayLinkOpened(sender,e);}
-public void ForwardKeyPress2(object sender,System.EventArgs e){ForwardKeyPress(sender,e);}
 public void RelayBrowseOutput(object sender,System.EventArgs e){OnBrowseOutputClicked(sender,e);}
 public void ApplyFormatFlags(bool first,bool second,bool third){SetControlsEnabled2(first,second,third);}
 public void RelayStartupConfigured(object sender,System.EventArgs e){OnStartupConfigured(sender,e);}
-public void RelayCadRefresh(object sender,System.EventArgs e){OnCadRefreshClick(sender,e);}
 public void RelayDrawingListChanged(object sender,System.EventArgs e){OnDrawingListChanged(sender,e);}
-public void RelayFormLoad(object sender,System.EventArgs e){OnFormLoad9(sender,e);}
 public void RelayFolderDragDrop(object sender,DragEventArgs e){OnFolderDragDrop(sender,e);}
-public bool IsValidPath5(string path){return IsPathValid(path);}
 public void RelayAddClick(object sender,System.EventArgs e){OnAddClick5(sender,e);}
 /// <summary>
 /// Index 0 selects the first pair of title and description strings; every other index shows the
 /// second pair.
 /// </summary>
 public void UpdateModeHints(object sender,System.EventArgs e){if(ModeCombo.SelectedIndex==0){TitleLabel.Text=Support.StringTable.GetCodePage(1786);DescriptionLabel.Text=Support.StringTable.GetCodePage(1800);return;}TitleLabel.Text=Support.StringTable.GetCodePage(1814);DescriptionLabel.Text=Support.StringTable.GetCodePage(1824);}
-public void RelayOkClick(object sender,System.EventArgs e){OnOkClick7(sender,e);}
 public void SyncSourceNameLabels(object sender,System.EventArgs e){CustomScaleLabel.Text=PaperUnitsCombo.Text;CaptionLabel.Text=PaperUnitsCombo.Text;}
 /// <summary>
 /// Same body as InitializeFormState, but guarded by the inverse test on flag 1428. The tooltip
@@ -53,7 +44,6 @@ public void ReinitializeFormState(){if(Support.StringTable.IsFeatureEnabled(1428
 /// if the list has at least four entries; otherwise the selection is left as it was.
 /// </summary>
 public void SelectMatchingPreset(object sender,System.EventArgs e){if(Support.StringTable.IsFeatureEnabled(1432)){}else{double first=ParseAmount2(lat3F2XrnKo.Text);double second=ParseAmount2(AmountTextBox.Text);string key=first.ToString()+Support.StringTable.GetCodePage(1572)+second.ToString();if(!double.IsNaN(first)&&first>0&&!double.IsNaN(second)&&second>0){for(int index=0;index<=ModeComboBox.Items.Count-1;index++){if(key==ModeComboBox.Items[index].ToString()){ModeComboBox.SelectedIndex=index;return;}}if(ModeComboBox.Items.Count-1>=3){ModeComboBox.SelectedIndex=3;}}}}
-public void RelayCollapseClick(object sender,System.EventArgs e){HandleCollapseClick2(sender,e);}
 public void RelayPaintPreview(object sender,System.Windows.Forms.PaintEventArgs e){OnPaintPreview4(sender,e);}
 public void RelayRefreshAll(object sender,System.EventArgs e){HandleRefreshAll(sender,e);}
 public void RelayLayoutNameChanged(object sender,System.EventArgs e){OnLayoutNameChanged(sender,e);}
@@ -63,28 +53,21 @@ public void RelayWindowSizeClick(object sender,System.EventArgs e){OnWindowSizeC
 /// only the third.
 /// </summary>
 public void UpdateFormatOptions(object sender,System.EventArgs e){UpdateDiagram(DefaultModeRadio.Checked,ViewCombo.SelectedIndex==0||ViewCombo.SelectedIndex==1,ViewCombo.SelectedIndex==0||ViewCombo.SelectedIndex==2);}
-public void RelayViewChanged(object sender,System.EventArgs e){OnViewChanged(sender,e);}
 public void RelayTimerTick3(object sender,System.EventArgs e){RelayTimerTick2(sender,e);}
 public void RelayLinkClicked3(object sender,LinkLabelLinkClickedEventArgs e){OnLinkClicked3(sender,e);}
 public void RelayFormClosed(object sender,FormClosedEventArgs e){OnFormClosed3(sender,e);}
 public void RelayPickWindowClick(object sender,System.EventArgs e){OnPickWindowClick(sender,e);}
 public void RelayHelpLinkClicked(object sender,LinkLabelLinkClickedEventArgs e){OnHelpLinkClicked18(sender,e);}
 public void RelayTemplateClick(object sender,System.EventArgs e){OnTemplateClick(sender,e);}
-public void RelayPreviewClick(object sender,System.EventArgs e){HandlePreviewClick(sender,e);}
 public void RelayCopiesChanged(object sender,System.EventArgs e){HandleCopiesChanged(sender,e);}
-public void ApplyOptionFlags2(bool first,bool second,bool third){ApplyOptionFlags(first,second,third);}
 public void RelayTimerTick2(object sender,System.EventArgs e){RelayTimerTick(sender,e);}
-public string[] GetLayerNames10(){return GetRecentProjects();}
 public void ClearLayerChecks(object sender,System.EventArgs e){for(int index=0;index<=LayoutsCheckedList.Items.Count-1;index++){LayoutsCheckedList.SetItemCheckState(index,CheckState.Unchecked);}}
-public void RelayOptionsClick(object sender,System.EventArgs e){OnOptionsClick(sender,e);}
-public void RelayLinkDetailClick(object sender,LinkLabelLinkClickedEventArgs e){OnLinkDetailClick(sender,e);}
+public void RelayLinkDetailClick(object sender,LinkLabelLinkClickedEventArgs e){OnHelpLinkClicked2(sender, e);}
 public void RelaySheetChanged(object sender,System.EventArgs e){OnSheetChanged2(sender,e);}
 public void ResetDisplay2(){ResetDisplay();}
 public void RelayUnitChanged(object sender,System.EventArgs e){OnUnitChanged(sender,e);}
-public void RelayLinkOpen(object sender,LinkLabelLinkClickedEventArgs e){OnLinkOpen(sender,e);}
+public void RelayLinkOpen(object sender,LinkLabelLinkClickedEventArgs e){OnHelpLinkClicked2(sender, e);}
 public void RelayOpenFolderClicked(object sender,System.EventArgs e){OnOpenFolderClicked(sender,e);}
-public void RelayEvent3(object sender,System.EventArgs e){w0hongDdggQ(sender,e);}
-public void RelayEvent4(object sender,System.EventArgs e){wFroeUCrph1(sender,e);}
 /// <summary>
 /// Index 0 clears and hides the status label, index 1 shows the Documents folder and index 2 the
 /// Desktop. Index 3 opens the folder browser, and index 4 opens the path picker. Both dialogs are
@@ -92,15 +75,11 @@ public void RelayEvent4(object sender,System.EventArgs e){wFroeUCrph1(sender,e);
 /// itself can avoid reopening them.
 /// </summary>
 public void OnLocationChanged(object sender,System.EventArgs e){if(Support.StringTable.IsFeatureEnabled(1436)){}else{StatusLabel2.Visible=!(LocationComboBox.SelectedIndex==0);string documentsPath=System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);string desktopPath=System.Environment.GetFolderPath(System.Environment.SpecialFolder.DesktopDirectory);if(LocationComboBox.SelectedIndex==0){StatusLabel2.Text="";return;}if(LocationComboBox.SelectedIndex==1){StatusLabel2.Text=documentsPath;return;}if(LocationComboBox.SelectedIndex==2){StatusLabel2.Text=desktopPath;return;}Dialogs2.PathPickerForm picker;if(LocationComboBox.SelectedIndex==3){if(sender.ToString()!=Support.StringTable.GetCodePage(1124)){if(FolderBrowser.ShowDialog()==DialogResult.OK){StatusLabel2.Text=FolderBrowser.SelectedPath.TrimEnd(new char[1]{'\\'});}if(StatusLabel2.Text==documentsPath){LocationComboBox.SelectedIndex=1;return;}else if(StatusLabel2.Text==desktopPath){LocationComboBox.SelectedIndex=2;return;}else if(StatusLabel2.Text==""){LocationComboBox.SelectedIndex=0;return;}else if(StatusLabel2.Text.IndexOf(Support.StringTable.GetCodePage(1144))!=-1){LocationComboBox.SelectedIndex=4;return;}}}else if(LocationComboBox.SelectedIndex==4&&sender.ToString()!=Support.StringTable.GetCodePage(1124)){StatusLabel2.Text=App.Registry.PlotSettings2.OutputFileName;picker=new Dialogs2.PathPickerForm();Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(picker);StatusLabel2.Text=App.Registry.PlotSettings2.OutputFileName;}}}
-public void RelayStartup(object sender,System.EventArgs e){OnStartup(sender,e);}
 public void RelayFileRemoved(object sender,System.EventArgs e){HandleFileRemoved(sender,e);}
 public void RelayExportClick(object sender,System.EventArgs e){OnExportClick3(sender,e);}
-public void RelayCustomTipClosed(object sender,System.EventArgs e){OnCustomTipClosed(sender,e);}
 public void RelayTimerTick(object sender,System.EventArgs e){OnTimerTick6(sender,e);}
 public void RelayPasteClick(object sender,System.EventArgs e){HandlePasteClick3(sender,e);}
 public void RelayCloseClick(object sender,System.EventArgs e){OnCloseClick6(sender,e);}
-public void RelayProgressTick(object sender,System.EventArgs e){OnProgressTick(sender,e);}
-public void RelaySearchChanged(object sender,System.EventArgs e){OnSearchChanged6(sender,e);}
 public void RelayAutoSaveTick(object sender,System.EventArgs e){OnAutoSaveTick(sender,e);}
 public void OnNoOpEvent(object sender,System.EventArgs e){}
 public void ValidateInputs2(){ValidateInputs();}
@@ -115,13 +94,8 @@ public void ValidateInputs2(){ValidateInputs();}
 public void PickBlockName2(object sender,System.EventArgs e){if(Support.StringTable.IsFeatureEnabled(1440)){}else{this.Visible=false;Autodesk.AutoCAD.ApplicationServices.Document doc=Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;Autodesk.AutoCAD.DatabaseServices.Database db=doc.Database;using(Autodesk.AutoCAD.DatabaseServices.Transaction tr=db.TransactionManager.StartTransaction()){Autodesk.AutoCAD.DatabaseServices.TypedValue[]filterValues=new Autodesk.AutoCAD.DatabaseServices.TypedValue[1];filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue((int)Autodesk.AutoCAD.DatabaseServices.DxfCode.Start,Support.StringTable.GetCodePage(1198)),0);Autodesk.AutoCAD.EditorInput.SelectionFilter filter=new Autodesk.AutoCAD.EditorInput.SelectionFilter(filterValues);Autodesk.AutoCAD.EditorInput.PromptSelectionResult selection=doc.Editor.GetSelection(filter);if(selection.Status==Autodesk.AutoCAD.EditorInput.PromptStatus.OK){Autodesk.AutoCAD.EditorInput.SelectionSet selectionSet=selection.Value;foreach(Autodesk.AutoCAD.EditorInput.SelectedObject selected in selectionSet){if(selected!=null){Autodesk.AutoCAD.DatabaseServices.BlockReference blockRef=(Autodesk.AutoCAD.DatabaseServices.BlockReference)tr.GetObject(selected.ObjectId,Autodesk.AutoCAD.DatabaseServices.OpenMode.ForRead);if(blockRef!=null){Autodesk.AutoCAD.DatabaseServices.BlockTableRecord blockRecord=(Autodesk.AutoCAD.DatabaseServices.BlockTableRecord)tr.GetObject(blockRef.BlockTableRecord,Autodesk.AutoCAD.DatabaseServices.OpenMode.ForRead);BlockNameTextBox.Text=blockRecord.Name;}}}}}this.Visible=true;}}
 public void RelayLogClick(object sender,System.EventArgs e){HandleLogClick(sender,e);}
 public void ReloadPlotStyleTable2(){ReloadPlotStyleTable();}
-public bool IsValidFilePath2(string path){return IsValidFilePath(path);}
-public void ResetPreviewImage2(){ResetPreviewImage();}
-public void RelayBrowseClick2(object sender,System.EventArgs e){RelayBrowseClick(sender,e);}
 public void RelayOpenClick(object sender,System.EventArgs e){OnOpenClick5(sender,e);}
 public void RelayLoadPresetClicked(object sender,System.EventArgs e){OnLoadPresetClicked(sender,e);}
-public void RelayClearClicked(object sender,System.EventArgs e){HandleClearClicked(sender,e);}
-public void RelayOpenClick2(object sender,System.EventArgs e){HandleOpenClick2(sender,e);}
 public void ClearSelections3(){ClearSelections2();}
 public void RelayLinkClicked2(object sender,LinkLabelLinkClickedEventArgs e){RelayLinkClicked(sender,e);}
 public string[] GetSourceNames(){return GetProfileNames();}
@@ -132,13 +106,10 @@ public void RelayTutorialLinkClicked(object sender,LinkLabelLinkClickedEventArgs
 /// </summary>
 public void ExecuteExportAndClose(){Visible=false;int savedValue=0;savedValue=System.Convert.ToInt32(Autodesk.AutoCAD.ApplicationServices.Application.GetSystemVariable(Support.StringTable.GetCodePage(1754)));Autodesk.AutoCAD.ApplicationServices.Application.SetSystemVariable(Support.StringTable.GetCodePage(1754),0);ReloadSettings8();RefreshDeviceList();SaveSettings13();Autodesk.AutoCAD.ApplicationServices.Application.SetSystemVariable(Support.StringTable.GetCodePage(1754),savedValue);App.Registry.PlotSettings2.ViewportSettings.Close();if(App.Registry.PlotSettings2.IsPlotRunning){Visible=true;return;}Close();}
 public void ClearSelection2(){ClearSelection();}
-public void RelayDefaultsClick(object sender,System.EventArgs e){OnDefaultsClick4(sender,e);}
-public void RelaySizeChanged(object sender,System.EventArgs e){HandleSizeChanged(sender,e);}
 public void RelaySwitchClick(object sender,System.EventArgs e){HandleSwitchClick(sender,e);}
 public void ReloadPlotterSettings2(){ReloadPlotterSettings();}
 public void RelayFormClosed2(object sender,FormClosedEventArgs e){HandleFormClosed5(sender,e);}
 public void RelayPlotOriginChanged(object sender,System.EventArgs e){OnPlotOriginChanged(sender,e);}
-public void RelayViewClick(object sender,System.EventArgs e){OnViewClick2(sender,e);}
 public void RelaySixteenthClick(object sender,System.EventArgs e){HandleSixteenthClick(sender,e);}
 public void RelayHelpLinkClick(object sender,LinkLabelLinkClickedEventArgs e){OnHelpLinkClick(sender,e);}
 public void SyncAmountBoxEnabled(object sender,System.EventArgs e){AmountBox.Enabled=MinimizeToTrayCheck.Checked;}
@@ -158,54 +129,34 @@ public void RelayLinkClicked5(object sender,LinkLabelLinkClickedEventArgs e){OnL
 /// the database may be changed.
 /// </summary>
 public void RunLockedDocumentTask2(){using(Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.LockDocument()){DocumentActions.PlotJob job=new DocumentActions.PlotJob();job.NPTPl34i7O9();}}
-public void RelayThirtyFifthClick(object sender,System.EventArgs e){HandleThirtyFifthClick(sender,e);}
-public void InvokeAction1(){quCotntXTDm();}
-public void RelayEvent5(object sender,System.EventArgs e){RAh6Lflren(sender,e);}
 /// <summary>
 /// Clears the running flag before saving so the saved state does not report a plot in progress. The
 /// selected entities are cleared only after the save.
 /// </summary>
 public void CloseAndResetSession(object sender,System.EventArgs e){App.Registry.PlotSettings2.IsPlotRunning=false;SaveSettings6();App.Registry.PlotSettings2.SelectedEntities=null;}
-public void RelayFontChanged(object sender,System.EventArgs e){HandleFontChanged(sender,e);}
 public void RelaySupportLinkClicked(object sender,LinkLabelLinkClickedEventArgs e){OnSupportLinkClicked2(sender,e);}
-public void RelayEvent6(object sender,System.EventArgs e){FFEVD8fBOv(sender,e);}
-public void InvokeAction2(){RPfosKdSe1E();}
-public void InvokeAction3(){AFOogKybped();}
 public void RefreshLineTypes2(){RefreshLineTypes();}
 public void RelayFormatChanged(object sender,System.EventArgs e){OnFormatChanged2(sender,e);}
-public void RelayCancelClicked(object sender,System.EventArgs e){OnCancelClicked8(sender,e);}
 public void RelayMoveLeftClick(object sender,System.EventArgs e){OnMoveLeftClick(sender,e);}
 public void RelayLinkOpened(object sender,LinkLabelLinkClickedEventArgs e){OnLinkOpened(sender,e);}
-public void RelayTitleChanged(object sender,System.EventArgs e){OnTitleChanged3(sender,e);}
-public bool ValidateFileName3(string name){return ValidateFileName2(name);}
-public void RelayHelpRequested(object sender,System.EventArgs e){OnHelpRequested(sender,e);}
 /// <summary>
 /// The string is queued to run once the current command finishes, not run immediately; the flags
 /// activate the document, run it outside any active command and keep it off the command line.
 /// </summary>
 public void SendDocumentCommand(object sender,System.EventArgs e){Autodesk.AutoCAD.ApplicationServices.Document doc=Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;doc.SendStringToExecute(Support.StringTable.GetCodePage(1290),true,false,false);}
-public void RelayDragEvent(object sender,DragEventArgs e){N9bowv5AOEj(sender,e);}
+public void RelayDragEvent(object sender,DragEventArgs e){OnDragEnterFiles(sender, e);}
 public void RelayPreviewRequested(object sender,System.EventArgs e){HandlePreviewRequested(sender,e);}
 public void RelayDocLinkClicked(object sender,LinkLabelLinkClickedEventArgs e){OnDocLinkClicked2(sender,e);}
 public void UpdatePreviewFrames2(bool first,bool second,bool third){UpdatePreviewFrames(first,second,third);}
-public void RelayEvent7(object sender,System.EventArgs e){TOkoITLD6hE(sender,e);}
-public void ForwardKeyPress(object sender,System.EventArgs e){RelayKeyPress(sender,e);}
-public void RelayEvent8(object sender,System.EventArgs e){Ctuo10NYccR(sender,e);}
 public void RelayPreviewClick2(object sender,System.EventArgs e){OnPreviewClick15(sender,e);}
 public void RelayOrientationChanged(object sender,System.EventArgs e){OnOrientationChanged2(sender,e);}
 public void RelayDetailsRequested(object sender,System.EventArgs e){OnDetailsRequested(sender,e);}
 public void RelayApplyClick(object sender,System.EventArgs e){OnApplyClick6(sender,e);}
 public void OnNoOpDrag(object sender,DragEventArgs e){}
 public void ResetPageList2(){ResetPageList();}
-public void RelayZoomClick(object sender,System.EventArgs e){OnZoomClick3(sender,e);}
-public void RelayEvent9(object sender,System.EventArgs e){wamoYkKd2QU(sender,e);}
 public void RelayMoveDownClick(object sender,System.EventArgs e){OnMoveDownClick9(sender,e);}
-public void RelayScaleChanged(object sender,System.EventArgs e){OnScaleChanged11(sender,e);}
-public void RelayEvent10(object sender,System.EventArgs e){G0lopcLU7al(sender,e);}
+public void RelayScaleChanged(object sender,System.EventArgs e){UpdateScaleInputs(sender, e);}
 public void RelayFiftyThirdClick(object sender,System.EventArgs e){HandleFiftyThirdClick(sender,e);}
-public void RelayDefaultsReset(object sender,System.EventArgs e){OnDefaultsReset(sender,e);}
-public void RelayRefreshViewClick(object sender,System.EventArgs e){OnRefreshViewClick(sender,e);}
-public void RelayCloseRequest(object sender,System.EventArgs e){HandleCloseRequest(sender,e);}
 public void RelayLinkClicked4(object sender,LinkLabelLinkClickedEventArgs e){RelayLinkClicked3(sender,e);}
 /// <summary>
 /// The shade-plot and location choices matter only when plotting to file, so they follow that

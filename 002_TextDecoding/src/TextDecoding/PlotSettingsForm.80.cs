@@ -189,40 +189,12 @@ namespace TextDecoding
         /// </summary>
         public void RunFirstStep()
         {
-            InvokeLoadStep();
+            LoadSettings();
         }
 
         public void RunSecondStep()
         {
             InitializeComponent2();
-        }
-
-        public void RunThirdStep()
-        {
-            RebuildPanels();
-        }
-
-        public void RunFourthStep()
-        {
-            ClearCaches();
-        }
-
-        public void RunFifthStep()
-        {
-            InvokeRefreshStep();
-        }
-
-        /// <summary>
-        /// This runs the same layout rebuild as RunThirdStep, through RunThirdStep.
-        /// </summary>
-        public void RepeatThirdStep()
-        {
-            RunThirdStep();
-        }
-
-        public void RunSixthStep()
-        {
-            UpdateTotals();
         }
     }
 }

@@ -7,7 +7,7 @@ using System.Drawing;
 
 namespace TextDecoding
 {
-    [LicenseProvider(typeof(Licensing3.LicenseKeyProvider))]
+    [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
     public partial class PlotSettingsForm : Form
     {
         public void InitializeComponent10()

@@ -25,7 +25,7 @@ namespace TextDecoding
 	/// The attribute only names the provider type that LicenseManager uses for this form. No
 	/// license check runs in this class itself.
 	/// </summary>
-	[LicenseProvider(typeof(Licensing3.LicenseKeyProvider))]
+	[LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
 	public class PlotSettingsForm : System.Windows.Forms.Form
 	{
 		/// <summary>

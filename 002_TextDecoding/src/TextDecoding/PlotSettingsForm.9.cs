@@ -269,10 +269,6 @@ namespace TextDecoding
 
 		}
 
-		public void OnNoOpEvent(object sender, EventArgs e)
-		{
-		}
-
 		public void OnPreviewChanged2(object sender, EventArgs e)
 		{
 			OnStyleChanged4(sender, e);
@@ -301,19 +297,9 @@ namespace TextDecoding
 			OnOpacityChanged2(sender, e);
 		}
 
-		public void OnDeviceChanged9(object sender, EventArgs e)
-		{
-			OnExportClick(sender, e);
-		}
-
 		public void OnPaperSizeChanged13(object sender, EventArgs e)
 		{
 			OnMediaChanged(sender, e);
-		}
-
-		public void OnOrientationChanged12(object sender, EventArgs e)
-		{
-			OnSheetChanged(sender, e);
 		}
 
 		public void OnScaleChanged7(object sender, EventArgs e)
@@ -331,16 +317,6 @@ namespace TextDecoding
 			OnUnitChanged2(sender, e);
 		}
 
-		public void OnOffsetChanged4(object sender, EventArgs e)
-		{
-			OnBrowseClick12(sender, e);
-		}
-
-		public string[] GetPlotterNames5()
-		{
-			return GetPlotterNames();
-		}
-
 		public void OnCheckBoxChanged(object sender, EventArgs e)
 		{
 			OnColorChanged6(sender, e);
@@ -349,26 +325,6 @@ namespace TextDecoding
 		public void OnTextChanged3(object sender, EventArgs e)
 		{
 			HandleSheetChanged(sender, e);
-		}
-
-		public void OnCommentChanged(object sender, EventArgs e)
-		{
-			OnOpenFolderClick3(sender, e);
-		}
-
-		public void OnOpenClick3(object sender, EventArgs e)
-		{
-			HandleSelectionChanged2(sender, e);
-		}
-
-		public void OnSaveClick(object sender, EventArgs e)
-		{
-			OnDeleteClicked(sender, e);
-		}
-
-		public void OnResetClick5(object sender, EventArgs e)
-		{
-			OnRestoreClick2(sender, e);
 		}
 
 		public void DrawPreview()
@@ -424,11 +380,6 @@ namespace TextDecoding
 		{
 			ShadePlotCombo.Enabled = PlotToFileCheckBox.Checked;
 			LocationComboBox.Enabled = PlotToFileCheckBox.Checked;
-		}
-
-		public void OnValidateClick2(object sender, EventArgs e)
-		{
-			OnExportClick8(sender, e);
 		}
 
 		/// <summary>
@@ -585,11 +536,6 @@ namespace TextDecoding
 			OnPreviewPaint8(sender, e);
 		}
 
-		public void OnListSelectionChanged(object sender, EventArgs e)
-		{
-			OnFilterChanged10(sender, e);
-		}
-
 		public void OnHelpClick7(object sender, EventArgs e)
 		{
 			OnEnterKey(sender, e);
@@ -598,11 +544,6 @@ namespace TextDecoding
 		public void OnCancelClick(object sender, EventArgs e)
 		{
 			OnShadeChanged(sender, e);
-		}
-
-		public void ReloadPlotStyles()
-		{
-			LoadDefaults4();
 		}
 	}
 }

@@ -68,22 +68,7 @@ namespace TextDecoding
 
         public void ReloadData()
         {
-            LoadData();
-        }
-
-        public void RefreshView()
-        {
-            RebuildView();
-        }
-
-        public void CheckEntries()
-        {
-            UpdateStatusBar4();
-        }
-
-        public void ExecutePrimaryAction()
-        {
-            RunPrimaryAction();
+            LoadSettings();
         }
 
         public void ClearSelection3()

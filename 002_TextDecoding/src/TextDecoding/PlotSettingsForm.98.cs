@@ -69,11 +69,6 @@ namespace TextDecoding
             return System.Text.Encoding.GetEncoding(Support.StringTable.GetCodePage(0)).GetString(data);
         }
 
-        public void TriggerInitialize()
-        {
-            RunSecondaryAction();
-        }
-
         public void RunSetupStep()
         {
             ResetLayout3();
@@ -83,7 +78,7 @@ namespace TextDecoding
         {
             // Runs once, before the type is first used. If validation throws, the type initializer
             // fails, and every later use of PlotSettingsForm throws TypeInitializationException.
-            LicenseManager.Validate(Type.GetTypeFromHandle(Runtime2.TypeHandleResolver.ResolveTypeHandle(33554437)));
+            LicenseManager.Validate(typeof(PlotSettingsForm));
         }
 
     }

@@ -137,11 +137,6 @@ namespace TextDecoding
             UpdateControlStates(e, z, aa);
         }
 
-        public void OnPaperSizeChanged15(object e, EventArgs z)
-        {
-            HandleRetryClick(e, z);
-        }
-
         public void OnStyleChanged3(object e, EventArgs z)
         {
             OnColorPicked(e, z);
@@ -152,19 +147,9 @@ namespace TextDecoding
             OnColorChanged5(e, z);
         }
 
-        public void OnPreviewClick4(object e, EventArgs z)
-        {
-            OnCopiesChanged4(e, z);
-        }
-
         public void OnScaleChanged3(object e, EventArgs z)
         {
             OnPlotAreaChanged2(e, z);
-        }
-
-        public void OnDeviceSelectionChanged(object e, EventArgs z)
-        {
-            OnDeviceSelected2(e, z);
         }
 
         public void OnPlotAreaChanged3(object e, EventArgs z)
@@ -189,7 +174,7 @@ namespace TextDecoding
 
         public void OnPenTableChanged5(object e, EventArgs z)
         {
-            OnUnitChanged3(e, z);
+            RefreshDeviceList(e, z);
         }
 
         public void OnFileDragEnter3(object e, DragEventArgs z)
@@ -237,11 +222,6 @@ namespace TextDecoding
             OnBackgroundChanged(e, z);
         }
 
-        public void OnRefreshClicked(object e, EventArgs z)
-        {
-            HandleLayoutChanged(e, z);
-        }
-
         public void OnClosedSaveState(object e, FormClosedEventArgs z)
         {
             OnFormClosingSaveSettings(e, z);
@@ -282,19 +262,9 @@ namespace TextDecoding
             OnPenTableChanged5(e, z);
         }
 
-        public void OnRequestSettingsUpdate(object e, EventArgs z)
-        {
-            OnInfoClicked(e, z);
-        }
-
         public void ReloadPlotters3()
         {
             UpdateFileStatus();
-        }
-
-        public void OnPrintRequested(object e, EventArgs z)
-        {
-            OnPrintClick6(e, z);
         }
 
         public void ApplyPlotterDefaults()
@@ -317,11 +287,6 @@ namespace TextDecoding
             OnModeSelected(e, z);
         }
 
-        public void OnLocaleChanged(object e, EventArgs z)
-        {
-            HandleEditClick(e, z);
-        }
-
         public void ResetListViewSort(object e, EventArgs z)
         {
             // The sorter is removed first so the list keeps its manual order; otherwise moved
@@ -342,16 +307,6 @@ namespace TextDecoding
             return false;
         }
 
-        public void OnTabChanged5(object e, EventArgs z)
-        {
-            HandleTabChanged(e, z);
-        }
-
-        public void OnPageRangeChanged(object e, EventArgs z)
-        {
-            OnDragLeave(e, z);
-        }
-
         public void OnDocsLinkClicked2(object e, LinkLabelLinkClickedEventArgs z)
         {
             RelayLinkOpen(e, z);
@@ -359,17 +314,12 @@ namespace TextDecoding
 
         public void OnSheetSetChanged3(object e, EventArgs z)
         {
-            HandleSheetSetChanged(e, z);
+            RefreshLayerCheckList();
         }
 
         public void OnCustomSizeToggled(object e, EventArgs z)
         {
             RatioBox.Enabled = ModeFourRadio.Checked;
-        }
-
-        public void OnFilterChanged8(object e, EventArgs z)
-        {
-            HandleTwentyFourthClick(e, z);
         }
 
         public void OnDescriptionChanged2(object e, EventArgs z)
@@ -389,22 +339,12 @@ namespace TextDecoding
 
         public void LoadStyleSheets()
         {
-            LoadStyleSheetList();
-        }
-
-        public void OnRefreshRequested(object e, EventArgs z)
-        {
-            OnRefreshClicked(e, z);
+            LoadSettings();
         }
 
         public void OnAboutLinkClicked(object e, LinkLabelLinkClickedEventArgs z)
         {
             HandleDocsLinkClicked2(e, z);
-        }
-
-        public void OnOptionsChanged7(object e, EventArgs z)
-        {
-            OnFontChanged3(e, z);
         }
 
         public void OnWebsiteLinkClicked2(object e, LinkLabelLinkClickedEventArgs z)
@@ -422,7 +362,7 @@ namespace TextDecoding
 
         public void RebuildPreview2()
         {
-            RebuildPreviewCore();
+            RefreshPreview7();
         }
 
         public void OnUnitsChanged7(object e, EventArgs z)
@@ -435,11 +375,6 @@ namespace TextDecoding
             OnOutputPathChanged(e, z);
         }
 
-        public bool IsValidPath2(string e)
-        {
-            return ValidateEntry(e);
-        }
-
         public void OnWindowClicked(object e, EventArgs z)
         {
             OnAutoSaveToggled(e, z);
@@ -450,19 +385,9 @@ namespace TextDecoding
             OnCustomTipRequested(e, z);
         }
 
-        public void OnDisplayChanged(object e, EventArgs z)
-        {
-            HandleDisplayChanged(e, z);
-        }
-
         public void OnPlotStyleChanged6(object e, EventArgs z)
         {
             HandleStopClick(e, z);
-        }
-
-        public void OnViewportChanged3(object e, EventArgs z)
-        {
-            HandleViewportChanged(e, z);
         }
 
         public void OnLineweightChanged(object e, EventArgs z)
@@ -500,11 +425,6 @@ namespace TextDecoding
                 // frame's midpoint of 32.
                 graphics.DrawRectangle(System.Drawing.Pens.Green, new System.Drawing.Rectangle(7, 7, 50, 50));
             }
-        }
-
-        public void OnTitleChanged3(object e, EventArgs z)
-        {
-            OnPageRangeChanged2(e, z);
         }
 
         public void OnFileNameChanged(object e, EventArgs z)
@@ -590,18 +510,8 @@ namespace TextDecoding
             OnPrinterChanged(e, z);
         }
 
-        public void OnHelpClicked3(object e, EventArgs z)
-        {
-            HandleOrientationChanged3(e, z);
-        }
-
         public void OnBackgroundClick(object e, EventArgs z)
         {
-        }
-
-        public void OnFontChanged5(object e, EventArgs z)
-        {
-            OnBrowseClick2(e, z);
         }
 
         public bool TryOpenPlotFile(string e)
@@ -614,11 +524,6 @@ namespace TextDecoding
             catch (Exception)
             { }
             return false;
-        }
-
-        public void OnPrintClicked3(object e, EventArgs z)
-        {
-            OnOffsetRefresh(e, z);
         }
 
         public void OnPreviewRequested3(object e, EventArgs z)
@@ -634,11 +539,6 @@ namespace TextDecoding
         public void OnSelectAllClicked2(object e, EventArgs z)
         {
             HandleSelectAll(e, z);
-        }
-
-        public void InitializeSettings()
-        {
-            ClearStatus2();
         }
 
         public void OnScrollChanged(object e, EventArgs z)
@@ -663,14 +563,9 @@ namespace TextDecoding
             return false;
         }
 
-        public void OnDeleteClicked2(object e, EventArgs z)
-        {
-            RelayDetail(e, z);
-        }
-
         public void ClearPlotterCache()
         {
-            ClearPlotterList();
+            RefreshDeviceList(null, null);
         }
 
         public void OnMoveDownClicked(object e, EventArgs z)
@@ -806,11 +701,6 @@ namespace TextDecoding
             OnFormClosing(e, z);
         }
 
-        public void OnOptionToggled(object e, EventArgs z)
-        {
-            HandleOptionToggled(e, z);
-        }
-
         public void OnCatalogChanged(object e, EventArgs z)
         {
             OnPrintToggled(e, z);
@@ -845,11 +735,6 @@ namespace TextDecoding
 
         public void OnIdleNoop(object e, EventArgs z)
         {
-        }
-
-        public void OnPreviewButtonClicked(object e, EventArgs z)
-        {
-            OnPreviewClick4(e, z);
         }
 
         public void OnFileDropped4(object e, DragEventArgs z)
@@ -906,11 +791,6 @@ namespace TextDecoding
             HandleHelpLinkClicked3(e, z);
         }
 
-        public void OnModeSelected(object e, EventArgs z)
-        {
-            HandleModeChanged(e, z);
-        }
-
         public void OnCustomizeClicked3(object e, EventArgs z)
         {
             OnPreviewResize(e, z);
@@ -940,11 +820,6 @@ namespace TextDecoding
                 DocumentActions.PlotJob plotJob = new DocumentActions.PlotJob();
                 plotJob.Run();
             }
-        }
-
-        public void OnFormShown4(object e, EventArgs z)
-        {
-            OnPlotFileNameChanged(e, z);
         }
     }
 }

@@ -363,11 +363,6 @@ namespace TextDecoding
                 .GetString(new byte[] { 201, 207, 210, 198 });
         }
 
-        public static string DecodeUtf8Text33()
-        {
-            return Encoding.UTF8.GetString(new byte[] { 229, 136, 160, 233, 153, 164 });
-        }
-
         public static string DecodeUtf7Text34()
         {
             byte[] bytes = null;

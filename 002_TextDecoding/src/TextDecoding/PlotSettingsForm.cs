@@ -7,7 +7,7 @@ using Autodesk.AutoCAD.DatabaseServices;
 namespace TextDecoding
 {
 
-    [LicenseProvider(typeof(Licensing3.LicenseKeyProvider))]
+    [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
     public partial class PlotSettingsForm : Form
     {
         public bool isExpanded;
@@ -135,7 +135,7 @@ namespace TextDecoding
         public ComboBox ModeCombo;
         public CheckBox AutoDefaultCheck;
         public Button MoveDownButton2;
-        public TextBox ValueTextBox;
+        public TextBox ValueTextBox => WidthTextBox;
         public CheckBox OptionCheck3;
         public Button SaveButton;
         public CheckBox AllowTelemetry;
@@ -170,11 +170,6 @@ namespace TextDecoding
         public void OnSearchChanged5(object e, EventArgs z)
         {
             OnCopyClick12(e, z);
-        }
-
-        public void OnSourceChanged(object e, EventArgs z)
-        {
-            HandleSourceChanged(e, z);
         }
 
         public void ReloadLayers2()
@@ -219,17 +214,12 @@ namespace TextDecoding
 
         public void OnOptionsChanged(object e, EventArgs z)
         {
-            OnBrowseDialog(e, z);
+            UpdateOutputLocation(e, z);
         }
 
         public void OnFormClosed10(object e, FormClosedEventArgs z)
         {
             HandleFormClosed(e, z);
-        }
-
-        public void OnTargetChanged(object e, EventArgs z)
-        {
-            OnInfoClick(e, z);
         }
 
         public void OnPresetChanged4(object e, EventArgs z)
@@ -260,11 +250,6 @@ namespace TextDecoding
             HandleListChanged(e, z);
         }
 
-        public void CloseDialog()
-        {
-            ResetOptions4();
-        }
-
         public void OnPreviewPaint10(object e, PaintEventArgs z)
         {
             RelayPaintPreview(e, z);
@@ -278,11 +263,6 @@ namespace TextDecoding
         public void OnSaveClick4(object e, EventArgs z)
         {
             OnBrowseClick13(e, z);
-        }
-
-        public void OnDeleteClick6(object e, EventArgs z)
-        {
-            OnSortDescending(e, z);
         }
 
         public void OnMoveUpClick8(object e, EventArgs z)
@@ -304,7 +284,7 @@ namespace TextDecoding
 
         public void OnReleaseNotesClick(object e, LinkLabelLinkClickedEventArgs z)
         {
-            HandleReleaseNotesClick(e, z);
+            OnHelpLinkClicked2(e, z);
         }
 
         /// <summary>
@@ -319,11 +299,6 @@ namespace TextDecoding
             LabelTextBox.Enabled = bo;
             CustomScaleLabel.Enabled = bo;
             CaptionLabel.Enabled = bo;
-        }
-
-        public void OnApplyClick2(object e, EventArgs z)
-        {
-            OnPreviewClick(e, z);
         }
 
         /// <summary>
@@ -416,11 +391,6 @@ namespace TextDecoding
             }
         }
 
-        public void OnImportClick5(object e, EventArgs z)
-        {
-            HandleCopyClick4(e, z);
-        }
-
         public void OnExportClick5(object e, EventArgs z)
         {
             OnSettingsSaved(e, z);
@@ -434,11 +404,6 @@ namespace TextDecoding
         public void OnSupportLinkClick(object e, LinkLabelLinkClickedEventArgs z)
         {
             OnHelpLinkClicked17(e, z);
-        }
-
-        public void OnToolClick(object e, EventArgs z)
-        {
-            HandleToolClick(e, z);
         }
 
         public void OnHelpLinkClick(object e, LinkLabelLinkClickedEventArgs z)
@@ -495,19 +460,9 @@ namespace TextDecoding
             }
         }
 
-        public void OnColorChanged4(object e, EventArgs z)
-        {
-            HandleKeyPress(e, z);
-        }
-
         public void UpdateViewports()
         {
             RefreshViewports();
-        }
-
-        public void OnWeightChanged(object e, EventArgs z)
-        {
-            HandleWeightChanged(e, z);
         }
 
         public void ApplyDefaults()
@@ -515,24 +470,9 @@ namespace TextDecoding
             RefreshPlotList();
         }
 
-        public void OnSourceComboChanged(object e, EventArgs z)
-        {
-            OnCustomizeClick(e, z);
-        }
-
-        public void OnClearClick2(object e, EventArgs z)
-        {
-            HandleSelectAllClick2(e, z);
-        }
-
         public void OnDropLayers(object e, DragEventArgs z)
         {
-            OnDropFiles(e, z);
-        }
-
-        public void OnLockToggled(object e, EventArgs z)
-        {
-            OnViewChanged2(e, z);
+            HandleFilesDropped(e, z);
         }
 
         /// <summary>
@@ -547,7 +487,7 @@ namespace TextDecoding
 
         public void OnSelectClick(object e, EventArgs z)
         {
-            OnAddClick2(e, z);
+            HandleFilesDropped(e, z);
         }
 
         public void OnCustomRadioChanged(object e, EventArgs z)
@@ -560,19 +500,9 @@ namespace TextDecoding
             OnShadeChanged2(e, z);
         }
 
-        public void OnFreezeToggled(object e, EventArgs z)
-        {
-            HandleFreezeToggled(e, z);
-        }
-
         public void OnClipToggled(object e, EventArgs z)
         {
             OnClipChanged(e, z);
-        }
-
-        public void OnTransparencyToggled(object e, EventArgs z)
-        {
-            OnBrowseClicked(e, z);
         }
 
         /// <summary>
@@ -592,11 +522,6 @@ namespace TextDecoding
         public void OnFilterChanged3(object e, EventArgs z)
         {
             OnRotateChanged(e, z);
-        }
-
-        public void OnLayerListChanged(object e, EventArgs z)
-        {
-            OnFormatChanged3(e, z);
         }
 
         /// <summary>
@@ -632,24 +557,14 @@ namespace TextDecoding
             OnListSelectionChanged(e, z);
         }
 
-        public void OnSettingChanged(object e, EventArgs z)
-        {
-            OnSettingsChanged7(e, z);
-        }
-
         public void OnThicknessChanged(object e, EventArgs z)
         {
             OnSettingsLoaded4(e, z);
         }
 
-        public bool IsValidName4(string e)
-        {
-            return IsValidFile(e);
-        }
-
         public void OnViewportToggled(object e, EventArgs z)
         {
-            OnRotateClick2(e, z);
+            UpdateOutputLocation(e, z);
         }
 
         public void OnPrintToggled(object e, EventArgs z)
@@ -674,17 +589,12 @@ namespace TextDecoding
 
         public void PaintPreviewBorder(object e, PaintEventArgs z)
         {
-            HandlePreviewBorderPaint(e, z);
+            DrawPreview(e, z);
         }
 
         public void OnNamingChanged(object e, EventArgs z)
         {
             OnPreviewRefresh(e, z);
-        }
-
-        public void OnSortToggled(object e, EventArgs z)
-        {
-            OnScaleValueChanged2(e, z);
         }
 
         public void OnRecursiveToggled(object e, EventArgs z)
@@ -702,24 +612,9 @@ namespace TextDecoding
             HandleOpenClick3(e, z);
         }
 
-        public bool IsValidPrefix(string e)
-        {
-            return CheckPrefix(e);
-        }
-
-        public void RefreshColorSwatch()
-        {
-            RefreshDocumentList2();
-        }
-
         public void RefreshLineTypes()
         {
             ReloadPreview4();
-        }
-
-        public void OnUseDefaultsChanged(object e, EventArgs z)
-        {
-            HandleSixthClick(e, z);
         }
 
         public void OnLockedOnlyToggled(object e, EventArgs z)
@@ -729,22 +624,12 @@ namespace TextDecoding
 
         public void OnLayerStateChanged(object e, EventArgs z)
         {
-            OnActivated2(e, z);
+            UpdateFormatOptions(e, z);
         }
 
         public void OnColorPickClick(object e, EventArgs z)
         {
-            HandleColorPickClick(e, z);
-        }
-
-        public void OnLineTypeChanged(object e, EventArgs z)
-        {
-            HandleOptionChanged(e, z);
-        }
-
-        public void OnWidthChanged(object e, EventArgs z)
-        {
-            OnCloseClick8(e, z);
+            OnPickBlockClick(e, z);
         }
 
         public void OnScaleValueChanged(object e, EventArgs z)
@@ -784,7 +669,7 @@ namespace TextDecoding
 
         public void OnAdvancedTabShown(object e, EventArgs z)
         {
-            OnRemoveClick3(e, z);
+            OnSortClick3(e, z);
         }
 
         public void OnFilterTextChanged(object e, EventArgs z)
@@ -837,11 +722,6 @@ namespace TextDecoding
             OnOrientationChanged3(e, z);
         }
 
-        public void OnLayerSelected(object e, EventArgs z)
-        {
-            OnPageSetupChanged2(e, z);
-        }
-
         public void OnPreviewClick14(object e, EventArgs z)
         {
             OnStyleSheetChanged3(e, z);
@@ -857,11 +737,6 @@ namespace TextDecoding
             OnCenterPlotChanged2(e, z);
         }
 
-        public void OnOkClick7(object e, EventArgs z)
-        {
-            OnPaperSelected(e, z);
-        }
-
         /// <summary>
         /// This uses the same file-drop check as OnDragEnterFiles and is attached to another drop
         /// target.
@@ -874,11 +749,6 @@ namespace TextDecoding
                 z.Effect = DragDropEffects.None;
         }
 
-        public void OnTitleClick(object e, EventArgs z)
-        {
-            OnShowAllClicked(e, z);
-        }
-
         public void OnHelpClick11(object e, EventArgs z)
         {
             HandleFortyFifthClick(e, z);
@@ -886,7 +756,7 @@ namespace TextDecoding
 
         public string[] GetSelectedLayers()
         {
-            return CollectSelectedLayers();
+            return GetLayerNames();
         }
 
         #endregion

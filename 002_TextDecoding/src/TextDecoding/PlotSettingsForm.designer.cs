@@ -8,13 +8,9 @@ namespace TextDecoding
         public void RelayLinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) { OnLinkClicked4(sender, e); }
         public void RelayCheckChanged(object sender, EventArgs e) { OnFrameSelectionChanged(sender, e); }
         public void RelayResize(object sender, EventArgs e) { OnRemoveClick(sender, e); }
-        public void RefreshView() { ResetCoordinates(); }
-        public bool IsPathAllowed(string value) { return IsValidDeviceName(value); }
         public void RelayTextChanged(object sender, EventArgs e) { OnDeviceDoubleClick(sender, e); }
-        public void RelaySelect(object sender, EventArgs e) { HandleSelectionCommit(sender, e); }
         public void RelayCheckedChanged(object sender, EventArgs e) { OnCheckedChanged4(sender, e); }
         public void RelayNavigation(object sender, EventArgs e) { OnPreviewToggle(sender, e); }
-        public void RelaySelectionChange(object sender, EventArgs e) { HandleThemeChanged3(sender, e); }
         public void RelayToggle(object sender, EventArgs e) { CopyOutputTextToLabels(sender, e); }
         public void RelayOpen(object sender, EventArgs e) { OnSearchTextChanged4(sender, e); }
         public void RelayDragDrop(object sender, System.Windows.Forms.DragEventArgs e) { HandleFileDrop3(sender, e); }
@@ -22,12 +18,9 @@ namespace TextDecoding
         public void RelayFileSelected(object sender, EventArgs e) { HandleFileSelected(sender, e); }
         public void PopulateItemList() { LayoutsCheckedList.Items.Clear(); string[] layouts = GetTemplateNames(); for (int i = 0; i <= layouts.Length - 1; i++) { LayoutsCheckedList.Items.Add(layouts[i]); } }
         public void RelayMenuOne(object sender, EventArgs e) { OnLayoutsRefresh(sender, e); }
-        public void RelayLog(object sender, EventArgs e) { OnLogClick(sender, e); }
         public void RelayUpdate(object sender, EventArgs e) { OnSelectAllClick6(sender, e); }
         public void RelayPaint(object sender, System.Windows.Forms.PaintEventArgs e) { DrawPreviewPanel(sender, e); }
         public void RelayEnter(object sender, EventArgs e) { OnPaletteChanged(sender, e); }
-        public void RelayPaintPreview(object sender, System.Windows.Forms.PaintEventArgs e) { OnPreviewPaint7(sender, e); }
-        public void ReloadData2() { RefreshDisplay6(); }
         public void UpdatePreviewImage4(object sender, EventArgs e)
         {
             if (Support.StringTable.IsFeatureEnabled(1460) == true)
@@ -67,8 +60,6 @@ namespace TextDecoding
             }
         }
         public void RelayStartup(object sender, EventArgs e) { HandleRedoClick4(sender, e); }
-        public void RelayTimerTick(object sender, EventArgs e) { OnMoveDownClicked(sender, e); }
-        public void RelayKeyPress(object sender, EventArgs e) { OnKeyPressed(sender, e); }
         public void RelayValidate(object sender, EventArgs e) { OnValidate(sender, e); }
         public void RelayFormat(object sender, EventArgs e) { UpdateScaleControlsState(sender, e); }
         public void RelayFileDropTarget(object sender, System.Windows.Forms.DragEventArgs e) { OnFileDropTarget(sender, e); }
@@ -103,7 +94,6 @@ namespace TextDecoding
         }
         public void ResetListSorting2(object sender, EventArgs e) { ItemsListView.ListViewItemSorter = null; ListViewReordering.ListViewItemMover.MoveSelectionUp(ItemsListView); }
         public void RelayClear(object sender, EventArgs e) { OnUseFolderClick(sender, e); }
-        public void RelayApply(object sender, EventArgs e) { HandleSixtyEighthClick(sender, e); }
         public void OpenLinkHomepage(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) { HelpLinkLabel.LinkVisited = false; System.Diagnostics.Process.Start(HelpLinkLabel.Text); }
         public void MinimizeAndOpenHelp(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) { WindowState = System.Windows.Forms.FormWindowState.Minimized; HelpLinkLabel.LinkVisited = false; System.Diagnostics.Process.Start(Support.StringTable.GetCodePage(826)); }
         public void UpdateStatusAndButtons(object sender, EventArgs e) { if (Support.StringTable.IsFeatureEnabled(1468) == true) { return; } CountLabel.Text = Support.StringTable.GetCodePage(1540) + Convert.ToString(ItemsListView.Items.Count) + Support.StringTable.GetCodePage(1548); if (ItemsListView.SelectedItems.Count > 0 && ItemsListView.SelectedIndices[0] >= 0) { string str_filename = ItemsListView.SelectedItems[0].SubItems[1].Text; if (str_filename.ToUpper().EndsWith(Support.StringTable.GetCodePage(1560))) { ColorSwatch.Image = ImageResources.ThumbnailLoader.LoadThumbnail(str_filename); } else { ColorSwatch.Image = null; } } if (ItemsListView.Items.Count > 0) { AlternateModeRadio.Checked = true; AutoSaveCheck.Checked = false; } if (ItemsListView.SelectedItems.Count > 0 && ItemsListView.SelectedIndices[0] > 0) { MoveUpButton.Enabled = true; } else { MoveUpButton.Enabled = false; } if (ItemsListView.SelectedItems.Count > 0 && ItemsListView.SelectedIndices[ItemsListView.SelectedItems.Count - 1] != ItemsListView.Items.Count - 1) { MoveDownButton2.Enabled = true; } else { MoveDownButton2.Enabled = false; } if (ItemsListView.SelectedItems.Count > 0) { RemoveButton.Enabled = true; } else { RemoveButton.Enabled = false; } }
@@ -139,36 +129,26 @@ namespace TextDecoding
         public void RunPlotInDocument() { using (Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.LockDocument()) { DocumentActions.PlotJob dvo1 = new DocumentActions.PlotJob(); dvo1.Execute(); } }
         public void RelayCancel(object sender, EventArgs e) { OnScaleChanged2(sender, e); }
         public void RelayAccept(object sender, EventArgs e) { OnAcceptClick(sender, e); }
-        public void RelayReset(object sender, EventArgs e) { OnResetClick(sender, e); }
-        public void RelayDrop(object sender, System.Windows.Forms.DragEventArgs e) { OnItemsDropped(sender, e); }
-        public void RelayBack(object sender, EventArgs e) { HandleWindowResize(sender, e); }
+        public void RelayDrop(object sender, System.Windows.Forms.DragEventArgs e) { HandleFilesDropped(sender, e); }
         public void RelayNext(object sender, EventArgs e) { OnClearListClick(sender, e); }
         public void RelaySave(object sender, EventArgs e) { OnSaveClick(sender, e); }
-        public void RelayLoadSettings(object sender, EventArgs e) { OnScaleSelected(sender, e); }
-        public bool IsEntryValid(string value) { return ValidateEntry(value); }
         public void RelayHide(object sender, EventArgs e) { HandleItemAction(sender, e); }
-        public bool CheckNameAvailable(string value) { return IsNameAvailable(value); }
-        public void RelayConfirm(object sender, EventArgs e) { HandleSixtySecondClick(sender, e); }
         public void RelayDelete(object sender, EventArgs e) { OnDeleteClick(sender, e); }
         public void RelayLinkVisit(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) { HandleSupportLinkClicked(sender, e); }
-        public void RelayRename(object sender, EventArgs e) { OnResetClick9(sender, e); }
         public void ClearSessionAndReset(object sender, EventArgs e) { App.Registry.PlotSettings2.IsPlotRunning = false; SaveSettings6(); App.Registry.PlotSettings2.SelectedEntities = null; }
         public void RelayFormClosing(object sender, System.Windows.Forms.FormClosedEventArgs e) { HandleFormClosing(sender, e); }
         public void RelayShown(object sender, EventArgs e) { OnPreviewUpdated(sender, e); }
         public void RelayDragOver(object sender, System.Windows.Forms.DragEventArgs e) { OnStagedFilesDropped(sender, e); }
         public string[] GetItemNames() { return GetSelectedItems2(); }
         public void RelayMove(object sender, EventArgs e) { OnStopClick3(sender, e); }
-        public void RelayScroll(object sender, EventArgs e) { OnUndoClick6(sender, e); }
         public void RebuildItemList() { LayoutsCheckedList.Items.Clear(); string[] layouts = GetTemplateNames(); for (var i = 0; i <= layouts.Length - 1; i++) { LayoutsCheckedList.Items.Add(layouts[i]); } }
         public void RunStartupTask() { RefreshPaperList(); }
-        public void RelayBeforeClose(object sender, EventArgs e) { OnColumnResize2(sender, e); }
+        public void RelayBeforeClose(object sender, EventArgs e) { OnCloseClicked(sender, e); }
         public void RelayColumnClick(object sender, EventArgs e) { OnAddClick9(sender, e); }
         public void RelayEditEnd(object sender, EventArgs e) { OnPasteClick2(sender, e); }
         public void RelayZoom(object sender, EventArgs e) { OnDpiChanged(sender, e); }
         public void RelayPaintHeader(object sender, System.Windows.Forms.PaintEventArgs e) { PaintPreview(sender, e); }
-        public void RelayDoubleClick(object sender, EventArgs e) { OnItemDoubleClick(sender, e); }
         public void RelayMouseUp(object sender, EventArgs e) { OnBrowseClick15(sender, e); }
-        public void RunPrintSetup() { ShowPrintSetup(); }
         public void DrawFlagIndicator2(bool first, bool second, bool third)
         {
             if (Support.StringTable.IsFeatureEnabled(1476) == true)
@@ -238,7 +218,6 @@ namespace TextDecoding
                 g1.DrawString(Support.StringTable.GetCodePage(820), font1, System.Drawing.Brushes.Black, 20, 52);
             }
         }
-        public void RelayStateChanged(object sender, EventArgs e) { OnPreviewChanged3(sender, e); }
         public void OnScalePresetChanged(object sender, EventArgs e)
         {
             if (Support.StringTable.IsFeatureEnabled(1480) == true)
@@ -254,39 +233,27 @@ namespace TextDecoding
                 }
             }
         }
-        public void RelayGridRefresh(object sender, EventArgs e) { OnFileFilterChanged(sender, e); }
         public void RelayHelp(object sender, EventArgs e) { HandleDragLeave(sender, e); }
         public void RelayWizardNext(object sender, EventArgs e) { OnSortChanged3(sender, e); }
         public string[] GetSelectedNames() { return GetDeviceNames3(); }
         public void RelayCommit(object sender, EventArgs e) { OnPanClick(sender, e); }
         public void RelaySearch(object sender, EventArgs e) { OnDuplicateClick3(sender, e); }
-        public void RelayLinkOpen(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) { OnLinkOpen(sender, e); }
         public void RelayTick(object sender, EventArgs e) { OnGroupChanged2(sender, e); }
         public void RelayToggleAlias(object sender, EventArgs e) { RelayToggle(sender, e); }
         public void RelayLinkAction(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) { OnAboutLinkClicked(sender, e); }
-        public void RelayApplyAll(object sender, EventArgs e) { OnRotateClick(sender, e); }
         public void RelayPaintFooter(object sender, System.Windows.Forms.PaintEventArgs e) { OnBorderPaint(sender, e); }
         public void SortListView(object sender, EventArgs e) { ListViewReordering.ListViewItemMover.RelayToRemoveSelectionAF(ItemsListView); }
         public void RelayLinkMenu(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) { OpenLinkedPage(sender, e); }
-        public void RelayLogAlias(object sender, EventArgs e) { RelayLog(sender, e); }
         public void RelayClosed(object sender, System.Windows.Forms.FormClosedEventArgs e) { HandleFormClosed4(sender, e); }
-        public bool IsNameValid(string value) { return IsValidName6(value); }
-        public void RelayFormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e) { OnFormClosed(sender, e); }
         public void ResetSessionState(object sender, EventArgs e) { App.Registry.PlotSettings2.SelectedEntities = null; App.Registry.PlotSettings2.IsPlotRunning = true; SaveSettings6(); }
         public void RelayApplyChanges(object sender, EventArgs e) { HandleVisibilityChanged(sender, e); }
-        public string[] GetEntryNames() { return CollectEntryNames(); }
         public void RelayRemove(object sender, EventArgs e) { OnAddClicked3(sender, e); }
         public void RelayEdit(object sender, EventArgs e) { OnSizeChanged(sender, e); }
         public void SyncSecondCheckbox(object sender, EventArgs e) { if (PrimaryCheckBox.Checked == false) { AutoDefaultCheck.Checked = true; } }
-        public void RelayCheckboxAction(object sender, EventArgs e) { OnCheckChanged(sender, e); }
-        public void RelayNameChanged(object sender, EventArgs e) { OnOptionsChanged6(sender, e); }
-        public void RelayDetail(object sender, EventArgs e) { OnCopiesChanged5(sender, e); }
         public void RelayFinish(object sender, EventArgs e) { OnValidateClick(sender, e); }
-        public void RelayStart(object sender, EventArgs e) { OnOptionsChanged5(sender, e); }
-        public string[] GetPlotters() { return GetPlotterNames(); }
         public void RelayReport(object sender, EventArgs e) { OnPageSetupClick2(sender, e); }
         public void RelayLinkFollow(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) { HandleDocsLinkClicked(sender, e); }
-        public void RelayLinkLaunch(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) { OnLaunchLinkClicked(sender, e); }
+        public void RelayLinkLaunch(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) { OnHelpLinkClicked2(sender, e); }
         public void RelayOption(object sender, EventArgs e) { HandleDeleteClick8(sender, e); }
         public void ToggleAllItemsAgain(object sender, EventArgs e) { for (int i = 0; i <= LayoutsCheckedList.Items.Count - 1; i++) { if (LayoutsCheckedList.GetItemChecked(i)) { LayoutsCheckedList.SetItemCheckState(i, System.Windows.Forms.CheckState.Unchecked); } else { LayoutsCheckedList.SetItemCheckState(i, System.Windows.Forms.CheckState.Checked); } } }
         public void RelayPreview(object sender, EventArgs e) { OnBeforeSave(sender, e); }
@@ -294,21 +261,15 @@ namespace TextDecoding
         public void RelayAdvance(object sender, EventArgs e) { OnTabChanged2(sender, e); }
         public void RelayFinalize(object sender, EventArgs e) { OnFinishClick(sender, e); }
         public void DrawPreviewPanel(object sender, System.Windows.Forms.PaintEventArgs e) { OnPaintRedraw(sender, e); }
-        public void RelayDetailView(object sender, EventArgs e) { OnPreviewClick17(sender, e); }
         public void SendPlotCommandToAutoCad(object sender, EventArgs e) { if (TopMost) { WindowState = System.Windows.Forms.FormWindowState.Minimized; } Autodesk.AutoCAD.ApplicationServices.Document acDoc = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument; acDoc.SendStringToExecute(Support.StringTable.GetCodePage(1726), true, false, false); }
         public void RelayCommandBar(object sender, EventArgs e) { HandlePrinterChanged(sender, e); }
         public void RelayLinkNavigate(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) { OnPreviewLinkClicked(sender, e); }
-        public void RelayRestore(object sender, EventArgs e) { OnSortToggled(sender, e); }
         public void SyncFirstCheckbox(object sender, EventArgs e) { if (AutoDefaultCheck.Checked == false) { PrimaryCheckBox.Checked = true; } }
-        public void RelayCustomize(object sender, EventArgs e) { OnOpenFileClick(sender, e); }
-        public void ResetDocumentState() { RefreshColorSwatch(); }
         public void ApplyFilterFlags(object sender, EventArgs e) { UpdateDiagram(DefaultModeRadio.Checked, ViewCombo.SelectedIndex == 0 || ViewCombo.SelectedIndex == 1, ViewCombo.SelectedIndex == 0 || ViewCombo.SelectedIndex == 2); }
         public void RelayNavigateBack(object sender, EventArgs e) { OnSelectAllClick11(sender, e); }
         public bool TrySetSessionFile(string path) { try { App.Registry.PlotSettings2.PlotJobs = PlotPaperSizes.PlotPaperCatalog.MediaNameRoute33(path); return true; } catch (System.Exception) { return false; } }
-        public void RelayRefreshAll() { ReloadPlotStyles(); }
         public void ClearCache() { RefreshLayoutTree(); }
         public void DrawCustomLabel(object sender, System.Windows.Forms.PaintEventArgs e) { OnLogoPaint(sender, e); }
-        public void RelayStatusBar(object sender, EventArgs e) { OnPagesChanged(sender, e); }
         public void RelayTitleBar(object sender, EventArgs e) { OnPlotAreaClick(sender, e); }
         public void SetEnabledFromCheckbox(object sender, EventArgs e) { MinimizeOnCloseCheck.Enabled = !ModeOneRadio.Checked; }
         public void RelayWindowOpen(object sender, EventArgs e) { OnPreviewChanged2(sender, e); }

@@ -99,11 +99,6 @@ namespace TextDecoding
 
             ItemsListView.EndUpdate();
         }
-		
-		public bool HasValidSettings()
-		{
-			return CheckSettings();
-		}
 		public void HandleFormClosed(object e, CancelEventArgs z)
 		{
 			OnFormClosed(e, z);
@@ -380,15 +375,6 @@ namespace TextDecoding
 		public void HandleFormClosing(object e, CancelEventArgs z)
 		{
 			OnFormClosing(e, z);
-		}
-		public void HandleValidateSettings(object e, CancelEventArgs z)
-		{
-			ValidateSettings(e, z);
-		}
-		
-		public void HandleOptionChanged(object e, EventArgs z)
-		{
-			OnOptionChanged(e, z);
 		}
 	}
 }

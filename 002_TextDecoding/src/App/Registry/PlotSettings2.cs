@@ -328,6 +328,8 @@ namespace App.Registry
 		{
 			global::System.ComponentModel.LicenseManager.Validate(typeof(PlotSettings2));
 			SettingsKeyPath = PlotSettings2.DecodeEncodedText();
+			// The path is hidden text, a placeholder in this build; the registry takes only a path under a root key.
+			SettingsKeyPath = global::Microsoft.Win32.Registry.CurrentUser.Name + "\\" + SettingsKeyPath;
 			DefaultLineSpacing = 20.1;
 			ApplicationDataPath = global::System.Environment.GetFolderPath(global::System.Environment.SpecialFolder.ApplicationData) + PlotSettings2.GetRelativeFilePath();
 		}
