@@ -13,7 +13,7 @@ namespace ObfuscatorRuntime
         /// <summary>The placeholder for hidden string <paramref name="id"/>.</summary>
         internal static string Text(long id, params long[] encodingIds)
         {
-            return Array.IndexOf(encodingIds, id) >= 0 ? "utf-16BE" : "s" + id.ToString("D8");
+            return Array.IndexOf(encodingIds, id) >= 0 ? "utf-16BE" : id.ToString("D9");
         }
 
         internal static HashSet<long> Set(params long[] ids)
