@@ -115,6 +115,16 @@ public class PlotJobTests
     }
 
     [Fact]
+    public void PaperSpaceChoicePlotsTheLayoutsAndNotModelSpace()
+    {
+        Settings("paper");
+        AcApp.DocumentManager.Open(Drawing("paper", "BLOCK TK", "LWPOLYLINE closed 0,0 420,0 420,297 0,297", "ENDBLOCK", "INSERT TK 0,0", "LAYOUT Sheet1", "INSERT TK 10,10"));
+        PlotSettings2.CurrentLayout = PlotSettings2.LayoutState.PaperSpace;
+        Run();
+        Assert.Equal(new[] { "window=10,10,430,307" }, Windows());
+    }
+
+    [Fact]
     public void ClosingTheProgressWindowStopsTheRun()
     {
         Settings("cancel");

@@ -215,9 +215,9 @@ public class PlotSettingsFormTests
             CheckedListBox list = d.LayoutsCheckedList;
             Assert.Equal(new[] { "0", "Frames" }, list.Items.Cast<string>());
             list.SetItemChecked(0, true);
-            Raise(d.ExportButton, "Click", EventArgs.Empty);
-            Assert.Equal(new[] { "Frames" }, list.CheckedItems.Cast<string>());
             Raise(d.ApplyButton, "Click", EventArgs.Empty);
+            Assert.Equal(new[] { "Frames" }, list.CheckedItems.Cast<string>());
+            Raise(d.ExportButton, "Click", EventArgs.Empty);
             Assert.Empty(list.CheckedItems);
         });
     }

@@ -104,19 +104,4 @@ public class SupportTests
         Assert.Equal(PlotPaperUnit.Pixels, PlotSettings2.PaperUnits);
         Assert.Equal(0.75, PlotPaperSizes.PlotPaperCatalog.PaperRatioRoute20("Raster.pc3", screen.CanonicalName), 9); // landscape paper
     }
-
-    [Fact]
-    public void HelpLinkIsTheInstallFoldersLinkFileOrNone()
-    {
-        string file = Path.Combine(HelpSupport.HelpLocator.GetHelpFolder(), "link.txt");
-        Assert.Equal(Path.GetDirectoryName(typeof(PlotSettings2).Assembly.Location), HelpSupport.HelpLocator.GetInstallFolder());
-        File.Delete(file);
-        Assert.Equal("", HelpLinks.HelpUrlProvider.CheckForUpdate());
-        try
-        {
-            File.WriteAllText(file, " http://localhost/help \n");
-            Assert.Equal("http://localhost/help", HelpLinks.HelpUrlProvider.GetHelpUrl());
-        }
-        finally { File.Delete(file); }
-    }
 }

@@ -145,8 +145,7 @@ namespace Autodesk.AutoCAD.ApplicationServices.Core
     {
         static readonly Dictionary<string, object> variables = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase)
         {
-            ["nomutt"] = 0, ["BACKGROUNDPLOT"] = 2, ["FILEDIA"] = 1, ["CMDECHO"] = 1, ["PICKFIRST"] = 1,
-            ["TILEMODE"] = 1, ["ACADVER"] = "24.2s", ["LOCALROOTPREFIX"] = Path.GetTempPath(), ["ROAMABLEROOTPREFIX"] = Path.GetTempPath()
+            ["nomutt"] = 0, ["BACKGROUNDPLOT"] = 2, ["LOCALROOTPREFIX"] = Path.GetTempPath()
         };
         public static DocumentCollection DocumentManager { get; } = new DocumentCollection();
         public static Version Version { get; } = new Version(24, 2);
@@ -164,16 +163,13 @@ namespace Autodesk.AutoCAD.ApplicationServices.Core
             {
                 case "DWGPREFIX": return file == "" ? Path.GetTempPath() : Path.GetDirectoryName(Path.GetFullPath(file)) + Path.DirectorySeparatorChar;
                 case "DWGNAME": return file == "" ? doc?.Name : Path.GetFileName(file);
-                case "CTAB": return doc == null ? null : LayoutManager.Current.CurrentLayout;
-                case "CLAYER": return (doc?.Database.Clayer.Obj as LayerTableRecord)?.Name;
             }
             return name != null && variables.TryGetValue(name, out object v) ? v : null;
         }
 
         public static void SetSystemVariable(string name, object value)
         {
-            if (string.Equals(name, "CTAB", StringComparison.OrdinalIgnoreCase)) LayoutManager.Current.CurrentLayout = (string)value;
-            else variables[name] = value;
+            variables[name] = value;
         }
 
         public static void ShowAlertDialog(string message) => HostConsole.Output?.WriteLine("\n" + message);

@@ -54,9 +54,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
         internal Layout layout;
         public Point3d Origin { get; set; }
         public bool IsLayout => layout != null;
-        public ObjectId LayoutId => layout == null ? ObjectId.Null : layout.ObjectId;
-        public bool IsAnonymous => Name.StartsWith("*");
-        public bool IsFromExternalReference => false;
         public ObjectId AppendEntity(Entity entity)
         {
             if (db == null) throw new Runtime.Exception("eNoDatabase");
@@ -84,7 +81,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public FontDescriptor Font { get; set; }
         public string FileName { get; set; } = "";
         public string BigFontFileName { get; set; } = "";
-        public double TextSize { get; set; }
     }
 
     public partial class DimStyleTableRecord : SymbolTableRecord { }
@@ -134,10 +130,9 @@ namespace Autodesk.AutoCAD.DatabaseServices
         /// <summary>The current layout of the working (active) drawing.</summary>
         public string CurrentLayout { get => Db.CurrentLayout.LayoutName; set => Db.CurrentLayout = Db.FindLayout(value) ?? throw new Runtime.Exception("eKeyNotFound: " + value); }
         public ObjectId GetLayoutId(string name) => Db.FindLayout(name)?.ObjectId ?? ObjectId.Null;
-        public int LayoutCount => Db.Layouts.Count();
     }
 
-    [Flags] public enum LayerStateMasks { None = 0, On = 1, Frozen = 2, Locked = 4, Plot = 8, Color = 32, LineType = 64, LineWeight = 128 }
+    [Flags] public enum LayerStateMasks { Color = 1, LineType = 2 }
 
     /// <summary>Named layer states: each keeps the layers' on/frozen/locked/plot flags.</summary>
     public partial class LayerStateManager
@@ -146,14 +141,11 @@ namespace Autodesk.AutoCAD.DatabaseServices
         readonly Dictionary<string, Dictionary<string, bool[]>> states = new Dictionary<string, Dictionary<string, bool[]>>(StringComparer.OrdinalIgnoreCase);
         internal LayerStateManager(Database db) { this.db = db; }
         public bool HasLayerState(string name) => states.ContainsKey(name);
-        public void SaveLayerState(string name, LayerStateMasks mask, ObjectId viewportId) =>
-            states[name] = db.Layers.ToDictionary(l => l.Name, l => new[] { l.IsOff, l.IsFrozen, l.IsLocked, l.IsPlottable });
         public void RenameLayerState(string oldName, string newName)
         {
             if (!states.TryGetValue(oldName, out var s)) throw new Runtime.Exception("eKeyNotFound: " + oldName);
             states.Remove(oldName); states[newName] = s;
         }
-        public void DeleteLayerState(string name) => states.Remove(name);
         public void RestoreLayerState(string name, ObjectId viewportId, int restoreFlags, LayerStateMasks mask)
         {
             if (!states.TryGetValue(name, out var s)) throw new Runtime.Exception("eKeyNotFound: " + name);
@@ -200,8 +192,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public ObjectId LayerTableId => layers.ObjectId;
         public ObjectId LinetypeTableId => linetypes.ObjectId;
         public ObjectId ViewTableId => views.ObjectId;
-        public ObjectId TextStyleTableId => textStyles.ObjectId;
-        public ObjectId DimStyleTableId => dimStyles.ObjectId;
         public ObjectId LayoutDictionaryId => layoutDict.ObjectId;
         public ObjectId Textstyle { get; set; }
         public ObjectId Dimstyle { get; set; }

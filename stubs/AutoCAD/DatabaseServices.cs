@@ -10,7 +10,7 @@ using Autodesk.AutoCAD.GraphicsInterface;
 
 namespace Autodesk.AutoCAD.DatabaseServices
 {
-    public enum OpenMode { ForRead = 0, ForWrite = 1, ForNotify = 2 }
+    public enum OpenMode { ForRead = 0, ForWrite = 1 }
 
     /// <summary>DXF group codes (the values are the real group numbers; the callers cast them to int).</summary>
     public enum DxfCode
@@ -21,7 +21,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
         Real = 40, Color = 62, ColorIndex = 62, LayoutName = 410
     }
 
-    public enum DuplicateRecordCloning { NotApplicable = 0, Ignore = 1, Replace = 2, MangleName = 4 }
+    public enum DuplicateRecordCloning { Ignore = 1 }
 
     public partial struct Handle
     {
@@ -37,7 +37,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
         internal ObjectId(DBObject obj) { Obj = obj; }
         public static ObjectId Null => default(ObjectId);
         public bool IsNull => Obj == null;
-        public bool IsValid => Obj != null;
         public bool IsErased => Obj != null && Obj.IsErased;
         public Handle Handle => Obj == null ? default(Handle) : new Handle(Obj.handle);
         public Database Database => Obj?.Database;
@@ -84,7 +83,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public Database Database => db;
         public Handle Handle => new Handle(handle);
         public bool IsErased { get; private set; }
-        public bool IsNewObject => db == null;
         public ObjectId ExtensionDictionary => extDict == null ? ObjectId.Null : extDict.ObjectId;
         public void CreateExtensionDictionary()
         {
@@ -93,7 +91,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public void Erase() => Erase(true);
         public void Erase(bool erasing) { Track(); IsErased = erasing; }
         public void UpgradeOpen() => Track();
-        public void DowngradeOpen() { }
         internal void Track() => db?.TransactionManager.TopTransaction?.Track(this);
         internal virtual IEnumerable<DBObject> SubObjects() { yield break; }
 
@@ -191,7 +188,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public Database Database { get; }
         public Transaction StartTransaction() { var t = new Transaction(this); stack.Add(t); return t; }
         public Transaction TopTransaction => stack.Count == 0 ? null : stack[stack.Count - 1];
-        public int NumberOfActiveTransactions => stack.Count;
         internal void Pop(Transaction t) => stack.Remove(t);
         public DBObject GetObject(ObjectId id, OpenMode mode) => TopTransaction != null ? TopTransaction.GetObject(id, mode) : id.GetObject(mode);
     }
@@ -259,7 +255,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public CustomScale(double numerator, double denominator) { Numerator = numerator; Denominator = denominator; }
         public double Numerator { get; }
         public double Denominator { get; }
-        public double ScaleFactor => Numerator / Denominator;
     }
 
     /// <summary>The three spellings that callers use for the "add" flag.</summary>

@@ -33,7 +33,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
 
 namespace Autodesk.AutoCAD.EditorInput
 {
-    public enum PromptStatus { None = 5000, Modeless = 5027, Other = -5002, OK = 5100, Keyword = -5005, Cancel = -5001, Error = -5008 }
+    public enum PromptStatus { None = 1, OK, Keyword, Cancel, Error }
 
     public partial class PromptResult
     {
@@ -126,8 +126,6 @@ namespace Autodesk.AutoCAD.EditorInput
     public partial class PromptSelectionOptions
     {
         public string MessageForAdding { get; set; }
-        public string MessageForRemoval { get; set; }
-        public bool SingleOnly { get; set; }
     }
 
     public partial class SelectionFilter
@@ -272,7 +270,6 @@ namespace Autodesk.AutoCAD.EditorInput
         public void WriteMessage(string message) => HostConsole.Write(message);
         public void WriteMessage(string format, params object[] args) => HostConsole.Write(string.Format(format, args));
         public void Regen() { }
-        public void UpdateScreen() { }
         public ViewTableRecord GetCurrentView() => (ViewTableRecord)view.Clone();
         public void SetCurrentView(ViewTableRecord value) => view = (ViewTableRecord)value.Clone();
 

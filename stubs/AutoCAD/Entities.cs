@@ -18,7 +18,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
             MinPoint = new Point3d(Math.Min(MinPoint.X, p.X), Math.Min(MinPoint.Y, p.Y), Math.Min(MinPoint.Z, p.Z));
             MaxPoint = new Point3d(Math.Max(MaxPoint.X, p.X), Math.Max(MaxPoint.Y, p.Y), Math.Max(MaxPoint.Z, p.Z));
         }
-        public void AddExtents(Extents3d e) { AddPoint(e.MinPoint); AddPoint(e.MaxPoint); }
         internal static Extents3d? Of(IEnumerable<Point3d> points)
         {
             Extents3d? r = null;
@@ -41,7 +40,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public string Linetype { get; set; } = "ByLayer";
         public double LinetypeScale { get; set; } = 1;
         public bool Visible { get; set; } = true;
-        public ObjectId BlockId => OwnerId;
         public string BlockName => (owner as BlockTableRecord)?.Name;
         /// <summary>The DXF type name (group 0) that selection filters compare.</summary>
         internal abstract string DxfName { get; }
@@ -160,11 +158,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public override bool Closed { get; set; }
         public void AddVertexAt(int index, Point2d pt, double bulge, double startWidth, double endWidth) =>
             vertices.Insert(index, new V { P = pt, Bulge = bulge, Start = startWidth, End = endWidth });
-        public void RemoveVertexAt(int index) => vertices.RemoveAt(index);
-        public Point2d GetPoint2dAt(int index) => vertices[index].P;
         public Point3d GetPoint3dAt(int index) => new Point3d(vertices[index].P.X, vertices[index].P.Y, Elevation);
-        public void SetPointAt(int index, Point2d pt) { V v = vertices[index]; v.P = pt; vertices[index] = v; }
-        public double GetBulgeAt(int index) => vertices[index].Bulge;
         public void SetBulgeAt(int index, double bulge) { V v = vertices[index]; v.Bulge = bulge; vertices[index] = v; }
         public double GetStartWidthAt(int index) => vertices[index].Start;
         public double GetEndWidthAt(int index) => vertices[index].End;
@@ -249,7 +243,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
         internal override string DxfName => "SPLINE";
         public int Degree { get; set; }
         public int NumControlPoints => points.Count;
-        public Point3d GetControlPointAt(int index) => points[index];
         public void SetControlPointAt(int index, Point3d point) { while (points.Count <= index) points.Add(point); points[index] = point; }
         internal override IEnumerable<Point3d> ExtentPoints() => points;
         internal override void Transform(Matrix3d m) { for (int i = 0; i < points.Count; i++) points[i] = points[i].TransformBy(m); }
@@ -261,9 +254,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
         internal override string DxfName => "LEADER";
         public bool HasArrowHead { get; set; }
         public ObjectId Annotation { get; set; }
-        public int NumVertices => points.Count;
         public bool AppendVertex(Point3d pt) { points.Add(pt); return true; }
-        public Point3d VertexAt(int index) => points[index];
         public void EvaluateLeader() { }
         internal override IEnumerable<Point3d> ExtentPoints() => points;
         internal override void Transform(Matrix3d m) { for (int i = 0; i < points.Count; i++) points[i] = points[i].TransformBy(m); }
@@ -321,13 +312,12 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public Solid() { }
         public Solid(Point3d p0, Point3d p1, Point3d p2, Point3d p3) { points.AddRange(new[] { p0, p1, p2, p3 }); }
         internal override string DxfName => "SOLID";
-        public Point3d GetPointAt(short index) => points[index];
         internal override IEnumerable<Point3d> ExtentPoints() => points;
         internal override void Transform(Matrix3d m) { for (int i = 0; i < points.Count; i++) points[i] = points[i].TransformBy(m); }
     }
 
-    public enum HatchPatternType { UserDefined = 0, PreDefined = 1, CustomDefined = 2 }
-    [Flags] public enum HatchLoopTypes { Default = 0, External = 1, Polyline = 2, Derived = 4, Textbox = 8, Outermost = 16 }
+    public enum HatchPatternType { PreDefined = 1 }
+    [Flags] public enum HatchLoopTypes { Default = 0, Outermost = 1 }
 
     public partial class Hatch : Entity
     {
@@ -336,7 +326,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public HatchPatternType PatternType { get; private set; }
         public string PatternName { get; private set; } = "";
         public double PatternScale { get; set; } = 1;
-        public double PatternAngle { get; set; }
         public bool Associative { get; set; }
         public int NumberOfLoops { get; private set; }
         public void SetHatchPattern(HatchPatternType type, string name) { PatternType = type; PatternName = name; }
@@ -378,7 +367,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
         internal override string DxfName => "DIMENSION";
         public ObjectId DimensionStyle { get; set; }
         public string DimensionText { get; set; } = "";
-        public Point3d TextPosition { get; set; }
     }
 
     public partial class AlignedDimension : Dimension

@@ -20,7 +20,7 @@ using Autodesk.AutoCAD.PlottingServices;
 
 namespace Autodesk.AutoCAD.PlottingServices
 {
-    public enum PlotToFileCapability { NoPlotToFile = 0, PlotToFileAllowed = 1, MustPlotToFile = 2 }
+    public enum PlotToFileCapability { NoPlotToFile = 0, MustPlotToFile = 2 }
 
     public partial class MediaBounds
     {
@@ -158,7 +158,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
             PlotConfigManager.SetCurrent(d);
         }
 
-        public void SetCurrentStyleSheet(PlotSettings plotSet, string styleSheetName) => plotSet.CurrentStyleSheet = styleSheetName;
         public void RefreshLists(PlotSettings plotSet) { }
         public StringCollection GetCanonicalMediaNameList(PlotSettings plotSet) => Strings(Device(plotSet).Papers.Select(p => p.Canonical));
         public string GetLocaleMediaName(PlotSettings plotSet, int index) => Device(plotSet).Papers[index].Name;

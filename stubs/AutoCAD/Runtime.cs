@@ -42,17 +42,12 @@ namespace Autodesk.AutoCAD.Runtime
         public Exception(string message) : base(message) { }
     }
 
-    [Flags]
-    public enum CommandFlags { Modal = 0, Transparent = 1, UsePickSet = 2, Redraw = 4, NoPaperSpace = 64, Session = 0x200000 }
-
     /// <summary>Marks a method that the host registers as a typed command.</summary>
     [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
     public sealed partial class CommandMethodAttribute : Attribute
     {
         public CommandMethodAttribute(string globalName) { GlobalName = globalName; }
-        public CommandMethodAttribute(string globalName, CommandFlags flags) : this(globalName) { Flags = flags; }
         public string GlobalName { get; }
-        public CommandFlags Flags { get; }
     }
 }
 

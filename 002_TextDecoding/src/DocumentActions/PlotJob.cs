@@ -86,7 +86,7 @@ namespace DocumentActions
             }
         }
 
-        /// <summary>Model space, the current layout, or every layout in tab order.</summary>
+        /// <summary>Model space, the paper-space layouts, or every layout in tab order.</summary>
         static List<Layout> Layouts(Transaction tr, Database db)
         {
             var layouts = new List<Layout>();
@@ -94,7 +94,7 @@ namespace DocumentActions
             {
                 Layout layout = (Layout)tr.GetObject(entry.Value, OpenMode.ForRead);
                 if (PlotSettings2.CurrentLayout == PlotSettings2.LayoutState.AllLayouts
-                    || (PlotSettings2.CurrentLayout == PlotSettings2.LayoutState.ModelSpace ? layout.ModelType : layout.LayoutName == LayoutManager.Current.CurrentLayout))
+                    || (PlotSettings2.CurrentLayout == PlotSettings2.LayoutState.ModelSpace ? layout.ModelType : !layout.ModelType))
                 {
                     layouts.Add(layout);
                 }

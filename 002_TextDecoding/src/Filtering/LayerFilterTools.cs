@@ -17,8 +17,7 @@ namespace Filtering
         /// </summary>
         static LayerFilterTools()
         {
-            // The type passed to Validate is resolved at run time from a handle. Validate reads
-            // the LicenseProviderAttribute of that type, which need not be this class.
+            // Validate reads the LicenseProviderAttribute of this class.
             global::System.ComponentModel.LicenseManager.Validate(typeof(LayerFilterTools));
         }
 

@@ -16,7 +16,6 @@ namespace HelpSupport
         public static string GetHelpRoot() { return GetHelpFolder(); }
         public static string GetInstallFolder() { return GetHelpFolder(); }
         public static string GetProgramFolder() { return GetHelpFolder(); }
-        public static string GetBaseDirectory() { return GetHelpFolder(); }
         public static string cYs3yacMudQ() { return GetHelpFolder(); }
     }
 }

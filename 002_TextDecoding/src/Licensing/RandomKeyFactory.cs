@@ -6,8 +6,8 @@ namespace Licensing
 {
     /// <summary>
     /// The random block of the machine code that LicenseKeyGenerator builds. The flags pick the
-    /// characters: upper-case letters, lower-case letters, digits, symbols (never the '-' that
-    /// separates the groups), each character at most once, and look-alikes (0 O 1 l I) allowed.
+    /// characters: upper-case letters, lower-case letters, digits, symbols (never the separator
+    /// between the groups), each character at most once, and look-alikes (0 O 1 l I) allowed.
     /// </summary>
     public static class RandomKeyFactory
     {

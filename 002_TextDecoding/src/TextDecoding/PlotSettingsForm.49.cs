@@ -188,12 +188,11 @@ namespace TextDecoding
                 this.AllowCustomCheck.Checked = true;
                 this.ShadePlotCombo.SelectedIndex = 0;
                 this.LocationComboBox.SelectedIndex = 0;
-                // The validated flag is rewritten before ReloadPlotSettings runs, so the reload
-                // happens after the registry already holds the reset value.
+                // The validated flag is rewritten before UpdateOutputLocation runs, so it runs
+                // after the registry already holds the reset value.
                 Registry.SetValue(PlotSettings2.SettingsKeyPath, StringTable.GetCodePage(0x5da), StringTable.GetCodePage(0xff0));
                 this.UpdateOutputLocation(e, z);
-                // The status text is cleared after the reload, so any message the reload leaves is
-                // not shown.
+                // The status text is cleared after it, so any text it leaves is not shown.
                 this.StatusLabel2.Text = "";
                 this.ModelSpaceRadio.Checked = true;
                 this.LayoutRadio.Checked = false;

@@ -909,14 +909,14 @@ namespace TextDecoding
             this.ApplyButton.TabIndex = 2;
             this.ApplyButton.Text = DecodeCodePageText54();
             this.ApplyButton.UseVisualStyleBackColor = true;
-            this.ApplyButton.Click += new EventHandler(this.UncheckAllItems);
+            this.ApplyButton.Click += new EventHandler(this.OnInvertSelectionClick);
             this.ExportButton.Location = new Point(0xf3, 0x12);
             this.ExportButton.Name = Support.StringTable.GetCodePage(6172);
             this.ExportButton.Size = new Size(0x4b, 0x17);
             this.ExportButton.TabIndex = 1;
             this.ExportButton.Text = DecodeUtf8Text0111();
             this.ExportButton.UseVisualStyleBackColor = true;
-            this.ExportButton.Click += new EventHandler(this.OnInvertSelectionClick);
+            this.ExportButton.Click += new EventHandler(this.UncheckAllItems);
             this.LayoutsCheckedList.FormattingEnabled = true;
             this.LayoutsCheckedList.Location = new Point(6, 0x12);
             this.LayoutsCheckedList.Name = Support.StringTable.GetCodePage(6196);
@@ -1176,7 +1176,7 @@ namespace TextDecoding
             this.DeleteButton.TabIndex = 0;
             this.DeleteButton.Text = DecodeUtf32Text30();
             this.DeleteButton.UseVisualStyleBackColor = true;
-            this.DeleteButton.Click += new EventHandler(this.OnResetListState);
+            this.DeleteButton.Click += new EventHandler(this.HandleFilesDropped);
             this.MoveDownButton2.Enabled = false;
             this.MoveDownButton2.Image = Resources.FileDown;
             this.MoveDownButton2.ImageAlign = ContentAlignment.MiddleLeft;

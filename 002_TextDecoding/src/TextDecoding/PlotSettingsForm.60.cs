@@ -25,8 +25,8 @@ namespace TextDecoding
 			// constructed with it. Components held here are disposed with the form.
 			Components = new System.ComponentModel.Container();
 			// This resource manager reads the RefreshButton image, the CloseButton image and the
-			// form icon. The type it is keyed to comes from a resolved handle, so that type must
-			// own the embedded resources those three lookups ask for.
+			// form icon. It is keyed to PlotSettingsForm, which must own the embedded resources
+			// those three lookups ask for.
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(PlotSettingsForm));
 			MainTabControl = new TabControl();
 			OptionsTab2 = new TabPage();

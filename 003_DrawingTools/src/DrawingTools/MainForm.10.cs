@@ -96,7 +96,7 @@ namespace DrawingTools
             TypedValue[] filList = new TypedValue[6];
             // The TypedValue entries use DXF group codes. Only objects that match the filter can
             // be picked.
-            filList[0] = new TypedValue(4, GetCircleKeyword());
+            filList[0] = new TypedValue(4, global::CadSamples.DrawingCommands.GetUtf32Text2());
             filList[1] = new TypedValue(-8, GetUtf7Marker2());
             filList[3] = new TypedValue(40, 6);
 

@@ -372,7 +372,7 @@ namespace DrawingTools
 						// Since it doesn't, create a new named view
 						ViewTableRecord viewRecord = new ViewTableRecord();
 
-						// The name assigned here comes from GetNewViewName, while the existence
+						// The name assigned here comes from LoadCodePageText, while the existence
 						// check above uses GetViewLabel.
 						viewRecord.Name = LoadCodePageText();
 

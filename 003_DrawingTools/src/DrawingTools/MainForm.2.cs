@@ -265,7 +265,7 @@ namespace DrawingTools
                 }
 
                 // The template folder comes from a system variable whose name is built by
-                // GetWideHeaderText. If the variable is not a string, dwg is null and only the
+                // GetLocalRootPrefix2. If the variable is not a string, dwg is null and only the
                 // file path part is left.
                 string dwg = Application.GetSystemVariable(GetLocalRootPrefix2()) as string;
 

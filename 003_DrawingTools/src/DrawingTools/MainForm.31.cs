@@ -439,7 +439,7 @@ namespace DrawingTools
 			{
 				LayerTable layerTable = transaction.GetObject(database.LayerTableId, OpenMode.ForWrite) as LayerTable;
 				// This takes the same steps as AddNewLayer but reads the source name from
-				// GetSourceLayerName. Both methods give the copy the same name from ConfigHelper
+				// DecodeDigitText. Both methods give the copy the same name from ConfigHelper
 				// key 176, so running both on one drawing targets one name twice.
 				LayerTableRecord layerTableRecord = ((RXObject)transaction.GetObject(((SymbolTable)layerTable)[DecodeDigitText()], OpenMode.ForRead)).Clone() as LayerTableRecord;
 				((SymbolTableRecord)layerTableRecord).Name = FeatureFlags.ConfigHelper.GetString(176);

@@ -1089,9 +1089,8 @@ namespace DrawingTools
 		
 		static MainForm()
 		{
-			// The type handle is resolved at run time before validation. If no valid license is
-			// found, LicenseManager.Validate throws, and every later use of MainForm fails with a
-			// TypeInitializationException.
+			// If no valid license is found, LicenseManager.Validate throws, and every later use of
+			// MainForm fails with a TypeInitializationException.
 			LicenseManager.Validate(typeof(MainForm));
 		}
 	}
