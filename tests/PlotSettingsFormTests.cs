@@ -106,6 +106,7 @@ public class PlotSettingsFormTests
             d.RatioBox.Text = "0.5"; d.NameTextBox.Text = "0.25"; d.AmountBox.Text = "2";
             d.TopMostCheck.Checked = true;
             d.LayoutRadio.Checked = true;
+            Raise(d.ItemsListView, "DragDrop", new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { Path.Combine(Folder, "frames.dwg") }), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
             d.OkButton.PerformClick();
         });
         Open(d =>
@@ -117,6 +118,7 @@ public class PlotSettingsFormTests
             Assert.True(d.TopMostCheck.Checked);
             Assert.True(d.LayoutRadio.Checked);
             Assert.False(d.ModelSpaceRadio.Checked);
+            Assert.Equal(Path.Combine(Folder, "frames.dwg"), d.ItemsListView.Items.Cast<ListViewItem>().Single().SubItems[1].Text);
         }, keepSettings: true);
     }
 

@@ -305,10 +305,10 @@ namespace TextDecoding
             {
                 foreach (string ab in aa)
                 {
-                    // Each entry must hold at least four comma-separated fields, first one as the
-                    // item text and the next three as sub-items. A shorter entry throws here,
-                    // because this part is not inside the try.
-                    string[] ac = ab.Split(',');
+                    // Each entry must hold at least four fields, joined by string 1358 as the list is
+                    // saved, first one as the item text and the next three as sub-items. A shorter
+                    // entry throws here, because this part is not inside the try.
+                    string[] ac = ab.Split(new[] { Support.StringTable.GetCodePage(1358) }, System.StringSplitOptions.None);
                     System.Windows.Forms.ListViewItem ad = ItemsListView.Items.Add(ac[0]);
                     ad.SubItems.Add(ac[1]);
                     ad.SubItems.Add(ac[2]);
