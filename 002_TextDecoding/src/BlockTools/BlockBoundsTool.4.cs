@@ -47,7 +47,7 @@ namespace BlockTools
                         }
                         catch
                         {
-                            break;
+                            continue;
                         }
                         Point3d minPoint = extents.MinPoint;
                         Point3d maxPoint = extents.MaxPoint;
@@ -104,7 +104,7 @@ namespace BlockTools
                                         }
                                         catch
                                         {
-                                            break;
+                                            continue;
                                         }
                                         Point3d nestedMin = nestedExtents.MinPoint;
                                         Point3d nestedMax = nestedExtents.MaxPoint;
