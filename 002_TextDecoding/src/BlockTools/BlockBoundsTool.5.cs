@@ -262,7 +262,7 @@ namespace BlockTools
 					}
 					catch
 					{
-						break;
+						continue;
 					}
 					// Block-space extents are mapped into the reference's coordinates, so the box
 					// reflects the insertion's position, rotation and scale.
@@ -310,7 +310,7 @@ namespace BlockTools
 								}
 								catch
 								{
-									break;
+									continue;
 								}
 								// The inner transform is applied before the outer one, because the
 								// nested block's geometry is first placed in the outer block's
@@ -379,7 +379,7 @@ namespace BlockTools
 					}
 					catch
 					{
-						break;
+						continue;
 					}
 					Point3d lower = extents.MinPoint.TransformBy(blockRef.BlockTransform);
 					Point3d upper = extents.MaxPoint.TransformBy(blockRef.BlockTransform);
@@ -422,7 +422,7 @@ namespace BlockTools
 								}
 								catch
 								{
-									break;
+									continue;
 								}
 								Point3d lower = innerExtents.MinPoint.TransformBy(nested.BlockTransform);
 								Point3d upper = innerExtents.MaxPoint.TransformBy(nested.BlockTransform);
