@@ -283,8 +283,9 @@ public sealed partial class BlockBoundsTool
                     var extents = ((Entity)entity).GeometricExtents;
                     Point3d min = extents.MinPoint;
                     Point3d max = extents.MaxPoint;
-                    min = min.TransformBy(z.BlockTransform);
-                    max = max.TransformBy(z.BlockTransform);
+                    extents = TransformExtents(extents, z.BlockTransform);
+                    min = extents.MinPoint;
+                    max = extents.MaxPoint;
                     double entityMinX = min.X;
                     double entityMinY = min.Y;
                     double entityMaxX = max.X;
@@ -296,10 +297,9 @@ public sealed partial class BlockBoundsTool
                 }
                 catch (Exception E)
                 {
-                    // If reading the extents throws, this leaves the loop, so the rest of this
-                    // block's entities are not measured. Whatever was collected before that is
-                    // still reported.
-                    break;
+                    // If reading the extents throws, this entity is skipped and the rest of this
+                    // block's entities are still measured.
+                    continue;
                 }
             }
             else if (entity is BlockReference subRef)
@@ -327,10 +327,9 @@ public sealed partial class BlockBoundsTool
                             // one. For example, with nested scale 2 and insert (10,0) inside an
                             // outer insert at (100,0), the local point (1,0) becomes (12,0) and
                             // then (112,0). Swapping the two steps gives a different point.
-                            min = min.TransformBy(subRef.BlockTransform);
-                            max = max.TransformBy(subRef.BlockTransform);
-                            min = min.TransformBy(z.BlockTransform);
-                            max = max.TransformBy(z.BlockTransform);
+                            extents = TransformExtents(extents, z.BlockTransform * subRef.BlockTransform);
+                            min = extents.MinPoint;
+                            max = extents.MaxPoint;
                             double subEntMinX = min.X;
                             double subEntMinY = min.Y;
                             double subEntMaxX = max.X;
@@ -342,9 +341,9 @@ public sealed partial class BlockBoundsTool
                         }
                         catch (Exception E)
                         {
-                            // This only stops the scan of the nested block. The outer loop goes on
-                            // with its next entity.
-                            break;
+                            // This only skips the nested entity. The scan of the nested block goes
+                            // on with its next entity.
+                            continue;
                         }
                     }
                 }
@@ -353,6 +352,17 @@ public sealed partial class BlockBoundsTool
 
         // The outline is passed on here and nowhere else. Its return value is not used.
         PlotSettings2.CurrentPlotLayout.IsItemFar(new BoundingBox(minX, minY, maxX, maxY));
+    }
+    private static Extents3d TransformExtents(Extents3d x, Matrix3d m)
+    {
+        Point3d a = x.MinPoint, b = x.MaxPoint;
+        Extents3d r = new Extents3d();
+        for (int i = 0; i < 8; i++)
+        {
+            Point3d p = new Point3d((i & 1) == 0 ? a.X : b.X, (i & 2) == 0 ? a.Y : b.Y, (i & 4) == 0 ? a.Z : b.Z).TransformBy(m);
+            if (i == 0) r = new Extents3d(p, p); else r.AddPoint(p);
+        }
+        return r;
     }
     public static string GetBlockNameD(Transaction e, BlockReference z)
     {
