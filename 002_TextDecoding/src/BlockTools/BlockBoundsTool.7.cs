@@ -65,16 +65,17 @@ namespace BlockTools
                             }
                             catch
                             {
-                                // Для некоторых объектов GeometricExtents может не определиться – прекращаем обход
-                                break;
+                                // Для некоторых объектов GeometricExtents может не определиться – пропускаем объект
+                                continue;
                             }
 
                             Autodesk.AutoCAD.Geometry.Point3d minPoint = extents.MinPoint;
                             Autodesk.AutoCAD.Geometry.Point3d maxPoint = extents.MaxPoint;
 
                             // Преобразуем точки в систему координат главного блока
-                            minPoint = minPoint.TransformBy(z.BlockTransform);
-                            maxPoint = maxPoint.TransformBy(z.BlockTransform);
+                            extents = TransformExtents(extents, z.BlockTransform);
+                            minPoint = extents.MinPoint;
+                            maxPoint = extents.MaxPoint;
 
                             // Z is dropped because the queued box is flat.
                             double minX = minPoint.X;
@@ -116,17 +117,16 @@ namespace BlockTools
                                             }
                                             catch
                                             {
-                                                // Если не удалось получить экстент, прекращаем обход вложенного блока
-                                                break;
+                                                // Если не удалось получить экстент, пропускаем объект
+                                                continue;
                                             }
                                             Autodesk.AutoCAD.Geometry.Point3d innerMinPoint = innerExtents.MinPoint;
                                             Autodesk.AutoCAD.Geometry.Point3d innerMaxPoint = innerExtents.MaxPoint;
 
                                             // Преобразуем с учетом трансформации вложенного блока и основного
-                                            innerMinPoint = innerMinPoint.TransformBy(innerBlockRef.BlockTransform);
-                                            innerMaxPoint = innerMaxPoint.TransformBy(innerBlockRef.BlockTransform);
-                                            innerMinPoint = innerMinPoint.TransformBy(z.BlockTransform);
-                                            innerMaxPoint = innerMaxPoint.TransformBy(z.BlockTransform);
+                                            innerExtents = TransformExtents(innerExtents, z.BlockTransform * innerBlockRef.BlockTransform);
+                                            innerMinPoint = innerExtents.MinPoint;
+                                            innerMaxPoint = innerExtents.MaxPoint;
 
                                             double innerMinX = innerMinPoint.X;
                                             double innerMinY = innerMinPoint.Y;
@@ -540,16 +540,17 @@ namespace BlockTools
                             }
                             catch
                             {
-                                // Для некоторых объектов GeometricExtents может не определиться – прекращаем обход
-                                break;
+                                // Для некоторых объектов GeometricExtents может не определиться – пропускаем объект
+                                continue;
                             }
 
                             Autodesk.AutoCAD.Geometry.Point3d minPoint = extents.MinPoint;
                             Autodesk.AutoCAD.Geometry.Point3d maxPoint = extents.MaxPoint;
 
                             // Преобразуем точки в систему координат главного блока
-                            minPoint = minPoint.TransformBy(z.BlockTransform);
-                            maxPoint = maxPoint.TransformBy(z.BlockTransform);
+                            extents = TransformExtents(extents, z.BlockTransform);
+                            minPoint = extents.MinPoint;
+                            maxPoint = extents.MaxPoint;
 
                             double minX = minPoint.X;
                             double minY = minPoint.Y;
@@ -588,17 +589,16 @@ namespace BlockTools
                                             }
                                             catch
                                             {
-                                                // Если не удалось получить экстент, прекращаем обход вложенного блока
-                                                break;
+                                                // Если не удалось получить экстент, пропускаем объект
+                                                continue;
                                             }
                                             Autodesk.AutoCAD.Geometry.Point3d innerMinPoint = innerExtents.MinPoint;
                                             Autodesk.AutoCAD.Geometry.Point3d innerMaxPoint = innerExtents.MaxPoint;
 
                                             // Преобразуем с учетом трансформации вложенного блока и основного
-                                            innerMinPoint = innerMinPoint.TransformBy(innerBlockRef.BlockTransform);
-                                            innerMaxPoint = innerMaxPoint.TransformBy(innerBlockRef.BlockTransform);
-                                            innerMinPoint = innerMinPoint.TransformBy(z.BlockTransform);
-                                            innerMaxPoint = innerMaxPoint.TransformBy(z.BlockTransform);
+                                            innerExtents = TransformExtents(innerExtents, z.BlockTransform * innerBlockRef.BlockTransform);
+                                            innerMinPoint = innerExtents.MinPoint;
+                                            innerMaxPoint = innerExtents.MaxPoint;
 
                                             double innerMinX = innerMinPoint.X;
                                             double innerMinY = innerMinPoint.Y;
