@@ -100,20 +100,20 @@ namespace BlockTools {
                         if (entityObject is Line || entityObject is Polyline || entityObject is Polyline2d || entityObject is DBText) {
                             Extents3d extents;
                             try {
-                                // If reading extents throws, the break ends the scan of this whole
-                                // definition, not just this entity. Entities after it are not
-                                // counted, but the box built so far is still reported.
+                                // If reading extents throws, only this entity is skipped; the
+                                // entities after it are still counted.
                                 extents = ((Entity)entityObject).GeometricExtents;
                             } catch {
-                                break;
+                                continue;
                             }
                             Point3d minPoint = extents.MinPoint;
                             Point3d maxPoint = extents.MaxPoint;
-                            // Both corners move through the insertion transform. For example, a
-                            // block inserted at (100,50) with scale 2 maps extents (0,0)-(10,5) to
-                            // (100,50)-(120,60).
-                            minPoint = minPoint.TransformBy(blockReference.BlockTransform);
-                            maxPoint = maxPoint.TransformBy(blockReference.BlockTransform);
+                            // All eight corners move through the insertion transform and the box
+                            // around them is kept. For example, a block inserted at (100,50) with
+                            // scale 2 maps extents (0,0)-(10,5) to (100,50)-(120,60).
+                            Extents3d worldExtents = TransformExtents(extents, blockReference.BlockTransform);
+                            minPoint = worldExtents.MinPoint;
+                            maxPoint = worldExtents.MaxPoint;
                             double left = minPoint.X;
                             double bottom = minPoint.Y;
                             double right = maxPoint.X;
@@ -145,10 +145,9 @@ namespace BlockTools {
                                             try {
                                                 nestedExtents = ((Entity)nestedObject).GeometricExtents;
                                             } catch {
-                                                // As at the outer level, a failure here stops only
-                                                // the scan of this nested definition. The outer loop
-                                                // then moves on to its next entity.
-                                                break;
+                                                // As at the outer level, a failure here skips only
+                                                // this entity of the nested definition.
+                                                continue;
                                             }
                                             Point3d nestedMin = nestedExtents.MinPoint;
                                             Point3d nestedMax = nestedExtents.MaxPoint;
@@ -157,10 +156,9 @@ namespace BlockTools {
                                             // outer offset (100,0), local (1,1) becomes (11,1) and
                                             // then (111,1). Swapping the steps changes the result
                                             // whenever either transform scales or rotates.
-                                            nestedMin = nestedMin.TransformBy(nestedBlock.BlockTransform);
-                                            nestedMax = nestedMax.TransformBy(nestedBlock.BlockTransform);
-                                            nestedMin = nestedMin.TransformBy(blockReference.BlockTransform);
-                                            nestedMax = nestedMax.TransformBy(blockReference.BlockTransform);
+                                            nestedExtents = TransformExtents(nestedExtents, blockReference.BlockTransform * nestedBlock.BlockTransform);
+                                            nestedMin = nestedExtents.MinPoint;
+                                            nestedMax = nestedExtents.MaxPoint;
                                             double nestedLeft = nestedMin.X;
                                             double nestedBottom = nestedMin.Y;
                                             double nestedRight = nestedMax.X;
@@ -210,12 +208,13 @@ namespace BlockTools {
                             try {
                                 extents = ((Entity)entityObject).GeometricExtents;
                             } catch {
-                                break;
+                                continue;
                             }
                             Point3d minPoint = extents.MinPoint;
                             Point3d maxPoint = extents.MaxPoint;
-                            minPoint = minPoint.TransformBy(blockReference.BlockTransform);
-                            maxPoint = maxPoint.TransformBy(blockReference.BlockTransform);
+                            extents = TransformExtents(extents, blockReference.BlockTransform);
+                            minPoint = extents.MinPoint;
+                            maxPoint = extents.MaxPoint;
                             double left = minPoint.X;
                             double bottom = minPoint.Y;
                             double right = maxPoint.X;
@@ -244,14 +243,13 @@ namespace BlockTools {
                                             try {
                                                 nestedExtents = ((Entity)nestedObject).GeometricExtents;
                                             } catch {
-                                                break;
+                                                continue;
                                             }
                                             Point3d nestedMin = nestedExtents.MinPoint;
                                             Point3d nestedMax = nestedExtents.MaxPoint;
-                                            nestedMin = nestedMin.TransformBy(nestedBlock.BlockTransform);
-                                            nestedMax = nestedMax.TransformBy(nestedBlock.BlockTransform);
-                                            nestedMin = nestedMin.TransformBy(blockReference.BlockTransform);
-                                            nestedMax = nestedMax.TransformBy(blockReference.BlockTransform);
+                                            nestedExtents = TransformExtents(nestedExtents, blockReference.BlockTransform * nestedBlock.BlockTransform);
+                                            nestedMin = nestedExtents.MinPoint;
+                                            nestedMax = nestedExtents.MaxPoint;
                                             double nestedLeft = nestedMin.X;
                                             double nestedBottom = nestedMin.Y;
                                             double nestedRight = nestedMax.X;
