@@ -223,20 +223,18 @@ namespace BlockTools
 											}
 											catch
 											{
-												// A failed extents read ends the scan of this nested
-												// record. Entities already counted stay in the
-												// bounds.
-												break;
+												// A failed extents read skips this entity; the scan
+												// of this nested record goes on.
+												continue;
 											}
 											Point3d minPoint = nestedExtents.MinPoint;
 											Point3d maxPoint = nestedExtents.MaxPoint;
 											// Nested entities are transformed by the inner block
 											// first and then by the outer one. Each corner then
 											// goes from nested-block space to world space.
-											minPoint = minPoint.TransformBy(nestedBlock.BlockTransform);
-											maxPoint = maxPoint.TransformBy(nestedBlock.BlockTransform);
-											minPoint = minPoint.TransformBy(block.BlockTransform);
-											maxPoint = maxPoint.TransformBy(block.BlockTransform);
+											nestedExtents = TransformExtents(nestedExtents, block.BlockTransform * nestedBlock.BlockTransform);
+											minPoint = nestedExtents.MinPoint;
+											maxPoint = nestedExtents.MaxPoint;
 											double x = minPoint.X;
 											double y = minPoint.Y;
 											double x2 = maxPoint.X;
@@ -271,16 +269,16 @@ namespace BlockTools
 							}
 							catch
 							{
-								// A failed extents read here leaves the outer loop, so no later
-								// entity in the record is counted.
-								break;
+								// A failed extents read here skips this entity, and later
+								// entities in the record are still counted.
+								continue;
 							}
 							Point3d minPoint = extents.MinPoint;
 							Point3d maxPoint = extents.MaxPoint;
-							// Only the two extent corners are transformed, not all eight corners
-							// of the box.
-							minPoint = minPoint.TransformBy(block.BlockTransform);
-							maxPoint = maxPoint.TransformBy(block.BlockTransform);
+							// All eight corners of the box are transformed.
+							extents = TransformExtents(extents, block.BlockTransform);
+							minPoint = extents.MinPoint;
+							maxPoint = extents.MaxPoint;
 							double x = minPoint.X;
 							double y = minPoint.Y;
 							double x2 = maxPoint.X;
