@@ -80,7 +80,7 @@ namespace Bounds
 
 		public bool ContainsBox(BoundingBox other)
 		{
-			return IsEqualRounded(other);
+			return IsEqualRounded(other) || (other.MinX >= MinX && other.MinY >= MinY && other.MaxX <= MaxX && other.MaxY <= MaxY);
 		}
 
 		public double TnkCTSIVdwJPlaceholder()
