@@ -408,9 +408,10 @@ namespace ItemPicker
             ItemList.Items.Clear();
             ItemList.Items.AddRange(App.Registry.PlotSettings2.PlotFileList);
             RefreshItemStates(sender, e);
-            // This expects the stored list to be non-empty, because selecting index 0 of an empty
-            // ListBox throws ArgumentOutOfRangeException.
-            ItemList.SelectedIndex = 0;
+            // The first entry is selected only when the stored list is non-empty, because selecting
+            // index 0 of an empty ListBox throws ArgumentOutOfRangeException.
+            if (ItemList.Items.Count > 0)
+                ItemList.SelectedIndex = 0;
         }
 
         public void HandleSortAscendingClick(object sender, System.EventArgs e)
@@ -903,7 +904,8 @@ namespace ItemPicker
             ItemList.Items.Clear();
             ItemList.Items.AddRange(App.Registry.PlotSettings2.PlotFileList);
             RefreshItemStates(sender, e);
-            ItemList.SelectedIndex = 0;
+            if (ItemList.Items.Count > 0)
+                ItemList.SelectedIndex = 0;
         }
 
         public void HandleTagClick2(object sender, System.EventArgs e)
