@@ -282,8 +282,11 @@ namespace ListEditor
 			// AddRange needs a non-null Entries array.
 			ItemList.Items.AddRange(AppData.Tolerances.Entries);
 			RefreshListDisplay(a, b);
-			// This needs at least one entry. With an empty Entries array, setting index 0 throws.
-			ItemList.SelectedIndex = 0;
+			// The first entry is selected when there is one. An empty list is left with no selection.
+			if (ItemList.Items.Count > 0)
+			{
+				ItemList.SelectedIndex = 0;
+			}
 		}
 		public void OnRestoreClick(object a, EventArgs b)
 		{
@@ -888,10 +891,13 @@ namespace ListEditor
 		{
 			ItemList.Items.Clear();
 			ItemList.Items.AddRange(AppData.Tolerances.Entries);
-			// RefreshListDisplay runs before the selection is set. An empty Entries array makes
-			// the SelectedIndex = 0 assignment throw.
+			// RefreshListDisplay runs before the selection is set. An empty Entries array leaves
+			// no selection.
 			RefreshListDisplay(a, b);
-			ItemList.SelectedIndex = 0;
+			if (ItemList.Items.Count > 0)
+			{
+				ItemList.SelectedIndex = 0;
+			}
 		}
 		public void OnRetryClick(object a, EventArgs b)
 		{
