@@ -362,9 +362,12 @@ namespace ListEditor
             ItemList.Items.Clear();
             ItemList.Items.AddRange(AppData.Tolerances.Entries);
             RefreshListDisplay(sender, e);
-            // The first row is selected after RefreshListDisplay has run, so the buttons and hint
-            // start from a selection.
-            ItemList.SelectedIndex = 0;
+            // When there are rows, the first row is selected after RefreshListDisplay has run, so
+            // the buttons and hint start from a selection.
+            if (ItemList.Items.Count > 0)
+            {
+                ItemList.SelectedIndex = 0;
+            }
         }
 
         public void HandleUndoShortcut(object sender, System.EventArgs e)
@@ -620,7 +623,10 @@ namespace ListEditor
             ItemList.Items.Clear();
             ItemList.Items.AddRange(AppData.Tolerances.Entries);
             RefreshListDisplay(sender, e);
-            ItemList.SelectedIndex = 0;
+            if (ItemList.Items.Count > 0)
+            {
+                ItemList.SelectedIndex = 0;
+            }
         }
 
         public void HandleResumeClick2(object sender, EventArgs e)
@@ -655,7 +661,10 @@ namespace ListEditor
             ItemList.Items.Clear();
             ItemList.Items.AddRange(AppData.Tolerances.Entries);
             RefreshListDisplay(sender, e);
-            ItemList.SelectedIndex = 0;
+            if (ItemList.Items.Count > 0)
+            {
+                ItemList.SelectedIndex = 0;
+            }
         }
 
         public void HandleMouseDown2(object sender, EventArgs e)
@@ -851,7 +860,10 @@ namespace ListEditor
             ItemList.Items.Clear();
             ItemList.Items.AddRange(AppData.Tolerances.Entries);
             RefreshListDisplay(sender, e);
-            ItemList.SelectedIndex = 0;
+            if (ItemList.Items.Count > 0)
+            {
+                ItemList.SelectedIndex = 0;
+            }
         }
 
         public void HandleCopyShortcut(object sender, EventArgs e)
