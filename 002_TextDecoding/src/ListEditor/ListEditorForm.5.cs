@@ -177,7 +177,7 @@ namespace ListEditor
             // Entries are "name:count". Only the first two parts are used.
             string[] strArray = str.Split(chArray);
             editDialog.KeyTextBox.Text = strArray[0];
-            editDialog.ValueTextBox.Text = strArray[1];
+            editDialog.ValueTextBox.Text = strArray.Length > 1 ? strArray[1] : "";
             // Shown through AutoCAD so the dialog is modal to the drawing application's window.
             Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(editDialog);
             if (EditedValue != "")
@@ -236,7 +236,7 @@ namespace ListEditor
                 string originalString = this.ItemList.SelectedItem.ToString();
                 char[] separator = new char[] { ':' };
                 string[] strArray = originalString.Split(separator);
-                this.HintLabel.Text = strArray[0] + ": " + strArray[1] + " items";
+                this.HintLabel.Text = strArray[0] + ": " + (strArray.Length > 1 ? strArray[1] : "") + " items";
             }
         }
 
