@@ -160,6 +160,7 @@ namespace PrintProgress
             this.TopMost = true;
             this.Load +=
                 new System.EventHandler(this.PositionAtBottomRight);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MarkClosing);
             ((System.ComponentModel.ISupportInitialize)(this.LogoPictureBox)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
