@@ -222,7 +222,12 @@ namespace TextDecoding
     			{
     				App.Registry.PlotSettings2.PlotDeviceDetails = (App.Registry.PlotSettings2.PlotDeviceInfo)3;
     			}
-    			App.Registry.PlotSettings2.CustomPlotScale = new Autodesk.AutoCAD.DatabaseServices.CustomScale(Convert.ToDouble(PaperAmountTextBox.Text), Convert.ToDouble(AmountTextBox.Text));
+    			double paperAmount = ParseAmount2(PaperAmountTextBox.Text);
+    			double drawingAmount = ParseAmount2(AmountTextBox.Text);
+    			if (!Double.IsNaN(paperAmount) && !Double.IsNaN(drawingAmount))
+    			{
+    				App.Registry.PlotSettings2.CustomPlotScale = new Autodesk.AutoCAD.DatabaseServices.CustomScale(paperAmount, drawingAmount);
+    			}
     			App.Registry.PlotSettings2.DrawingUnits = (Autodesk.AutoCAD.DatabaseServices.PlotPaperUnit)PaperUnitsCombo.SelectedIndex;
     			// Scale entries from index 4 onward are stored as the file list, so the array
     			// holds Items.Count minus 4 slots, e.g. 9 items give 5 entries taken from indices
