@@ -80,7 +80,7 @@ namespace TextDecoding
             // The string starts with a leading period and an apostrophe and ends with a space,
             // which submits the command. The call passes activate true, wrapUpInactiveDoc false
             // and echoCommand false.
-            acDoc.SendStringToExecute(". '" + "ELLIPSE" + " ", true, false, false);
+            acDoc?.SendStringToExecute(". '" + "ELLIPSE" + " ", true, false, false);
         }
 
         public void OnFormClosedRelay(System.Object e, System.Windows.Forms.FormClosedEventArgs z)
@@ -773,8 +773,8 @@ namespace TextDecoding
                 }
             }
             // If no job name matches, the first entry is selected. When PlotSettings2.PlotJobs is
-            // empty, setting index 0 on an empty list throws ArgumentOutOfRangeException.
-            if (CategoryComboBox.SelectedIndex == -1)
+            // empty, the list stays without a selection.
+            if (CategoryComboBox.SelectedIndex == -1 & CategoryComboBox.Items.Count > 0)
             {
                 CategoryComboBox.SelectedIndex = 0;
             }
@@ -814,9 +814,11 @@ namespace TextDecoding
             // select index 1.
             if (PlotSettings2.PaperUnits == PlotPaperUnit.Pixels)
             {
-                // Each call with pixel units adds another "Window" item. Remove deletes only the
-                // first match.
-                PaperUnitsCombo.Items.Add("Window");
+                // The "Window" item is added only once, so Remove takes it out again.
+                if (!PaperUnitsCombo.Items.Contains("Window"))
+                {
+                    PaperUnitsCombo.Items.Add("Window");
+                }
                 PaperUnitsCombo.SelectedIndex = 2;
                 PaperUnitsCombo.Enabled = false;
             }
