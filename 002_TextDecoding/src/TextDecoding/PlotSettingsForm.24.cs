@@ -467,9 +467,9 @@ namespace TextDecoding
 						this.CategoryComboBox.SelectedIndex = i;
 					}
 				}
-				// No display name matched the old text, so the first job is selected. This expects
-				// PlotJobs to hold at least one entry.
-				bool flag6 = this.CategoryComboBox.SelectedIndex == -1;
+				// No display name matched the old text, so the first job is selected. With no
+				// PlotJobs the list stays without a selection.
+				bool flag6 = this.CategoryComboBox.SelectedIndex == -1 && this.CategoryComboBox.Items.Count > 0;
 				if (flag6)
 				{
 					this.CategoryComboBox.SelectedIndex = 0;
@@ -512,7 +512,11 @@ namespace TextDecoding
 				bool flag10 = App.Registry.PlotSettings2.PaperUnits == PlotPaperUnit.Pixels;
 				if (flag10)
 				{
-					this.PaperUnitsCombo.Items.Add(Support.StringTable.GetCodePage(1532));
+					bool flag11 = !this.PaperUnitsCombo.Items.Contains(Support.StringTable.GetCodePage(1532));
+					if (flag11)
+					{
+						this.PaperUnitsCombo.Items.Add(Support.StringTable.GetCodePage(1532));
+					}
 					this.PaperUnitsCombo.SelectedIndex = 2;
 					this.PaperUnitsCombo.Enabled = false;
 				}
@@ -775,7 +779,7 @@ namespace TextDecoding
 				base.WindowState = FormWindowState.Minimized;
 			}
 			Document mdiActiveDocument = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
-			mdiActiveDocument.SendStringToExecute(Support.StringTable.GetCodePage(1726), true, false, false);
+			mdiActiveDocument?.SendStringToExecute(Support.StringTable.GetCodePage(1726), true, false, false);
 		}
 
 		public void OnInfoPaint(object e, PaintEventArgs z)
@@ -825,7 +829,7 @@ namespace TextDecoding
 		public void OnSendHelpCommand(object e, EventArgs z)
 		{
 			Document mdiActiveDocument = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
-			mdiActiveDocument.SendStringToExecute(Support.StringTable.GetCodePage(1290), true, false, false);
+			mdiActiveDocument?.SendStringToExecute(Support.StringTable.GetCodePage(1290), true, false, false);
 		}
 
 		/// <summary>
