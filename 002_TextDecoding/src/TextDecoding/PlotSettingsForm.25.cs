@@ -391,9 +391,9 @@ namespace TextDecoding
                     CategoryComboBox.SelectedIndex = i;
                 }
             }
-            // If the saved name is not in the new list, the first entry is chosen. This throws
-            // when PlotJobs is empty, because index 0 does not exist.
-            if (CategoryComboBox.SelectedIndex == -1)
+            // If the saved name is not in the new list, the first entry is chosen. Nothing is
+            // selected when PlotJobs is empty, because index 0 does not exist.
+            if (CategoryComboBox.SelectedIndex == -1 && CategoryComboBox.Items.Count > 0)
             {
                 CategoryComboBox.SelectedIndex = 0;
             }
@@ -431,7 +431,10 @@ namespace TextDecoding
             // (Remove does nothing if it is absent) and select index 1.
             if (App.Registry.PlotSettings2.PaperUnits == PlotPaperUnit.Pixels)
             {
-                PaperUnitsCombo.Items.Add(Resources.TxtEinhUnits);
+                if (!PaperUnitsCombo.Items.Contains(Resources.TxtEinhUnits))
+                {
+                    PaperUnitsCombo.Items.Add(Resources.TxtEinhUnits);
+                }
                 PaperUnitsCombo.SelectedIndex = 2;
                 PaperUnitsCombo.Enabled = false;
             }
