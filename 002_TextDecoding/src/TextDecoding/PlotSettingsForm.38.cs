@@ -68,7 +68,7 @@ namespace TextDecoding
                 }
                 // The cast to object[] assumes the stored value is a multi-string. A value of
                 // another type makes the string[] cast above throw.
-                ModeComboBox.Items.AddRange((object[])ab);
+                ModeComboBox.Items.AddRange((object[])(ab ?? aa));
                 ModeComboBox.EndUpdate();
                 // This index refers to the rebuilt list, so it has to be set after AddRange. An
                 // index beyond the item count throws.
@@ -87,9 +87,9 @@ namespace TextDecoding
                 }
                 // ToString is called directly, so a stored value that is present is expected to be
                 // non-null.
-                CustomTextBox.Text = Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2664), Support.StringTable.GetCodePage(2220)).ToString();
+                CustomTextBox.Text = (Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2664), Support.StringTable.GetCodePage(2220)) ?? Support.StringTable.GetCodePage(2220)).ToString();
                 PaperUnitsCombo.SelectedIndex = System.Convert.ToInt32(Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2720), PlotPaperUnit.Millimeters));
-                AmountTextBox.Text = Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2754), Support.StringTable.GetCodePage(2808)).ToString();
+                AmountTextBox.Text = (Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2754), Support.StringTable.GetCodePage(2808)) ?? Support.StringTable.GetCodePage(2808)).ToString();
                 ModeCombo.SelectedIndex = System.Convert.ToInt32(Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2816), (App.Registry.PlotSettings2.OrientationSettings)(0)));
                 NameTextBox2.Text = (string)Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2854), Support.StringTable.GetCodePage(2214));
                 LabelTextBox.Text = (string)Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2886), Support.StringTable.GetCodePage(2214));
@@ -107,7 +107,7 @@ namespace TextDecoding
                 }
                 ShadePlotCombo.SelectedIndex = System.Convert.ToInt32(Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2952), (App.Registry.PlotSettings2.DeviceConfig)(0)));
                 LocationComboBox.SelectedIndex = System.Convert.ToInt32(Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2990), (App.Registry.PlotSettings2.PlotStyleSettings)(0)));
-                StatusLabel2.Text = Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3036), "").ToString();
+                StatusLabel2.Text = (Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3036), "") ?? "").ToString();
                 // Runs the viewport toggle handler once so the controls that depend on it match
                 // the values loaded above. The string argument only stands in as the sender.
                 OnViewportToggled(Support.StringTable.GetCodePage(1124), null);
@@ -143,7 +143,7 @@ namespace TextDecoding
                 }
                 // Unboxes straight to the enum, so the stored value must be a DWORD. A value of
                 // another registry type throws InvalidCastException.
-                if ((App.Registry.PlotSettings2.PlotAreaKind)Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3102), (App.Registry.PlotSettings2.PlotAreaKind)(0)) == (App.Registry.PlotSettings2.PlotAreaKind)0)
+                if ((App.Registry.PlotSettings2.PlotAreaKind)(Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3102), (App.Registry.PlotSettings2.PlotAreaKind)(0)) ?? (App.Registry.PlotSettings2.PlotAreaKind)(0)) == (App.Registry.PlotSettings2.PlotAreaKind)0)
                 {
                     MultiFrameCheck.Checked = true;
                 }
@@ -235,7 +235,7 @@ namespace TextDecoding
                 ConfirmCheck.Checked = 8 == ((int)ag & 8);
                 // This is also a direct unbox, so a DWORD is expected. 1 and 4 each select their
                 // own radio, and any other value selects ColorAsGrayRadio.
-                ah = (App.Registry.PlotSettings2.RegionSettings)Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3358), (App.Registry.PlotSettings2.RegionSettings)(1));
+                ah = (App.Registry.PlotSettings2.RegionSettings)(Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3358), (App.Registry.PlotSettings2.RegionSettings)(1)) ?? (App.Registry.PlotSettings2.RegionSettings)(1));
                 if (ah == (App.Registry.PlotSettings2.RegionSettings)1)
                 {
                     ModeOneRadio.Checked = true;
