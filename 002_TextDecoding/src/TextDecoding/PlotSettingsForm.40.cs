@@ -59,7 +59,7 @@ namespace TextDecoding
                                               StringTable.GetCodePage(2560),
                                               StringTable.GetCodePage(2570),
                                               StringTable.GetCodePage(2582) };
-			string[] export2 = (string[])Registry.GetValue(PlotSettings2.SettingsKeyPath, StringTable.GetCodePage(2596), export1);
+			string[] export2 = (string[])(Registry.GetValue(PlotSettings2.SettingsKeyPath, StringTable.GetCodePage(2596), export1) ?? export1);
 			ModeComboBox.BeginUpdate();
 			// The first four mode entries are fixed items. Everything after them is replaced by
 			// the stored or default list, so repeated loads do not duplicate entries.
@@ -83,11 +83,11 @@ namespace TextDecoding
 			}
 
 			// Registry.GetValue returns null when the key itself is missing, not just the value.
-			// ToString on that result then throws.
-			ModeValueTextBox.Text = Registry.GetValue(PlotSettings2.SettingsKeyPath, StringTable.GetCodePage(2664), StringTable.GetCodePage(2220)).ToString();
+			// The default is then applied before ToString.
+			ModeValueTextBox.Text = (Registry.GetValue(PlotSettings2.SettingsKeyPath, StringTable.GetCodePage(2664), StringTable.GetCodePage(2220)) ?? StringTable.GetCodePage(2220)).ToString();
 			PaperUnitsCombo.SelectedIndex = Convert.ToInt32(Registry.GetValue(PlotSettings2.SettingsKeyPath, StringTable.GetCodePage(2720), PlotPaperUnit.Millimeters));
 
-			AmountTextBox.Text = Registry.GetValue(PlotSettings2.SettingsKeyPath, StringTable.GetCodePage(2754), StringTable.GetCodePage(2808)).ToString();
+			AmountTextBox.Text = (Registry.GetValue(PlotSettings2.SettingsKeyPath, StringTable.GetCodePage(2754), StringTable.GetCodePage(2808)) ?? StringTable.GetCodePage(2808)).ToString();
 
 			ModeCombo.SelectedIndex = Convert.ToInt32(Registry.GetValue(PlotSettings2.SettingsKeyPath, StringTable.GetCodePage(2816), PlotSettings2.OrientationSettings.Default));
 
@@ -110,7 +110,7 @@ namespace TextDecoding
 
 			LocationComboBox.SelectedIndex = Convert.ToInt32(Registry.GetValue(PlotSettings2.SettingsKeyPath, StringTable.GetCodePage(2990), PlotSettings2.PlotStyleSettings.Default));
 
-			StatusLabel2.Text = Registry.GetValue(PlotSettings2.SettingsKeyPath, StringTable.GetCodePage(3036), "").ToString();
+			StatusLabel2.Text = (Registry.GetValue(PlotSettings2.SettingsKeyPath, StringTable.GetCodePage(3036), "") ?? "").ToString();
 
 			OnViewportToggled(StringTable.GetCodePage(1124), null);
 
@@ -147,9 +147,9 @@ namespace TextDecoding
 				AllLayersRadio.Checked = true;
 			}
 
-			// The direct (int) unbox throws if the stored value is not a DWORD, for example a
-			// string. A missing key gives null, and the unbox also throws.
-			if ((int)Registry.GetValue(PlotSettings2.SettingsKeyPath, StringTable.GetCodePage(3102), PlotSettings2.PlotAreaKind.Default) == 0)
+			// The stored value is converted to int. A missing key gives null, and the default is
+			// used instead.
+			if (Convert.ToInt32(Registry.GetValue(PlotSettings2.SettingsKeyPath, StringTable.GetCodePage(3102), PlotSettings2.PlotAreaKind.Default) ?? PlotSettings2.PlotAreaKind.Default) == 0)
 			{
 				MultiFrameCheck.Checked = true;
 			}
@@ -243,9 +243,9 @@ namespace TextDecoding
 			AllowTelemetry.Checked = 2 == ((int)QH1 & 2);
 			ConfirmCheck.Checked = 8 == ((int)QH1 & 8);
 
-			// The boxed value is unboxed straight to the enum. This works only for a stored DWORD
-			// and throws for other registry types or a missing key.
-			PlotSettings2.RegionSettings FS1 = (PlotSettings2.RegionSettings)Registry.GetValue(PlotSettings2.SettingsKeyPath, StringTable.GetCodePage(3358), 1);
+			// The value is converted to int and then cast to the enum. A missing key falls back
+			// to the default.
+			PlotSettings2.RegionSettings FS1 = (PlotSettings2.RegionSettings)Convert.ToInt32(Registry.GetValue(PlotSettings2.SettingsKeyPath, StringTable.GetCodePage(3358), 1) ?? 1);
 			// Values other than FitOne and ShowPageOnly, including unknown ones, all select the
 			// third radio.
 			if (FS1 == PlotSettings2.RegionSettings.FitOne)
