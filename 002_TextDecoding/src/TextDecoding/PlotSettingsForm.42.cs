@@ -46,7 +46,7 @@ namespace TextDecoding
 				                	Support.StringTable.GetCodePage(2540), Support.StringTable.GetCodePage(2550),
 				                	Support.StringTable.GetCodePage(2560), Support.StringTable.GetCodePage(2570),
 				                	Support.StringTable.GetCodePage(2582)});
-				strings = (string[]) (Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2596), fixedStrings));
+				strings = (string[]) (Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2596), fixedStrings)) ?? fixedStrings;
 				ModeComboBox.BeginUpdate();
 				// The first four entries are fixed; everything after them is replaced by the saved
 				// list, or by the seventeen built-in entries when nothing is saved.
@@ -71,12 +71,12 @@ namespace TextDecoding
 					CustomValueTextBox.Enabled = false;
 					AmountTextBox.Enabled = false;
 				}
-				CustomValueTextBox.Text = Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath,
-					Support.StringTable.GetCodePage(2664), Support.StringTable.GetCodePage(2220)).ToString();
+				CustomValueTextBox.Text = (Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath,
+					Support.StringTable.GetCodePage(2664), Support.StringTable.GetCodePage(2220)) ?? Support.StringTable.GetCodePage(2220)).ToString();
 				PaperUnitsCombo.SelectedIndex = System.Convert.ToInt32((Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath,
 					Support.StringTable.GetCodePage(2720), Autodesk.AutoCAD.DatabaseServices.PlotPaperUnit.Millimeters)));
-				AmountTextBox.Text = Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath,
-					Support.StringTable.GetCodePage(2754), Support.StringTable.GetCodePage(2808)).ToString();
+				AmountTextBox.Text = (Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath,
+					Support.StringTable.GetCodePage(2754), Support.StringTable.GetCodePage(2808)) ?? Support.StringTable.GetCodePage(2808)).ToString();
 				ModeCombo.SelectedIndex = System.Convert.ToInt32((Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath,
 					Support.StringTable.GetCodePage(2816), default(App.Registry.PlotSettings2.OrientationSettings))));
 				NameTextBox2.Text = ((string) (Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2854), Support.StringTable.GetCodePage(2214))));
@@ -96,8 +96,8 @@ namespace TextDecoding
 					Support.StringTable.GetCodePage(2952), default(App.Registry.PlotSettings2.DeviceConfig))));
 				LocationComboBox.SelectedIndex = System.Convert.ToInt32((Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath,
 					Support.StringTable.GetCodePage(2990), default(App.Registry.PlotSettings2.PlotStyleSettings))));
-				StatusLabel2.Text = Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3036),
-					"").ToString();
+				StatusLabel2.Text = (Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3036),
+					"") ?? "").ToString();
 				// This runs after the status label is filled and before the plot-to-file flag is
 				// read.
 				OnViewportToggled(Support.StringTable.GetCodePage(1124), null);
@@ -138,7 +138,7 @@ namespace TextDecoding
 				// MultiFrameCheck is checked only when the saved area kind equals the enum's zero
 				// value, which is also the default when no value is saved.
 				if (((App.Registry.PlotSettings2.PlotAreaKind) (Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath,
-					Support.StringTable.GetCodePage(3102), default(App.Registry.PlotSettings2.PlotAreaKind)))) == default(App.Registry.PlotSettings2.PlotAreaKind))
+					Support.StringTable.GetCodePage(3102), default(App.Registry.PlotSettings2.PlotAreaKind)) ?? default(App.Registry.PlotSettings2.PlotAreaKind))) == default(App.Registry.PlotSettings2.PlotAreaKind))
 				{
 					MultiFrameCheck.Checked = true;
 				}
@@ -258,7 +258,7 @@ namespace TextDecoding
 				region =
 					(App.Registry.PlotSettings2.RegionSettings)
 					(Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3358),
-						1));
+						1) ?? 1);
 				// Only the values 1 and 4 have their own option button; any other saved value
 				// selects ColorAsGrayRadio.
 				if (region == (App.Registry.PlotSettings2.RegionSettings) 1)
