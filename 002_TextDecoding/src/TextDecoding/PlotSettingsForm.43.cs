@@ -48,7 +48,7 @@ namespace TextDecoding
 				Support.StringTable.GetCodePage(2478), Support.StringTable.GetCodePage(2490), Support.StringTable.GetCodePage(2502), Support.StringTable.GetCodePage(2514), Support.StringTable.GetCodePage(2526), Support.StringTable.GetCodePage(2540),
 				Support.StringTable.GetCodePage(2550), Support.StringTable.GetCodePage(2560), Support.StringTable.GetCodePage(2570), Support.StringTable.GetCodePage(2582)
 			};
-			string[] items = (string[])Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2596), (object)defaultItems);
+			string[] items = (string[])Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2596), (object)defaultItems) ?? defaultItems;
 			// BeginUpdate and EndUpdate stop the combo from redrawing once per item while the list
 			// is rebuilt.
 			ModeComboBox.BeginUpdate();
@@ -74,9 +74,9 @@ namespace TextDecoding
 				ModeValueTextBox.Enabled = false;
 				AmountTextBox.Enabled = false;
 			}
-			ModeValueTextBox.Text = Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2664), Support.StringTable.GetCodePage(2220)).ToString();
+			ModeValueTextBox.Text = (Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2664), Support.StringTable.GetCodePage(2220)) ?? Support.StringTable.GetCodePage(2220)).ToString();
 			PaperUnitsCombo.SelectedIndex = Convert.ToInt32(Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2720), (object)Autodesk.AutoCAD.DatabaseServices.PlotPaperUnit.Millimeters));
-			AmountTextBox.Text = Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2754), Support.StringTable.GetCodePage(2808)).ToString();
+			AmountTextBox.Text = (Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2754), Support.StringTable.GetCodePage(2808)) ?? Support.StringTable.GetCodePage(2808)).ToString();
 			ModeCombo.SelectedIndex = Convert.ToInt32(Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2816), (object)(PlotSettings2.OrientationSettings)0));
 			NameTextBox2.Text = (string)Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2854), Support.StringTable.GetCodePage(2214));
 			LabelTextBox.Text = (string)Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2886), Support.StringTable.GetCodePage(2214));
@@ -91,7 +91,7 @@ namespace TextDecoding
 			}
 			ShadePlotCombo.SelectedIndex = Convert.ToInt32(Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2952), (object)(PlotSettings2.DeviceConfig)0));
 			LocationComboBox.SelectedIndex = Convert.ToInt32(Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2990), (object)(PlotSettings2.PlotStyleSettings)0));
-			StatusLabel2.Text = Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3036), (object)"").ToString();
+			StatusLabel2.Text = (Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3036), (object)"") ?? (object)"").ToString();
 			OnViewportToggled(Support.StringTable.GetCodePage(1124), null);
 			value = Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(1498), (object)false);
 			if (value == null)
@@ -126,7 +126,7 @@ namespace TextDecoding
 			}
 			// This casts the stored object directly rather than converting it, so the stored value
 			// has to come back as a boxed integer. A value of 0 turns the multi-frame option on.
-			if ((int)(PlotSettings2.PlotAreaKind)Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3102), (object)(PlotSettings2.PlotAreaKind)0) == 0)
+			if ((int)(PlotSettings2.PlotAreaKind)(Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3102), (object)(PlotSettings2.PlotAreaKind)0) ?? (object)(PlotSettings2.PlotAreaKind)0) == 0)
 			{
 				MultiFrameCheck.Checked = true;
 			}
@@ -221,7 +221,7 @@ namespace TextDecoding
 			// 1 and 4 select their own radio buttons. Any other value selects gray, so exactly one
 			// radio button is checked. This is a direct cast, so the stored value must be a boxed
 			// integer.
-			PlotSettings2.RegionSettings region = (PlotSettings2.RegionSettings)Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3358), (object)1);
+			PlotSettings2.RegionSettings region = (PlotSettings2.RegionSettings)(Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3358), (object)1) ?? (object)1);
 			if (region == (PlotSettings2.RegionSettings)1)
 			{
 				ModeOneRadio.Checked = true;
