@@ -512,9 +512,8 @@ namespace TextDecoding
 					ScaleNumeric.Value.ToString(),
 					Microsoft.Win32.RegistryValueKind.String);
 
-				// The device list is written only when the list has items. Emptying the list
-				// therefore leaves the previously saved list in the registry, and it comes back on
-				// the next load.
+				// The device list is written when the list has items. An empty list writes an
+				// empty value, so the previously saved list does not come back on the next load.
 				if( ItemsListView.Items.Count > 0 )
 				{									
 					// The list is saved under the same value name that LoadEntriesFromRegistry2
@@ -524,6 +523,13 @@ namespace TextDecoding
 						StringTable.GetCodePage(1834),
 						PlotSettings2.PlotDeviceNames,
 						Microsoft.Win32.RegistryValueKind.MultiString);		
+				}
+				else
+				{
+					Microsoft.Win32.Registry.SetValue(PlotSettings2.SettingsKeyPath,
+						StringTable.GetCodePage(1834),
+						new string[0],
+						Microsoft.Win32.RegistryValueKind.MultiString);
 				}
 
 				Microsoft.Win32.Registry.SetValue(PlotSettings2.SettingsKeyPath,
