@@ -62,11 +62,15 @@ namespace TextDecoding
                 Registry.SetValue(PlotSettings2.SettingsKeyPath, StringTable.GetCodePage(0xea4), this.OffsetYNumeric.Value, RegistryValueKind.String);
                 Registry.SetValue(PlotSettings2.SettingsKeyPath, StringTable.GetCodePage(0xed2), this.EnableScale.Checked.ToString(), RegistryValueKind.String);
                 Registry.SetValue(PlotSettings2.SettingsKeyPath, StringTable.GetCodePage(0xefa), this.ScaleNumeric.Value, RegistryValueKind.String);
-                // With an empty list, the device names value is not written at all, so any earlier
-                // saved list stays in the registry unchanged.
+                // With an empty list, an empty device names value is written, so an earlier saved
+                // list does not survive.
                 if (this.ItemsListView.Items.Count != 0)
                 {
                     Registry.SetValue(PlotSettings2.SettingsKeyPath, StringTable.GetCodePage(0x72a), PlotSettings2.PlotDeviceNames, RegistryValueKind.MultiString);
+                }
+                else
+                {
+                    Registry.SetValue(PlotSettings2.SettingsKeyPath, StringTable.GetCodePage(0x72a), new string[0], RegistryValueKind.MultiString);
                 }
                 Registry.SetValue(PlotSettings2.SettingsKeyPath, StringTable.GetCodePage(0xf8a), this.TopMostCheck.Checked.ToString(), RegistryValueKind.String);
             }
