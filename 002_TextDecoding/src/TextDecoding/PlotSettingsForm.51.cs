@@ -106,7 +106,7 @@ namespace TextDecoding
                 // stored. The stored value must be a REG_MULTI_SZ, because it is cast straight to
                 // string[].
                 defaultItems = new string[] { Support.StringTable.GetCodePage(2404), Support.StringTable.GetCodePage(2414), Support.StringTable.GetCodePage(2424), Support.StringTable.GetCodePage(2434), Support.StringTable.GetCodePage(2444), Support.StringTable.GetCodePage(2454), Support.StringTable.GetCodePage(2466), Support.StringTable.GetCodePage(2478), Support.StringTable.GetCodePage(2490), Support.StringTable.GetCodePage(2502), Support.StringTable.GetCodePage(2514), Support.StringTable.GetCodePage(2526), Support.StringTable.GetCodePage(2540), Support.StringTable.GetCodePage(2550), Support.StringTable.GetCodePage(2560), Support.StringTable.GetCodePage(2570), Support.StringTable.GetCodePage(2582) };
-                items = (string[])Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2596), (object)defaultItems);
+                items = (string[])Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2596), (object)defaultItems) ?? defaultItems;
                 ModeComboBox.BeginUpdate();
                 // The first four ModeComboBox items are fixed and always kept. Only the entries
                 // after them are replaced, so repeated loads do not pile up duplicates.
@@ -134,9 +134,9 @@ namespace TextDecoding
                     PathTextBox.Enabled = false;
                     AmountTextBox.Enabled = false;
                 }
-                PathTextBox.Text = Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2664), (object)Support.StringTable.GetCodePage(2220)).ToString();
+                PathTextBox.Text = (Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2664), (object)Support.StringTable.GetCodePage(2220)) ?? (object)Support.StringTable.GetCodePage(2220)).ToString();
                 PaperUnitsCombo.SelectedIndex = System.Convert.ToInt32(Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2720), (object)Autodesk.AutoCAD.DatabaseServices.PlotPaperUnit.Millimeters));
-                AmountTextBox.Text = Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2754), (object)Support.StringTable.GetCodePage(2808)).ToString();
+                AmountTextBox.Text = (Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2754), (object)Support.StringTable.GetCodePage(2808)) ?? (object)Support.StringTable.GetCodePage(2808)).ToString();
                 ModeCombo.SelectedIndex = System.Convert.ToInt32(Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2816), (object)(App.Registry.PlotSettings2.OrientationSettings)0));
                 NameTextBox2.Text = (string)Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2854), (object)Support.StringTable.GetCodePage(2214));
                 LabelTextBox.Text = (string)Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2886), (object)Support.StringTable.GetCodePage(2214));
@@ -153,7 +153,7 @@ namespace TextDecoding
                 }
                 ShadePlotCombo.SelectedIndex = System.Convert.ToInt32(Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2952), (object)(App.Registry.PlotSettings2.DeviceConfig)0));
                 LocationComboBox.SelectedIndex = System.Convert.ToInt32(Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2990), (object)(App.Registry.PlotSettings2.PlotStyleSettings)0));
-                StatusLabel2.Text = Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3036), (object)"").ToString();
+                StatusLabel2.Text = (Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3036), (object)"") ?? (object)"").ToString();
                 OnViewportToggled(Support.StringTable.GetCodePage(1124), null);
                 value = Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(1498), (object)false);
                 if (value == null)
@@ -188,7 +188,7 @@ namespace TextDecoding
                 }
                 // This is a direct unboxing cast, not Convert, so the stored value must be a
                 // REG_DWORD. Only 0 checks MultiFrameCheck.
-                if ((int)(App.Registry.PlotSettings2.PlotAreaKind)Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3102), (object)(App.Registry.PlotSettings2.PlotAreaKind)0) == 0)
+                if ((int)(App.Registry.PlotSettings2.PlotAreaKind)(Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3102), (object)(App.Registry.PlotSettings2.PlotAreaKind)0) ?? (object)(App.Registry.PlotSettings2.PlotAreaKind)0) == 0)
                 {
                     MultiFrameCheck.Checked = true;
                 }
@@ -279,7 +279,7 @@ namespace TextDecoding
                 ConfirmCheck.Checked = (App.Registry.PlotSettings2.PlotOptionSet)8 == (options & (App.Registry.PlotSettings2.PlotOptionSet)8);
                 // This is another direct unboxing cast, so the value must be a REG_DWORD. A value
                 // of 1 or 4 selects its own radio. Anything else checks ColorAsGrayRadio.
-                region = (App.Registry.PlotSettings2.RegionSettings)Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3358), (object)1);
+                region = (App.Registry.PlotSettings2.RegionSettings)(Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3358), (object)1) ?? (object)1);
                 if (region == (App.Registry.PlotSettings2.RegionSettings)1)
                 {
                     ModeOneRadio.Checked = true;
