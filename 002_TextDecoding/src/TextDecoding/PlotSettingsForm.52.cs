@@ -74,11 +74,15 @@ namespace TextDecoding
                 Registry.SetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(0xea4), this.OffsetYNumeric.Value, RegistryValueKind.String);
                 Registry.SetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(0xed2), this.EnableScale.Checked.ToString(), RegistryValueKind.String);
                 Registry.SetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(0xefa), this.ScaleNumeric.Value, RegistryValueKind.String);
-                // The device name list is written only when the list view has rows, so an empty
-                // list keeps the value stored earlier and does not overwrite it with nothing.
+                // With an empty list view, an empty device name list is written, so the list
+                // stored earlier does not come back.
                 if (this.ItemsListView.Items.Count != 0)
                 {
                     Registry.SetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(0x72a), App.Registry.PlotSettings2.PlotDeviceNames, RegistryValueKind.MultiString);
+                }
+                else
+                {
+                    Registry.SetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(0x72a), new string[0], RegistryValueKind.MultiString);
                 }
                 Registry.SetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(0xf8a), this.TopMostCheck.Checked.ToString(), RegistryValueKind.String);
             }
@@ -131,9 +135,10 @@ namespace TextDecoding
                             if (Convert.ToDateTime(e.Items[aa].SubItems[4].Text) < Convert.ToDateTime(e.Items[ab].SubItems[4].Text))
                             {
                                 // The later duplicate carries the newer date, so its column 1
-                                // value is copied into the row that stays; the kept row keeps its
-                                // earlier position.
+                                // value and column 4 date are copied into the row that stays; the
+                                // kept row keeps its earlier position.
                                 e.Items[aa].SubItems[1].Text = e.Items[ab].SubItems[1].Text;
+                                e.Items[aa].SubItems[4].Text = e.Items[ab].SubItems[4].Text;
                             }
                             e.Items.RemoveAt(ab);
                             // RemoveAt shifts the next row down into index ab, so stepping back
@@ -203,6 +208,7 @@ namespace TextDecoding
                             if (Convert.ToDateTime(e.Items[aa].SubItems[4].Text) < Convert.ToDateTime(e.Items[ab].SubItems[4].Text))
                             {
                                 e.Items[aa].SubItems[1].Text = e.Items[ab].SubItems[1].Text;
+                                e.Items[aa].SubItems[4].Text = e.Items[ab].SubItems[4].Text;
                             }
                             e.Items.RemoveAt(ab);
                             ab--;
