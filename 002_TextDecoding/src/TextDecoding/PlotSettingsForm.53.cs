@@ -68,7 +68,7 @@ namespace TextDecoding
 			defaultEntries[16] = Support.StringTable.GetCodePage(2582);
 			// If the key is present but the value is missing, the seventeen defaults above fill
 			// the list. A stored multi-string value replaces them completely.
-			string[] entries = ((string[])Microsoft.Win32.Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2596), defaultEntries));
+			string[] entries = ((string[])Microsoft.Win32.Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2596), defaultEntries)) ?? defaultEntries;
 			ModeComboBox.BeginUpdate();
 			// The first four entries of ModeComboBox are fixed and stay in place. Only the entries
 			// after them are removed and replaced by the stored list, so calling this again does
@@ -94,9 +94,9 @@ namespace TextDecoding
 				lat3F2XrnKo.Enabled = false;
 				AmountTextBox.Enabled = false;
 			}
-			lat3F2XrnKo.Text = Microsoft.Win32.Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2664), Support.StringTable.GetCodePage(2220)).ToString();
+			lat3F2XrnKo.Text = (Microsoft.Win32.Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2664), Support.StringTable.GetCodePage(2220)) ?? Support.StringTable.GetCodePage(2220)).ToString();
 			PaperUnitsCombo.SelectedIndex = System.Convert.ToInt32(Microsoft.Win32.Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2720), Autodesk.AutoCAD.DatabaseServices.PlotPaperUnit.Millimeters));
-			AmountTextBox.Text = Microsoft.Win32.Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2754), Support.StringTable.GetCodePage(2808)).ToString();
+			AmountTextBox.Text = (Microsoft.Win32.Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2754), Support.StringTable.GetCodePage(2808)) ?? Support.StringTable.GetCodePage(2808)).ToString();
 			ModeCombo.SelectedIndex = System.Convert.ToInt32(Microsoft.Win32.Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2816), PlotSettings2.OrientationSettings.Default));
 			NameTextBox2.Text = ((string)Microsoft.Win32.Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2854), Support.StringTable.GetCodePage(2214)));
 			LabelTextBox.Text = ((string)Microsoft.Win32.Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2886), Support.StringTable.GetCodePage(2214)));
@@ -114,9 +114,9 @@ namespace TextDecoding
 			}
 			ShadePlotCombo.SelectedIndex = System.Convert.ToInt32(Microsoft.Win32.Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2952), PlotSettings2.DeviceConfig.Default));
 			LocationComboBox.SelectedIndex = System.Convert.ToInt32(Microsoft.Win32.Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2990), PlotSettings2.PlotStyleSettings.Default));
-			// ToString on the result throws if the key is missing, because GetValue then returns
-			// null instead of the empty default.
-			StatusLabel2.Text = Microsoft.Win32.Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3036), "").ToString();
+			// GetValue returns null if the key is missing, so the empty default is applied before
+			// ToString.
+			StatusLabel2.Text = (Microsoft.Win32.Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3036), "") ?? "").ToString();
 			// The handler is invoked directly with a string as sender and null event args, so it
 			// must not rely on either being a real control or event.
 			OnViewportToggled(Support.StringTable.GetCodePage(1124), null);
@@ -155,7 +155,7 @@ namespace TextDecoding
 			}
 			// The boxed registry value is cast straight to the enum. This only works when the
 			// value is stored as a DWORD, because a string value cannot be unboxed this way.
-			if ((((PlotSettings2.PlotAreaKind)Microsoft.Win32.Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3102), PlotSettings2.PlotAreaKind.MultiFrame)) == PlotSettings2.PlotAreaKind.MultiFrame))
+			if ((((PlotSettings2.PlotAreaKind)(Microsoft.Win32.Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3102), PlotSettings2.PlotAreaKind.MultiFrame) ?? PlotSettings2.PlotAreaKind.MultiFrame)) == PlotSettings2.PlotAreaKind.MultiFrame))
 			{
 				MultiFrameCheck.Checked = true;
 			}
@@ -254,7 +254,7 @@ namespace TextDecoding
 			tvc3FvoLebf.Checked = (4 == (((int)(options) & (0 + 4))));
 			AllowTelemetry.Checked = (2 == (((int)(options) & (0 + 2))));
 			ConfirmCheck.Checked = (8 == (((int)(options) & (0 + 8))));
-			PlotSettings2.RegionSettings region = ((PlotSettings2.RegionSettings)Microsoft.Win32.Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3358), ((Int32)(0 + 1))));
+			PlotSettings2.RegionSettings region = ((PlotSettings2.RegionSettings)(Microsoft.Win32.Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3358), ((Int32)(0 + 1))) ?? ((Int32)(0 + 1))));
 			// Values other than ModeOne and ModeFour, including unknown numbers, select
 			// ColorAsGrayRadio.
 			if ((region == PlotSettings2.RegionSettings.ModeOne))
