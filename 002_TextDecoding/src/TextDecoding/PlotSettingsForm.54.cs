@@ -276,6 +276,7 @@ namespace TextDecoding
             try
             {
                 double aa = Convert.ToDouble(LabelTextBox.Text);
+                this.ValidationErrors.SetError(LabelTextBox, "");
             }
             catch (Exception)
             {
@@ -333,6 +334,10 @@ namespace TextDecoding
                 z.Cancel = true;
                 RatioBox.SelectAll();
                 this.ValidationErrors.SetError(this.RatioBox, "Please provide a number between 0.001-1.000.");
+            }
+            else
+            {
+                this.ValidationErrors.SetError(this.RatioBox, "");
             }
         }
         public void ForwardEnterEvent(object e, System.EventArgs z)
@@ -443,6 +448,10 @@ namespace TextDecoding
                 z.Cancel = true;
                 NameTextBox.SelectAll();
                 this.ValidationErrors.SetError(NameTextBox, "Please provide a number between 0.000-0.999.");
+            }
+            else
+            {
+                this.ValidationErrors.SetError(NameTextBox, "");
             }
         }
         public void ForwardColumnEvent(object e, ColumnClickEventArgs z)
