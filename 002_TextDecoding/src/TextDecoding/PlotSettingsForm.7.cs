@@ -64,7 +64,7 @@ namespace TextDecoding
   /// document, so it runs after this handler returns. With no active document the call has nothing
   /// to act on.
   /// </summary>
-  public void OnLaunchAutoCadClick(object e, EventArgs z) {if (TopMost == true) {WindowState = FormWindowState.Minimized;}Document aa = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;aa.SendStringToExecute(Support.StringTable.GetCodePage(1726), true, false, false);}
+  public void OnLaunchAutoCadClick(object e, EventArgs z) {if (TopMost == true) {WindowState = FormWindowState.Minimized;}Document aa = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;if (aa == null) {return;}aa.SendStringToExecute(Support.StringTable.GetCodePage(1726), true, false, false);}
  public void OnListChanged(object e, EventArgs z){HandlePanClick(e, z);}
   public void OnItemsDragEnter(object e, DragEventArgs z) {OnDragEnterFile(e, z);}
   public void OnItemsDragDrop2(object e, DragEventArgs z) {OnDragDrop(e, z);}
