@@ -89,17 +89,17 @@ namespace App.GeometryExport
                             }
                             catch
                             {
-                                // A geometry that fails to report extents ends the scan of this
-                                // whole block, so entities after it are not measured and the box
-                                // holds only what came before.
-                                break;
+                                // A geometry that fails to report extents is skipped, and the scan
+                                // goes on with the next entity of this block.
+                                continue;
                             }
                             Point3d minPoint = tempExtents.MinPoint;
                             Point3d maxPoint = tempExtents.MaxPoint;
-                            // Corners go from block space to drawing space through this
-                            // reference's placement.
-                            minPoint = minPoint.TransformBy(blockRef.BlockTransform);
-                            maxPoint = maxPoint.TransformBy(blockRef.BlockTransform);
+                            // All eight corners go from block space to drawing space through this
+                            // reference's placement, and the box around them is kept.
+                            tempExtents = TransformExtents(tempExtents, blockRef.BlockTransform);
+                            minPoint = tempExtents.MinPoint;
+                            maxPoint = tempExtents.MaxPoint;
                             double minPointX = minPoint.X;
                             double minPointY = minPoint.Y;
                             double maxPointX = maxPoint.X;
@@ -151,25 +151,22 @@ namespace App.GeometryExport
                                     }
                                     catch
                                     {
-                                        // As above, one failing entity ends the scan of this
-                                        // nested block only; the outer loop goes on with the next
-                                        // entity of the parent block.
-                                        break;
+                                        // As above, one failing entity is skipped, and the scan
+                                        // of this nested block goes on.
+                                        continue;
                                     }
                                     Point3d point3d = extents3d.MinPoint;
                                     Point3d point = extents3d.MaxPoint;
-                                    // Only the corners of the axis-aligned box are transformed.
-                                    // Under rotation the two corners need not stay the lower-left
-                                    // and upper-right, so the merged box is an estimate.
-                                    point3d = point3d.TransformBy(br.BlockTransform);
-                                    point = point.TransformBy(br.BlockTransform);
+                                    // All eight corners of the box are transformed and the box
+                                    // around them is kept, so it holds under rotation.
                                     // The nested block's transform is applied first and the
                                     // parent's second, which maps the point from the nested
                                     // block's space into the drawing through both placements.
                                     // Swapping the two gives a wrong position when either block is
                                     // rotated or scaled.
-                                    point3d = point3d.TransformBy(blockRef.BlockTransform);
-                                    point = point.TransformBy(blockRef.BlockTransform);
+                                    extents3d = TransformExtents(extents3d, blockRef.BlockTransform * br.BlockTransform);
+                                    point3d = extents3d.MinPoint;
+                                    point = extents3d.MaxPoint;
                                     double x = point3d.X;
                                     double y = point3d.Y;
                                     double x1 = point.X;
