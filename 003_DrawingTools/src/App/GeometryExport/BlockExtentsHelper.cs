@@ -206,10 +206,11 @@ namespace App.GeometryExport
                             var geometricExtents = ((Entity)dbObject).GeometricExtents;
                             var lowerLeft = geometricExtents.MinPoint;
                             var upperRight = geometricExtents.MaxPoint;
-                            // Only the two corners are mapped through the block transform, so the
-                            // result is the box of those two mapped points.
-                            lowerLeft = lowerLeft.TransformBy(blockReference.BlockTransform);
-                            upperRight = upperRight.TransformBy(blockReference.BlockTransform);
+                            // All eight corners are mapped through the block transform, and the
+                            // result is the box around them, so a rotated or mirrored insert is held.
+                            geometricExtents = TransformExtents(geometricExtents, blockReference.BlockTransform);
+                            lowerLeft = geometricExtents.MinPoint;
+                            upperRight = geometricExtents.MaxPoint;
                             var x = lowerLeft.X;
                             var y = lowerLeft.Y;
                             var x2 = upperRight.X;
@@ -221,9 +222,9 @@ namespace App.GeometryExport
                         }
                         catch
                         {
-                            // A failure on one entity ends the scan of the whole block record. The
-                            // box gathered so far is still sent.
-                            break;
+                            // A failure on one entity skips only that entity. The scan of the
+                            // block record goes on with the next entity.
+                            continue;
                         }
                     else if (dbObject is BlockReference && !((BlockReference)dbObject).BlockTableRecord.IsNull &&
                              !zfYSPmCs5R6(transaction, (BlockReference)dbObject))
@@ -245,10 +246,9 @@ namespace App.GeometryExport
                                     // This takes the corners from nested-block space into
                                     // outer-block space and then into the space the outer
                                     // reference is in.
-                                    lowerLeft2 = lowerLeft2.TransformBy(nestedBlock.BlockTransform);
-                                    upperRight2 = upperRight2.TransformBy(nestedBlock.BlockTransform);
-                                    lowerLeft2 = lowerLeft2.TransformBy(blockReference.BlockTransform);
-                                    upperRight2 = upperRight2.TransformBy(blockReference.BlockTransform);
+                                    geometricExtents2 = TransformExtents(geometricExtents2, blockReference.BlockTransform * nestedBlock.BlockTransform);
+                                    lowerLeft2 = geometricExtents2.MinPoint;
+                                    upperRight2 = geometricExtents2.MaxPoint;
                                     var x3 = lowerLeft2.X;
                                     var y3 = lowerLeft2.Y;
                                     var x4 = upperRight2.X;
@@ -260,9 +260,8 @@ namespace App.GeometryExport
                                 }
                                 catch
                                 {
-                                    // This ends only the scan of the nested record. The outer scan
-                                    // continues with its next entity.
-                                    break;
+                                    // This skips only the failing entity of the nested record.
+                                    continue;
                                 }
                         }
                     }
@@ -472,8 +471,9 @@ namespace App.GeometryExport
                         var geometricExtents = ((Entity)dbObject).GeometricExtents;
                         var lowerLeft = geometricExtents.MinPoint;
                         var upperRight = geometricExtents.MaxPoint;
-                        lowerLeft = lowerLeft.TransformBy(blockReference.BlockTransform);
-                        upperRight = upperRight.TransformBy(blockReference.BlockTransform);
+                        geometricExtents = TransformExtents(geometricExtents, blockReference.BlockTransform);
+                        lowerLeft = geometricExtents.MinPoint;
+                        upperRight = geometricExtents.MaxPoint;
                         var x = lowerLeft.X;
                         var y = lowerLeft.Y;
                         var x2 = upperRight.X;
@@ -485,9 +485,9 @@ namespace App.GeometryExport
                     }
                     catch
                     {
-                        // A failure on one entity stops the whole scan. The partial box is still
-                        // sent.
-                        break;
+                        // A failure on one entity skips only that entity. The scan goes on with
+                        // the next entity.
+                        continue;
                     }
                 else if (dbObject is BlockReference && !((BlockReference)dbObject).BlockTableRecord.IsNull &&
                          !zfYSPmCs5R6(transaction, (BlockReference)dbObject))
@@ -507,10 +507,9 @@ namespace App.GeometryExport
                                 var upperRight2 = geometricExtents2.MaxPoint;
                                 // Nested transform first, then the outer one, the same order as in
                                 // GetBlockExtents.
-                                lowerLeft2 = lowerLeft2.TransformBy(nestedBlock.BlockTransform);
-                                upperRight2 = upperRight2.TransformBy(nestedBlock.BlockTransform);
-                                lowerLeft2 = lowerLeft2.TransformBy(blockReference.BlockTransform);
-                                upperRight2 = upperRight2.TransformBy(blockReference.BlockTransform);
+                                geometricExtents2 = TransformExtents(geometricExtents2, blockReference.BlockTransform * nestedBlock.BlockTransform);
+                                lowerLeft2 = geometricExtents2.MinPoint;
+                                upperRight2 = geometricExtents2.MaxPoint;
                                 var x3 = lowerLeft2.X;
                                 var y3 = lowerLeft2.Y;
                                 var x4 = upperRight2.X;
@@ -522,8 +521,8 @@ namespace App.GeometryExport
                             }
                             catch
                             {
-                                // This leaves only the nested scan. The outer loop goes on.
-                                break;
+                                // This skips only the failing entity of the nested scan.
+                                continue;
                             }
                     }
                 }
@@ -564,6 +563,18 @@ namespace App.GeometryExport
         public static void FlushEntityCollection(EntityCollection collection)
         {
             OE8SPOtRyrL(collection);
+        }
+
+        private static Extents3d TransformExtents(Extents3d extents, Matrix3d transform)
+        {
+            Point3d a = extents.MinPoint, b = extents.MaxPoint;
+            Extents3d result = new Extents3d();
+            for (int i = 0; i < 8; i++)
+            {
+                Point3d p = new Point3d((i & 1) == 0 ? a.X : b.X, (i & 2) == 0 ? a.Y : b.Y, (i & 4) == 0 ? a.Z : b.Z).TransformBy(transform);
+                if (i == 0) result = new Extents3d(p, p); else result.AddPoint(p);
+            }
+            return result;
         }
     }
 }
