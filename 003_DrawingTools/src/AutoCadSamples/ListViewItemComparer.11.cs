@@ -295,15 +295,14 @@ namespace AutoCadSamples
 
         /// <summary>
         /// Matches a selection filter built from DXF group codes. Group code 0 filters on entity
-        /// type and group code 5 on handle. Array slots that are never assigned keep their default
-        /// TypedValue.
+        /// type and group code 5 on handle.
         /// </summary>
         public static void SelectEntitiesAndReport2()
         {
             Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
-            TypedValue[] typedValueList = new TypedValue[5];
+            TypedValue[] typedValueList = new TypedValue[2];
             typedValueList[0] = new TypedValue(0, GetMtextTypeNameUnicode());
-            typedValueList[3] = new TypedValue(5, GetUtf8Pattern());
+            typedValueList[1] = new TypedValue(5, GetUtf8Pattern());
             PromptSelectionResult psr = editor.GetSelection(new SelectionFilter(typedValueList));
             if (psr.Status == PromptStatus.OK)
             {
@@ -529,10 +528,10 @@ namespace AutoCadSamples
             if (!FeatureFlags.FeatureFlags.IsFeatureEnabled(0xA000))
             {
                 Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
-                TypedValue[] typedValueList = new TypedValue[6];
-                typedValueList[3] = new TypedValue(0x3e, 6);
-                typedValueList[2] = new TypedValue(2, GetBlockNameFilter());
-                typedValueList[3] = new TypedValue(12, GetFilterPointValue());
+                TypedValue[] typedValueList = new TypedValue[3];
+                typedValueList[0] = new TypedValue(0x3e, 6);
+                typedValueList[1] = new TypedValue(2, GetBlockNameFilter());
+                typedValueList[2] = new TypedValue(12, GetFilterPointValue());
                 // GetSelection prompts the user interactively and blocks until the pick ends or is
                 // cancelled.
                 PromptSelectionResult psr = editor.GetSelection(new SelectionFilter(typedValueList));
