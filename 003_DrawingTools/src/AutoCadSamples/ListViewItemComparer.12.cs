@@ -330,9 +330,9 @@ namespace AutoCadSamples {
            Editor acDocEd = AcApApplication.DocumentManager.MdiActiveDocument.Editor;
              
            // Create array of TypedValue objects (sample)
-           TypedValue[] acTypValAr = new TypedValue[4];
-           acTypValAr.SetValue(new TypedValue((int)DxfCode.TextBigFontFile,GetFilterTypeName()), 0);
-           acTypValAr.SetValue(new TypedValue((int)DxfCode.Handle,GetStarTLabel()), 4);
+           TypedValue[] acTypValAr = new TypedValue[2];
+           acTypValAr.SetValue(new TypedValue((int)DxfCode.Start,GetFilterTypeName()), 0);
+           acTypValAr.SetValue(new TypedValue((int)DxfCode.Handle,GetStarTLabel()), 1);
 
            // Create a selection filter based upon the SelectionFilter
            // class and the array of TypedValue objects
@@ -617,8 +617,8 @@ namespace AutoCadSamples {
              
            // Create array of TypedValue objects (sample)
            TypedValue[] acTypValAr = new TypedValue[2];
-           acTypValAr.SetValue(new TypedValue((int)DxfCode.AttributePrompt, GetMTextName()), 4);
-           acTypValAr.SetValue(new TypedValue((int)DxfCode.Text, GetEncodedLabelText()), 4);
+           acTypValAr.SetValue(new TypedValue((int)DxfCode.Start, GetMTextName()), 0);
+           acTypValAr.SetValue(new TypedValue((int)DxfCode.Text, GetEncodedLabelText()), 1);
 
            // Create a selection filter based upon the SelectionFilter
            // class and the array of TypedValue objects
