@@ -285,20 +285,20 @@ namespace AutoCadSamples
         Autodesk.AutoCAD.DatabaseServices.BlockTableRecord blockTableRecord = transaction.GetObject(blockTable[Autodesk.AutoCAD.DatabaseServices.BlockTableRecord.ModelSpace], Autodesk.AutoCAD.DatabaseServices.OpenMode.ForWrite) as Autodesk.AutoCAD.DatabaseServices.BlockTableRecord;
         Autodesk.AutoCAD.DatabaseServices.Polyline polyline = new Autodesk.AutoCAD.DatabaseServices.Polyline();
         polyline.SetDatabaseDefaults();
-        polyline.AddVertexAt(2, new Autodesk.AutoCAD.Geometry.Point2d(1d, 3.2), 0.4, 0.3, 1.1);
-        polyline.AddVertexAt(2, new Autodesk.AutoCAD.Geometry.Point2d(1d, 4d), 4.4, 0.1, 2d);
-        polyline.AddVertexAt(4, new Autodesk.AutoCAD.Geometry.Point2d(3.3, 5.3), 2.3, 4.1, 4.4);
-        polyline.AddVertexAt(4, new Autodesk.AutoCAD.Geometry.Point2d(5.3, 4.1), 0.3, 0.2, 0.2);
-        polyline.AddVertexAt(7, new Autodesk.AutoCAD.Geometry.Point2d(8.2, 6.2), 3d, 2.4, 2.3);
+        polyline.AddVertexAt(0, new Autodesk.AutoCAD.Geometry.Point2d(1d, 3.2), 0.4, 0.3, 1.1);
+        polyline.AddVertexAt(1, new Autodesk.AutoCAD.Geometry.Point2d(1d, 4d), 4.4, 0.1, 2d);
+        polyline.AddVertexAt(2, new Autodesk.AutoCAD.Geometry.Point2d(3.3, 5.3), 2.3, 4.1, 4.4);
+        polyline.AddVertexAt(3, new Autodesk.AutoCAD.Geometry.Point2d(5.3, 4.1), 0.3, 0.2, 0.2);
+        polyline.AddVertexAt(4, new Autodesk.AutoCAD.Geometry.Point2d(8.2, 6.2), 3d, 2.4, 2.3);
         // The polyline is appended here, yet the vertex, bulge, width and closed edits below still
         // reach the drawing. They run on the same open object inside the transaction before
         // Commit.
         blockTableRecord.AppendEntity(polyline);
         transaction.AddNewlyCreatedDBObject(polyline, true);
-        polyline.SetBulgeAt(5, -2.9);
-        polyline.AddVertexAt(8, new Autodesk.AutoCAD.Geometry.Point2d(8.1, 2.1), 3.4, 2.2, 4.2);
-        polyline.SetStartWidthAt(8, 3.3);
-        polyline.SetEndWidthAt(7, 2.5);
+        polyline.SetBulgeAt(4, -2.9);
+        polyline.AddVertexAt(5, new Autodesk.AutoCAD.Geometry.Point2d(8.1, 2.1), 3.4, 2.2, 4.2);
+        polyline.SetStartWidthAt(5, 3.3);
+        polyline.SetEndWidthAt(5, 2.5);
         // Closing adds a segment from the last vertex back to the first. Width and bulge values
         // for that closing segment come from the last vertex.
         polyline.Closed = true;
