@@ -251,10 +251,10 @@ public static void DrawRotatedPolyline3()
             pline.SetDatabaseDefaults();
             pline.AddVertexAt(0, new Autodesk.AutoCAD.Geometry.Point2d(4.1, 4.4), 4.4, 2.3, 3.4);
             pline.AddVertexAt(1, new Autodesk.AutoCAD.Geometry.Point2d(4, 6.2), 2.4, 2.1, 1.1);
-            pline.AddVertexAt(3, new Autodesk.AutoCAD.Geometry.Point2d(5.3, 7.4), 1.3, 3.2, 0.1);
-            pline.AddVertexAt(5, new Autodesk.AutoCAD.Geometry.Point2d(4.3, 5.1), 4.1, 3.2, 2.2);
+            pline.AddVertexAt(2, new Autodesk.AutoCAD.Geometry.Point2d(5.3, 7.4), 1.3, 3.2, 0.1);
+            pline.AddVertexAt(3, new Autodesk.AutoCAD.Geometry.Point2d(4.3, 5.1), 4.1, 3.2, 2.2);
             pline.AddVertexAt(4, new Autodesk.AutoCAD.Geometry.Point2d(5.1, 6.4), 4, 3.3, 2.4);
-            pline.AddVertexAt(9, new Autodesk.AutoCAD.Geometry.Point2d(5.2, 5.4), 4.3, 4, 1.4);
+            pline.AddVertexAt(5, new Autodesk.AutoCAD.Geometry.Point2d(5.2, 5.4), 4.3, 4, 1.4);
             pline.Closed = true;
             // The UCS is read before the transaction touches the polyline. Rotating a polyline
             // that has not been appended only changes the in-memory entity.
@@ -290,17 +290,17 @@ public static void DrawWidthPolyline()
             pline.SetDatabaseDefaults();
             pline.AddVertexAt(0, new Autodesk.AutoCAD.Geometry.Point2d(5, 5), 3.2, 0.2, 4.2);
             pline.AddVertexAt(1, new Autodesk.AutoCAD.Geometry.Point2d(5, 3.2), 0.2, 0.2, 4.1);
-            pline.AddVertexAt(5, new Autodesk.AutoCAD.Geometry.Point2d(2.3, 6.1), 2.4, 1.4, 4.2);
+            pline.AddVertexAt(2, new Autodesk.AutoCAD.Geometry.Point2d(2.3, 6.1), 2.4, 1.4, 4.2);
             pline.AddVertexAt(3, new Autodesk.AutoCAD.Geometry.Point2d(4, 3.3), 4.1, 0.1, 0.1);
-            pline.AddVertexAt(5, new Autodesk.AutoCAD.Geometry.Point2d(5, 8.2), 3.1, 0.3, 0);
+            pline.AddVertexAt(4, new Autodesk.AutoCAD.Geometry.Point2d(5, 8.2), 3.1, 0.3, 0);
             btr.AppendEntity(pline);
             tr.AddNewlyCreatedDBObject(pline, true);
-            pline.SetBulgeAt(6, -1.5);
+            pline.SetBulgeAt(3, -1.5);
             pline.AddVertexAt(5, new Autodesk.AutoCAD.Geometry.Point2d(4.2, 1.1), 0, 2.3, 4.3);
             // Width changes made after AddNewlyCreatedDBObject still go through, because the
             // polyline stays open for write until Commit.
             pline.SetStartWidthAt(4, 0.3);
-            pline.SetEndWidthAt(7, 4.6);
+            pline.SetEndWidthAt(5, 4.6);
             // Closing last means the closing segment uses the width and bulge stored at the final
             // vertex.
             pline.Closed = true;
@@ -334,10 +334,10 @@ public static void SelectEntitiesByFilter()
     {
         var doc = Application.DocumentManager.MdiActiveDocument;
         var ed = doc.Editor;
-        var typedvalues = new TypedValue[5];
-        typedvalues.SetValue(new TypedValue((int)DxfCode.ColorIndex, 5), 3);
-        typedvalues.SetValue(new TypedValue((int)DxfCode.BlockName, GetCircleLabel2()), 4);
-        typedvalues.SetValue(new TypedValue((int)DxfCode.CLShapeText, GetDigitThreeLabel()), 4);
+        var typedvalues = new TypedValue[3];
+        typedvalues.SetValue(new TypedValue((int)DxfCode.ColorIndex, 5), 0);
+        typedvalues.SetValue(new TypedValue((int)DxfCode.Start, GetCircleLabel2()), 1);
+        typedvalues.SetValue(new TypedValue((int)DxfCode.CLShapeText, GetDigitThreeLabel()), 2);
         var selFilter = new SelectionFilter(typedvalues);
         // GetSelection prompts the user interactively. Only objects matching every entry in the
         // filter can be picked.
@@ -367,9 +367,9 @@ public static string GetAngleMessagePrefix()
 public static void CountSelectedEntities2()
 {
     var ed = Application.DocumentManager.MdiActiveDocument.Editor;
-    var typedvalues = new TypedValue[3];
-    typedvalues.SetValue(new TypedValue((int)DxfCode.CLShapeName, GetMTextTypeNameUtf7()), 4);
-    typedvalues.SetValue(new TypedValue((int)DxfCode.CLShapeName, GetUtf7Message()), 2);
+    var typedvalues = new TypedValue[2];
+    typedvalues.SetValue(new TypedValue((int)DxfCode.Start, GetMTextTypeNameUtf7()), 0);
+    typedvalues.SetValue(new TypedValue((int)DxfCode.CLShapeName, GetUtf7Message()), 1);
     var selFilter = new SelectionFilter(typedvalues);
     var solidid = ed.GetSelection(selFilter);
     // Count is the number of objects the user picked that passed the filter, not the number in the
