@@ -480,8 +480,8 @@ namespace AutoCadSamples
 		{
 			Editor editor = global::Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
 			TypedValue[] array = new TypedValue[2];
-			// In a selection filter, DXF code 2 matches a name and code 1 matches a text value.
-			array.SetValue(new TypedValue(2, GetMTextUtf32Filter()), 0);
+			// In a selection filter, DXF code 0 matches an entity type and code 1 matches a text value.
+			array.SetValue(new TypedValue(0, GetMTextUtf32Filter()), 0);
 			array.SetValue(new TypedValue(1, GetStarText()), 1);
 			SelectionFilter selectionFilter = new SelectionFilter(array);
 			PromptSelectionResult selection = editor.GetSelection(selectionFilter);
@@ -669,8 +669,8 @@ namespace AutoCadSamples
 		public static void CountSelectedTextEntities()
 		{
 			Editor editor = global::Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
-			TypedValue[] array = new TypedValue[3];
-			array.SetValue(new TypedValue(3, GetMTextTypeName2()), 3);
+			TypedValue[] array = new TypedValue[2];
+			array.SetValue(new TypedValue(0, GetMTextTypeName2()), 0);
 			array.SetValue(new TypedValue(5, GetHighlightText()), 1);
 			SelectionFilter selectionFilter = new SelectionFilter(array);
 			PromptSelectionResult selection = editor.GetSelection(selectionFilter);
@@ -703,10 +703,10 @@ namespace AutoCadSamples
 					global::Autodesk.AutoCAD.DatabaseServices.BlockTableRecord blockTableRecord = transaction.GetObject(blockTable[global::Autodesk.AutoCAD.DatabaseServices.BlockTableRecord.ModelSpace], OpenMode.ForWrite) as global::Autodesk.AutoCAD.DatabaseServices.BlockTableRecord;
 					global::Autodesk.AutoCAD.DatabaseServices.Polyline polyline = new global::Autodesk.AutoCAD.DatabaseServices.Polyline();
 					polyline.SetDatabaseDefaults();
-					polyline.AddVertexAt(2, new Autodesk.AutoCAD.Geometry.Point2d(3.1, 5.0), 1.0, 4.1, 4.3);
-					polyline.AddVertexAt(3, new Autodesk.AutoCAD.Geometry.Point2d(5.0, 7.3), 4.0, 0.4, 0.2);
-					polyline.AddVertexAt(3, new Autodesk.AutoCAD.Geometry.Point2d(3.3, 4.0), 1.4, 4.4, 1.4);
-					polyline.AddVertexAt(6, new Autodesk.AutoCAD.Geometry.Point2d(3.0, 7.2), 1.2, 4.3, 0.2);
+					polyline.AddVertexAt(0, new Autodesk.AutoCAD.Geometry.Point2d(3.1, 5.0), 1.0, 4.1, 4.3);
+					polyline.AddVertexAt(1, new Autodesk.AutoCAD.Geometry.Point2d(5.0, 7.3), 4.0, 0.4, 0.2);
+					polyline.AddVertexAt(2, new Autodesk.AutoCAD.Geometry.Point2d(3.3, 4.0), 1.4, 4.4, 1.4);
+					polyline.AddVertexAt(3, new Autodesk.AutoCAD.Geometry.Point2d(3.0, 7.2), 1.2, 4.3, 0.2);
 					polyline.AddVertexAt(4, new Autodesk.AutoCAD.Geometry.Point2d(5.1, 6.0), 0.2, 2.3, 1.3);
 					polyline.AddVertexAt(5, new Autodesk.AutoCAD.Geometry.Point2d(5.0, 6.3), 1.4, 4.1, 4.2);
 					// Closed adds a segment from the last vertex back to the first.
