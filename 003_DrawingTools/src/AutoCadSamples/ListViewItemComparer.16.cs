@@ -438,19 +438,19 @@ return System.Text.Encoding.UTF32.GetString(array);}
             // AddVertexAt arguments are index, 2D point, bulge, start width and end width. A bulge
             // of 0 gives a straight segment.
             polyline.AddVertexAt(0, new Autodesk.AutoCAD.Geometry.Point2d(5.10,2.00), 3.00, 2.30, 0.00);
-            polyline.AddVertexAt(5, new Autodesk.AutoCAD.Geometry.Point2d(5.10,4.30), 4.40, 1.00, 2.10);
-            polyline.AddVertexAt(3, new Autodesk.AutoCAD.Geometry.Point2d(4.30,4.30), 3.30, 0.00, 0.20);
-            polyline.AddVertexAt(4, new Autodesk.AutoCAD.Geometry.Point2d(4.30,5.30), 4.20, 4.40, 1.00);
-            polyline.AddVertexAt(8, new Autodesk.AutoCAD.Geometry.Point2d(4.20,7.20), 4.30, 4.30, 1.00);
+            polyline.AddVertexAt(1, new Autodesk.AutoCAD.Geometry.Point2d(5.10,4.30), 4.40, 1.00, 2.10);
+            polyline.AddVertexAt(2, new Autodesk.AutoCAD.Geometry.Point2d(4.30,4.30), 3.30, 0.00, 0.20);
+            polyline.AddVertexAt(3, new Autodesk.AutoCAD.Geometry.Point2d(4.30,5.30), 4.20, 4.40, 1.00);
+            polyline.AddVertexAt(4, new Autodesk.AutoCAD.Geometry.Point2d(4.20,7.20), 4.30, 4.30, 1.00);
             
             // Once the polyline is appended and registered, the edits below are made on a
             // database-resident entity that is open for write in this transaction.
             blockTableRecord.AppendEntity(polyline);
             transaction.AddNewlyCreatedDBObject(polyline, true);
-            polyline.SetBulgeAt(6, -2.90);
-            polyline.AddVertexAt(8, new Autodesk.AutoCAD.Geometry.Point2d(7.00,3.40), 3.40, 0.20, 3.00);
-            polyline.SetStartWidthAt(8, 4.2000000000000002);
-            polyline.SetEndWidthAt(8, 4.5);
+            polyline.SetBulgeAt(4, -2.90);
+            polyline.AddVertexAt(5, new Autodesk.AutoCAD.Geometry.Point2d(7.00,3.40), 3.40, 0.20, 3.00);
+            polyline.SetStartWidthAt(5, 4.2000000000000002);
+            polyline.SetEndWidthAt(5, 4.5);
             // Closed adds a segment from the last vertex back to the first. The bulge and widths
             // at the last vertex apply to that segment.
             polyline.Closed=true;
@@ -604,8 +604,8 @@ return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(16
     /// </summary>
     public static  void SelectEntitiesAndReport()
     {Autodesk.AutoCAD.EditorInput.Editor editor=Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
-            Autodesk.AutoCAD.DatabaseServices.TypedValue[] array=new Autodesk.AutoCAD.DatabaseServices.TypedValue[4];
-            array.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(2, GetMTextTypeNameWide()), 1);
+            Autodesk.AutoCAD.DatabaseServices.TypedValue[] array=new Autodesk.AutoCAD.DatabaseServices.TypedValue[2];
+            array.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(0, GetMTextTypeNameWide()), 0);
             array.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(5, JUADF4lFfil()), 1);
             // Entries in the selection filter are matched as DXF group-code and value pairs.
             Autodesk.AutoCAD.EditorInput.SelectionFilter selectionFilter=new Autodesk.AutoCAD.EditorInput.SelectionFilter(array);
