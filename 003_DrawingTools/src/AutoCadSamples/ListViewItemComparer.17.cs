@@ -22,12 +22,12 @@ namespace AutoCadSamples
         public static void CountColoredEntities2()
         {
             Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
-            TypedValue[] filterValues = new TypedValue[7];
+            TypedValue[] filterValues = new TypedValue[3];
             // In the selection filter, DXF code 62 matches the color index, 0 the entity type and
-            // 10 the primary point. All supplied pairs must match for an object to be selected.
+            // 8 the layer name. All supplied pairs must match for an object to be selected.
             filterValues.SetValue(new TypedValue(62, 8), 0);
-            filterValues.SetValue(new TypedValue(0, GetCircleKeyword()), 2);
-            filterValues.SetValue(new TypedValue(10, GetDigitFourText()), 4);
+            filterValues.SetValue(new TypedValue(0, GetCircleKeyword()), 1);
+            filterValues.SetValue(new TypedValue(8, GetDigitFourText()), 2);
             SelectionFilter filter = new SelectionFilter(filterValues);
             PromptSelectionResult result = editor.GetSelection(filter);
             // Any status other than OK, such as a cancelled prompt or an empty pick, shows the
@@ -160,11 +160,11 @@ namespace AutoCadSamples
         public static void CountTypedEntitiesOnLayer()
         {
             Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
-            TypedValue[] filterValues = new TypedValue[6];
-            // Here DXF code 62 is the color index, 1 the primary text value and 8 the layer name.
-            filterValues.SetValue(new TypedValue(62, 5), 3);
-            filterValues.SetValue(new TypedValue(1, GetCircleLabel()), 2);
-            filterValues.SetValue(new TypedValue(8, GetSingleDigitCode()), 5);
+            TypedValue[] filterValues = new TypedValue[3];
+            // Here DXF code 62 is the color index, 0 the entity type and 8 the layer name.
+            filterValues.SetValue(new TypedValue(62, 5), 0);
+            filterValues.SetValue(new TypedValue(0, GetCircleLabel()), 1);
+            filterValues.SetValue(new TypedValue(8, GetSingleDigitCode()), 2);
             SelectionFilter filter = new SelectionFilter(filterValues);
             PromptSelectionResult result = editor.GetSelection(filter);
             if (result.Status == PromptStatus.OK)
