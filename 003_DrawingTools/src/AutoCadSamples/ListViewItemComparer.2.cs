@@ -92,22 +92,20 @@ namespace AutoCadSamples
         polyline.SetDatabaseDefaults();
         // The AddVertexAt arguments are the index, the point, the bulge, the start width and the
         // end width, in that order.
-        polyline.AddVertexAt(3, new Point2d(4.4, 1.3), 4.1, 2.4, 1.3);
-        polyline.AddVertexAt(5, new Point2d(5.4, 3.3), 3.1, 2.3, 2.1);
-        polyline.AddVertexAt(6, new Point2d(2.4, 4.4), 4.2, 3.0, 3.3);
-        polyline.AddVertexAt(7, new Point2d(7.3, 6.4), 2.0, 0.1, 2.2);
-        polyline.AddVertexAt(7, new Point2d(7.3, 7.1), 3.3, 4.4, 4.2);
+        polyline.AddVertexAt(0, new Point2d(4.4, 1.3), 4.1, 2.4, 1.3);
+        polyline.AddVertexAt(1, new Point2d(5.4, 3.3), 3.1, 2.3, 2.1);
+        polyline.AddVertexAt(2, new Point2d(2.4, 4.4), 4.2, 3.0, 3.3);
+        polyline.AddVertexAt(3, new Point2d(7.3, 6.4), 2.0, 0.1, 2.2);
+        polyline.AddVertexAt(4, new Point2d(7.3, 7.1), 3.3, 4.4, 4.2);
         blockTableRecord.AppendEntity(polyline);
         transaction.AddNewlyCreatedDBObject(polyline, true);
         // The bulge is the tangent of a quarter of the arc's included angle, and a negative value
         // bends the segment clockwise. It applies to the segment from this vertex to the next one,
         // and it is set after the polyline is added to the database.
-        polyline.SetBulgeAt(5, -4.9);
-        // Inserting at index 5 shifts every later vertex up by one. The width indices on the next
-        // two lines therefore refer to the shifted positions.
+        polyline.SetBulgeAt(4, -4.9);
         polyline.AddVertexAt(5, new Point2d(4.0, 3.4), 0.0, 0.1, 0.0);
-        polyline.SetStartWidthAt(7, 3.4);
-        polyline.SetEndWidthAt(8, 1.8);
+        polyline.SetStartWidthAt(5, 3.4);
+        polyline.SetEndWidthAt(5, 1.8);
         // Closing adds a segment from the last vertex back to the first. That segment uses the
         // last vertex's bulge and widths.
         polyline.Closed = true;
@@ -362,20 +360,18 @@ namespace AutoCadSamples
         BlockTableRecord blockTableRecord = transaction.GetObject(blockTable[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
         Polyline polyline = new Polyline();
         polyline.SetDatabaseDefaults();
-        polyline.AddVertexAt(3, new Point2d(2.1, 5.1), 4.1, 4.1, 0.4);
-        polyline.AddVertexAt(2, new Point2d(2.4, 5.3), 1.2, 3.3, 0.4);
-        polyline.AddVertexAt(6, new Point2d(3.3, 5.1), 0.2, 2.4, 1.4);
-        polyline.AddVertexAt(6, new Point2d(4.2, 2.1), 3.1, 0.1, 4.0);
+        polyline.AddVertexAt(0, new Point2d(2.1, 5.1), 4.1, 4.1, 0.4);
+        polyline.AddVertexAt(1, new Point2d(2.4, 5.3), 1.2, 3.3, 0.4);
+        polyline.AddVertexAt(2, new Point2d(3.3, 5.1), 0.2, 2.4, 1.4);
+        polyline.AddVertexAt(3, new Point2d(4.2, 2.1), 3.1, 0.1, 4.0);
         polyline.AddVertexAt(4, new Point2d(5.1, 8.0), 1.4, 4.0, 0.1);
         blockTableRecord.AppendEntity(polyline);
         transaction.AddNewlyCreatedDBObject(polyline, true);
         // Bulge indices count vertices as they stand before the insertion on the next line.
-        polyline.SetBulgeAt(6, -2.9);
-        // This insert renumbers the later vertices, so the width calls that follow address the new
-        // order.
+        polyline.SetBulgeAt(4, -2.9);
         polyline.AddVertexAt(5, new Point2d(7.2, 2.2), 3.1, 3.1, 3.2);
         polyline.SetStartWidthAt(5, 3.1);
-        polyline.SetEndWidthAt(7, 1.7);
+        polyline.SetEndWidthAt(5, 1.7);
         polyline.Closed = true;
         transaction.Commit();
       }
@@ -386,12 +382,11 @@ namespace AutoCadSamples
       if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(40268U))
         return;
       Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
-      TypedValue[] typedValueArray1 = new TypedValue[6];
+      TypedValue[] typedValueArray1 = new TypedValue[3];
       // DXF group code 62 is the color index, and 5 is blue in the AutoCAD color index.
-      typedValueArray1.SetValue(new TypedValue(62, 5), 4);
-      // Code 0 matches the entity type name. The next line writes to the same slot 2, so its value
-      // replaces this one.
-      typedValueArray1.SetValue(new TypedValue(0, GetCircleTypeName2()), 2);
+      typedValueArray1.SetValue(new TypedValue(62, 5), 0);
+      // Code 0 matches the entity type name.
+      typedValueArray1.SetValue(new TypedValue(0, GetCircleTypeName2()), 1);
       typedValueArray1.SetValue(new TypedValue(9, GetOneText()), 2);
       SelectionFilter filter = new SelectionFilter(typedValueArray1);
       PromptSelectionResult selection = editor.GetSelection(filter);
