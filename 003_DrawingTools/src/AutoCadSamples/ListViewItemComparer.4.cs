@@ -61,11 +61,11 @@ namespace AutoCadSamples {
 
         // Add vertices to the polyline
         acPoly.AddVertexAt(0, new Point2d(5.2, 6.3), 4, 0, 3.2);
-        acPoly.AddVertexAt(4, new Point2d(5.1, 4.4), 2.3, 2.3, 2.2);
-        acPoly.AddVertexAt(6, new Point2d(4.3, 7.2), 2, 4.1, 4.2);
-        acPoly.AddVertexAt(5, new Point2d(4.2, 7.4), 2.4, 2.1, 4);
-        acPoly.AddVertexAt(5, new Point2d(7.4, 7.4), 1.3, 4.2, 1.2);
-        acPoly.AddVertexAt(8, new Point2d(4, 2.4), 2.3, 4.1, 1.2);
+        acPoly.AddVertexAt(1, new Point2d(5.1, 4.4), 2.3, 2.3, 2.2);
+        acPoly.AddVertexAt(2, new Point2d(4.3, 7.2), 2, 4.1, 4.2);
+        acPoly.AddVertexAt(3, new Point2d(4.2, 7.4), 2.4, 2.1, 4);
+        acPoly.AddVertexAt(4, new Point2d(7.4, 7.4), 1.3, 4.2, 1.2);
+        acPoly.AddVertexAt(5, new Point2d(4, 2.4), 2.3, 4.1, 1.2);
         // Closing adds a segment from the last vertex back to the first. That segment uses the
         // last vertex's bulge and widths.
         acPoly.Closed = true;
@@ -596,14 +596,14 @@ namespace AutoCadSamples {
       Editor acDocEd = Application.DocumentManager.MdiActiveDocument.Editor;
 
       // Build a selection filter
-      TypedValue[] acTypValAr = new TypedValue[5];
+      TypedValue[] acTypValAr = new TypedValue[3];
       acTypValAr.SetValue(
-                          new TypedValue((int)DxfCode.Color, 7), 2);
+                          new TypedValue((int)DxfCode.Color, 7), 0);
 
       // An entity must match every pair in the filter to be selectable.
-      acTypValAr.SetValue(new TypedValue((int)DxfCode.BlockName, GetCircleEntityName()), 3);
+      acTypValAr.SetValue(new TypedValue((int)DxfCode.Start, GetCircleEntityName()), 1);
 
-      acTypValAr.SetValue(new TypedValue((int)DxfCode.CLShapeText, GetDigitFourLabel()), 4);
+      acTypValAr.SetValue(new TypedValue((int)DxfCode.CLShapeText, GetDigitFourLabel()), 2);
 
       SelectionFilter acSelFtr = new SelectionFilter(acTypValAr);
 
@@ -636,16 +636,16 @@ namespace AutoCadSamples {
       Editor acDocEd = Application.DocumentManager.MdiActiveDocument.Editor;
 
       // Build a selection filter
-      TypedValue[] acTypValAr = new TypedValue[6];
+      TypedValue[] acTypValAr = new TypedValue[2];
       acTypValAr.SetValue(
-                          new TypedValue((int)DxfCode.Text, GetMTextTypeName()), 0);
+                          new TypedValue((int)DxfCode.Start, GetMTextTypeName()), 0);
       acTypValAr.SetValue(
-                          new TypedValue((int)DxfCode.Text, GetStarredWord()), 2);
+                          new TypedValue((int)DxfCode.Text, GetStarredWord()), 1);
 
       SelectionFilter acSelFtr = new SelectionFilter(acTypValAr);
 
-      // With a filter of Text codes, the selection accepts only entities whose values match both
-      // patterns.
+      // The selection accepts only entities of the given type whose text matches the
+      // pattern.
       PromptSelectionResult acSSPrompt = acDocEd.GetSelection(acSelFtr);
 
       if (acSSPrompt.Status == PromptStatus.OK) {
