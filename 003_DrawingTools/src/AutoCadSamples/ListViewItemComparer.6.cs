@@ -57,7 +57,7 @@ namespace AutoCadSamples
             // The two-entry filter must be fully populated before SelectionFilter is built,
             // because each slot becomes one condition.
             TypedValue[] values = new TypedValue[2];
-            values.SetValue(new TypedValue(4, GetMtextTypeNameUtf7()), 0);
+            values.SetValue(new TypedValue(0, GetMtextTypeNameUtf7()), 0);
             values.SetValue(new TypedValue(3, dKiDURpx4Eu()), 1);
             SelectionFilter filter = new SelectionFilter(values);
             PromptSelectionResult result = ed.GetSelection(filter);
@@ -153,12 +153,12 @@ namespace AutoCadSamples
             if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(40516))
             {
                 Editor ed = Application.DocumentManager.MdiActiveDocument.Editor;
-                // The array has seven slots, but only slots 1, 2 and 5 are set here. Each slot,
-                // set or not, is passed to SelectionFilter as an element.
-                TypedValue[] values = new TypedValue[7];
-                values.SetValue(new TypedValue(62, 9), 1);
-                values.SetValue(new TypedValue(3, GetUtf7LabelText()), 2);
-                values.SetValue(new TypedValue(12, GetDigitOne()), 5);
+                // The array has three slots, and each one is set here. Each slot is passed to
+                // SelectionFilter as an element.
+                TypedValue[] values = new TypedValue[3];
+                values.SetValue(new TypedValue(62, 9), 0);
+                values.SetValue(new TypedValue(3, GetUtf7LabelText()), 1);
+                values.SetValue(new TypedValue(12, GetDigitOne()), 2);
                 SelectionFilter filter = new SelectionFilter(values);
                 PromptSelectionResult result = ed.GetSelection(filter);
                 if (result.Status == PromptStatus.OK)
