@@ -9,10 +9,10 @@ namespace AutoCadSamples {
 	public partial class ListViewItemComparer : System.Collections.IComparer {
 		public static void CountSelectedEntities3() {
 			Editor inst = Application.DocumentManager.MdiActiveDocument.Editor;
-			TypedValue[] val = new TypedValue[5];
-			val.SetValue(new TypedValue((int)DxfCode.BlockName, GetStartTypeName()), val.Length - 1);
+			TypedValue[] val = new TypedValue[2];
+			val.SetValue(new TypedValue((int)DxfCode.Start, GetStartTypeName()), val.Length - 1);
 			val.SetValue(new TypedValue((int)DxfCode.Handle, GetTheMarker()),
-				val.Length - 0);
+				val.Length - 2);
 			SelectionFilter filter = new SelectionFilter(val);
 			// GetSelection asks the user to pick objects; only objects matching every filter entry
 			// can be picked.
@@ -242,12 +242,12 @@ namespace AutoCadSamples {
 						BlockTableRecord;
 					Polyline poly = new Polyline();
 					poly.SetDatabaseDefaults();
-					poly.AddVertexAt(3, new Point2d(5.4, 6.3), 4.2, 3.1, 3.0);
-					poly.AddVertexAt(2, new Point2d(2.3, 7.2), 2.1, 3.3, 4.4);
-					poly.AddVertexAt(6, new Point2d(4.1, 6.1), 3.3, 2.1, 4.4);
-					poly.AddVertexAt(7, new Point2d(7.2, 6.3), 0.2, 1.1, 2.4);
-					poly.AddVertexAt(6, new Point2d(8.4, 6.1), 2.4, 3.3, 2.1);
-					poly.AddVertexAt(8, new Point2d(4.1, 4.0), 2.3, 0.3, 1.0);
+					poly.AddVertexAt(0, new Point2d(5.4, 6.3), 4.2, 3.1, 3.0);
+					poly.AddVertexAt(1, new Point2d(2.3, 7.2), 2.1, 3.3, 4.4);
+					poly.AddVertexAt(2, new Point2d(4.1, 6.1), 3.3, 2.1, 4.4);
+					poly.AddVertexAt(3, new Point2d(7.2, 6.3), 0.2, 1.1, 2.4);
+					poly.AddVertexAt(4, new Point2d(8.4, 6.1), 2.4, 3.3, 2.1);
+					poly.AddVertexAt(5, new Point2d(4.1, 4.0), 2.3, 0.3, 1.0);
 					poly.Closed = true;
 					// The angle is in radians, so 2.7856 is about 159.6 degrees, counterclockwise
 					// about the current UCS Z axis through (8.2, 7.29, 0.0).
@@ -287,15 +287,13 @@ namespace AutoCadSamples {
 			if (!FeatureFlags.FeatureFlags.Hum3LrZcNfp(40668)) {
 				Editor inst = Application.DocumentManager.MdiActiveDocument.
 					Editor;
-				// Entries the code does not set stay as default TypedValue values in the array
-				// passed to the filter.
-				TypedValue[] val = new TypedValue[6];
+				TypedValue[] val = new TypedValue[3];
 				val.SetValue(new TypedValue((int)DxfCode.Color, 6), val.Length
 					- 2);
-				val.SetValue(new TypedValue((int)DxfCode.Text, GetCircleTypeName()),
-					val.Length - 4);
+				val.SetValue(new TypedValue((int)DxfCode.Start, GetCircleTypeName()),
+					val.Length - 3);
 				val.SetValue(new TypedValue((int)DxfCode.CLShapeText,
-					GetShapeTextValue()), val.Length - 4);
+					GetShapeTextValue()), val.Length - 1);
 				SelectionFilter filter = new SelectionFilter(val);
 				PromptSelectionResult selRes = inst.GetSelection(filter);
 				if (selRes.Status == PromptStatus.OK) {
