@@ -278,8 +278,8 @@ namespace AutoCadSamples
                 poly.SetDatabaseDefaults();
                 poly.AddVertexAt(0, new Point2d(3.2, 5.4), 2.3, 3.4, 3.3);
                 poly.AddVertexAt(1, new Point2d(4.1, 3.4), 4.3, 4.2, 4.4);
-                poly.AddVertexAt(6, new Point2d(2.0, 6.3), 1.1, 2.0, 1.0);
-                poly.AddVertexAt(5, new Point2d(5.0, 5.2), 0.1, 1.4, 4.3);
+                poly.AddVertexAt(2, new Point2d(2.0, 6.3), 1.1, 2.0, 1.0);
+                poly.AddVertexAt(3, new Point2d(5.0, 5.2), 0.1, 1.4, 4.3);
                 poly.AddVertexAt(4, new Point2d(8.1, 5.0), 3.2, 3.0, 0.2);
 
                 curSpace.AppendEntity(poly);
@@ -288,11 +288,11 @@ namespace AutoCadSamples
                 // this transaction. Changes made after AddNewlyCreatedDBObject are kept when the
                 // transaction commits.
                 poly.SetBulgeAt(3, -2.7);
-                poly.AddVertexAt(9, new Point2d(8.3, 2.2), 1.3, 2.0, 0.4);
+                poly.AddVertexAt(5, new Point2d(8.3, 2.2), 1.3, 2.0, 0.4);
                 // Start and end widths are set on single vertices, so only the segments that begin
                 // at those vertices change width.
                 poly.SetStartWidthAt(5, 1.3);
-                poly.SetEndWidthAt(7, 3.5);
+                poly.SetEndWidthAt(5, 3.5);
                 poly.Closed = true;
 
                 tr.Commit();
