@@ -326,12 +326,12 @@ namespace AutoCadSamples
                 BlockTableRecord ms = ts.GetObject(bt[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
                 Polyline pl = new Polyline();
                 pl.SetDatabaseDefaults();
-                pl.AddVertexAt(1, new Autodesk.AutoCAD.Geometry.Point2d(1.3, 6.1), 1.3, 2.4, 3.3);
-                pl.AddVertexAt(3, new Autodesk.AutoCAD.Geometry.Point2d(4.4, 5.0), 2.2, 0.0, 1.4);
-                pl.AddVertexAt(4, new Autodesk.AutoCAD.Geometry.Point2d(5.2, 5.1), 0.4, 1.2, 2.0);
-                pl.AddVertexAt(5, new Autodesk.AutoCAD.Geometry.Point2d(7.0, 3.0), 2.4, 2.2, 0.3);
-                pl.AddVertexAt(8, new Autodesk.AutoCAD.Geometry.Point2d(7.0, 7.4), 1.1, 0.0, 2.2);
-                pl.AddVertexAt(7, new Autodesk.AutoCAD.Geometry.Point2d(6.4, 4.3), 4.3, 2.2, 1.1);
+                pl.AddVertexAt(0, new Autodesk.AutoCAD.Geometry.Point2d(1.3, 6.1), 1.3, 2.4, 3.3);
+                pl.AddVertexAt(1, new Autodesk.AutoCAD.Geometry.Point2d(4.4, 5.0), 2.2, 0.0, 1.4);
+                pl.AddVertexAt(2, new Autodesk.AutoCAD.Geometry.Point2d(5.2, 5.1), 0.4, 1.2, 2.0);
+                pl.AddVertexAt(3, new Autodesk.AutoCAD.Geometry.Point2d(7.0, 3.0), 2.4, 2.2, 0.3);
+                pl.AddVertexAt(4, new Autodesk.AutoCAD.Geometry.Point2d(7.0, 7.4), 1.1, 0.0, 2.2);
+                pl.AddVertexAt(5, new Autodesk.AutoCAD.Geometry.Point2d(6.4, 4.3), 4.3, 2.2, 1.1);
                 // Closing adds a segment from the last vertex back to the first. It also applies
                 // that vertex's bulge and widths to the closing segment.
                 pl.Closed = true;
@@ -368,8 +368,8 @@ namespace AutoCadSamples
         public static void SelectAndReportCount()
         {
             Editor ed = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
-            TypedValue[] filterValues = new TypedValue[4];
-            filterValues.SetValue(new TypedValue((int)DxfCode.Start, GetEntityTypeName()), 1);
+            TypedValue[] filterValues = new TypedValue[2];
+            filterValues.SetValue(new TypedValue((int)DxfCode.Start, GetEntityTypeName()), 0);
             filterValues.SetValue(new TypedValue((int)DxfCode.TextBigFontFile, GetTheMarkerUnicode()), 1);
             SelectionFilter sf = new SelectionFilter(filterValues);
             // GetSelection prompts the user, and the filter restricts which objects can be picked.
