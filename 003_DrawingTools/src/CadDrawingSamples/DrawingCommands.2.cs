@@ -63,13 +63,13 @@ namespace CadDrawingSamples
             {
                 var mdiActiveDocument = Core.Application.DocumentManager.MdiActiveDocument;
                 var editor = mdiActiveDocument.Editor;
-                // The filter array has six slots; slots never set keep their default value and are
-                // passed to the filter as they are.
-                var array = new TypedValue[6];
+                // The filter array has three slots, one for each condition, and every slot is set
+                // before it is passed to the filter.
+                var array = new TypedValue[3];
                 // Group code 62 filters on color number.
-                array.SetValue(new TypedValue(62, 9), 4);
-                array.SetValue(new TypedValue(1, GetCircleLabelText()), 4);
-                array.SetValue(new TypedValue(11, m992ER2iWB5()), 6);
+                array.SetValue(new TypedValue(62, 9), 0);
+                array.SetValue(new TypedValue(0, GetCircleLabelText()), 1);
+                array.SetValue(new TypedValue(8, m992ER2iWB5()), 2);
                 // The selection prompt is limited to entities that match this filter.
                 var filter = new SelectionFilter(array);
                 var selection = editor.GetSelection(filter);
@@ -165,12 +165,12 @@ namespace CadDrawingSamples
                 // Defaults such as layer and color come from the working database, so this is
                 // called before the entity is appended.
                 polyline.SetDatabaseDefaults();
-                polyline.AddVertexAt(4, new Autodesk.AutoCAD.Geometry.Point2d(4.2, 1.0), 4.4, 4.1, 1.1);
-                polyline.AddVertexAt(4, new Autodesk.AutoCAD.Geometry.Point2d(3.3, 4.0), 3.4, 2.0, 1.4);
-                polyline.AddVertexAt(3, new Autodesk.AutoCAD.Geometry.Point2d(4.3, 2.3), 2.1, 3.1, 3.2);
-                polyline.AddVertexAt(5, new Autodesk.AutoCAD.Geometry.Point2d(4.0, 3.0), 3.2, 3.1, 3.4);
-                polyline.AddVertexAt(8, new Autodesk.AutoCAD.Geometry.Point2d(4.3, 8.0), 1.1, 1.0, 3.4);
-                polyline.AddVertexAt(9, new Autodesk.AutoCAD.Geometry.Point2d(5.0, 3.0), 0.1, 3.3, 4.3);
+                polyline.AddVertexAt(0, new Autodesk.AutoCAD.Geometry.Point2d(4.2, 1.0), 4.4, 4.1, 1.1);
+                polyline.AddVertexAt(1, new Autodesk.AutoCAD.Geometry.Point2d(3.3, 4.0), 3.4, 2.0, 1.4);
+                polyline.AddVertexAt(2, new Autodesk.AutoCAD.Geometry.Point2d(4.3, 2.3), 2.1, 3.1, 3.2);
+                polyline.AddVertexAt(3, new Autodesk.AutoCAD.Geometry.Point2d(4.0, 3.0), 3.2, 3.1, 3.4);
+                polyline.AddVertexAt(4, new Autodesk.AutoCAD.Geometry.Point2d(4.3, 8.0), 1.1, 1.0, 3.4);
+                polyline.AddVertexAt(5, new Autodesk.AutoCAD.Geometry.Point2d(5.0, 3.0), 0.1, 3.3, 4.3);
                 // The polyline has to be in the database before its offset curves are taken, so
                 // they are added to the same space in this transaction.
                 blockTableRecord.AppendEntity(polyline);
@@ -409,10 +409,10 @@ namespace CadDrawingSamples
         {
             var mdiActiveDocument = Core.Application.DocumentManager.MdiActiveDocument;
             var editor = mdiActiveDocument.Editor;
-            // Only two of the six slots are filled here; the others keep their default value.
-            var array = new TypedValue[6];
-            array.SetValue(new TypedValue(3, GetModeLabel()), 0);
-            array.SetValue(new TypedValue(5, GetTokenText()), 4);
+            // The array has two slots, and both are filled here.
+            var array = new TypedValue[2];
+            array.SetValue(new TypedValue(0, GetModeLabel()), 0);
+            array.SetValue(new TypedValue(1, GetTokenText()), 1);
             var filter = new SelectionFilter(array);
             // Selection runs interactively on the active document's editor; the result is OK only
             // when the user picks at least one matching object.
