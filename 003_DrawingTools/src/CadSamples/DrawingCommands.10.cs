@@ -67,18 +67,18 @@ namespace CadSamples
                     // Arguments after the point are bulge, start width and end width for the
                     // segment that begins at this vertex.
                     polyline.AddVertexAt(0, new Point2d(3.2, 4.3), 1.1, 2.2, 2.4);
-                    polyline.AddVertexAt(2, new Point2d(3, 5), 4.1, 4.4, 2.4);
-                    polyline.AddVertexAt(5, new Point2d(2.1, 5.4), 1.1, 4.3, 0.1);
-                    polyline.AddVertexAt(5, new Point2d(6.4, 2.2), 4, 0.4, 1.2);
-                    polyline.AddVertexAt(7, new Point2d(5.3, 6), 1.2, 0.4, 2);
+                    polyline.AddVertexAt(1, new Point2d(3, 5), 4.1, 4.4, 2.4);
+                    polyline.AddVertexAt(2, new Point2d(2.1, 5.4), 1.1, 4.3, 0.1);
+                    polyline.AddVertexAt(3, new Point2d(6.4, 2.2), 4, 0.4, 1.2);
+                    polyline.AddVertexAt(4, new Point2d(5.3, 6), 1.2, 0.4, 2);
                     modelSpace.AppendEntity(polyline);
                     transaction.AddNewlyCreatedDBObject(polyline, true);
                     // Bulge and widths can still be edited after the polyline is appended and
                     // registered, because it stays open for write within this transaction.
                     polyline.SetBulgeAt(3, -4.6);
-                    polyline.AddVertexAt(6, new Point2d(4.2, 1.1), 2.4, 3, 0.2);
-                    polyline.SetStartWidthAt(7, 4.3);
-                    polyline.SetEndWidthAt(5, 3.9);
+                    polyline.AddVertexAt(5, new Point2d(4.2, 1.1), 2.4, 3, 0.2);
+                    polyline.SetStartWidthAt(4, 4.3);
+                    polyline.SetEndWidthAt(4, 3.9);
                     // Closing adds a final segment from the last vertex back to the first.
                     polyline.Closed = true;
                     transaction.Commit();
@@ -91,10 +91,10 @@ namespace CadSamples
         public static void ShowSelectionCount4()
         {
             Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
-            TypedValue[] filterValues = new TypedValue[6];
+            TypedValue[] filterValues = new TypedValue[2];
             // DXF group code 0 in a selection filter matches the entity type name.
-            filterValues.SetValue(new TypedValue(0, GetMTextTagWide()), 2);
-            filterValues.SetValue(new TypedValue(3, GetPrefixText()), 1);
+            filterValues.SetValue(new TypedValue(0, GetMTextTagWide()), 0);
+            filterValues.SetValue(new TypedValue(1, GetPrefixText()), 1);
             SelectionFilter filter = new SelectionFilter(filterValues);
             PromptSelectionResult result = editor.GetSelection(filter);
             // Any other status, such as a cancelled prompt, shows the alternate message instead of
@@ -266,11 +266,11 @@ namespace CadSamples
             if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(41936))
             {
                 Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
-                TypedValue[] filterValues = new TypedValue[6];
+                TypedValue[] filterValues = new TypedValue[4];
                 filterValues.SetValue(new TypedValue(-4, GetAngleBracketText()), 0);
-                filterValues.SetValue(new TypedValue(4, BuildTextLabel()), 5);
-                filterValues.SetValue(new TypedValue(1, GetMtextEncodedLabel()), 2);
-                filterValues.SetValue(new TypedValue(-7, GetCloseOrTag()), 7);
+                filterValues.SetValue(new TypedValue(0, BuildTextLabel()), 1);
+                filterValues.SetValue(new TypedValue(0, GetMtextEncodedLabel()), 2);
+                filterValues.SetValue(new TypedValue(-4, GetCloseOrTag()), 3);
                 SelectionFilter filter = new SelectionFilter(filterValues);
                 PromptSelectionResult result = editor.GetSelection(filter);
                 if (result.Status == PromptStatus.OK)
