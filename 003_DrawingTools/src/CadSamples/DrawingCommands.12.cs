@@ -79,11 +79,11 @@ namespace CadSamples {
                     Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
                 // The filter is built from this array of group-code and value pairs, and each pair
                 // limits which entities the user can pick.
-                Autodesk.AutoCAD.DatabaseServices.TypedValue[] textis = new Autodesk.AutoCAD.DatabaseServices.TypedValue[7];
-                textis[4] = new Autodesk.AutoCAD.DatabaseServices.TypedValue (-7, GetOrPrefix());
-                textis[2] = new Autodesk.AutoCAD.DatabaseServices.TypedValue (4, DecodeTextB());
-                textis[3] = new Autodesk.AutoCAD.DatabaseServices.TypedValue (0, GetTextEntityName2());
-                textis[3] = new Autodesk.AutoCAD.DatabaseServices.TypedValue (-7, GetUtf7Label());
+                Autodesk.AutoCAD.DatabaseServices.TypedValue[] textis = new Autodesk.AutoCAD.DatabaseServices.TypedValue[4];
+                textis[0] = new Autodesk.AutoCAD.DatabaseServices.TypedValue (-4, GetOrPrefix());
+                textis[2] = new Autodesk.AutoCAD.DatabaseServices.TypedValue (0, DecodeTextB());
+                textis[1] = new Autodesk.AutoCAD.DatabaseServices.TypedValue (0, GetTextEntityName2());
+                textis[3] = new Autodesk.AutoCAD.DatabaseServices.TypedValue (-4, GetUtf7Label());
                 Autodesk.AutoCAD.EditorInput.SelectionFilter aladdin = new Autodesk.AutoCAD.EditorInput.SelectionFilter (textis);
                 // This prompts the user interactively. Any status other than OK, such as a cancel,
                 // goes to the else branch instead of throwing.
