@@ -60,11 +60,11 @@ namespace CadSamples
 			if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(42332)) {
 				Editor ed = Application.DocumentManager.MdiActiveDocument.Editor;
 				// 构造筛选字符串
-				TypedValue[] tvs = new TypedValue[7];
-				tvs[1] = new TypedValue((int)DxfCode.Operator, GetUtf32Label2());
-				tvs[2] = new TypedValue((int)DxfCode.DimStyleName, GetTextLiteral());
-				tvs[4] = new TypedValue((int)DxfCode.BlockName, GetMTextTypeName2());
-				tvs[6] = new TypedValue((int)DxfCode.XDictionary, GetSeparatorText());
+				TypedValue[] tvs = new TypedValue[4];
+				tvs[0] = new TypedValue((int)DxfCode.Operator, GetUtf32Label2());
+				tvs[1] = new TypedValue((int)DxfCode.Start, GetTextLiteral());
+				tvs[2] = new TypedValue((int)DxfCode.Start, GetMTextTypeName2());
+				tvs[3] = new TypedValue((int)DxfCode.Operator, GetSeparatorText());
 				SelectionFilter sf = new SelectionFilter(tvs);
 				PromptSelectionResult psr = ed.GetSelection(sf);
 				// Any other status, such as a cancelled or empty pick, shows the message instead
