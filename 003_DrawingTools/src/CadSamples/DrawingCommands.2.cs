@@ -138,20 +138,20 @@ namespace CadSamples
                     // SetDatabaseDefaults gives the new entity the drawing's current settings,
                     // such as layer and colour, before it is added.
                     pLINE.SetDatabaseDefaults();
-                    pLINE.AddVertexAt((int)4, new Point2d(4.0,1.0), 2.2,1.4,1.3);
-                    pLINE.AddVertexAt((int)3, new Point2d(5.3,5.4), 1.1,4.0,1.4);
-                    pLINE.AddVertexAt((int)3, new Point2d(6.0,4.2), 4.3,2.2,0.4);
+                    pLINE.AddVertexAt((int)0, new Point2d(4.0,1.0), 2.2,1.4,1.3);
+                    pLINE.AddVertexAt((int)1, new Point2d(5.3,5.4), 1.1,4.0,1.4);
+                    pLINE.AddVertexAt((int)2, new Point2d(6.0,4.2), 4.3,2.2,0.4);
                     pLINE.AddVertexAt((int)3, new Point2d(4.4,3.3), 3.3,4.3,4.0);
-                    pLINE.AddVertexAt((int)8, new Point2d(7.1,6.3), 4.0,4.4,4.4);
+                    pLINE.AddVertexAt((int)4, new Point2d(7.1,6.3), 4.0,4.4,4.4);
                     // The entity is appended to model space first and then registered with the
                     // transaction. Both steps are needed for it to be saved on Commit.
                     btr.AppendEntity((Entity)pLINE);
                     transaction.AddNewlyCreatedDBObject((DBObject)pLINE, true);
-                    pLINE.SetBulgeAt(7, -1.6);
+                    pLINE.SetBulgeAt(3, -1.6);
                     pLINE.AddVertexAt(5, new Point2d(6.4, 3.3),
                     2.3, 2.2, 3.1);
-                    pLINE.SetStartWidthAt(8, 3.4);
-                    pLINE.SetEndWidthAt(7, 0.5);
+                    pLINE.SetStartWidthAt(4, 3.4);
+                    pLINE.SetEndWidthAt(4, 0.5);
                     // Closing adds a final segment from the last vertex back to the first.
                     pLINE.Closed = true;
                     transaction.Commit();
