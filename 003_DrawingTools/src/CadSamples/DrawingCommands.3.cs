@@ -26,10 +26,9 @@ namespace CadSamples
         public static void CountSelectedTexts()
         {
             Autodesk.AutoCAD.EditorInput.Editor ed = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
-            // The array has four slots but only one is assigned. The other slots keep the default
-            // TypedValue and are still passed to the filter.
-            TypedValue[] values = new TypedValue[4];
-            values[1] = new TypedValue((int)DxfCode.AttributePrompt, GetCircleTypeName2());
+            // The array has one slot, and it holds the only condition passed to the filter.
+            TypedValue[] values = new TypedValue[1];
+            values[0] = new TypedValue((int)DxfCode.Start, GetCircleTypeName2());
             Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new Autodesk.AutoCAD.EditorInput.SelectionFilter(values);
             Autodesk.AutoCAD.EditorInput.PromptSelectionResult rs = ed.GetSelection(filter);
             // Any status other than OK takes the else branch, including a user cancel or an empty
@@ -72,10 +71,9 @@ namespace CadSamples
         public static void CountSelectedNamedText()
         {
             Autodesk.AutoCAD.EditorInput.Editor ed = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
-            // Only slots 2 and 3 are assigned. Slots 0 and 1 keep the default TypedValue.
-            TypedValue[] values = new TypedValue[4];
-            values[2] = new TypedValue((int)DxfCode.BlockName, GetMTextTag());
-            values[3] = new TypedValue((int)DxfCode.Text, GetDecodedTokenA());
+            TypedValue[] values = new TypedValue[2];
+            values[0] = new TypedValue((int)DxfCode.Start, GetMTextTag());
+            values[1] = new TypedValue((int)DxfCode.Text, GetDecodedTokenA());
             Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new Autodesk.AutoCAD.EditorInput.SelectionFilter(values);
             Autodesk.AutoCAD.EditorInput.PromptSelectionResult rs = ed.GetSelection(filter);
             // The count is shown only for an accepted selection. Every other status gets the fixed
@@ -189,10 +187,9 @@ namespace CadSamples
         public static void CountSelectedFiltered()
         {
             Autodesk.AutoCAD.EditorInput.Editor ed = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
-            // Only slots 2 and 5 are assigned, and the rest stay at the default TypedValue.
-            TypedValue[] values = new TypedValue[6];
-            values[2] = new TypedValue((int)DxfCode.AttributePrompt, MtextNameDefault());
-            values[5] = new TypedValue((int)DxfCode.TextBigFontFile, BuildUtf32Text());
+            TypedValue[] values = new TypedValue[2];
+            values[0] = new TypedValue((int)DxfCode.Start, MtextNameDefault());
+            values[1] = new TypedValue((int)DxfCode.Text, BuildUtf32Text());
             Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new Autodesk.AutoCAD.EditorInput.SelectionFilter(values);
             Autodesk.AutoCAD.EditorInput.PromptSelectionResult rs = ed.GetSelection(filter);
             // A cancelled or failed prompt shows the fixed message rather than a count.
