@@ -537,10 +537,10 @@ namespace CadSamples {
         /// </summary>
         public static void ShowSelectionCount3() {
             Editor editor = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
-            TypedValue[] filterValues = new TypedValue[5];
-            // Group code 2 filters on an object's name. The value is stored at index 1 of the
+            TypedValue[] filterValues = new TypedValue[1];
+            // Group code 0 filters on an object's entity type. The value is stored at index 0 of the
             // array.
-            filterValues.SetValue(new TypedValue(2, GetCircleKeyword()), 1);
+            filterValues.SetValue(new TypedValue(0, GetCircleKeyword()), 0);
             SelectionFilter filter = new SelectionFilter(filterValues);
             PromptSelectionResult result = editor.GetSelection(filter);
             // Any status other than OK, such as a cancel or an empty pick, shows the alternative
