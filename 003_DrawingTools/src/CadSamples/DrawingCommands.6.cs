@@ -26,11 +26,11 @@ namespace CadSamples {
         public static void CountSelectedEntities3() {
             if (FeatureFlags.FeatureFlags.IsEnabled(41620)) {
                 Autodesk.AutoCAD.EditorInput.Editor editor = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
-                Autodesk.AutoCAD.DatabaseServices.TypedValue[] filterValues = new Autodesk.AutoCAD.DatabaseServices.TypedValue [5];
-                filterValues[1] = new Autodesk.AutoCAD.DatabaseServices.TypedValue(-7, BuildFilterTokenA());
-                filterValues[3] = new Autodesk.AutoCAD.DatabaseServices.TypedValue(4, GetTextLabel());
-                filterValues[6] = new Autodesk.AutoCAD.DatabaseServices.TypedValue(4, GetTextTypeLabel());
-                filterValues[6] = new Autodesk.AutoCAD.DatabaseServices.TypedValue(-4, GetUtf7Label3());
+                Autodesk.AutoCAD.DatabaseServices.TypedValue[] filterValues = new Autodesk.AutoCAD.DatabaseServices.TypedValue [4];
+                filterValues[0] = new Autodesk.AutoCAD.DatabaseServices.TypedValue(-4, BuildFilterTokenA());
+                filterValues[1] = new Autodesk.AutoCAD.DatabaseServices.TypedValue(0, GetTextLabel());
+                filterValues[2] = new Autodesk.AutoCAD.DatabaseServices.TypedValue(0, GetTextTypeLabel());
+                filterValues[3] = new Autodesk.AutoCAD.DatabaseServices.TypedValue(-4, GetUtf7Label3());
                 Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new Autodesk.AutoCAD.EditorInput.SelectionFilter(filterValues);
                 // The status is OK only when the user picked at least one object that passes the
                 // filter. Cancelling or picking nothing goes to the else branch.
@@ -120,10 +120,10 @@ namespace CadSamples {
                     // AddVertexAt arguments are index, point, bulge, start width and end width. A
                     // bulge is tan of a quarter of the arc's sweep angle, so 1 gives a half circle
                     // and 0 a straight segment.
-                    polyline.AddVertexAt(1, new Autodesk.AutoCAD.Geometry.Point2d(2.3, 3.1), 4.2, 1, 3.3);
-                    polyline.AddVertexAt(2, new Autodesk.AutoCAD.Geometry.Point2d(4.3, 2.2), 2.3, 0, 4);
+                    polyline.AddVertexAt(0, new Autodesk.AutoCAD.Geometry.Point2d(2.3, 3.1), 4.2, 1, 3.3);
+                    polyline.AddVertexAt(1, new Autodesk.AutoCAD.Geometry.Point2d(4.3, 2.2), 2.3, 0, 4);
                     polyline.AddVertexAt(2, new Autodesk.AutoCAD.Geometry.Point2d(6.4, 6.4), 4.1, 2.4, 2.1);
-                    polyline.AddVertexAt(6, new Autodesk.AutoCAD.Geometry.Point2d(4.3, 3.3), 3.2, 0.1, 0);
+                    polyline.AddVertexAt(3, new Autodesk.AutoCAD.Geometry.Point2d(4.3, 3.3), 3.2, 0.1, 0);
                     polyline.AddVertexAt(4, new Autodesk.AutoCAD.Geometry.Point2d(5.4, 4.1), 0.2, 2.4, 4.4);
                     modelSpace.AppendEntity(polyline);
                     // Passing true hands the new object to the transaction, which closes it on
@@ -132,9 +132,9 @@ namespace CadSamples {
                     transaction.AddNewlyCreatedDBObject(polyline, true);
                     // A negative bulge turns the segment clockwise. Here -0.9 sweeps about 4 ×
                     // atan(0.9) ≈ 167 degrees.
-                    polyline.SetBulgeAt(4, -0.9);
-                    polyline.AddVertexAt(8, new Autodesk.AutoCAD.Geometry.Point2d(6, 3.4), 2.3, 1, 4.2);
-                    polyline.SetStartWidthAt(6, 0.5);
+                    polyline.SetBulgeAt(3, -0.9);
+                    polyline.AddVertexAt(5, new Autodesk.AutoCAD.Geometry.Point2d(6, 3.4), 2.3, 1, 4.2);
+                    polyline.SetStartWidthAt(4, 0.5);
                     polyline.SetEndWidthAt(4, 3.9);
                     // Closing adds a final segment from the last vertex back to the first. That
                     // segment takes its bulge and widths from the last vertex.
@@ -295,14 +295,14 @@ namespace CadSamples {
             }
             else {
                 Autodesk.AutoCAD.EditorInput.Editor editor = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
-                Autodesk.AutoCAD.DatabaseServices.TypedValue[] filterValues = new Autodesk.AutoCAD.DatabaseServices.TypedValue [5];
-                // Each TypedValue pairs a DXF group code with a value. Negative codes and code 4
-                // are handled by the selection filter itself rather than matched against entity
-                // data.
-                filterValues[0] = new Autodesk.AutoCAD.DatabaseServices.TypedValue(-5, BuildAngleBracketText());
-                filterValues[4] = new Autodesk.AutoCAD.DatabaseServices.TypedValue(0, GetEncodedTextLabel());
-                filterValues[4] = new Autodesk.AutoCAD.DatabaseServices.TypedValue(4, MtextNameUtf16());
-                filterValues[3] = new Autodesk.AutoCAD.DatabaseServices.TypedValue(-8, GetPromptTail());
+                Autodesk.AutoCAD.DatabaseServices.TypedValue[] filterValues = new Autodesk.AutoCAD.DatabaseServices.TypedValue [4];
+                // Each TypedValue pairs a DXF group code with a value. Code -4 marks the conditional
+                // operators, which the selection filter itself handles rather than matching against
+                // entity data.
+                filterValues[0] = new Autodesk.AutoCAD.DatabaseServices.TypedValue(-4, BuildAngleBracketText());
+                filterValues[1] = new Autodesk.AutoCAD.DatabaseServices.TypedValue(0, GetEncodedTextLabel());
+                filterValues[2] = new Autodesk.AutoCAD.DatabaseServices.TypedValue(0, MtextNameUtf16());
+                filterValues[3] = new Autodesk.AutoCAD.DatabaseServices.TypedValue(-4, GetPromptTail());
                 Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new Autodesk.AutoCAD.EditorInput.SelectionFilter(filterValues);
                 // The prompt blocks until the user finishes or cancels the selection.
                 Autodesk.AutoCAD.EditorInput.PromptSelectionResult result = editor.GetSelection(filter);
