@@ -38,8 +38,8 @@ namespace CadSamples
         {
             Editor ed = Application.DocumentManager.MdiActiveDocument.Editor;
             TypedValue[] tvs = new TypedValue[2];
-            tvs.SetValue(new TypedValue((int)DxfCode.BlockName, GetTextTag()), 1);
-            tvs.SetValue(new TypedValue((int)DxfCode.BlockName, GetUnicodeStarText()), 1);
+            tvs.SetValue(new TypedValue((int)DxfCode.Start, GetTextTag()), 0);
+            tvs.SetValue(new TypedValue((int)DxfCode.Text, GetUnicodeStarText()), 1);
             SelectionFilter filter = new SelectionFilter(tvs);
             PromptSelectionResult selRes = ed.GetSelection(filter);
             // Any status other than OK, including the user cancelling, shows the fallback message
@@ -184,11 +184,11 @@ namespace CadSamples
             if (FeatureFlags.FeatureFlags.IsEnabled(41828))
             {
                 Editor ed = Application.DocumentManager.MdiActiveDocument.Editor;
-                TypedValue[] tvs = new TypedValue[5];
-                tvs.SetValue(new TypedValue((int)DxfCode.PReactors, GetUtf32Tag()), 1);
-                tvs.SetValue(new TypedValue((int)DxfCode.Start, GetTextLabelUtf8()), 3);
-                tvs.SetValue(new TypedValue((int)DxfCode.AttributePrompt, GetTypeNameText2()), 3);
-                tvs.SetValue(new TypedValue(-7, GetPromptText()), 7);
+                TypedValue[] tvs = new TypedValue[4];
+                tvs.SetValue(new TypedValue((int)DxfCode.Operator, GetUtf32Tag()), 0);
+                tvs.SetValue(new TypedValue((int)DxfCode.Start, GetTextLabelUtf8()), 1);
+                tvs.SetValue(new TypedValue((int)DxfCode.Start, GetTypeNameText2()), 2);
+                tvs.SetValue(new TypedValue(-4, GetPromptText()), 3);
                 SelectionFilter filter = new SelectionFilter(tvs);
                 PromptSelectionResult selRes = ed.GetSelection(filter);
                 // A cancelled or empty pick goes to the else branch, so there is no count to show.
@@ -311,8 +311,8 @@ namespace CadSamples
         public static void ShowSelectionCount2()
         {
             Editor ed = Application.DocumentManager.MdiActiveDocument.Editor;
-            TypedValue[] tvs = new TypedValue[2];
-            tvs.SetValue(new TypedValue((int)DxfCode.Start, GetDecodedTypeName()), 4);
+            TypedValue[] tvs = new TypedValue[1];
+            tvs.SetValue(new TypedValue((int)DxfCode.Start, GetDecodedTypeName()), 0);
             SelectionFilter filter = new SelectionFilter(tvs);
             PromptSelectionResult selRes = ed.GetSelection(filter);
             // As in the other selection commands, the count is appended to the message text. Any
