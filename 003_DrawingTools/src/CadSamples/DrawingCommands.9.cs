@@ -101,8 +101,8 @@ namespace CadSamples
         public static void SelectByTypeFilter()
         {
             var ed = Autodesk . AutoCAD . ApplicationServices . Core . Application . DocumentManager . MdiActiveDocument . Editor ;
-            TypedValue [ ] tvs = new TypedValue [ 4 ] ;
-            tvs [ 0 ] = new TypedValue ( ( int ) DxfCode . TextBigFontFile , GetCircleTypeName3 () ) ;
+            TypedValue [ ] tvs = new TypedValue [ 1 ] ;
+            tvs [ 0 ] = new TypedValue ( ( int ) DxfCode . Start , GetCircleTypeName3 () ) ;
             SelectionFilter sf = new SelectionFilter ( tvs ) ;
             // The filter limits which picked objects end up in the set. The alert then shows the
             // count, or a fixed message when the prompt is cancelled or fails.
@@ -192,10 +192,10 @@ namespace CadSamples
             {
                 var ed = Autodesk . AutoCAD . ApplicationServices . Core . Application . DocumentManager . MdiActiveDocument . Editor ;
                 TypedValue [ ] values = new TypedValue [ 4 ] ;
-                values [ 3 ] = new TypedValue ( -7 , GetEncodedMarkerText () ) ;
-                values [ 5 ] = new TypedValue ( ( int ) DxfCode . TextFontFile , GetTextTypeName () ) ;
-                values [ 3 ] = new TypedValue ( ( int ) DxfCode . BlockName , GetMTextTypeNameAlt () ) ;
-                values [ 6 ] = new TypedValue ( -8 , GetMarkupText () ) ;
+                values [ 0 ] = new TypedValue ( -4 , GetEncodedMarkerText () ) ;
+                values [ 1 ] = new TypedValue ( ( int ) DxfCode . Start , GetTextTypeName () ) ;
+                values [ 2 ] = new TypedValue ( ( int ) DxfCode . Start , GetMTextTypeNameAlt () ) ;
+                values [ 3 ] = new TypedValue ( -4 , GetMarkupText () ) ;
                 SelectionFilter sf = new SelectionFilter ( values ) ;
                 PromptSelectionResult psr = ed . GetSelection ( sf ) ;
                 // On success the message text is followed directly by the selection count, for
@@ -248,8 +248,8 @@ namespace CadSamples
         public static void CountTextEntities()
         {
             var ed = Autodesk . AutoCAD . ApplicationServices . Core . Application . DocumentManager . MdiActiveDocument . Editor ;
-            TypedValue [ ] vs = new TypedValue [ 3 ] ;
-            vs [ 2 ] = new TypedValue ( ( int ) DxfCode . Text , GetUtf8Keyword () ) ;
+            TypedValue [ ] vs = new TypedValue [ 1 ] ;
+            vs [ 0 ] = new TypedValue ( ( int ) DxfCode . Start , GetUtf8Keyword () ) ;
             SelectionFilter sf = new SelectionFilter ( vs ) ;
             PromptSelectionResult psr = ed . GetSelection ( sf ) ;
             // The count is appended to the message text. Any status other than OK shows the second
