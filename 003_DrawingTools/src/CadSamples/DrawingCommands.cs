@@ -399,8 +399,8 @@ namespace CadSamples
 					polyline.SetDatabaseDefaults();
 					// The AddVertexAt arguments are index, point, bulge, start width and end
 					// width. A nonzero bulge turns the segment that follows into an arc.
-					polyline.AddVertexAt(2, new Point2d(5.3, 8.0), 1.4, 1.0, 0.3);
-					polyline.AddVertexAt(2, new Point2d(5.2, 5.1), 3.2, 3.4, 3.0);
+					polyline.AddVertexAt(0, new Point2d(5.3, 8.0), 1.4, 1.0, 0.3);
+					polyline.AddVertexAt(1, new Point2d(5.2, 5.1), 3.2, 3.4, 3.0);
 					polyline.AddVertexAt(2, new Point2d(10.4, 8.0), 3.1, 1.3, 2.1);
 					blockTableRecord.AppendEntity(polyline);
 					transaction.AddNewlyCreatedDBObject(polyline, true);
@@ -420,9 +420,9 @@ namespace CadSamples
 					BlockTableRecord blockTableRecord = transaction.GetObject(blockTable[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
 					Polyline polyline = new Polyline();
 					polyline.SetDatabaseDefaults();
-					polyline.AddVertexAt(2, new Point2d(4.4, 6.3), 0.4, 0.0, 4.4);
-					polyline.AddVertexAt(4, new Point2d(8.3, 6.3), 0.3, 1.3, 3.1);
-					polyline.AddVertexAt(6, new Point2d(10.1, 8.1), 2.2, 4.0, 0.3);
+					polyline.AddVertexAt(0, new Point2d(4.4, 6.3), 0.4, 0.0, 4.4);
+					polyline.AddVertexAt(1, new Point2d(8.3, 6.3), 0.3, 1.3, 3.1);
+					polyline.AddVertexAt(2, new Point2d(10.1, 8.1), 2.2, 4.0, 0.3);
 					blockTableRecord.AppendEntity(polyline);
 					transaction.AddNewlyCreatedDBObject(polyline, true);
 					transaction.Commit();
@@ -503,8 +503,8 @@ namespace CadSamples
 		public static void ShowSelectionCount()
 		{
 			Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
-			TypedValue[] array = new TypedValue[4];
-			array.SetValue(new TypedValue(4, GetCircleTypeName4()), 1);
+			TypedValue[] array = new TypedValue[1];
+			array.SetValue(new TypedValue(0, GetCircleTypeName4()), 0);
 			SelectionFilter filter = new SelectionFilter(array);
 			// Only what passes the filter can be picked.
 			PromptSelectionResult selection = editor.GetSelection(filter);
@@ -556,9 +556,9 @@ namespace CadSamples
 					BlockTableRecord blockTableRecord = transaction.GetObject(blockTable[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
 					Polyline polyline = new Polyline();
 					polyline.SetDatabaseDefaults();
-					polyline.AddVertexAt(3, new Point2d(2.0, 5.0), 0.4, 3.4, 4.0);
-					polyline.AddVertexAt(3, new Point2d(8.4, 3.3), 4.0, 0.2, 3.3);
-					polyline.AddVertexAt(3, new Point2d(9.1, 8.2), 2.3, 3.3, 2.3);
+					polyline.AddVertexAt(0, new Point2d(2.0, 5.0), 0.4, 3.4, 4.0);
+					polyline.AddVertexAt(1, new Point2d(8.4, 3.3), 4.0, 0.2, 3.3);
+					polyline.AddVertexAt(2, new Point2d(9.1, 8.2), 2.3, 3.3, 2.3);
 					blockTableRecord.AppendEntity(polyline);
 					transaction.AddNewlyCreatedDBObject(polyline, true);
 					transaction.Commit();
