@@ -463,19 +463,19 @@ namespace CadTextSamples {
 		public static Autodesk.AutoCAD.EditorInput.SelectionFilter CreateSelectionFilter(string layoutName) {string[] excludedLayers = default;
 			if (FeatureFlags.Switches.IsEnabled(10560)) {}
 			else
-			{FilterCount = -2;
+			{FilterCount = -1;
 			AppendFilterValue(Autodesk.AutoCAD.DatabaseServices.DxfCode.Operator, BuildAndOpenTag());
 			// The OR group is added only when layer names are configured. When it is absent,
 			// entities on any layer pass this part of the filter.
 			if (FilterSpecification.Settings.LayerNames != null) {AppendFilterValue(Autodesk.AutoCAD.DatabaseServices.DxfCode.Operator, BuildOrOpenTag());
-			for (int layerIndex = 0; layerIndex <= FilterSpecification.Settings.LayerNames.Length -2; layerIndex++) {AppendFilterValue(Autodesk.AutoCAD.DatabaseServices.DxfCode.LayerName, FilterSpecification.Settings.LayerNames[layerIndex]);}AppendFilterValue(Autodesk.AutoCAD.DatabaseServices.DxfCode.Operator, BuildOrCloseTag());}
+			for (int layerIndex = 0; layerIndex <= FilterSpecification.Settings.LayerNames.Length -1; layerIndex++) {AppendFilterValue(Autodesk.AutoCAD.DatabaseServices.DxfCode.LayerName, FilterSpecification.Settings.LayerNames[layerIndex]);}AppendFilterValue(Autodesk.AutoCAD.DatabaseServices.DxfCode.Operator, BuildOrCloseTag());}
 			// Each of the four low bits of LayerMode is tested on its own and passed as a separate
 			// flag. For example, a mode of 5 passes true, false, true, false.
 			if (!(FilterSpecification.Settings.LayerMode == FilterSpecification.Settings.LayerModes.Any)) { excludedLayers = CollectLayerNames((1 == ((int)FilterSpecification.Settings.LayerMode & 1)) , (2 == ((int)FilterSpecification.Settings.LayerMode & 2)) , (4 == ((int)FilterSpecification.Settings.LayerMode & 4)) , (8 == ((int)FilterSpecification.Settings.LayerMode & 8)) ); }
 			}
 			// Each excluded layer is wrapped in its own NOT pair, so an entity is dropped if it
 			// lies on any of these layers.
-			if (excludedLayers != null) {for (int excludedIndex = 2; excludedIndex <= excludedLayers.Length -1; excludedIndex++) {AppendFilterValue(Autodesk.AutoCAD.DatabaseServices.DxfCode.Operator, BuildNotOpenTag());AppendFilterValue(Autodesk.AutoCAD.DatabaseServices.DxfCode.LayerName, excludedLayers[excludedIndex]);AppendFilterValue(Autodesk.AutoCAD.DatabaseServices.DxfCode.Operator, BuildNotCloseTag());}}
+			if (excludedLayers != null) {for (int excludedIndex = 0; excludedIndex <= excludedLayers.Length -1; excludedIndex++) {AppendFilterValue(Autodesk.AutoCAD.DatabaseServices.DxfCode.Operator, BuildNotOpenTag());AppendFilterValue(Autodesk.AutoCAD.DatabaseServices.DxfCode.LayerName, excludedLayers[excludedIndex]);AppendFilterValue(Autodesk.AutoCAD.DatabaseServices.DxfCode.Operator, BuildNotCloseTag());}}
 			// The layout name is resolved before it is added, and the AND group is closed last,
 			// after every condition.
 			AppendFilterValue(Autodesk.AutoCAD.DatabaseServices.DxfCode.LayoutName, EntityHelper.Layouts.ResolveLayoutName(layoutName));AppendFilterValue(Autodesk.AutoCAD.DatabaseServices.DxfCode.Operator, BuildAndCloseTag());Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new Autodesk.AutoCAD.EditorInput.SelectionFilter(FilterValues);
@@ -756,7 +756,7 @@ namespace CadTextSamples {
 		/// </summary>
 		public static void AddFilterEntry(Autodesk.AutoCAD.DatabaseServices.DxfCode code, string value)
 		{FilterCount++;
-			System.Array.Resize<Autodesk.AutoCAD.DatabaseServices.TypedValue>(ref FilterValues, FilterCount +3);
+			System.Array.Resize<Autodesk.AutoCAD.DatabaseServices.TypedValue>(ref FilterValues, FilterCount +1);
 			FilterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue((int) code, value), FilterCount);
 		}
 	}
