@@ -63,8 +63,8 @@ public partial class DrawingCommands
     }
 
     /// <summary>
-    /// The Has check and the indexer use different names. The indexer throws if GetViewName() names
-    /// no record, so that name must exist whenever the checked name does.
+    /// The Has check and the indexer use the same name, so the indexer finds a record whenever the
+    /// check succeeds.
     /// </summary>
     public static void DeleteNamedView() {
 
@@ -74,7 +74,7 @@ public partial class DrawingCommands
 
             ViewTable c = (ViewTable)b.GetObject(a.ViewTableId, OpenMode.ForRead);
 
-            if (c.Has(GetViewVersionTag())) {
+            if (c.Has(GetViewName())) {
                 // The table is opened for read first and raised to write only when a record is
                 // actually found.
                 c.UpgradeOpen();
@@ -333,12 +333,12 @@ public partial class DrawingCommands
 
             b.SetDatabaseDefaults();
 
-            b.AddVertexAt(3, new Point2d(1.2, 3.1), 3.2, 1.3, 3.2);
-            b.AddVertexAt(5, new Point2d(2.1, 5.3), 2.3, 3.3, 2);
-            b.AddVertexAt(4, new Point2d(5.1, 6), 2.1, 2.1, 4.3);
-            b.AddVertexAt(6, new Point2d(6.1, 4), 3.1, 1, 1);
-            b.AddVertexAt(5, new Point2d(5.1, 4), 2.4, 2.1, 4.3);
-            b.AddVertexAt(7, new Point2d(6.3, 2.1), 2, 4.1, 2.3);
+            b.AddVertexAt(0, new Point2d(1.2, 3.1), 3.2, 1.3, 3.2);
+            b.AddVertexAt(1, new Point2d(2.1, 5.3), 2.3, 3.3, 2);
+            b.AddVertexAt(2, new Point2d(5.1, 6), 2.1, 2.1, 4.3);
+            b.AddVertexAt(3, new Point2d(6.1, 4), 3.1, 1, 1);
+            b.AddVertexAt(4, new Point2d(5.1, 4), 2.4, 2.1, 4.3);
+            b.AddVertexAt(5, new Point2d(6.3, 2.1), 2, 4.1, 2.3);
             b.SetBulgeAt(1, -5.3);
             // Closing the polyline joins the last vertex back to the first.
             b.Closed = true;
