@@ -702,7 +702,7 @@ namespace DrawingTools
 				{
 					global::Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(BuildUtf7Prompt());
 				}
-				global::Autodesk.AutoCAD.DatabaseServices.ObjectId[] ids = new global::Autodesk.AutoCAD.DatabaseServices.ObjectId[3];
+				global::Autodesk.AutoCAD.DatabaseServices.ObjectId[] ids = new global::Autodesk.AutoCAD.DatabaseServices.ObjectId[0];
 				editor.SetImpliedSelection(ids);
 				// GetSelection prompts the user interactively. A cancel or empty pick sends the
 				// code to the else branch.
