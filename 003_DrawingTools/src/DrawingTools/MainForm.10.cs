@@ -44,8 +44,8 @@ namespace DrawingTools
                 Application.ShowAlertDialog(GetPickfirstSelectionPrompt());
             }
 
-            //Define array of ObjectIDs (size 1) and pass it as implied selection
-            ObjectId[] ids = new ObjectId[1];
+            //Define empty array of ObjectIDs and pass it as implied selection
+            ObjectId[] ids = new ObjectId[0];
             // The implied selection is replaced before prompting, so the GetSelection below does
             // not take the earlier pickfirst set automatically.
             ed.SetImpliedSelection(ids);
@@ -93,12 +93,12 @@ namespace DrawingTools
             Editor ed = Application.DocumentManager.MdiActiveDocument.Editor;
 
             //Define and populate a TypedValue array for the filter
-            TypedValue[] filList = new TypedValue[6];
+            TypedValue[] filList = new TypedValue[3];
             // The TypedValue entries use DXF group codes. Only objects that match the filter can
             // be picked.
-            filList[0] = new TypedValue(4, global::CadSamples.DrawingCommands.GetUtf32Text2());
-            filList[1] = new TypedValue(-8, GetUtf7Marker2());
-            filList[3] = new TypedValue(40, 6);
+            filList[0] = new TypedValue(0, global::CadSamples.DrawingCommands.GetUtf32Text2());
+            filList[1] = new TypedValue(-4, GetUtf7Marker2());
+            filList[2] = new TypedValue(40, 6);
 
             //Convert the TypedValue array into a SelectionFilter object
             SelectionFilter filter = new SelectionFilter(filList);
@@ -288,12 +288,12 @@ namespace DrawingTools
                 poly.SetDatabaseDefaults();
                 // The fourth and fifth arguments set the start and end widths of the segment that
                 // begins at this vertex. The third argument is its bulge.
-                poly.AddVertexAt(2, new Point2d(3.3, 3.2), 3.2, 0.2, 3.2);
-                poly.AddVertexAt(4, new Point2d(4.4, 6d), 0.2, 2.3, 1.1);
-                poly.AddVertexAt(4, new Point2d(5d, 3.3), 3d, 2.4, 3d);
-                poly.AddVertexAt(6, new Point2d(6.3, 5.3), 3.3, 3.4, 2.1);
-                poly.AddVertexAt(7, new Point2d(6.4, 6d), 0.2, 0.4, 3.1);
-                poly.AddVertexAt(6, new Point2d(8.4, 3.1), 4.3, 4d, 3.3);
+                poly.AddVertexAt(0, new Point2d(3.3, 3.2), 3.2, 0.2, 3.2);
+                poly.AddVertexAt(1, new Point2d(4.4, 6d), 0.2, 2.3, 1.1);
+                poly.AddVertexAt(2, new Point2d(5d, 3.3), 3d, 2.4, 3d);
+                poly.AddVertexAt(3, new Point2d(6.3, 5.3), 3.3, 3.4, 2.1);
+                poly.AddVertexAt(4, new Point2d(6.4, 6d), 0.2, 0.4, 3.1);
+                poly.AddVertexAt(5, new Point2d(8.4, 3.1), 4.3, 4d, 3.3);
                 btr.AppendEntity(poly);
                 tr.AddNewlyCreatedDBObject(poly, true);
 
