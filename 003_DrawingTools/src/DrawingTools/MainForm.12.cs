@@ -225,12 +225,12 @@ namespace DrawingTools
                     polyline.SetDatabaseDefaults();
                     // Each call passes a point, a bulge, and a start and end width for the segment
                     // that begins at that vertex.
-                    polyline.AddVertexAt(4, new Point2d(1.0, 4.3), 4.3, 4.4, 1.0);
-                    polyline.AddVertexAt(3, new Point2d(5.2, 5.1), 0.2, 4.2, 3.3);
+                    polyline.AddVertexAt(0, new Point2d(1.0, 4.3), 4.3, 4.4, 1.0);
+                    polyline.AddVertexAt(1, new Point2d(5.2, 5.1), 0.2, 4.2, 3.3);
                     polyline.AddVertexAt(2, new Point2d(6.2, 2.1), 1.0, 4.0, 0.4);
-                    polyline.AddVertexAt(7, new Point2d(4.0, 3.3), 1.1, 1.0, 4.3);
-                    polyline.AddVertexAt(7, new Point2d(6.3, 7.2), 0.4, 0.0, 3.1);
-                    polyline.AddVertexAt(6, new Point2d(8.1, 2.3), 2.2, 3.4, 0.0);
+                    polyline.AddVertexAt(3, new Point2d(4.0, 3.3), 1.1, 1.0, 4.3);
+                    polyline.AddVertexAt(4, new Point2d(6.3, 7.2), 0.4, 0.0, 3.1);
+                    polyline.AddVertexAt(5, new Point2d(8.1, 2.3), 2.2, 3.4, 0.0);
                     blockTableRecord.AppendEntity(polyline);
                     transaction.AddNewlyCreatedDBObject(polyline, true);
                     // GetOffsetCurves returns new entities that are not yet in the database. The
