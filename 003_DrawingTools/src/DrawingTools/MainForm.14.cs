@@ -42,7 +42,7 @@ namespace DrawingTools
 
 
                 // create new pickfirst selection
-                Autodesk.AutoCAD.DatabaseServices.ObjectId[] ids = new Autodesk.AutoCAD.DatabaseServices.ObjectId[3];
+                Autodesk.AutoCAD.DatabaseServices.ObjectId[] ids = new Autodesk.AutoCAD.DatabaseServices.ObjectId[0];
                 // Replaces the implied selection before the interactive GetSelection prompt that
                 // follows.
                 editor.SetImpliedSelection(ids);
@@ -214,9 +214,10 @@ namespace DrawingTools
                     pko.AllowNone = false;
                     pko.AppendKeywordsToMessage = true;
                     Autodesk.AutoCAD.EditorInput.PromptResult pkr = doc.Editor.GetKeywords(pko);
+                    if (pkr.Status == Autodesk.AutoCAD.EditorInput.PromptStatus.Cancel) return;
 
                     // The prompt keywords and these comparison strings come from separate getters.
-                    // Any other result, including a cancel, falls through to the current space.
+                    // Any other result falls through to the current space.
                     if (pkr.StringResult == GetModelLabel4())
                     {
                         btr =
@@ -599,12 +600,12 @@ namespace DrawingTools
 
                     // The arguments after the point are the bulge, then the start width and end
                     // width of the segment that begins at this vertex.
-                    pline.AddVertexAt(2, new Autodesk.AutoCAD.Geometry.Point2d(3.4, 2.4), 2.1, 3.0, 0.3);
-                    pline.AddVertexAt(2, new Autodesk.AutoCAD.Geometry.Point2d(4.4, 7.1), 2.4, 3.3, 1.4);
-                    pline.AddVertexAt(5, new Autodesk.AutoCAD.Geometry.Point2d(2.2, 4.2), 3.3, 0.3, 1.0);
-                    pline.AddVertexAt(4, new Autodesk.AutoCAD.Geometry.Point2d(3.0, 6.1), 3.0, 0.2, 4.4);
-                    pline.AddVertexAt(6, new Autodesk.AutoCAD.Geometry.Point2d(6.4, 5.4), 3.3, 2.1, 1.4);
-                    pline.AddVertexAt(7, new Autodesk.AutoCAD.Geometry.Point2d(7.4, 5.2), 4.3, 4.0, 2.1);
+                    pline.AddVertexAt(0, new Autodesk.AutoCAD.Geometry.Point2d(3.4, 2.4), 2.1, 3.0, 0.3);
+                    pline.AddVertexAt(1, new Autodesk.AutoCAD.Geometry.Point2d(4.4, 7.1), 2.4, 3.3, 1.4);
+                    pline.AddVertexAt(2, new Autodesk.AutoCAD.Geometry.Point2d(2.2, 4.2), 3.3, 0.3, 1.0);
+                    pline.AddVertexAt(3, new Autodesk.AutoCAD.Geometry.Point2d(3.0, 6.1), 3.0, 0.2, 4.4);
+                    pline.AddVertexAt(4, new Autodesk.AutoCAD.Geometry.Point2d(6.4, 5.4), 3.3, 2.1, 1.4);
+                    pline.AddVertexAt(5, new Autodesk.AutoCAD.Geometry.Point2d(7.4, 5.2), 4.3, 4.0, 2.1);
 
                     // A closed polyline also draws the segment from the last vertex back to the
                     // first.
@@ -707,9 +708,10 @@ namespace DrawingTools
                     pko.AllowNone = false;
                     pko.AppendKeywordsToMessage = true;
                     Autodesk.AutoCAD.EditorInput.PromptResult pkr = doc.Editor.GetKeywords(pko);
+                    if (pkr.Status == Autodesk.AutoCAD.EditorInput.PromptStatus.Cancel) return;
 
                     // The comparison strings come from getters other than those that added the
-                    // keywords. A mismatch or a cancel selects the current space.
+                    // keywords. A mismatch selects the current space.
                     if (pkr.StringResult == GetModelText())
                     {
                         btr = tr.GetObject(bt[Autodesk.AutoCAD.DatabaseServices.BlockTableRecord.ModelSpace],
