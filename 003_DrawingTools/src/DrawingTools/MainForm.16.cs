@@ -25,13 +25,12 @@ namespace DrawingTools
         public static void ShowSelectionCount3()
         {
             Autodesk.AutoCAD.EditorInput.Editor editor = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
-            // Only indices 3 and 4 are filled. The other slots keep the default TypedValue, and
-            // all six entries go into the SelectionFilter in array order.
-            Autodesk.AutoCAD.DatabaseServices.TypedValue[] filterValues = new Autodesk.AutoCAD.DatabaseServices.TypedValue[6];
-            // Group code 3 and group code 2 each pair a DXF code with the text returned by the
+            // Both slots are filled, and both entries go into the SelectionFilter in array order.
+            Autodesk.AutoCAD.DatabaseServices.TypedValue[] filterValues = new Autodesk.AutoCAD.DatabaseServices.TypedValue[2];
+            // Group code 0 and group code 2 each pair a DXF code with the text returned by the
             // helper method. The filter matches entities against these pairs.
-            filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(3, GetMTextTypeName()), 4);
-            filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(2, GetWildcardLabel()), 3);
+            filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(0, GetMTextTypeName()), 1);
+            filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(2, GetWildcardLabel()), 0);
             Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new Autodesk.AutoCAD.EditorInput.SelectionFilter(filterValues);
             // GetSelection prompts the user and returns only entities that pass the filter.
             // Cancel, an empty pick and other outcomes all lead to the else branch.
@@ -90,10 +89,10 @@ namespace DrawingTools
                 // current database settings. It runs before the geometry is set, so these defaults
                 // cannot overwrite later changes.
                 polyline.SetDatabaseDefaults();
-                polyline.AddVertexAt(2, new Autodesk.AutoCAD.Geometry.Point2d(3.1, 2.4), 2.3, 4.1, 1.3);
-                polyline.AddVertexAt(4, new Autodesk.AutoCAD.Geometry.Point2d(5.2, 3.2), 4d, 4.4, 0.1);
+                polyline.AddVertexAt(0, new Autodesk.AutoCAD.Geometry.Point2d(3.1, 2.4), 2.3, 4.1, 1.3);
+                polyline.AddVertexAt(1, new Autodesk.AutoCAD.Geometry.Point2d(5.2, 3.2), 4d, 4.4, 0.1);
                 polyline.AddVertexAt(2, new Autodesk.AutoCAD.Geometry.Point2d(2.2, 4d), 1.4, 4.3, 1.2);
-                polyline.AddVertexAt(6, new Autodesk.AutoCAD.Geometry.Point2d(4.2, 7.4), 0.2, 4.2, 0.2);
+                polyline.AddVertexAt(3, new Autodesk.AutoCAD.Geometry.Point2d(4.2, 7.4), 0.2, 4.2, 0.2);
                 polyline.AddVertexAt(4, new Autodesk.AutoCAD.Geometry.Point2d(7.4, 4d), 0.1, 2.1, 0.1);
                 polyline.AddVertexAt(5, new Autodesk.AutoCAD.Geometry.Point2d(6.1, 5.2), 2.1, 4.2, 2.1);
                 // Closed is set before the transform and before the append, so the segment from
@@ -192,16 +191,15 @@ namespace DrawingTools
         public static void SelectTextEntities()
         {
             Autodesk.AutoCAD.EditorInput.Editor editor = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
-            // The array has seven slots, but only indices 1, 3 and 5 are set. The unset slots stay
-            // default values and are still passed to the filter.
-            Autodesk.AutoCAD.DatabaseServices.TypedValue[] filterValues = new Autodesk.AutoCAD.DatabaseServices.TypedValue[7];
-            filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(2, GetCircleTypeName2()), 1);
-            // Group code -5 pairs with the short literal from LoadPromptLiteral. This entry sits
-            // at index 5, after the code 41 entry at index 3.
-            filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(-5, LoadPromptLiteral()), 5);
-            // Code 41 is given the integer 7 as its value. In the filter it comes after the code 2
-            // entry at index 1.
-            filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(41, 7), 3);
+            // The array has three slots, and all of them are set and passed to the filter.
+            Autodesk.AutoCAD.DatabaseServices.TypedValue[] filterValues = new Autodesk.AutoCAD.DatabaseServices.TypedValue[3];
+            filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(0, GetCircleTypeName2()), 0);
+            // Group code -4 pairs with the short literal from LoadPromptLiteral. This entry sits
+            // at index 1, before the code 41 entry at index 2.
+            filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(-4, LoadPromptLiteral()), 1);
+            // Code 41 is given the integer 7 as its value. In the filter it comes after the code 0
+            // entry at index 0.
+            filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(41, 7), 2);
             Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new Autodesk.AutoCAD.EditorInput.SelectionFilter(filterValues);
             Autodesk.AutoCAD.EditorInput.PromptSelectionResult result = editor.GetSelection(filter);
             if (result.Status == Autodesk.AutoCAD.EditorInput.PromptStatus.OK)
