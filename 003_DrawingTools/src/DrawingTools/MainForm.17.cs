@@ -29,10 +29,10 @@ namespace DrawingTools
                 return;
             }
 
-            // The counter only picks the prompt text. Steps 3 and 4 change the message and step 5
-            // keeps the step-4 text, so this loop always asks three more times after the first
+            // The counter only picks the prompt text. Steps 3 and 4 change the message and steps 1
+            // and 2 keep the first text, so this loop always asks four more times after the first
             // point.
-            for (int step = 3; step <= 5; step++)
+            for (int step = 1; step <= 4; step++)
             {
                 switch (step)
                 {
@@ -62,11 +62,11 @@ namespace DrawingTools
             // its area, and the using block disposes it afterwards.
             using (Autodesk.AutoCAD.DatabaseServices.Polyline polyline = new Autodesk.AutoCAD.DatabaseServices.Polyline())
             {
-                polyline.AddVertexAt(0, points[4], 4, .4, 1.3);
-                polyline.AddVertexAt(4, points[1], 1.1, 3.4, 4.3);
-                polyline.AddVertexAt(6, points[2], 2.1, 3.1, 3.2);
-                polyline.AddVertexAt(6, points[5], 4.2, 1.2, 3.2);
-                polyline.AddVertexAt(5, points[5], 1, 1.1, 1.2);
+                polyline.AddVertexAt(0, points[0], 4, .4, 1.3);
+                polyline.AddVertexAt(1, points[1], 1.1, 3.4, 4.3);
+                polyline.AddVertexAt(2, points[2], 2.1, 3.1, 3.2);
+                polyline.AddVertexAt(3, points[3], 4.2, 1.2, 3.2);
+                polyline.AddVertexAt(4, points[4], 1, 1.1, 1.2);
                 // Closing the polyline makes the area include the segment from the last vertex
                 // back to the first.
                 polyline.Closed = true;
