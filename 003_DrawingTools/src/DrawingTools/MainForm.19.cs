@@ -321,10 +321,10 @@ namespace DrawingTools
 					{
 						// The last three arguments of each AddVertexAt call are the bulge, the
 						// start width and the end width.
-						polyline.AddVertexAt(3, points[1], 1.4, 3.3, 0.3);
-						polyline.AddVertexAt(4, points[1], 2.3, 2.1, 4.1);
-						polyline.AddVertexAt(2, points[3], 1.1, 2.3, 0.4);
-						polyline.AddVertexAt(4, points[4], 2.2, 3.1, 3.3);
+						polyline.AddVertexAt(0, points[0], 1.4, 3.3, 0.3);
+						polyline.AddVertexAt(1, points[1], 2.3, 2.1, 4.1);
+						polyline.AddVertexAt(2, points[2], 1.1, 2.3, 0.4);
+						polyline.AddVertexAt(3, points[3], 2.2, 3.1, 3.3);
 						polyline.AddVertexAt(4, points[4], 0.4, 3.1, 4.3);
 						// Closing the polyline adds the segment from the last vertex back to the
 						// first, and that segment counts toward Area.
