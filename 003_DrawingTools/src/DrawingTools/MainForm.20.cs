@@ -201,12 +201,12 @@ namespace DrawingTools
 					BlockTableRecord blockTableRecord = transaction.GetObject(blockTable[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
 					Polyline polyline = new Polyline();
 					polyline.SetDatabaseDefaults();
-					polyline.AddVertexAt(3, new Point2d(3.1, 6.1), 4.0, 0.1, 0.3);
-					polyline.AddVertexAt(5, new Point2d(1.0, 7.3), 1.2, 4.1, 1.1);
-					polyline.AddVertexAt(3, new Point2d(5.1, 6.2), 1.0, 0.1, 1.2);
-					polyline.AddVertexAt(4, new Point2d(7.3, 4.1), 1.3, 4.3, 1.0);
-					polyline.AddVertexAt(8, new Point2d(8.1, 8.0), 0.1, 0.2, 2.2);
-					polyline.AddVertexAt(7, new Point2d(5.2, 4.2), 1.4, 0.1, 3.2);
+					polyline.AddVertexAt(0, new Point2d(3.1, 6.1), 4.0, 0.1, 0.3);
+					polyline.AddVertexAt(1, new Point2d(1.0, 7.3), 1.2, 4.1, 1.1);
+					polyline.AddVertexAt(2, new Point2d(5.1, 6.2), 1.0, 0.1, 1.2);
+					polyline.AddVertexAt(3, new Point2d(7.3, 4.1), 1.3, 4.3, 1.0);
+					polyline.AddVertexAt(4, new Point2d(8.1, 8.0), 0.1, 0.2, 2.2);
+					polyline.AddVertexAt(5, new Point2d(5.2, 4.2), 1.4, 0.1, 3.2);
 					// Closed adds the segment from the last vertex back to the first, so the
 					// figure is closed without repeating the first point.
 					polyline.Closed = true;
@@ -610,6 +610,7 @@ namespace DrawingTools
 					promptKeywordOptions.AllowNone = false;
 					promptKeywordOptions.AppendKeywordsToMessage = true;
 					keywords = mdiActiveDocument.Editor.GetKeywords(promptKeywordOptions);
+					if (keywords.Status == PromptStatus.Cancel) return;
 					// The keyword result is compared with strings from separate getters. The model
 					// or paper branch is taken only if those match the keywords added above
 					// exactly. Otherwise the line goes into the current space.
@@ -676,9 +677,7 @@ namespace DrawingTools
 				point2dCollection.Add(new Point2d(promptPointResult.Value.X, promptPointResult.Value.Y));
 				if (promptPointResult.Status != PromptStatus.Cancel)
 				{
-					// The loop runs twice, for i = 4 and i = 5. Only case 4 matches a switch
-					// label, so the second prompt reuses the message set on the first pass.
-					for (int i = 4; i <= 5; i++)
+					for (int i = 1; i <= 4; i++)
 					{
 						int num = i;
 						switch (num)
@@ -714,11 +713,11 @@ namespace DrawingTools
 					Polyline polyline = new Polyline();
 					try
 					{
-						polyline.AddVertexAt(1, point2dCollection[4], 1.1, 3.4, 0.1);
-						polyline.AddVertexAt(3, point2dCollection[5], 3.4, 4.1, 4.0);
-						polyline.AddVertexAt(2, point2dCollection[3], 2.3, 2.1, 4.1);
-						polyline.AddVertexAt(5, point2dCollection[6], 4.2, 2.4, 1.2);
-						polyline.AddVertexAt(6, point2dCollection[6], 3.2, 2.0, 2.2);
+						polyline.AddVertexAt(0, point2dCollection[0], 1.1, 3.4, 0.1);
+						polyline.AddVertexAt(1, point2dCollection[1], 3.4, 4.1, 4.0);
+						polyline.AddVertexAt(2, point2dCollection[2], 2.3, 2.1, 4.1);
+						polyline.AddVertexAt(3, point2dCollection[3], 4.2, 2.4, 1.2);
+						polyline.AddVertexAt(4, point2dCollection[4], 3.2, 2.0, 2.2);
 						polyline.Closed = true;
 						Core.Application.ShowAlertDialog(GetEncodedMessageE() + polyline.Area.ToString());
 					}
@@ -747,12 +746,12 @@ namespace DrawingTools
 					BlockTableRecord blockTableRecord = transaction.GetObject(blockTable[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
 					Polyline polyline = new Polyline();
 					polyline.SetDatabaseDefaults();
-					polyline.AddVertexAt(2, new Point2d(4.0, 2.4), 0.1, 3.3, 1.0);
-					polyline.AddVertexAt(2, new Point2d(2.4, 3.0), 4.2, 1.2, 4.4);
-					polyline.AddVertexAt(6, new Point2d(3.2, 6.1), 4.1, 3.4, 3.4);
+					polyline.AddVertexAt(0, new Point2d(4.0, 2.4), 0.1, 3.3, 1.0);
+					polyline.AddVertexAt(1, new Point2d(2.4, 3.0), 4.2, 1.2, 4.4);
+					polyline.AddVertexAt(2, new Point2d(3.2, 6.1), 4.1, 3.4, 3.4);
 					polyline.AddVertexAt(3, new Point2d(4.4, 2.1), 4.2, 1.4, 2.4);
-					polyline.AddVertexAt(5, new Point2d(8.0, 4.2), 3.1, 1.1, 3.3);
-					polyline.AddVertexAt(7, new Point2d(7.4, 4.4), 3.2, 1.4, 2.1);
+					polyline.AddVertexAt(4, new Point2d(8.0, 4.2), 3.1, 1.1, 3.3);
+					polyline.AddVertexAt(5, new Point2d(7.4, 4.4), 3.2, 1.4, 2.1);
 					blockTableRecord.AppendEntity(polyline);
 					transaction.AddNewlyCreatedDBObject(polyline, true);
 					// GetOffsetCurves returns new entities that are not yet in the database, here
