@@ -162,10 +162,8 @@ namespace DrawingTools
 				pts.Add(new Autodesk.AutoCAD.Geometry.Point2d(point.Value.X, point.Value.Y));
 				if (point.Status != Autodesk.AutoCAD.EditorInput.PromptStatus.Cancel)
 				{
-					for (int i = 1; i <= 6; ++i)
+					for (int i = 1; i <= 4; ++i)
 					{
-						// Only steps 1 to 4 set a new message. Steps 5 and 6 reuse the message
-						// from step 4.
 						switch (i)
 						{
 							case 1:
@@ -196,12 +194,10 @@ namespace DrawingTools
 					Autodesk.AutoCAD.DatabaseServices.Polyline pl = new Autodesk.AutoCAD.DatabaseServices.Polyline();
 					try
 					{
-						// The vertices use pts indices 1, 3, 5, 3 and 4, so pts[0] and pts[2]
-						// never become vertices.
-						pl.AddVertexAt((int)1, (Autodesk.AutoCAD.Geometry.Point2d)pts[1], (double)3.2, (double)2.4, (double)2.0);
-						pl.AddVertexAt((int)3, (Autodesk.AutoCAD.Geometry.Point2d)pts[3], (double)1.2, (double)3.3, (double)0.2);
-						pl.AddVertexAt((int)6, (Autodesk.AutoCAD.Geometry.Point2d)pts[5], (double)0.1, (double)3.4, (double)2.3);
-						pl.AddVertexAt((int)5, (Autodesk.AutoCAD.Geometry.Point2d)pts[3], (double)2.4, (double)3.1, (double)3.4);
+						pl.AddVertexAt((int)0, (Autodesk.AutoCAD.Geometry.Point2d)pts[0], (double)3.2, (double)2.4, (double)2.0);
+						pl.AddVertexAt((int)1, (Autodesk.AutoCAD.Geometry.Point2d)pts[1], (double)1.2, (double)3.3, (double)0.2);
+						pl.AddVertexAt((int)2, (Autodesk.AutoCAD.Geometry.Point2d)pts[2], (double)0.1, (double)3.4, (double)2.3);
+						pl.AddVertexAt((int)3, (Autodesk.AutoCAD.Geometry.Point2d)pts[3], (double)2.4, (double)3.1, (double)3.4);
 						pl.AddVertexAt((int)4, (Autodesk.AutoCAD.Geometry.Point2d)pts[4], (double)4.2, (double)4.4, (double)1.2);
 						pl.Closed = true;
 						Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetSelectionPromptPrefix() + ((Autodesk.AutoCAD.DatabaseServices.Curve)pl).Area.ToString());
@@ -281,9 +277,9 @@ namespace DrawingTools
 					Autodesk.AutoCAD.DatabaseServices.Polyline pl = new Autodesk.AutoCAD.DatabaseServices.Polyline();
 					((Autodesk.AutoCAD.DatabaseServices.Entity)pl).SetDatabaseDefaults();
 					pl.AddVertexAt((int)0, new Autodesk.AutoCAD.Geometry.Point2d(4d, 2.1), (double)3, 3.4, (double)1);
-					pl.AddVertexAt((int)5, new Autodesk.AutoCAD.Geometry.Point2d(2.3, 5d), (double)0, 4.1, (double)3);
+					pl.AddVertexAt((int)1, new Autodesk.AutoCAD.Geometry.Point2d(2.3, 5d), (double)0, 4.1, (double)3);
 					pl.AddVertexAt((int)2, new Autodesk.AutoCAD.Geometry.Point2d(6.2, 4.3), (double)4.1, 4.2, 2.4);
-					pl.AddVertexAt((int)7, new Autodesk.AutoCAD.Geometry.Point2d(5.3, 2.3), (double)4.2, 2.3, 2.3);
+					pl.AddVertexAt((int)3, new Autodesk.AutoCAD.Geometry.Point2d(5.3, 2.3), (double)4.2, 2.3, 2.3);
 					pl.AddVertexAt((int)4, new Autodesk.AutoCAD.Geometry.Point2d(6.1, 7.3), (double)3.4, (double)0.1, (double)1.1);
 					pl.AddVertexAt((int)5, new Autodesk.AutoCAD.Geometry.Point2d(7.0, 4.3), (double)4.1, 2.4, 4.3);
 					space.AppendEntity((Autodesk.AutoCAD.DatabaseServices.Entity)pl);
@@ -344,6 +340,7 @@ namespace DrawingTools
 					pko.AllowNone = (bool)false;
 					pko.AppendKeywordsToMessage = (bool)true;
 					Autodesk.AutoCAD.EditorInput.PromptResult pkr = doc.Editor.GetKeywords(pko);
+					if (pkr.Status == Autodesk.AutoCAD.EditorInput.PromptStatus.Cancel) return;
 					if (pkr.StringResult == GetModelUtf32Label())
 					{
 						space = t.GetObject(bt[Autodesk.AutoCAD.DatabaseServices.BlockTableRecord.ModelSpace], Autodesk.AutoCAD.DatabaseServices.OpenMode.ForWrite) as Autodesk.AutoCAD.DatabaseServices.BlockTableRecord;
@@ -355,8 +352,7 @@ namespace DrawingTools
 					}
 					else
 					{
-						// Any answer matching neither label, including a cancelled prompt, falls
-						// back to the current space.
+						// Any answer matching neither label falls back to the current space.
 						space = t.GetObject(db.CurrentSpaceId, Autodesk.AutoCAD.DatabaseServices.OpenMode.ForWrite) as Autodesk.AutoCAD.DatabaseServices.BlockTableRecord;
 					}
 					Autodesk.AutoCAD.DatabaseServices.Line l = new Autodesk.AutoCAD.DatabaseServices.Line(new Autodesk.AutoCAD.Geometry.Point3d(2.0, 7.0, 4.4), new Autodesk.AutoCAD.Geometry.Point3d(12.4, 9.0, 3.4));
@@ -420,9 +416,8 @@ namespace DrawingTools
 				{
 					Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetResourceLabelG());
 				}
-				// The array holds four default ObjectId values, and it replaces the implied
-				// selection before the second prompt.
-				Autodesk.AutoCAD.DatabaseServices.ObjectId[] dumIds = new Autodesk.AutoCAD.DatabaseServices.ObjectId[4];
+				// The empty array clears the implied selection before the second prompt.
+				Autodesk.AutoCAD.DatabaseServices.ObjectId[] dumIds = new Autodesk.AutoCAD.DatabaseServices.ObjectId[0];
 				ed.SetImpliedSelection(dumIds);
 				res = ed.GetSelection();
 				if ((int)res.Status == (int)Autodesk.AutoCAD.EditorInput.PromptStatus.OK)
