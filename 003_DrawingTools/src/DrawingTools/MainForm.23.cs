@@ -426,8 +426,9 @@ namespace DrawingTools
 				promptKeywordOptions.AllowNone = false;
 				((Autodesk.AutoCAD.EditorInput.PromptOptions)promptKeywordOptions).AppendKeywordsToMessage = true;
 				Autodesk.AutoCAD.EditorInput.PromptResult promptResult = mdiActiveDocument.Editor.GetKeywords(promptKeywordOptions);
-				// StringResult is compared to these labels as is. Any other result, including a
-				// cancelled prompt, falls through to the current space.
+				if (promptResult.Status == Autodesk.AutoCAD.EditorInput.PromptStatus.Cancel) return;
+				// StringResult is compared to these labels as is. Any other result falls through
+				// to the current space.
 				if (promptResult.StringResult == GetModelTabName())
 				{
 					blockTableRecord = transaction.GetObject(((Autodesk.AutoCAD.DatabaseServices.SymbolTable)blockTable)[Autodesk.AutoCAD.DatabaseServices.BlockTableRecord.ModelSpace], Autodesk.AutoCAD.DatabaseServices.OpenMode.ForWrite) as Autodesk.AutoCAD.DatabaseServices.BlockTableRecord;
@@ -506,7 +507,7 @@ namespace DrawingTools
 			{
 				Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetPickfirstPromptFormat());
 			}
-			Autodesk.AutoCAD.DatabaseServices.ObjectId[] ids = new Autodesk.AutoCAD.DatabaseServices.ObjectId[2];
+			Autodesk.AutoCAD.DatabaseServices.ObjectId[] ids = new Autodesk.AutoCAD.DatabaseServices.ObjectId[0];
 			editor.SetImpliedSelection(ids);
 			// GetSelection prompts the user interactively. Cancel or an empty pick leads to the
 			// message after the if.
