@@ -170,6 +170,7 @@ namespace DrawingTools
                     // order they were added.
                     promptKeywordOptions2.AppendKeywordsToMessage = true;
                     PromptResult keywords = mdiActiveDocument.Editor.GetKeywords(promptKeywordOptions2);
+                    if (keywords.Status == PromptStatus.Cancel) return;
                     BlockTableRecord blockTableRecord;
                     // The reply is compared with DecodeModelText and GetPaperLabel5, not with the
                     // strings registered as keywords. Whether a keyword matches therefore depends
@@ -188,8 +189,7 @@ namespace DrawingTools
                         }
                         else
                         {
-                            // Any other result falls through to the current space, including a
-                            // cancelled prompt, whose StringResult will not match either label.
+                            // Any other result falls through to the current space.
                             blockTableRecord = (transaction.GetObject(database.CurrentSpaceId, OpenMode.ForWrite) as BlockTableRecord);
                         }
                     }
@@ -310,10 +310,10 @@ namespace DrawingTools
                 {
                     Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(LoadUtf32Message());
                 }
-                // The array holds two default ObjectId values. It is passed to SetImpliedSelection
+                // The array is empty. It is passed to SetImpliedSelection
                 // before the interactive GetSelection, so the count shown next comes from that
                 // second prompt.
-                ObjectId[] value2 = new ObjectId[2];
+                ObjectId[] value2 = new ObjectId[0];
                 editor.SetImpliedSelection(value2);
                 promptSelectionResult = editor.GetSelection();
                 // A cancelled or empty selection reaches the else branch and shows a message
