@@ -46,6 +46,10 @@ namespace DrawingTools
 					// hand-written list of choices.
 					promptKeywordOptions.AppendKeywordsToMessage = true;
 					PromptResult keywords = mdiActiveDocument.Editor.GetKeywords(promptKeywordOptions);
+					if (keywords.Status == PromptStatus.Cancel)
+					{
+						return;
+					}
 					// The result is matched against separate label getters. Any result that
 					// matches neither of the first two falls through to the current space.
 					if (keywords.StringResult == GetModelSpaceName2())
@@ -155,19 +159,19 @@ namespace DrawingTools
 				BlockTableRecord blockTableRecord = transaction.GetObject(blockTable[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
 				Polyline polyline = new Polyline();
 				polyline.SetDatabaseDefaults();
-				polyline.AddVertexAt(3, new Point2d(4, 5.4), 2.1, 3.1, 1.3);
-				polyline.AddVertexAt(2, new Point2d(5.1, 4.4), 2.1, 4.4, 4.1);
-				polyline.AddVertexAt(5, new Point2d(4.2, 4.1), 2.3, 3.4, 4);
-				polyline.AddVertexAt(5, new Point2d(4.1, 3.4), 1.1, 2, 2.1);
-				polyline.AddVertexAt(8, new Point2d(4.3, 7.2), 0.4, 0.4, 3.2);
+				polyline.AddVertexAt(0, new Point2d(4, 5.4), 2.1, 3.1, 1.3);
+				polyline.AddVertexAt(1, new Point2d(5.1, 4.4), 2.1, 4.4, 4.1);
+				polyline.AddVertexAt(2, new Point2d(4.2, 4.1), 2.3, 3.4, 4);
+				polyline.AddVertexAt(3, new Point2d(4.1, 3.4), 1.1, 2, 2.1);
+				polyline.AddVertexAt(4, new Point2d(4.3, 7.2), 0.4, 0.4, 3.2);
 				blockTableRecord.AppendEntity(polyline);
 				transaction.AddNewlyCreatedDBObject(polyline, true);
 				// Edits after AddNewlyCreatedDBObject are still part of the open transaction, so
 				// they are saved by the Commit below.
 				polyline.SetBulgeAt(4, -0.8);
-				polyline.AddVertexAt(6, new Point2d(6.1, 5), 3.1, 3.1, 1.4);
+				polyline.AddVertexAt(5, new Point2d(6.1, 5), 3.1, 3.1, 1.4);
 				polyline.SetStartWidthAt(5, 3.3);
-				polyline.SetEndWidthAt(8, 3.6);
+				polyline.SetEndWidthAt(5, 3.6);
 				// A closed polyline gets a segment from the last vertex back to the first, and
 				// that segment also uses the last vertex's bulge and widths.
 				polyline.Closed = true;
@@ -245,6 +249,10 @@ namespace DrawingTools
 					promptKeywordOptions.AllowNone = false;
 					promptKeywordOptions.AppendKeywordsToMessage = true;
 					PromptResult keywords = mdiActiveDocument.Editor.GetKeywords(promptKeywordOptions);
+					if (keywords.Status == PromptStatus.Cancel)
+					{
+						return;
+					}
 					if (keywords.StringResult == GetModelKeyword())
 					{
 						blockTableRecord = transaction.GetObject(blockTable[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
