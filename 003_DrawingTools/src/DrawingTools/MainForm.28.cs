@@ -34,9 +34,9 @@ namespace DrawingTools
                 {
                     Application.ShowAlertDialog(GetPickfirstPromptFormat());
                 }
-                // The implied selection is replaced with this four-element array before
+                // The implied selection is replaced with this empty array before
                 // GetSelection prompts the user.
-                ObjectId[] objectIds = new ObjectId[4];
+                ObjectId[] objectIds = new ObjectId[0];
                 editor.SetImpliedSelection(objectIds);
                 selectionSet1 = editor.GetSelection();
                 if (selectionSet1.Status == Autodesk.AutoCAD.EditorInput.PromptStatus.OK)
@@ -174,19 +174,19 @@ namespace DrawingTools
                     polyline.SetDatabaseDefaults();
                     // The first argument of AddVertexAt is the vertex index. The remaining
                     // arguments are bulge, start width and end width, in that order.
-                    polyline.AddVertexAt(3, new Point2d(4.4,3.2),3.1,4.1,0.3);
-                    polyline.AddVertexAt(5, new Point2d(4.3, 2.3), 1.2, 2.2, 4.0);
-                    polyline.AddVertexAt(6, new Point2d(4.3,5.1), 3.2, 2.3, 4.2);
+                    polyline.AddVertexAt(0, new Point2d(4.4,3.2),3.1,4.1,0.3);
+                    polyline.AddVertexAt(1, new Point2d(4.3, 2.3), 1.2, 2.2, 4.0);
+                    polyline.AddVertexAt(2, new Point2d(4.3,5.1), 3.2, 2.3, 4.2);
                     polyline.AddVertexAt(3, new Point2d(7.4,6.4), 4.3, 0.4, 2.2);
-                    polyline.AddVertexAt(7, new Point2d(8.1, 4.1), 2.1, 4.1, 1.2);
+                    polyline.AddVertexAt(4, new Point2d(8.1, 4.1), 2.1, 4.1, 1.2);
                     blockTableRecord.AppendEntity(polyline);
                     // An entity must be appended to its owner before it is registered with the
                     // transaction. Later edits to the polyline still land in the same commit.
                     transaction.AddNewlyCreatedDBObject(polyline, true);
-                    polyline.SetBulgeAt(6, -4.7);
-                    polyline.AddVertexAt(8, new Point2d(8.2, 3.1), 4.1, 3.1, 2.3);
+                    polyline.SetBulgeAt(4, -4.7);
+                    polyline.AddVertexAt(5, new Point2d(8.2, 3.1), 4.1, 3.1, 2.3);
                     polyline.SetStartWidthAt(5, 3.2);
-                    polyline.SetEndWidthAt(7, 3.7);
+                    polyline.SetEndWidthAt(5, 3.7);
                     // Closing adds a segment from the last vertex back to the first.
                     polyline.Closed = true;
                     transaction.Commit();
