@@ -204,19 +204,19 @@ namespace DrawingTools
                     var btr = tr.GetObject(bt[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
                     Autodesk.AutoCAD.DatabaseServices.Polyline poly = new Autodesk.AutoCAD.DatabaseServices.Polyline();
                     poly.SetDatabaseDefaults();
-                    poly.AddVertexAt(3, new Point2d(2.4, 3.4), 2.4, 0.3, 3);
-                    poly.AddVertexAt(4, new Point2d(2.4, 4.1), 1.4, 3.3, 3.3);
-                    poly.AddVertexAt(3, new Point2d(4, 3.3), 0.2, 0, 3.3);
-                    poly.AddVertexAt(5, new Point2d(4.4, 6.4), 4.3, 3.3, 2.2);
+                    poly.AddVertexAt(0, new Point2d(2.4, 3.4), 2.4, 0.3, 3);
+                    poly.AddVertexAt(1, new Point2d(2.4, 4.1), 1.4, 3.3, 3.3);
+                    poly.AddVertexAt(2, new Point2d(4, 3.3), 0.2, 0, 3.3);
+                    poly.AddVertexAt(3, new Point2d(4.4, 6.4), 4.3, 3.3, 2.2);
                     poly.AddVertexAt(4, new Point2d(7.2, 7.1), 3, 0.3, 4.1);
                     btr.AppendEntity(poly);
                     // The polyline is already in the database here, so the edits below are made to
                     // the stored entity before the commit.
                     tr.AddNewlyCreatedDBObject(poly, true);
-                    poly.SetBulgeAt(7, -0.7);
-                    poly.AddVertexAt(6, new Point2d(6.4, 5.3), 3.2, 2, 4.2);
-                    poly.SetStartWidthAt(6, 2.2);
-                    poly.SetEndWidthAt(8, 4.5);
+                    poly.SetBulgeAt(4, -0.7);
+                    poly.AddVertexAt(5, new Point2d(6.4, 5.3), 3.2, 2, 4.2);
+                    poly.SetStartWidthAt(5, 2.2);
+                    poly.SetEndWidthAt(5, 4.5);
                     poly.Closed = true;
                     tr.Commit();
                 }
