@@ -119,9 +119,8 @@ namespace DrawingTools {
                 // text itself need not name them.
                 options.AppendKeywordsToMessage = true;
                 var keywordResult = document.Editor.GetKeywords(options);
-                // Any answer that matches neither keyword, including a cancelled prompt, falls
-                // through to the current space, so a line is always added once the flag check
-                // passes.
+                if (keywordResult.Status == PromptStatus.Cancel) return;
+                // Any answer that matches neither keyword falls through to the current space.
                 if (keywordResult.StringResult == GetModelTabLabel())
                     space = (BlockTableRecord)transaction.GetObject(blockTable[BlockTableRecord.ModelSpace], OpenMode.ForWrite);
                 else if (keywordResult.StringResult == GetEncodedShortText())
@@ -356,9 +355,9 @@ namespace DrawingTools {
 
         public static void CountMTextEntities() {
             var editor = Core.Application.DocumentManager.MdiActiveDocument.Editor;
-            TypedValue[] filterValues = new TypedValue[5];
-            filterValues.SetValue(new TypedValue((int)DxfCode.BlockName, GetMTextTypeName2()), 3);
-            filterValues.SetValue(new TypedValue((int)DxfCode.BlockName, GetUtf32Message()), 3);
+            TypedValue[] filterValues = new TypedValue[2];
+            filterValues.SetValue(new TypedValue((int)DxfCode.Start, GetMTextTypeName2()), 0);
+            filterValues.SetValue(new TypedValue((int)DxfCode.BlockName, GetUtf32Message()), 1);
             SelectionFilter filter = new SelectionFilter(filterValues);
             // A non-OK status, such as a cancel, shows the report text in place of a count.
             PromptSelectionResult selectionResult = editor.GetSelection(filter);
