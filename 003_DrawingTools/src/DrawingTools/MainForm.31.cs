@@ -108,7 +108,7 @@ namespace DrawingTools
 				Application.ShowAlertDialog(BuildSelectionMessage2());
 			// The implied selection is replaced before the interactive prompt. This lets the
 			// second count come from a fresh pick rather than the set read just above.
-			editor.SetImpliedSelection(new ObjectId[1]);
+			editor.SetImpliedSelection(new ObjectId[0]);
 			promptSelectionResult = editor.GetSelection();
 			// When the user cancels or picks nothing, the fallback message is shown instead of a
 			// count.
@@ -277,7 +277,7 @@ namespace DrawingTools
 				Application.ShowAlertDialog(BuildSelectionMessage2());
 			// The implied selection is replaced here too before GetSelection, so the second report
 			// reflects only what the user picks now.
-			editor.SetImpliedSelection(new ObjectId[3]);
+			editor.SetImpliedSelection(new ObjectId[0]);
 			promptSelectionResult = editor.GetSelection();
 			if (promptSelectionResult.Status == PromptStatus.OK)
 			{
@@ -291,10 +291,10 @@ namespace DrawingTools
 		public static void SelectCirclesByFilter()
 		{
 			Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
-			TypedValue[] values = new TypedValue[3];
-			// The filter array has three slots, and only index 1 is set. The DXF group code is 4
+			TypedValue[] values = new TypedValue[1];
+			// The filter array has one slot, set at index 0. The DXF group code is the entity type
 			// and the value comes from GetFilterTypeName.
-			values.SetValue((object)new TypedValue(4, (object)GetFilterTypeName()), 1);
+			values.SetValue((object)new TypedValue((int)DxfCode.Start, (object)GetFilterTypeName()), 0);
 			SelectionFilter filter = new SelectionFilter(values);
 			// Only objects that pass the filter are counted. If the user cancels, the status text
 			// is shown.
@@ -572,9 +572,9 @@ namespace DrawingTools
 		public static void SelectByFilterTypeOne()
 		{
 			Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
-			TypedValue[] values = new TypedValue[3];
-			// The value is written at index 3 of a three-element array.
-			values.SetValue((object)new TypedValue(1, (object)GetCircleCaption()), 3);
+			TypedValue[] values = new TypedValue[1];
+			// The value is written at index 0 of a one-element array.
+			values.SetValue((object)new TypedValue(1, (object)GetCircleCaption()), 0);
 			SelectionFilter filter = new SelectionFilter(values);
 			PromptSelectionResult selection = editor.GetSelection(filter);
 			if (selection.Status == PromptStatus.OK)
