@@ -99,17 +99,17 @@ namespace DrawingTools
                     BlockTableRecord blockTableRecord = transaction.GetObject(blockTable[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
                     Polyline polyline = new Polyline();
                     polyline.SetDatabaseDefaults();
-                    polyline.AddVertexAt(4, new Point2d(3.2, 4.4), 2.0, 2.4, 0.3);
-                    polyline.AddVertexAt(3, new Point2d(2.2, 3.4), 2.1, 0.1, 3.3);
-                    polyline.AddVertexAt(5, new Point2d(2.0, 4.4), 2.0, 4.0, 1.3);
-                    polyline.AddVertexAt(6, new Point2d(6.0, 4.3), 4.1, 1.0, 1.3);
-                    polyline.AddVertexAt(7, new Point2d(4.0, 8.2), 1.0, 4.2, 1.4);
+                    polyline.AddVertexAt(0, new Point2d(3.2, 4.4), 2.0, 2.4, 0.3);
+                    polyline.AddVertexAt(1, new Point2d(2.2, 3.4), 2.1, 0.1, 3.3);
+                    polyline.AddVertexAt(2, new Point2d(2.0, 4.4), 2.0, 4.0, 1.3);
+                    polyline.AddVertexAt(3, new Point2d(6.0, 4.3), 4.1, 1.0, 1.3);
+                    polyline.AddVertexAt(4, new Point2d(4.0, 8.2), 1.0, 4.2, 1.4);
                     // Edits made after the polyline is added to the transaction still take effect.
                     // It stays open for write until Commit.
                     blockTableRecord.AppendEntity(polyline);
                     transaction.AddNewlyCreatedDBObject(polyline, true);
                     polyline.SetBulgeAt(4, -4.6);
-                    polyline.AddVertexAt(8, new Point2d(5.3, 4.1), 0.0, 2.4, 2.4);
+                    polyline.AddVertexAt(5, new Point2d(5.3, 4.1), 0.0, 2.4, 2.4);
                     polyline.SetStartWidthAt(4, 1.5);
                     polyline.SetEndWidthAt(5, 3.9);
                     // Closed adds a final segment from the last vertex back to the first. The
@@ -335,17 +335,17 @@ namespace DrawingTools
                 BlockTableRecord blockTableRecord = transaction.GetObject(blockTable[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
                 Polyline polyline = new Polyline();
                 polyline.SetDatabaseDefaults();
-                polyline.AddVertexAt(4, new Point2d(1.0, 3.1), 2.0, 4.0, 1.0);
-                polyline.AddVertexAt(4, new Point2d(5.3, 2.2), 2.1, 3.3, 0.4);
-                polyline.AddVertexAt(4, new Point2d(5.2, 3.1), 3.3, 0.2, 3.4);
+                polyline.AddVertexAt(0, new Point2d(1.0, 3.1), 2.0, 4.0, 1.0);
+                polyline.AddVertexAt(1, new Point2d(5.3, 2.2), 2.1, 3.3, 0.4);
+                polyline.AddVertexAt(2, new Point2d(5.2, 3.1), 3.3, 0.2, 3.4);
                 polyline.AddVertexAt(3, new Point2d(4.4, 3.1), 2.2, 4.4, 4.0);
                 polyline.AddVertexAt(4, new Point2d(5.1, 5.4), 4.0, 0.1, 4.3);
                 blockTableRecord.AppendEntity(polyline);
                 transaction.AddNewlyCreatedDBObject(polyline, true);
-                polyline.SetBulgeAt(7, -2.6);
+                polyline.SetBulgeAt(4, -2.6);
                 polyline.AddVertexAt(5, new Point2d(8.1, 2.1), 0.3, 1.3, 3.1);
                 polyline.SetStartWidthAt(4, 1.2);
-                polyline.SetEndWidthAt(7, 1.8);
+                polyline.SetEndWidthAt(5, 1.8);
                 polyline.Closed = true;
                 transaction.Commit();
             }
