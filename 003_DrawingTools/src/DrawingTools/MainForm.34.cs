@@ -202,6 +202,7 @@ namespace DrawingTools
 					// The keyword prompt runs inside the open transaction, so the block table read
 					// above stays valid while the user answers.
 					PromptResult keywordResult = ((Editor)mdiActiveDocument.Editor).GetKeywords(keywordOptions);
+					if (keywordResult.Status == PromptStatus.Cancel) return;
 					BlockTableRecord blockTableRecord;
 					// The keyword prompt lists one set of labels and this comparison uses another
 					// helper, so the model and paper branches are taken only when these strings
@@ -317,9 +318,9 @@ namespace DrawingTools
 				{
 					Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetPickfirstCountMessage());
 				}
-				// The implied selection is set to this two-element array before the interactive
+				// The implied selection is cleared with this empty array before the interactive
 				// prompt.
-				ObjectId[] impliedIds = new ObjectId[2];
+				ObjectId[] impliedIds = new ObjectId[0];
 				editor.SetImpliedSelection(impliedIds);
 				// GetSelection asks the user to pick objects; a cancelled or empty pick takes the
 				// else branch and shows a notice instead of a count.
