@@ -154,8 +154,9 @@ namespace DrawingTools
                     options.AllowNone = false;
                     options.AppendKeywordsToMessage = true;
                     Autodesk.AutoCAD.EditorInput.PromptResult result = doc.Editor.GetKeywords(options);
-                    // The answer is checked against model first, then paper. Anything else,
-                    // including a cancelled prompt, falls through to the current space.
+                    if (result.Status == Autodesk.AutoCAD.EditorInput.PromptStatus.Cancel) return;
+                    // The answer is checked against model first, then paper. Anything else falls
+                    // through to the current space.
                     if (result.StringResult == GetModelTabLabel())
                     {
                         space = (Autodesk.AutoCAD.DatabaseServices.BlockTableRecord)tr.GetObject(blockTable[Autodesk.AutoCAD.DatabaseServices.BlockTableRecord.ModelSpace], Autodesk.AutoCAD.DatabaseServices.OpenMode.ForWrite);
@@ -369,9 +370,9 @@ namespace DrawingTools
         public static void CountSelectedObjects()
         {
             Autodesk.AutoCAD.EditorInput.Editor editor = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
-            Autodesk.AutoCAD.DatabaseServices.TypedValue[] filterValues = new Autodesk.AutoCAD.DatabaseServices.TypedValue[4];
+            Autodesk.AutoCAD.DatabaseServices.TypedValue[] filterValues = new Autodesk.AutoCAD.DatabaseServices.TypedValue[1];
             // The entry uses DXF group code 0, which matches on entity type name.
-            filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(0, GetFilterTypeName()), 2);
+            filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(0, GetFilterTypeName()), 0);
             Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new Autodesk.AutoCAD.EditorInput.SelectionFilter(filterValues);
             Autodesk.AutoCAD.EditorInput.PromptSelectionResult selectionResult = editor.GetSelection(filter);
             // Any status other than OK goes to the error alert. This includes a cancelled prompt
@@ -437,7 +438,8 @@ namespace DrawingTools
                     options.AllowNone = false;
                     options.AppendKeywordsToMessage = true;
                     Autodesk.AutoCAD.EditorInput.PromptResult result = doc.Editor.GetKeywords(options);
-                    // Unmatched answers, including a cancelled prompt, go to the current space.
+                    if (result.Status == Autodesk.AutoCAD.EditorInput.PromptStatus.Cancel) return;
+                    // Unmatched answers go to the current space.
                     if (result.StringResult == GetModelTabLabel())
                     {
                         space = (Autodesk.AutoCAD.DatabaseServices.BlockTableRecord)tr.GetObject(blockTable[Autodesk.AutoCAD.DatabaseServices.BlockTableRecord.ModelSpace], Autodesk.AutoCAD.DatabaseServices.OpenMode.ForWrite);
