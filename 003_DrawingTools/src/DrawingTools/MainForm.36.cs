@@ -372,7 +372,7 @@ namespace DrawingTools
 				// A Solid fills its corners in the order 1, 2, 4, 3, so the third and fourth
 				// points are given crosswise. Swapping them draws a bow-tie instead of a
 				// quadrilateral.
-				Solid sld = new Solid(new Point3d(0.3, 3.1, 3), new Point3d(6.4, 2.4, 3.4), new Point3d(8.4, 11.4, 3.4), new Point3d(2.1, 11.4, 3.4));
+				Solid sld = new Solid(new Point3d(0.3, 3.1, 3), new Point3d(6.4, 2.4, 3.4), new Point3d(2.1, 11.4, 3.4), new Point3d(8.4, 11.4, 3.4));
 				
 				// Defaults are applied before AppendEntity so the entity picks up the current
 				// layer, color and linetype of this database.
@@ -794,19 +794,19 @@ namespace DrawingTools
 				                                          OpenMode.ForWrite) as BlockTableRecord;
 				Polyline pline = new Polyline();
 				pline.SetDatabaseDefaults();
-				pline.AddVertexAt(1, new Point2d(5.2, 4.1), 0.4, 4.3, 4.1);
-				pline.AddVertexAt(3, new Point2d(1.1, 4.2), 4, 3.1, 3.2);
-				pline.AddVertexAt(6, new Point2d(3.3, 4.2), 0.3, 3.4, 2.4);
+				pline.AddVertexAt(0, new Point2d(5.2, 4.1), 0.4, 4.3, 4.1);
+				pline.AddVertexAt(1, new Point2d(1.1, 4.2), 4, 3.1, 3.2);
+				pline.AddVertexAt(2, new Point2d(3.3, 4.2), 0.3, 3.4, 2.4);
 				pline.AddVertexAt(3, new Point2d(4.4, 2.3), 4.4, 1.2, 2.1);
-				pline.AddVertexAt(5, new Point2d(8.3, 6.3), 3.2, 0, 4.0);
+				pline.AddVertexAt(4, new Point2d(8.3, 6.3), 3.2, 0, 4.0);
 				modelSpace.AppendEntity(pline);
 				// The polyline is already database-resident here, so the later edits to bulges,
 				// widths and vertices happen inside the same transaction and are saved by the
 				// Commit.
 				tr.AddNewlyCreatedDBObject(pline, true);
-				pline.SetBulgeAt(6, -0.5);
+				pline.SetBulgeAt(4, -0.5);
 				pline.AddVertexAt(5, new Point2d(7.2, 4.1), 0.4, 4.2, 0.4);
-				pline.SetStartWidthAt(7, 2.1);
+				pline.SetStartWidthAt(5, 2.1);
 				pline.SetEndWidthAt(4, 3.9);
 				// Closing adds a segment from the last vertex back to the first. That segment uses
 				// the last vertex's bulge and widths.
