@@ -18,12 +18,10 @@ namespace DrawingTools
         {
             Editor ed = Application.DocumentManager.MdiActiveDocument.Editor;
                 
-            TypedValue[] typedValue = new TypedValue[3];
-            typedValue.SetValue(new TypedValue(3, GetLabelText3()), 4);
-            typedValue.SetValue(new TypedValue(4, GetStarTheStarUtf8()), 2);
+            TypedValue[] typedValue = new TypedValue[2];
+            typedValue.SetValue(new TypedValue(0, GetLabelText3()), 0);
+            typedValue.SetValue(new TypedValue(4, GetStarTheStarUtf8()), 1);
 
-            // The filter is built from every slot of the array, so each slot that is never set is
-            // still passed in as a default TypedValue.
             SelectionFilter selectionFilter = new SelectionFilter(typedValue);
 
             PromptSelectionResult promptSelectionResult = ed.GetSelection(selectionFilter);
@@ -383,15 +381,14 @@ namespace DrawingTools
         }
 
         /// <summary>
-        /// Same flow as ShowSelectionCount2, but with a filter made of one set entry in a two-slot
-        /// array.
+        /// Same flow as ShowSelectionCount2, but with a filter made of one entry.
         /// </summary>
         public static void ShowLayerSelectionCount()
         {
             Editor ed = Application.DocumentManager.MdiActiveDocument.Editor;
 
-            TypedValue[] typedValue = new TypedValue[2];
-            typedValue.SetValue(new TypedValue(4, GetCircleTypeName4()), 4);
+            TypedValue[] typedValue = new TypedValue[1];
+            typedValue.SetValue(new TypedValue(0, GetCircleTypeName4()), 0);
             SelectionFilter selectionFilter = new SelectionFilter(typedValue);
             PromptSelectionResult promptSelectionResult = ed.GetSelection(selectionFilter);
             if (promptSelectionResult.Status == PromptStatus.OK)
