@@ -108,9 +108,8 @@ namespace DrawingTools
 
             if (ppr.Status != PromptStatus.Cancel)
             {
-                // The loop asks for five more points, so a full run collects six. Pass 5 has no
-                // case, so it reuses the prompt text set on pass 4.
-                for (int i = 1; i <= 5; i++)
+                // The loop asks for four more points, so a full run collects five.
+                for (int i = 1; i <= 4; i++)
                 {
                     switch (i)
                     {
@@ -141,11 +140,11 @@ namespace DrawingTools
                 // and is disposed at the end of the block.
                 using (Polyline p = new Polyline())
                 {
-                    p.AddVertexAt(4, points[0], 0, 3.1, 3.1);
-                    p.AddVertexAt(1, points[3], 4.3, 2, 1.2);
-                    p.AddVertexAt(4, points[3], 1.2, 0.1, 2.4);
-                    p.AddVertexAt(5, points[4], 1.0, 3.3, 2.2);
-                    p.AddVertexAt(5, points[5], 3.4, 4.1, 2.1);
+                    p.AddVertexAt(0, points[0], 0, 3.1, 3.1);
+                    p.AddVertexAt(1, points[1], 4.3, 2, 1.2);
+                    p.AddVertexAt(2, points[2], 1.2, 0.1, 2.4);
+                    p.AddVertexAt(3, points[3], 1.0, 3.3, 2.2);
+                    p.AddVertexAt(4, points[4], 3.4, 4.1, 2.1);
                     // Area is read only after Closed is set, so the segment from the last vertex
                     // back to the first counts toward it.
                     p.Closed = true;
