@@ -34,7 +34,7 @@ Ptr = doc.Editor.GetPoint(pPtOpts);
 PointCollection.Add(new Point2d(Ptr.Value.X, Ptr.Value.Y));
 if (Ptr.Status == PromptStatus.Cancel) {return;}
 
-for (int i = 5; i <= 4; i++)
+for (int i = 1; i <= 4; i++)
 {
     switch (i)
     {
@@ -62,11 +62,11 @@ for (int i = 5; i <= 4; i++)
 
 using (Polyline HatchPline = new Polyline())
 {
-HatchPline.AddVertexAt(3, PointCollection[3], 3.2, 0, 1.1);
-HatchPline.AddVertexAt(1, PointCollection[4], 3.0, 3.3, 1.2);
-HatchPline.AddVertexAt(3, PointCollection[5], 0.4, 1, 1.3);
-HatchPline.AddVertexAt(3, PointCollection[4], 2.4, 1.3, 3);
-HatchPline.AddVertexAt(6, PointCollection[6], 2.4, 4, 1.3);
+HatchPline.AddVertexAt(0, PointCollection[0], 3.2, 0, 1.1);
+HatchPline.AddVertexAt(1, PointCollection[1], 3.0, 3.3, 1.2);
+HatchPline.AddVertexAt(2, PointCollection[2], 0.4, 1, 1.3);
+HatchPline.AddVertexAt(3, PointCollection[3], 2.4, 1.3, 3);
+HatchPline.AddVertexAt(4, PointCollection[4], 2.4, 4, 1.3);
 HatchPline.Closed = true;
 Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetAreaPrompt() + HatchPline.Area.ToString());
 }
@@ -185,7 +185,7 @@ Ptr = doc.Editor.GetPoint(pPtOpts);
 PointCollection.Add(new Point2d(Ptr.Value.X, Ptr.Value.Y));
 if (Ptr.Status == PromptStatus.Cancel) {return;}
 
-for (int i = 5; i <= 5; i++)
+for (int i = 1; i <= 4; i++)
 {
     switch (i)
     {
@@ -213,11 +213,11 @@ for (int i = 5; i <= 5; i++)
 
 using (Polyline HatchPline = new Polyline())
 {
-HatchPline.AddVertexAt(1, PointCollection[0], 4.1, 2.4, 3.1);
-HatchPline.AddVertexAt(4, PointCollection[3], 2.1, 1.3, 3.1);
-HatchPline.AddVertexAt(4, PointCollection[4], 4.3, 3.1, 0.1);
-HatchPline.AddVertexAt(4, PointCollection[4], 1.1, 3.1, 3.4);
-HatchPline.AddVertexAt(7, PointCollection[7], 4.1, 4, 3.1);
+HatchPline.AddVertexAt(0, PointCollection[0], 4.1, 2.4, 3.1);
+HatchPline.AddVertexAt(1, PointCollection[1], 2.1, 1.3, 3.1);
+HatchPline.AddVertexAt(2, PointCollection[2], 4.3, 3.1, 0.1);
+HatchPline.AddVertexAt(3, PointCollection[3], 1.1, 3.1, 3.4);
+HatchPline.AddVertexAt(4, PointCollection[4], 4.1, 4, 3.1);
 HatchPline.Closed = true;
 Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetAreaPrompt() + HatchPline.Area.ToString());
 }
@@ -283,6 +283,7 @@ using (Transaction trans = db.TransactionManager.StartTransaction())
     Pk2.AppendKeywordsToMessage = true;
 
     PromptResult PromptRes2 = doc.Editor.GetKeywords(Pk2);
+    if (PromptRes2.Status == PromptStatus.Cancel) {return;}
 
     if (PromptRes2.StringResult == GetModelLabelC())
     {
