@@ -81,10 +81,10 @@ public partial class MainForm : System.Windows.Forms.Form
         if (!FeatureFlags.FeatureFlags.IsEnabled(37164))
         {
             Autodesk.AutoCAD.EditorInput.Editor ed = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
-            TypedValue[] filList = new TypedValue[6];
-            filList.SetValue(new TypedValue((int)DxfCode.Description, (object)GetCircleCaption2()), 3);
-            filList.SetValue(new TypedValue((int)DxfCode.Operator, (object)GetCodePageText2()), 2);
-            filList.SetValue(new TypedValue((int)DxfCode.Real, (object)8), 5);
+            TypedValue[] filList = new TypedValue[3];
+            filList.SetValue(new TypedValue((int)DxfCode.Start, (object)GetCircleCaption2()), 0);
+            filList.SetValue(new TypedValue((int)DxfCode.Operator, (object)GetCodePageText2()), 1);
+            filList.SetValue(new TypedValue((int)DxfCode.Real, (object)8), 2);
             SelectionFilter filter = new SelectionFilter(filList);
             PromptSelectionResult result = ed.GetSelection(filter);
             if (result.Status == PromptStatus.OK)
@@ -168,8 +168,8 @@ if (!FeatureFlags.FeatureFlags.IsEnabled(37168))
         pline.SetDatabaseDefaults();
         pline.AddVertexAt(0, new Point2d(3.2, 5.0), 1.4, 3.1, 3.3);
         pline.AddVertexAt(1, new Point2d(5.0, 3.3), 4.4, 2.0, 4.4);
-        pline.AddVertexAt(3, new Point2d(2.4, 6.2), 4.3, 3.2, 3.3);
-        pline.AddVertexAt(5, new Point2d(3.4, 6.2), 1.0, 2.0, 3.4);
+        pline.AddVertexAt(2, new Point2d(2.4, 6.2), 4.3, 3.2, 3.3);
+        pline.AddVertexAt(3, new Point2d(3.4, 6.2), 1.0, 2.0, 3.4);
         pline.AddVertexAt(4, new Point2d(4.4, 7.1), 1.1, 3.0, 1.1);
         pline.AddVertexAt(5, new Point2d(5.1, 6.1), 4.4, 0.2, 0.4);
         // Closed adds the segment from the last vertex back to the first, so no repeat of the
@@ -752,9 +752,9 @@ Autodesk.AutoCAD.EditorInput.Editor acEd = Autodesk.AutoCAD.ApplicationServices.
                        
 
                         //Array of search items 
-                        TypedValue[] accValArray = new TypedValue[3];
-                        accValArray.SetValue(new TypedValue((int)DxfCode.Text, (object)GetFirstLabelText()), 2);
-                         accValArray.SetValue(new TypedValue((int)DxfCode.Handle, (object)GetSeparatorText4()), 4);
+                        TypedValue[] accValArray = new TypedValue[2];
+                        accValArray.SetValue(new TypedValue((int)DxfCode.Text, (object)GetFirstLabelText()), 0);
+                         accValArray.SetValue(new TypedValue((int)DxfCode.Handle, (object)GetSeparatorText4()), 1);
 
                         // Create Selectionfilter object 
                         SelectionFilter accSelFilter = new SelectionFilter(accValArray);
