@@ -114,11 +114,11 @@ namespace DrawingTools
         pkoOptions.Keywords.Add(GetModelKeyword());
         pkoOptions.Keywords.Add(GetPaperSpaceName());
         pkoOptions.Keywords.Add(GetEncodedLabelUtf8());
-        // AllowNone false rejects a bare Enter. A cancelled prompt does not match either keyword,
-        // so it falls through to the current space and the line is still drawn.
+        // AllowNone false rejects a bare Enter.
         pkoOptions.AllowNone = false;
         pkoOptions.AppendKeywordsToMessage = true;
         PromptResult prResult = document.Editor.GetKeywords(pkoOptions);
+        if(prResult.Status == PromptStatus.Cancel) return;
         BlockTableRecord targetSpace;
         if(prResult.StringResult == GetModelNameUtf8())
         {
@@ -427,9 +427,7 @@ namespace DrawingTools
       Editor editor = Core.Application.DocumentManager.MdiActiveDocument.Editor;
       TypedValue[
       ]filterValues = new TypedValue[]{
-        new TypedValue(4, GetUtf7TextOne()),
-        new TypedValue(),
-        new TypedValue()
+        new TypedValue(0, GetUtf7TextOne())
 
       };
       SelectionFilter filter = new SelectionFilter(filterValues);
