@@ -281,9 +281,11 @@ namespace LocaleDetection
                             }
                             header.Reserved1 = 0;
                             header.Reserved2 = 0;
-                            // 1078 = 54 + 256 * 4, the pixel offset of a bitmap that carries a
-                            // 256-entry palette.
-                            header.OffsetBits = 1078;
+                            // The pixels follow the 54 header bytes and the palette: biClrUsed
+                            // (offset 32 of the info header) four-byte entries, or when that is 0,
+                            // 2^bitCount of them up to 8 bits and none above.
+                            int colorsUsed = BitConverter.ToInt32(imageData, 32);
+                            header.OffsetBits = 54 + 4 * (colorsUsed != 0 ? colorsUsed : (bitCount < 9 ? 1 << bitCount : 0));
                             // Field order and widths (2, 4, 2, 2, 4 bytes) must stay as written.
                             // BinaryWriter emits them little-endian, forming the 14-byte BMP file
                             // header.
@@ -295,7 +297,10 @@ namespace LocaleDetection
                             binaryWriter.Write(imageData);
                             // Rewind so Image.FromStream reads from the 'B','M' signature.
                             memoryStream.Seek(0L, SeekOrigin.Begin);
-                            result = Image.FromStream(memoryStream);
+                            using (Image streamImage = Image.FromStream(memoryStream))
+                            {
+                                result = new Bitmap(streamImage);
+                            }
                             binaryWriter.Close();
                             memoryStream.Close();
                         }
