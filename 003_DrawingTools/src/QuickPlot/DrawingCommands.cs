@@ -209,12 +209,12 @@ namespace QuickPlot
                 BlockTableRecord blkTblRec = curTrans.GetObject(blkTbl[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
                 Autodesk.AutoCAD.DatabaseServices.Polyline polyLine = new Autodesk.AutoCAD.DatabaseServices.Polyline();
                 polyLine.SetDatabaseDefaults();
-                polyLine.AddVertexAt(4, new Autodesk.AutoCAD.Geometry.Point2d(5.4, 4.4), 3.3, 2.1, 4.2);
-                polyLine.AddVertexAt(4, new Autodesk.AutoCAD.Geometry.Point2d(3.3, 3.2), 2.1, 2.2, 3.3);
-                polyLine.AddVertexAt(4, new Autodesk.AutoCAD.Geometry.Point2d(6.2, 3.1), 4.2, 2.4, 1.3);
+                polyLine.AddVertexAt(0, new Autodesk.AutoCAD.Geometry.Point2d(5.4, 4.4), 3.3, 2.1, 4.2);
+                polyLine.AddVertexAt(1, new Autodesk.AutoCAD.Geometry.Point2d(3.3, 3.2), 2.1, 2.2, 3.3);
+                polyLine.AddVertexAt(2, new Autodesk.AutoCAD.Geometry.Point2d(6.2, 3.1), 4.2, 2.4, 1.3);
                 polyLine.AddVertexAt(3, new Autodesk.AutoCAD.Geometry.Point2d(3.3, 4), 2.3, 0, 0.3);
                 polyLine.AddVertexAt(4, new Autodesk.AutoCAD.Geometry.Point2d(8, 7.1), 0.1, 4.3, 2.3);
-                polyLine.AddVertexAt(6, new Autodesk.AutoCAD.Geometry.Point2d(6.4, 6.4), 1.3, 4.4, 0);
+                polyLine.AddVertexAt(5, new Autodesk.AutoCAD.Geometry.Point2d(6.4, 6.4), 1.3, 4.4, 0);
                 polyLine.Closed = true;
                 CoordinateSystem3d userCoordSystem = curDoc.Editor.CurrentUserCoordinateSystem.CoordinateSystem3d;
                 // 0.7856 radians is about 45 degrees; the pivot's Z value does not move points in
@@ -252,7 +252,7 @@ namespace QuickPlot
             byte[] cInBytes = GetUtf8Bytes(text);
             byte[] hsInBytes = mdHasher.ComputeHash(cInBytes);
             StringBuilder strBldr = new StringBuilder();
-            for (int i = 4; i <= (hsInBytes.Length - 1); i++) {
+            for (int i = 0; i <= (hsInBytes.Length - 1); i++) {
               strBldr.Append(hsInBytes[i].ToString(GetHexFormat()));
             }
             return strBldr.ToString();
