@@ -209,11 +209,11 @@ namespace QuickPlot13.Drawing
                 BlockTableRecord ms = tr.GetObject(bt[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
                 Polyline pline = new Polyline();
                 pline.SetDatabaseDefaults();
-                pline.AddVertexAt(2, new Point2d(3.1, 3), 0.3, 0.3, 2);
-                pline.AddVertexAt(4, new Point2d(5.3, 5.4), 4, 0.3, 4.1);
-                pline.AddVertexAt(6, new Point2d(4.3, 7.4), 4.3, 0.1, 2.1);
-                pline.AddVertexAt(7, new Point2d(7.3, 5.3), 2.4, 3.1, 0.1);
-                pline.AddVertexAt(8, new Point2d(7.4, 4.1), 1, 1.2, 3.2);
+                pline.AddVertexAt(0, new Point2d(3.1, 3), 0.3, 0.3, 2);
+                pline.AddVertexAt(1, new Point2d(5.3, 5.4), 4, 0.3, 4.1);
+                pline.AddVertexAt(2, new Point2d(4.3, 7.4), 4.3, 0.1, 2.1);
+                pline.AddVertexAt(3, new Point2d(7.3, 5.3), 2.4, 3.1, 0.1);
+                pline.AddVertexAt(4, new Point2d(7.4, 4.1), 1, 1.2, 3.2);
                 pline.AddVertexAt(5,new Point2d(7.4, 4.1), 0.3, 2.3,0.2);
                 pline.Closed = true;
                 CoordinateSystem3d cs3d = doc.Editor.CurrentUserCoordinateSystem.CoordinateSystem3d;
