@@ -98,24 +98,23 @@ namespace BlockTools
                     if (item is Line || item is Polyline || item is Polyline2d || item is DBText)
                     {
                         Extents3d extents;
-                        // Reading GeometricExtents can throw. A failure ends the scan of this
-                        // definition, so entities after the failing one are not measured, but the
-                        // box gathered so far is still reported.
+                        // Reading GeometricExtents can throw. A failure skips only the failing
+                        // entity; the entities after it are still measured.
                         try
                         {
                             extents = ((Entity)item).GeometricExtents;
                         }
                         catch
                         {
-                            break;
+                            continue;
                         }
 
                         // Extents are stored in block coordinates; the block transform moves them
-                        // into world space before they are compared. Only the two corners are
-                        // transformed, so the box follows them under a rotated insert rather than
-                        // being recomputed.
-                        Point3d low = extents.MinPoint.TransformBy(blockRef.BlockTransform);
-                        Point3d high = extents.MaxPoint.TransformBy(blockRef.BlockTransform);
+                        // into world space before they are compared. All eight corners are
+                        // transformed, so the box still holds the entity under a rotated insert.
+                        extents = TransformExtents(extents, blockRef.BlockTransform);
+                        Point3d low = extents.MinPoint;
+                        Point3d high = extents.MaxPoint;
                         if (minX > low.X)
                         {
                             minX = low.X;
@@ -163,17 +162,17 @@ namespace BlockTools
                             }
                             catch
                             {
-                                // This break leaves only the nested loop. The outer scan carries
-                                // on with the next entity of the parent block.
-                                break;
+                                // This skips only the failing child; the nested scan carries on.
+                                continue;
                             }
 
                             // The nested transform is applied first and then the parent's, taking
                             // child coordinates to nested-block space and then to world. Reversing
                             // the order gives wrong positions whenever the nested insert is moved,
                             // scaled or rotated.
-                            Point3d low = childExtents.MinPoint.TransformBy(nested.BlockTransform).TransformBy(blockRef.BlockTransform);
-                            Point3d high = childExtents.MaxPoint.TransformBy(nested.BlockTransform).TransformBy(blockRef.BlockTransform);
+                            childExtents = TransformExtents(childExtents, blockRef.BlockTransform * nested.BlockTransform);
+                            Point3d low = childExtents.MinPoint;
+                            Point3d high = childExtents.MaxPoint;
                             if (minX > low.X)
                             {
                                 minX = low.X;

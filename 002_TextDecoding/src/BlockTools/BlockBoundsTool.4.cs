@@ -54,8 +54,9 @@ namespace BlockTools
                         // Extents are in the block definition's own coordinates. BlockTransform
                         // maps them into the space the reference sits in, so they can be compared
                         // with the running box.
-                        minPoint = minPoint.TransformBy(blockReference.BlockTransform);
-                        maxPoint = maxPoint.TransformBy(blockReference.BlockTransform);
+                        extents = TransformExtents(extents, blockReference.BlockTransform);
+                        minPoint = extents.MinPoint;
+                        maxPoint = extents.MaxPoint;
 
                         double left = minPoint.X;
                         double bottom = minPoint.Y;
@@ -112,10 +113,9 @@ namespace BlockTools
                                         // the outer one. Swapping them places the geometry wrongly
                                         // whenever the outer reference is moved, rotated or
                                         // scaled.
-                                        nestedMin = nestedMin.TransformBy(nestedReference.BlockTransform);
-                                        nestedMax = nestedMax.TransformBy(nestedReference.BlockTransform);
-                                        nestedMin = nestedMin.TransformBy(blockReference.BlockTransform);
-                                        nestedMax = nestedMax.TransformBy(blockReference.BlockTransform);
+                                        nestedExtents = TransformExtents(nestedExtents, blockReference.BlockTransform * nestedReference.BlockTransform);
+                                        nestedMin = nestedExtents.MinPoint;
+                                        nestedMax = nestedExtents.MaxPoint;
 
                                         double nestedLeft = nestedMin.X;
                                         double nestedBottom = nestedMin.Y;

@@ -266,8 +266,9 @@ namespace BlockTools
 					}
 					// Block-space extents are mapped into the reference's coordinates, so the box
 					// reflects the insertion's position, rotation and scale.
-					Point3d lower = extents.MinPoint.TransformBy(blockRef.BlockTransform);
-					Point3d upper = extents.MaxPoint.TransformBy(blockRef.BlockTransform);
+					extents = TransformExtents(extents, blockRef.BlockTransform);
+					Point3d lower = extents.MinPoint;
+					Point3d upper = extents.MaxPoint;
 					if (minX > lower.X)
 					{
 						minX = lower.X;
@@ -316,10 +317,9 @@ namespace BlockTools
 								// nested block's geometry is first placed in the outer block's
 								// space and then into the drawing. Swapping the order gives wrong
 								// extents whenever the outer block is rotated or scaled.
-								Point3d lower = innerExtents.MinPoint.TransformBy(nested.BlockTransform);
-								Point3d upper = innerExtents.MaxPoint.TransformBy(nested.BlockTransform);
-								lower = lower.TransformBy(blockRef.BlockTransform);
-								upper = upper.TransformBy(blockRef.BlockTransform);
+								innerExtents = TransformExtents(innerExtents, blockRef.BlockTransform * nested.BlockTransform);
+								Point3d lower = innerExtents.MinPoint;
+								Point3d upper = innerExtents.MaxPoint;
 								if (minX > lower.X)
 								{
 									minX = lower.X;
@@ -381,8 +381,9 @@ namespace BlockTools
 					{
 						continue;
 					}
-					Point3d lower = extents.MinPoint.TransformBy(blockRef.BlockTransform);
-					Point3d upper = extents.MaxPoint.TransformBy(blockRef.BlockTransform);
+					extents = TransformExtents(extents, blockRef.BlockTransform);
+					Point3d lower = extents.MinPoint;
+					Point3d upper = extents.MaxPoint;
 					if (minX > lower.X)
 					{
 						minX = lower.X;
@@ -424,10 +425,9 @@ namespace BlockTools
 								{
 									continue;
 								}
-								Point3d lower = innerExtents.MinPoint.TransformBy(nested.BlockTransform);
-								Point3d upper = innerExtents.MaxPoint.TransformBy(nested.BlockTransform);
-								lower = lower.TransformBy(blockRef.BlockTransform);
-								upper = upper.TransformBy(blockRef.BlockTransform);
+								innerExtents = TransformExtents(innerExtents, blockRef.BlockTransform * nested.BlockTransform);
+								Point3d lower = innerExtents.MinPoint;
+								Point3d upper = innerExtents.MaxPoint;
 								if (minX > lower.X)
 								{
 									minX = lower.X;

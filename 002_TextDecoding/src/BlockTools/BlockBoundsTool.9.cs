@@ -320,16 +320,15 @@ public sealed partial class BlockBoundsTool
 					}
 					catch
 					{
-						// A failed extent read leaves the whole inner loop, so the rest of this
-						// nested block is skipped. The box collected so far is still reported.
-						break;
+						// A failed extent read skips this entity; the rest of this nested block
+						// is still measured.
+						continue;
 					}
 					// Corners are mapped through the nested block's transform first and then the
 					// outer one. Reversing the order places nested geometry in the wrong space.
-					minPoint = minPoint.TransformBy(val3.BlockTransform);
-					maxPoint = maxPoint.TransformBy(val3.BlockTransform);
-					minPoint = minPoint.TransformBy(z.BlockTransform);
-					maxPoint = maxPoint.TransformBy(z.BlockTransform);
+					Extents3d box = TransformExtents(new Extents3d(minPoint, maxPoint), z.BlockTransform * val3.BlockTransform);
+					minPoint = box.MinPoint;
+					maxPoint = box.MaxPoint;
 					double x = minPoint.X;
 					double y = minPoint.Y;
 					double x2 = maxPoint.X;
@@ -365,13 +364,14 @@ public sealed partial class BlockBoundsTool
 				}
 				catch
 				{
-					// A failed extent read here ends the scan of the outer block, not just this
-					// entity. Whatever was gathered before it is still passed on below.
-					break;
+					// A failed extent read here skips just this entity; the scan of the outer
+					// block goes on.
+					continue;
 				}
 				// Direct children need only the outer block transform.
-				minPoint = minPoint.TransformBy(z.BlockTransform);
-				maxPoint = maxPoint.TransformBy(z.BlockTransform);
+				Extents3d box = TransformExtents(new Extents3d(minPoint, maxPoint), z.BlockTransform);
+				minPoint = box.MinPoint;
+				maxPoint = box.MaxPoint;
 				double x3 = minPoint.X;
 				double y3 = minPoint.Y;
 				double x4 = maxPoint.X;
