@@ -189,12 +189,9 @@ public class PlotJobTests
         Assert.Equal(0, Join(0, 0, 400, 0, 410, 0, 410, 300, 400, 300, 0, 300, 0, 300, 0, 0).GetCount());
     }
 
-    [Fact]
-    public void BlockExtentsTakeNestedBlocksButNotClippedOnes()
+    static double[] BlockExtents(string name, params string[] records)
     {
-        AcApp.DocumentManager.Open(Drawing("extents", "BLOCK INNER", "LINE 0,0 10,10", "ENDBLOCK",
-            "BLOCK OUTER", "LINE 0,0 100,50", "INSERT INNER 200,0", "INSERT INNER 500,500 clip=0,0,5,5", "INSERT INNER 0,-30 1 0 clip=0,0,5,5 clipoff", "ENDBLOCK",
-            "INSERT OUTER 1000,0 2"));
+        AcApp.DocumentManager.Open(Drawing(name, records));
         Database db = AcApp.DocumentManager.MdiActiveDocument.Database;
         PlotSettings2.PlotRegion = PlotSettings2.RegionSettings.Any;
         ItemSorter found = PlotSettings2.CurrentPlotLayout = new ItemSorter();
@@ -204,7 +201,18 @@ public class PlotJobTests
             BlockTools.BlockBoundsTool.ComputeBlockExtents2(tr, (BlockReference)tr.GetObject(space.Cast<ObjectId>().Single(), OpenMode.ForRead));
         }
         BoundingBox box = found.GetItem(0);
-        Assert.Equal(new[] { 1000.0, -60, 1420, 100 }, new[] { box.MinX, box.MinY, box.MaxX, box.MaxY });
+        return new[] { box.MinX, box.MinY, box.MaxX, box.MaxY };
+    }
+
+    [Fact]
+    public void BlockExtentsTakeNestedBlocksButNotClippedOnes()
+    {
+        Assert.Equal(new[] { 1000.0, -60, 1420, 100 }, BlockExtents("extents", "BLOCK INNER", "LINE 0,0 10,10", "ENDBLOCK",
+            "BLOCK OUTER", "LINE 0,0 100,50", "INSERT INNER 200,0", "INSERT INNER 500,500 clip=0,0,5,5", "INSERT INNER 0,-30 1 0 clip=0,0,5,5 clipoff", "ENDBLOCK",
+            "INSERT OUTER 1000,0 2"));
+        // A frame inserted turned by 90 degrees, behind an entity without extents (an empty polyline).
+        Assert.Equal(new[] { 950.0, 0, 1000, 100 }, BlockExtents("extents-turned", "BLOCK TK", "LWPOLYLINE", "LINE 0,0 100,50", "ENDBLOCK",
+            "INSERT TK 1000,0 1 90"));
     }
 
     [Fact]
