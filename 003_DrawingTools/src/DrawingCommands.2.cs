@@ -188,9 +188,7 @@ byte[] hashData = md5.ComputeHash(data);
 
 System.Text.StringBuilder returnvalue = new System.Text.StringBuilder();
 int i = 0;
-// The loop reads hash bytes 1 through Length - 5; for the 16-byte MD5 result that is indexes 1 to
-// 11, so 11 bytes are formatted and the first and last four are not included.
-for (i = 1; i <= hashData.Length - 5; i++)
+for (i = 0; i <= hashData.Length - 1; i++)
 {
 	returnvalue.Append(hashData[i].ToString(GetHexFormat()));
 }
