@@ -283,15 +283,15 @@ namespace ItemPicker
 
         /// <summary>
         /// The steps must run in this order: clear, refill, refresh item states, then select the
-        /// first entry. If PlotSettings2.PlotFileList is empty, setting SelectedIndex to 0 throws
-        /// ArgumentOutOfRangeException.
+        /// first entry, if PlotSettings2.PlotFileList holds one.
         /// </summary>
         public void OnResetScalesClick(object e, EventArgs z)
         {
             ItemList.Items.Clear();
             ItemList.Items.AddRange(PlotSettings2.PlotFileList);
             RefreshItemStates(e, z);
-            ItemList.SelectedIndex = 0;
+            if (ItemList.Items.Count > 0)
+                ItemList.SelectedIndex = 0;
         }
 
         /// <summary>
@@ -303,7 +303,8 @@ namespace ItemPicker
             ItemList.Items.Clear();
             ItemList.Items.AddRange(PlotSettings2.PlotFileList);
             RefreshItemStates(e, z);
-            ItemList.SelectedIndex = 0;
+            if (ItemList.Items.Count > 0)
+                ItemList.SelectedIndex = 0;
         }
 
         /// <summary>
@@ -368,7 +369,8 @@ namespace ItemPicker
             ItemList.Items.Clear();
             ItemList.Items.AddRange(PlotSettings2.PlotFileList);
             RefreshItemStates(e, z);
-            ItemList.SelectedIndex = 0;
+            if (ItemList.Items.Count > 0)
+                ItemList.SelectedIndex = 0;
         }
 
         /// <summary>

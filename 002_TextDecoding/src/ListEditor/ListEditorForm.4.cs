@@ -465,9 +465,9 @@ namespace ListEditor
 			ItemList.Items.Clear();
 			ItemList.Items.AddRange(AppData.Tolerances.Entries);
 			RefreshListDisplay(a, b);
-			// The selection is set after RefreshListDisplay. Selecting index 0 needs at least one
-			// entry loaded, or ListBox throws ArgumentOutOfRangeException.
-			ItemList.SelectedIndex = 0;
+			// The selection is set after RefreshListDisplay, when an entry is loaded.
+			if (ItemList.Items.Count > 0)
+				ItemList.SelectedIndex = 0;
 		}
 
 		public void OnTooltipRequested(object a, EventArgs b)

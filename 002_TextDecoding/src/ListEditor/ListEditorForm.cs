@@ -134,8 +134,8 @@ namespace ListEditor
             ItemList.Items.Clear();
             ItemList.Items.AddRange(AppData.Tolerances.Entries);
             RefreshListDisplay(sender, e);
-            // Entries must hold at least one item, because index 0 is selected unconditionally.
-            ItemList.SelectedIndex = 0;
+            if (ItemList.Items.Count > 0)
+                ItemList.SelectedIndex = 0;
         }
 
         /// <summary>
@@ -712,7 +712,8 @@ namespace ListEditor
             ItemList.Items.Clear();
             ItemList.Items.AddRange(AppData.Tolerances.Entries);
             RefreshListDisplay(sender, e);
-            ItemList.SelectedIndex = 0;
+            if (ItemList.Items.Count > 0)
+                ItemList.SelectedIndex = 0;
         }
 
         public void OnFlipClicked(object sender, EventArgs e)
@@ -834,7 +835,8 @@ namespace ListEditor
             ItemList.Items.Clear();
             ItemList.Items.AddRange(AppData.Tolerances.Entries);
             RefreshListDisplay(sender, e);
-            ItemList.SelectedIndex = 0;
+            if (ItemList.Items.Count > 0)
+                ItemList.SelectedIndex = 0;
         }
 
         public void OnCloseRequested(object sender, EventArgs e)
