@@ -138,6 +138,13 @@ public class DialogsTests
             Assert.True(d.FifthButton.Enabled);
             d.CancelButton.PerformClick();
         });
+        // Every entry deleted and kept with OK: the editor opens again, with nothing selected.
+        PlotSettings2.PlotFileList = new string[0];
+        ShowModal(new SelectionDialog(), f =>
+        {
+            Assert.Equal(-1, ((SelectionDialog)f).ItemList.SelectedIndex);
+            ((SelectionDialog)f).CancelButton.PerformClick();
+        });
     }
 
     [Fact]
