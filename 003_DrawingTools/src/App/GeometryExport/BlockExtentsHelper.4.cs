@@ -118,12 +118,13 @@ namespace App.GeometryExport
 						}
 						catch
 						{
-							break;
+							continue;
 						}
 						Autodesk.AutoCAD.Geometry.Point3d point3d = geometricExtents.MinPoint;
 						Autodesk.AutoCAD.Geometry.Point3d maxPoint = geometricExtents.MaxPoint;
-						point3d = point3d.TransformBy(br.BlockTransform);
-						maxPoint = maxPoint.TransformBy(br.BlockTransform);
+						geometricExtents = TransformExtents(geometricExtents, br.BlockTransform);
+						point3d = geometricExtents.MinPoint;
+						maxPoint = geometricExtents.MaxPoint;
 						double x = point3d.X;
 						double y = point3d.Y;
 						double x2 = maxPoint.X;
@@ -163,14 +164,13 @@ namespace App.GeometryExport
 									}
 									catch
 									{
-										break;
+										continue;
 									}
 									Autodesk.AutoCAD.Geometry.Point3d point3d2 = geometricExtents2.MinPoint;
 									Autodesk.AutoCAD.Geometry.Point3d maxPoint2 = geometricExtents2.MaxPoint;
-									point3d2 = point3d2.TransformBy(blockReference.BlockTransform);
-									maxPoint2 = maxPoint2.TransformBy(blockReference.BlockTransform);
-									point3d2 = point3d2.TransformBy(br.BlockTransform);
-									maxPoint2 = maxPoint2.TransformBy(br.BlockTransform);
+									geometricExtents2 = TransformExtents(geometricExtents2, br.BlockTransform * blockReference.BlockTransform);
+									point3d2 = geometricExtents2.MinPoint;
+									maxPoint2 = geometricExtents2.MaxPoint;
 									double x3 = point3d2.X;
 									double y3 = point3d2.Y;
 									double x4 = maxPoint2.X;
