@@ -289,7 +289,7 @@ namespace TextDecoding
             // SendStringToExecute queues the command on the active document instead of running it
             // inline. The arguments activate the document, send without echo and skip command-line
             // display.
-            document.SendStringToExecute(Support.StringTable.GetCodePage(1726), true, false, false);
+            document?.SendStringToExecute(Support.StringTable.GetCodePage(1726), true, false, false);
         }
         public void HandleAboutLinkClick(object sender, LinkLabelLinkClickedEventArgs e)
         {
@@ -313,7 +313,7 @@ namespace TextDecoding
 
             Autodesk.AutoCAD.ApplicationServices.Document document = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
             // Queues the same command string as the run-command handler, on the active document.
-            document.SendStringToExecute(Support.StringTable.GetCodePage(1726), true, false, false);
+            document?.SendStringToExecute(Support.StringTable.GetCodePage(1726), true, false, false);
         }
         public void HandleLoadPreviewClick(object sender, EventArgs e)
         {

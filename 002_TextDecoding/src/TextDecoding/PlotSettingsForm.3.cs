@@ -521,12 +521,12 @@ namespace TextDecoding
             // inside this handler. The arguments are: true to activate the document, false to keep
             // any running command (no wrap up), and false to keep the string out of the command
             // line echo. HandleRunCommand sends the same string.
-            doc.SendStringToExecute(Support.StringTable.GetCodePage(1290), true, false, false);
+            doc?.SendStringToExecute(Support.StringTable.GetCodePage(1290), true, false, false);
         }
         public void HandleRunCommand(object sender, EventArgs e)
         {
             Autodesk.AutoCAD.ApplicationServices.Document doc = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
-            doc.SendStringToExecute(Support.StringTable.GetCodePage(1290), true, false, false);
+            doc?.SendStringToExecute(Support.StringTable.GetCodePage(1290), true, false, false);
         }
         public void HandleLayoutOrder(object sender, EventArgs e)
         {

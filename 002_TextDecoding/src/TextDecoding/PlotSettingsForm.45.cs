@@ -69,9 +69,8 @@ namespace TextDecoding
 			Registry.SetValue(App.Registry.PlotSettings2.SettingsKeyPath,Support.StringTable.GetCodePage(3748),OffsetYNumeric.Value,RegistryValueKind.String);
 			Registry.SetValue(App.Registry.PlotSettings2.SettingsKeyPath,Support.StringTable.GetCodePage(3794),(EnableScale.Checked).ToString(),RegistryValueKind.String);
 			Registry.SetValue(App.Registry.PlotSettings2.SettingsKeyPath,Support.StringTable.GetCodePage(3834),ScaleNumeric.Value,RegistryValueKind.String);
-			// The device name list is written only when the list view holds items, so an empty
-			// list leaves the previously stored names in place instead of overwriting them.
-			if (ItemsListView.Items.Count!=0) Registry.SetValue(App.Registry.PlotSettings2.SettingsKeyPath,Support.StringTable.GetCodePage(1834),App.Registry.PlotSettings2.PlotDeviceNames,RegistryValueKind.MultiString);
+			// An empty list view writes an empty device name list, so the stored names go too.
+			Registry.SetValue(App.Registry.PlotSettings2.SettingsKeyPath,Support.StringTable.GetCodePage(1834),ItemsListView.Items.Count!=0 ? App.Registry.PlotSettings2.PlotDeviceNames : new string[0],RegistryValueKind.MultiString);
 			Registry.SetValue(App.Registry.PlotSettings2.SettingsKeyPath,Support.StringTable.GetCodePage(3978),(TopMostCheck.Checked).ToString(),RegistryValueKind.String);
 		}
 

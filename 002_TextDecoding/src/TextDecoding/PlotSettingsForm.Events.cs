@@ -52,8 +52,8 @@ namespace TextDecoding
                     if (previousCategory == App.Registry.PlotSettings2.PlotJobs[index].Name) CategoryComboBox.SelectedIndex = index;
                 }
                 // The previous job no longer exists, or nothing was selected before, so the first
-                // job is chosen.
-                if (CategoryComboBox.SelectedIndex == -1)
+                // job, if any, is chosen.
+                if (CategoryComboBox.SelectedIndex == -1 && CategoryComboBox.Items.Count > 0)
                 {
                     CategoryComboBox.SelectedIndex = 0;
                 }
@@ -86,11 +86,12 @@ namespace TextDecoding
                     }
                     PlotToFileCheckBox.Enabled = true;
                 }
-                // Pixel units append an extra entry, which is expected to land at index 2 after
-                // the two standing entries. It is then selected and locked.
+                // Pixel units append an extra entry once, at index 2 after the two standing
+                // entries. It is then selected and locked.
                 if (App.Registry.PlotSettings2.PaperUnits == PlotPaperUnit.Pixels)
                 {
-                    PaperUnitsCombo.Items.Add(Support.StringTable.GetCodePage(1532));
+                    if (!PaperUnitsCombo.Items.Contains(Support.StringTable.GetCodePage(1532)))
+                        PaperUnitsCombo.Items.Add(Support.StringTable.GetCodePage(1532));
                     PaperUnitsCombo.SelectedIndex = 2;
                     PaperUnitsCombo.Enabled = false;
                 }
