@@ -119,6 +119,17 @@ public class PlotSettingsFormTests
             Assert.True(d.LayoutRadio.Checked);
             Assert.False(d.ModelSpaceRadio.Checked);
             Assert.Equal(Path.Combine(Folder, "frames.dwg"), d.ItemsListView.Items.Cast<ListViewItem>().Single().SubItems[1].Text);
+            // The file list emptied and a pixel device chosen, kept with OK.
+            d.MainTabControl.SelectedTab = d.MainTab;
+            d.ItemsListView.Items[0].Selected = true;
+            Raise(d.RemoveButton, "Click", EventArgs.Empty);
+            d.TypeComboBox.SelectedItem = "Raster.pc3";
+            d.OkButton.PerformClick();
+        }, keepSettings: true);
+        Open(d =>
+        {
+            Assert.Empty(d.ItemsListView.Items);
+            Assert.Single(Items(d.PaperUnitsCombo), Hidden(1532));
         }, keepSettings: true);
     }
 
