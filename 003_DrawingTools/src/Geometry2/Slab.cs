@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using Autodesk.AutoCAD.Geometry;
-namespace T2XFHV5pGX2ckuflAb
+namespace Geometry2
 {
     /// <summary>
     /// The licence check runs in the static constructor, so it happens once, on first use of the
@@ -11,7 +11,7 @@ namespace T2XFHV5pGX2ckuflAb
     /// then fails as well.
     /// </summary>
     [LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
-    public class Slab : IComparable<T2XFHV5pGX2ckuflAb.Slab>
+    public class Slab : IComparable<Slab>
     {
         /// <summary>
         /// The fields are public and mutable. Changing MinPoint or MaxPoint after a Slab is in a
@@ -53,7 +53,7 @@ namespace T2XFHV5pGX2ckuflAb
             return ExtentsStage07(e);
         }
 
-        public int OrderStage01(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage01(Slab e)
         {
             return OrderStage46(e);
         }
@@ -78,7 +78,7 @@ namespace T2XFHV5pGX2ckuflAb
             return ExtentsStage36(e);
         }
 
-        public int OrderStage02(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage02(Slab e)
         {
             return OrderStage37(e);
         }
@@ -98,7 +98,7 @@ namespace T2XFHV5pGX2ckuflAb
             return HeightStage48();
         }
 
-        public int OrderStage03(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage03(Slab e)
         {
             return OrderStage08(e);
         }
@@ -113,7 +113,7 @@ namespace T2XFHV5pGX2ckuflAb
         /// NaN height sorts below every number and compares equal to another NaN. A null argument
         /// throws NullReferenceException.
         /// </summary>
-        public int CompareHeight01(T2XFHV5pGX2ckuflAb.Slab e)
+        public int CompareHeight01(Slab e)
         {
             return HeightKey().CompareTo(e.HeightKey());
         }
@@ -133,12 +133,12 @@ namespace T2XFHV5pGX2ckuflAb
             return HeightStage22();
         }
 
-        public int CompareHeight02(T2XFHV5pGX2ckuflAb.Slab e)
+        public int CompareHeight02(Slab e)
         {
             return HeightKey().CompareTo(e.HeightKey());
         }
 
-        public int OrderStage04(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage04(Slab e)
         {
             return OrderStage03(e);
         }
@@ -158,7 +158,7 @@ namespace T2XFHV5pGX2ckuflAb
             return HeightStage12();
         }
 
-        public int OrderStage05(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage05(Slab e)
         {
             return OrderStage15(e);
         }
@@ -183,12 +183,12 @@ namespace T2XFHV5pGX2ckuflAb
             return ExtentsStage06(e);
         }
 
-        public int OrderStage06(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage06(Slab e)
         {
             return OrderStage38(e);
         }
 
-        public int OrderStage07(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage07(Slab e)
         {
             return OrderStage45(e);
         }
@@ -203,7 +203,7 @@ namespace T2XFHV5pGX2ckuflAb
             return e.Y - GetMinCorner().Y;
         }
 
-        public int CompareHeight03(T2XFHV5pGX2ckuflAb.Slab e)
+        public int CompareHeight03(Slab e)
         {
             return HeightKey().CompareTo(e.HeightKey());
         }
@@ -230,7 +230,7 @@ namespace T2XFHV5pGX2ckuflAb
             return HeightStage09();
         }
 
-        public int OrderStage08(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage08(Slab e)
         {
             return OrderStage14(e);
         }
@@ -245,7 +245,7 @@ namespace T2XFHV5pGX2ckuflAb
             return HeightStage40();
         }
 
-        public int OrderStage09(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage09(Slab e)
         {
             return OrderStage16(e);
         }
@@ -260,7 +260,7 @@ namespace T2XFHV5pGX2ckuflAb
             return HeightStage43();
         }
 
-        public int OrderStage10(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage10(Slab e)
         {
             return OrderStage42(e);
         }
@@ -270,7 +270,7 @@ namespace T2XFHV5pGX2ckuflAb
             return HeightStage49();
         }
 
-        public int OrderStage11(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage11(Slab e)
         {
             return OrderStage33(e);
         }
@@ -340,12 +340,12 @@ namespace T2XFHV5pGX2ckuflAb
             return HeightStage13();
         }
 
-        public int CompareHeight04(T2XFHV5pGX2ckuflAb.Slab e)
+        public int CompareHeight04(Slab e)
         {
             return HeightKey().CompareTo(e.HeightKey());
         }
 
-        public int OrderStage12(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage12(Slab e)
         {
             return OrderStage41(e);
         }
@@ -364,7 +364,7 @@ namespace T2XFHV5pGX2ckuflAb
             return ExtentsStage40(e);
         }
 
-        public int OrderStage13(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage13(Slab e)
         {
             return OrderStage44(e);
         }
@@ -389,7 +389,7 @@ namespace T2XFHV5pGX2ckuflAb
         /// OrderStageNN methods until it reaches CompareHeight04 here. Any edit that makes one link
         /// call back into an earlier link recurses until a StackOverflowException.
         /// </summary>
-        public int OrderStage14(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage14(Slab e)
         {
             return CompareHeight04(e);
         }
@@ -399,7 +399,7 @@ namespace T2XFHV5pGX2ckuflAb
             return ExtentsStage16(e);
         }
 
-        public int OrderStage15(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage15(Slab e)
         {
             return OrderStage28(e);
         }
@@ -439,12 +439,12 @@ namespace T2XFHV5pGX2ckuflAb
             return ExtentsStage21(e);
         }
 
-        public int OrderStage16(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage16(Slab e)
         {
             return OrderStage34(e);
         }
 
-        public int OrderStage17(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage17(Slab e)
         {
             return OrderStage23(e);
         }
@@ -459,32 +459,32 @@ namespace T2XFHV5pGX2ckuflAb
             return HeightStage32();
         }
 
-        public int OrderStage18(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage18(Slab e)
         {
             return OrderStage50(e);
         }
 
-        public int OrderStage19(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage19(Slab e)
         {
             return OrderStage26(e);
         }
 
-        public int CompareHeight05(T2XFHV5pGX2ckuflAb.Slab e)
+        public int CompareHeight05(Slab e)
         {
             return HeightKey().CompareTo(e.HeightKey());
         }
 
-        public int OrderStage20(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage20(Slab e)
         {
             return OrderStage19(e);
         }
 
-        public int OrderStage21(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage21(Slab e)
         {
             return OrderStage01(e);
         }
 
-        public int OrderStage22(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage22(Slab e)
         {
             return OrderStage10(e);
         }
@@ -505,7 +505,7 @@ namespace T2XFHV5pGX2ckuflAb
         /// A null e therefore throws rather than sorting first, which differs from the usual
         /// IComparable convention.
         /// </summary>
-        public int CompareTo(T2XFHV5pGX2ckuflAb.Slab e)
+        public int CompareTo(Slab e)
         {
             return OrderStage35(e);
         }
@@ -530,7 +530,7 @@ namespace T2XFHV5pGX2ckuflAb
             return ExtentsStage18(e);
         }
 
-        public int OrderStage23(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage23(Slab e)
         {
             return OrderStage49(e);
         }
@@ -546,17 +546,17 @@ namespace T2XFHV5pGX2ckuflAb
             return e.Y - GetMinCorner().Y;
         }
 
-        public int OrderStage24(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage24(Slab e)
         {
             return OrderStage09(e);
         }
 
-        public int OrderStage25(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage25(Slab e)
         {
             return OrderStage11(e);
         }
 
-        public int OrderStage26(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage26(Slab e)
         {
             return OrderStage12(e);
         }
@@ -581,7 +581,7 @@ namespace T2XFHV5pGX2ckuflAb
             return HeightStage10();
         }
 
-        public int OrderStage27(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage27(Slab e)
         {
             return OrderStage06(e);
         }
@@ -616,12 +616,12 @@ namespace T2XFHV5pGX2ckuflAb
             return HeightStage29();
         }
 
-        public int OrderStage28(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage28(Slab e)
         {
             return OrderStage25(e);
         }
 
-        public int OrderStage29(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage29(Slab e)
         {
             return OrderStage27(e);
         }
@@ -636,7 +636,7 @@ namespace T2XFHV5pGX2ckuflAb
             return ExtentsStage08(e);
         }
 
-        public int OrderStage30(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage30(Slab e)
         {
             return OrderStage36(e);
         }
@@ -672,7 +672,7 @@ namespace T2XFHV5pGX2ckuflAb
             return ExtentsStage09(e);
         }
 
-        public int OrderStage31(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage31(Slab e)
         {
             return OrderStage40(e);
         }
@@ -692,7 +692,7 @@ namespace T2XFHV5pGX2ckuflAb
                 && max.X > low.X && max.X < high.X && max.Y > low.Y && max.Y < high.Y;
         }
 
-        public int OrderStage32(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage32(Slab e)
         {
             return OrderStage22(e);
         }
@@ -712,22 +712,22 @@ namespace T2XFHV5pGX2ckuflAb
             return ExtentsStage48(e);
         }
 
-        public int OrderStage33(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage33(Slab e)
         {
             return OrderStage04(e);
         }
 
-        public int CompareHeight06(T2XFHV5pGX2ckuflAb.Slab e)
+        public int CompareHeight06(Slab e)
         {
             return HeightKey().CompareTo(e.HeightKey());
         }
 
-        public int OrderStage34(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage34(Slab e)
         {
             return OrderStage51(e);
         }
 
-        public int CompareHeight07(T2XFHV5pGX2ckuflAb.Slab e)
+        public int CompareHeight07(Slab e)
         {
             return HeightKey().CompareTo(e.HeightKey());
         }
@@ -737,7 +737,7 @@ namespace T2XFHV5pGX2ckuflAb
             return HeightStage16();
         }
 
-        public int OrderStage35(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage35(Slab e)
         {
             return OrderStage21(e);
         }
@@ -752,12 +752,12 @@ namespace T2XFHV5pGX2ckuflAb
             return ExtentsStage01(e);
         }
 
-        public int OrderStage36(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage36(Slab e)
         {
             return OrderStage39(e);
         }
 
-        public int OrderStage37(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage37(Slab e)
         {
             return OrderStage05(e);
         }
@@ -782,7 +782,7 @@ namespace T2XFHV5pGX2ckuflAb
                 && max.X > low.X && max.X < high.X && max.Y > low.Y && max.Y < high.Y;
         }
 
-        public int OrderStage38(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage38(Slab e)
         {
             return OrderStage24(e);
         }
@@ -817,7 +817,7 @@ namespace T2XFHV5pGX2ckuflAb
             return ExtentsStage34(e);
         }
 
-        public int OrderStage39(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage39(Slab e)
         {
             return OrderStage29(e);
         }
@@ -847,22 +847,22 @@ namespace T2XFHV5pGX2ckuflAb
             return ExtentsStage32(e);
         }
 
-        public int OrderStage40(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage40(Slab e)
         {
             return OrderStage18(e);
         }
 
-        public int OrderStage41(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage41(Slab e)
         {
             return OrderStage13(e);
         }
 
-        public int OrderStage42(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage42(Slab e)
         {
             return OrderStage31(e);
         }
 
-        public int OrderStage43(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage43(Slab e)
         {
             return OrderStage07(e);
         }
@@ -877,7 +877,7 @@ namespace T2XFHV5pGX2ckuflAb
             return HeightStage04();
         }
 
-        public int CompareHeight08(T2XFHV5pGX2ckuflAb.Slab e)
+        public int CompareHeight08(Slab e)
         {
             return HeightKey().CompareTo(e.HeightKey());
         }
@@ -897,7 +897,7 @@ namespace T2XFHV5pGX2ckuflAb
             return ExtentsStage10(e);
         }
 
-        public int OrderStage44(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage44(Slab e)
         {
             return OrderStage02(e);
         }
@@ -907,7 +907,7 @@ namespace T2XFHV5pGX2ckuflAb
             return HeightStage15();
         }
 
-        public int CompareHeight09(T2XFHV5pGX2ckuflAb.Slab e)
+        public int CompareHeight09(Slab e)
         {
             return HeightKey().CompareTo(e.HeightKey());
         }
@@ -922,12 +922,12 @@ namespace T2XFHV5pGX2ckuflAb
             return ExtentsStage23(e);
         }
 
-        public int OrderStage45(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage45(Slab e)
         {
             return OrderStage20(e);
         }
 
-        public int CompareHeight10(T2XFHV5pGX2ckuflAb.Slab e)
+        public int CompareHeight10(Slab e)
         {
             return HeightKey().CompareTo(e.HeightKey());
         }
@@ -937,7 +937,7 @@ namespace T2XFHV5pGX2ckuflAb
             return ExtentsStage26(e);
         }
 
-        public int OrderStage46(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage46(Slab e)
         {
             return OrderStage47(e);
         }
@@ -974,7 +974,7 @@ namespace T2XFHV5pGX2ckuflAb
             return HeightStage06();
         }
 
-        public int OrderStage47(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage47(Slab e)
         {
             return OrderStage48(e);
         }
@@ -985,7 +985,7 @@ namespace T2XFHV5pGX2ckuflAb
             return e.Y - GetMinCorner().Y;
         }
 
-        public int OrderStage48(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage48(Slab e)
         {
             return OrderStage30(e);
         }
@@ -1005,7 +1005,7 @@ namespace T2XFHV5pGX2ckuflAb
             return ExtentsStage31(e);
         }
 
-        public int CompareHeight11(T2XFHV5pGX2ckuflAb.Slab e)
+        public int CompareHeight11(Slab e)
         {
             return HeightKey().CompareTo(e.HeightKey());
         }
@@ -1036,12 +1036,12 @@ namespace T2XFHV5pGX2ckuflAb
             return HeightStage05();
         }
 
-        public int OrderStage49(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage49(Slab e)
         {
             return OrderStage43(e);
         }
 
-        public int OrderStage50(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage50(Slab e)
         {
             return OrderStage17(e);
         }
@@ -1077,7 +1077,7 @@ namespace T2XFHV5pGX2ckuflAb
             return HeightStage14();
         }
 
-        public int OrderStage51(T2XFHV5pGX2ckuflAb.Slab e)
+        public int OrderStage51(Slab e)
         {
             return OrderStage32(e);
         }
