@@ -6,7 +6,7 @@ using System.Diagnostics.SymbolStore;
 using System.Runtime.CompilerServices;
 using System.Text;
 using vm9s9IoJVj2odAf2K0D;
-namespace C2xP2bSyQQ9UBW9wl5s
+namespace SymbolStore.Methods
 {
 	[LicenseProvider(typeof(global::Licensing.ActivationLicenseProvider))]
 	internal sealed class MethodSymbol : ISymbolMethod
