@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using System.Security.Cryptography;
 
-namespace UTEY5I63ZwJboL6sdFd {
+namespace StrongNames {
     using StringLookup;
     using System.ComponentModel;
 
