@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 
-namespace nqkkeeydJjcdDEIMvI9 {
+namespace Collation {
     using System.ComponentModel;
 
     /// <summary>
