@@ -8,8 +8,8 @@ public partial class DrawingCommands
     public static string DecodeLongText() { return global::QuickPlot13.Drawing.DrawingCommands.DecodeLongText(); }
     public static string DecodeUtf32Text2() { return global::QuickPlot13.Drawing.DrawingCommands.DecodeUtf32Text2(); }
     public static string GetDimensionText() { return global::CadSamples.DrawingCommands.GetDimensionText(); }
-    public static string GetEncodedBlockName() { return global::vecaCno9sX16Bdvksm.DrawingCommands.GetEncodedBlockName(); }
-    public static string GetEncodedTypeNote() { return global::vecaCno9sX16Bdvksm.DrawingCommands.GetEncodedTypeNote(); }
+    public static string GetEncodedBlockName() { return global::DrawingSamples.DrawingCommands.GetEncodedBlockName(); }
+    public static string GetEncodedTypeNote() { return global::DrawingSamples.DrawingCommands.GetEncodedTypeNote(); }
     public static string GetLayerListHeader() { return global::QuickPlot13.DrawingCommands.GetLayerListHeader(); }
     public static string GetNoticeText() { return global::CadSamples.DrawingCommands.GetNoticeText(); }
     public static string GetSelectionCountMessage() { return global::QuickPlot13.DrawingCommands.GetSelectionCountMessage(); }

@@ -13,7 +13,7 @@ namespace CadSamples
         public static string GetMTextTypeName2() { return global::AutoCadSamples.ListViewItemComparer.GetMTextTypeName2(); }
         public static string GetObjectsSelectedMessage() { return global::AutoCadSamples.ListViewItemComparer.GetObjectsSelectedMessage(); }
         public static string GetSelectedCountMessage() { return global::AutoCadSamples.ListViewItemComparer.GetSelectedCountMessage(); }
-        public static string GetUtf7Text2() { return global::vecaCno9sX16Bdvksm.DrawingCommands.GetUtf7Text2(); }
+        public static string GetUtf7Text2() { return global::DrawingSamples.DrawingCommands.GetUtf7Text2(); }
         public static string GetZeroText() { return global::AutoCadSamples.ListViewItemComparer.GetZeroText(); }
 
         // Held nowhere: placeholders.

@@ -9,14 +9,14 @@ namespace QuickPlot
         // Held by another version of the samples.
         public static string DecodeSuffixedFileName() { return global::DrawingCommands.DecodeSuffixedFileName(); }
         public static string DecodeUtf8Short() { return global::QuickPlot13.Drawing.DrawingCommands.DecodeUtf8Short(); }
-        public static string GetEncodedNoteText() { return global::vecaCno9sX16Bdvksm.DrawingCommands.GetEncodedNoteText(); }
-        public static string GetEncodedVersionName() { return global::vecaCno9sX16Bdvksm.DrawingCommands.GetEncodedVersionName(); }
-        public static string GetEncodedViewLabel() { return global::vecaCno9sX16Bdvksm.DrawingCommands.GetEncodedViewLabel(); }
+        public static string GetEncodedNoteText() { return global::DrawingSamples.DrawingCommands.GetEncodedNoteText(); }
+        public static string GetEncodedVersionName() { return global::DrawingSamples.DrawingCommands.GetEncodedVersionName(); }
+        public static string GetEncodedViewLabel() { return global::DrawingSamples.DrawingCommands.GetEncodedViewLabel(); }
         public static string GetLayerListHeader() { return global::QuickPlot13.DrawingCommands.GetLayerListHeader(); }
         public static string GetLayerListHeaderText() { return global::DrawingCommands.GetLayerListHeaderText(); }
         public static string GetLinetypeTypeName() { return global::QuickPlot13.DrawingCommands.GetLinetypeTypeName(); }
         public static string GetSelectionCountPrefix() { return global::QuickPlot13.DrawingCommands.GetSelectionCountPrefix(); }
-        public static string GetUtf7Text2() { return global::vecaCno9sX16Bdvksm.DrawingCommands.GetUtf7Text2(); }
+        public static string GetUtf7Text2() { return global::DrawingSamples.DrawingCommands.GetUtf7Text2(); }
         public static string GetViewName() { return global::QuickPlot13.DrawingCommands.GetViewName(); }
 
         public static byte[] GetUtf8Bytes(string text) { return System.Text.Encoding.UTF8.GetBytes(text); }

@@ -2,7 +2,7 @@ using System.Text;
 using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.Geometry;
 using acApp = Autodesk.AutoCAD.ApplicationServices.Core.Application;
-namespace vecaCno9sX16Bdvksm
+namespace DrawingSamples
 {
 	public partial class DrawingCommands
 	{

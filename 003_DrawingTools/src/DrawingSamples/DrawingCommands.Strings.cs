@@ -2,7 +2,7 @@
 // that no file of the class holds. A getter that another version of the samples holds under the
 // same name forwards to it; the others return a neutral placeholder (their own name), since their
 // text is hidden and is not recovered.
-namespace vecaCno9sX16Bdvksm
+namespace DrawingSamples
 {
     public partial class DrawingCommands
     {

@@ -1,4 +1,4 @@
-namespace vecaCno9sX16Bdvksm {
+namespace DrawingSamples {
     using Autodesk.AutoCAD.Geometry;
     using Autodesk.AutoCAD.ApplicationServices.Core;
     using Autodesk.AutoCAD.DatabaseServices;
