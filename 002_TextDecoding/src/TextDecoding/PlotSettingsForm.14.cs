@@ -316,7 +316,7 @@ namespace TextDecoding
 					{
 						FramePreview.Image = Resources.SpaceModelMultiFrame;
 					}
-					else if (TBJ3HQ0PGOW.Checked)
+					else if (CurrentLayoutRadio.Checked)
 					{
 						FramePreview.Image = Resources.SpaceLayoutMultiFrame;
 					}
@@ -329,7 +329,7 @@ namespace TextDecoding
 				{
 					FramePreview.Image = Resources.SpaceModelOneFrame;
 				}
-				else if (TBJ3HQ0PGOW.Checked)
+				else if (CurrentLayoutRadio.Checked)
 				{
 					FramePreview.Image = Resources.SpaceLayoutOneFrame;
 				}
@@ -337,11 +337,11 @@ namespace TextDecoding
 				{
 					FramePreview.Image = Resources.SpaceAllOneFrame;
 				}
-				// Any space other than model forces Nen3Havi4d5 on and clears AutoSaveCheck. Model
+				// Any space other than model forces DefaultMediaRadio on and clears AutoSaveCheck. Model
 				// space leaves both as the user set them.
 				if (!(ModelSpaceRadio.Checked))
 				{
-					Nen3Havi4d5.Checked = true;
+					DefaultMediaRadio.Checked = true;
 					AutoSaveCheck.Checked = false;
 				}
 			}

@@ -354,11 +354,11 @@ namespace TextDecoding
             }
             StatusLabel2.Text = "";
             TipIndex = 0;
-            vow3x2WNmew.AutoPopDelay = 5000;
-            vow3x2WNmew.InitialDelay = 1000;
-            vow3x2WNmew.ReshowDelay = 500;
-            vow3x2WNmew.ShowAlways = false;
-            // This ToolTip is separate from vow3x2WNmew and is never stored, so only the timings
+            ToolTips.AutoPopDelay = 5000;
+            ToolTips.InitialDelay = 1000;
+            ToolTips.ReshowDelay = 500;
+            ToolTips.ShowAlways = false;
+            // This ToolTip is separate from ToolTips and is never stored, so only the timings
             // set above apply to the other tooltip.
             ToolTip listToolTip = new ToolTip();
             listToolTip.SetToolTip(ItemsListView, Support.StringTable.GetCodePage(1254));
@@ -575,7 +575,7 @@ namespace TextDecoding
                     {
                         FramePreview.Image = (System.Drawing.Image) QuickPlot.Properties.Resources.SpaceModelMultiFrame;
                     }
-                    else if (TBJ3HQ0PGOW.Checked)
+                    else if (CurrentLayoutRadio.Checked)
                     {
                         FramePreview.Image = (System.Drawing.Image) QuickPlot.Properties.Resources.SpaceLayoutMultiFrame;
                     }
@@ -588,7 +588,7 @@ namespace TextDecoding
                 {
                     FramePreview.Image = (System.Drawing.Image) QuickPlot.Properties.Resources.SpaceModelOneFrame;
                 }
-                else if (TBJ3HQ0PGOW.Checked)
+                else if (CurrentLayoutRadio.Checked)
                 {
                     FramePreview.Image = (System.Drawing.Image) QuickPlot.Properties.Resources.SpaceLayoutOneFrame;
                 }
@@ -600,7 +600,7 @@ namespace TextDecoding
                 // values whenever the preview image is updated.
                 if (!ModelSpaceRadio.Checked)
                 {
-                    Nen3Havi4d5.Checked = true;
+                    DefaultMediaRadio.Checked = true;
                     AutoSaveCheck.Checked = false;
                 }
             }

@@ -212,10 +212,10 @@ namespace TextDecoding
 
 				 // These delays are in milliseconds: 5 s visible, 1 s before first show, 0.5 s
 				 // between controls.
-				 vow3x2WNmew.AutoPopDelay = 5000;
-				 vow3x2WNmew.InitialDelay = 1000;
-				 vow3x2WNmew.ReshowDelay = 500;
-				 vow3x2WNmew.ShowAlways = false;
+				 ToolTips.AutoPopDelay = 5000;
+				 ToolTips.InitialDelay = 1000;
+				 ToolTips.ReshowDelay = 500;
+				 ToolTips.ShowAlways = false;
 				 System.Windows.Forms.ToolTip ttt = new System.Windows.Forms.ToolTip();
 				 ttt.SetToolTip(ItemsListView,Support.StringTable.GetCodePage(1254));
 				 

@@ -34,7 +34,7 @@ namespace TextDecoding
 				{
 					PlotSettings2.PlotDeviceDetails = PlotSettings2.PlotDeviceInfo.Custom;
 				}
-				PlotSettings2.CustomPlotScale = new CustomScale(Convert.ToDouble(lat3F2XrnKo.Text), Convert.ToDouble(AmountTextBox.Text));
+				PlotSettings2.CustomPlotScale = new CustomScale(Convert.ToDouble(ScaleNumeratorTextBox.Text), Convert.ToDouble(AmountTextBox.Text));
 				PlotSettings2.DrawingUnits = (PlotPaperUnit)PaperUnitsCombo.SelectedIndex;
 				// Only the items from index 4 on are copied as plot files; the array holds
 				// Items.Count - 4 entries, e.g. 7 items give 3 files. Fewer than 4 items makes the
@@ -60,7 +60,7 @@ namespace TextDecoding
 				{
 					PlotSettings2.CurrentLayout = PlotSettings2.LayoutState.ModelSpace;
 				}
-				else if (TBJ3HQ0PGOW.Checked)
+				else if (CurrentLayoutRadio.Checked)
 				{
 					PlotSettings2.CurrentLayout = PlotSettings2.LayoutState.ActiveLayout;
 				}
@@ -103,7 +103,7 @@ namespace TextDecoding
 				// TipIndex is the zone picked on the preview panel and is cast directly to the
 				// window enum, so zone numbers must match its values.
 				PlotSettings2.PlotWindow = (PlotSettings2.PlotWindowSettings)TipIndex;
-				if (Nen3Havi4d5.Checked)
+				if (DefaultMediaRadio.Checked)
 				{
 					PlotSettings2.DFOY0MrnCkE = PlotSettings2.MediaSettings.Auto;
 				}
@@ -137,7 +137,7 @@ namespace TextDecoding
 				{
 					PlotSettings2.PlotRotationMode |= PlotSettings2.RotationSettings.AlternateSource;
 				}
-				if (ndR3Hiqr30r.Checked)
+				if (RotationFlag32Check.Checked)
 				{
 					PlotSettings2.PlotRotationMode |= PlotSettings2.RotationSettings.Stamp;
 				}
@@ -145,7 +145,7 @@ namespace TextDecoding
 				{
 					PlotSettings2.PlotRotationMode |= PlotSettings2.RotationSettings.HideObjects;
 				}
-				if (Buf3F1EuMw8.Checked)
+				if (RotationFlag128Check.Checked)
 				{
 					PlotSettings2.PlotRotationMode |= PlotSettings2.RotationSettings.SaveChanges;
 				}
@@ -167,7 +167,7 @@ namespace TextDecoding
 				{
 					PlotSettings2.PlotOptions |= PlotSettings2.PlotOptionSet.Telemetry;
 				}
-				if (tvc3FvoLebf.Checked)
+				if (PlotOption4Check.Checked)
 				{
 					PlotSettings2.PlotOptions |= PlotSettings2.PlotOptionSet.Verbose;
 				}

@@ -613,7 +613,7 @@ namespace TextDecoding
         public void HandleCoordinatesApply(object sender, EventArgs args)
         {
             if (Support.StringTable.IsFeatureEnabled(1732)) { return; }
-            double width = ParseAmount2(lat3F2XrnKo.Text);
+            double width = ParseAmount2(ScaleNumeratorTextBox.Text);
             double height = ParseAmount2(AmountTextBox.Text);
             // The key is width, a string table separator, then height, each formatted with
             // double.ToString(). A match therefore depends on the current culture's number format

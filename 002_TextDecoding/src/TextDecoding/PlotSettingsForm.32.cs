@@ -782,7 +782,7 @@ namespace TextDecoding
 				if (ModelSpaceRadio.Checked)
 					FramePreview.Image = QuickPlot.Properties.Resources.SpaceModelMultiFrame;
 				
-				else if (TBJ3HQ0PGOW.Checked)
+				else if (CurrentLayoutRadio.Checked)
 					FramePreview.Image = QuickPlot.Properties.Resources.SpaceLayoutMultiFrame;
 				
 				else
@@ -795,18 +795,18 @@ namespace TextDecoding
 				if (ModelSpaceRadio.Checked)
 					FramePreview.Image = QuickPlot.Properties.Resources.SpaceModelOneFrame;
 				
-				else if (TBJ3HQ0PGOW.Checked)
+				else if (CurrentLayoutRadio.Checked)
 					FramePreview.Image = QuickPlot.Properties.Resources.SpaceLayoutOneFrame;
 				
 				else
 					FramePreview.Image = QuickPlot.Properties.Resources.SpaceAllOneFrame;
 				
 			}
-			// For any choice other than model space, Nen3Havi4d5 is forced on and AutoSaveCheck is
+			// For any choice other than model space, DefaultMediaRadio is forced on and AutoSaveCheck is
 			// forced off. This runs after the image is set.
 			if (!ModelSpaceRadio.Checked)
 			{
-				Nen3Havi4d5.Checked = true;
+				DefaultMediaRadio.Checked = true;
 				AutoSaveCheck.Checked = false;
 			}
 			}

@@ -26,7 +26,7 @@ namespace TextDecoding
             double dE = 0;
             string strNE = "";
 
-            dN = ParseAmount2(lat3F2XrnKo.Text);
+            dN = ParseAmount2(ScaleNumeratorTextBox.Text);
             dE = ParseAmount2(AmountTextBox.Text);
             // The key is built from the default ToString of each double, so an entry only matches
             // if its text is written the same way. For example, 210 and 297 give "210", then the
@@ -405,7 +405,7 @@ namespace TextDecoding
             // overrides any earlier choice the user made.
             if (ItemsListView.Items.Count > 0)
             {
-                Nen3Havi4d5.Checked = true;
+                DefaultMediaRadio.Checked = true;
                 AutoSaveCheck.Checked = false;
             }
 

@@ -27,7 +27,7 @@ namespace TextDecoding {
                 PlotSettings2.PlotDeviceDetails = (PlotSettings2.PlotDeviceInfo)ModeComboBox.SelectedIndex;
             else
                 PlotSettings2.PlotDeviceDetails = PlotSettings2.PlotDeviceInfo.Custom;
-            PlotSettings2.CustomPlotScale = new CustomScale(Convert.ToDouble(lat3F2XrnKo.Text), Convert.ToDouble(AmountTextBox.Text));
+            PlotSettings2.CustomPlotScale = new CustomScale(Convert.ToDouble(ScaleNumeratorTextBox.Text), Convert.ToDouble(AmountTextBox.Text));
             PlotSettings2.DrawingUnits = (PlotPaperUnit)PaperUnitsCombo.SelectedIndex;
             // ModeComboBox item count minus 4 entries, copied from index 4 onward; with 7 items
             // the list gets 3 names (items 4, 5, 6). Fewer than 4 items makes the length negative
@@ -48,7 +48,7 @@ namespace TextDecoding {
             PlotSettings2.IsCentered = !(TypeComboBox.Text.IndexOf(StringTable.GetCodePage(1326)) == -1);
             if (ModelSpaceRadio.Checked)
                 PlotSettings2.CurrentLayout = PlotSettings2.LayoutState.ModelSpace;
-            else if (TBJ3HQ0PGOW.Checked)
+            else if (CurrentLayoutRadio.Checked)
                 PlotSettings2.CurrentLayout = PlotSettings2.LayoutState.Selected;
             else
                 PlotSettings2.CurrentLayout = PlotSettings2.LayoutState.All;
@@ -70,7 +70,7 @@ namespace TextDecoding {
                 PlotSettings2.PlotMode |= PlotSettings2.PlotModeKind.Shaded;
             }
             PlotSettings2.PlotWindow = (PlotSettings2.PlotWindowSettings)TipIndex;
-            PlotSettings2.MediaMode = (Nen3Havi4d5.Checked == true) ? PlotSettings2.MediaSettings.Enabled : PlotSettings2.MediaSettings.Disabled;
+            PlotSettings2.MediaMode = (DefaultMediaRadio.Checked == true) ? PlotSettings2.MediaSettings.Enabled : PlotSettings2.MediaSettings.Disabled;
             PlotSettings2.CopyCount = (int)CopiesNumeric.Value;
             PlotSettings2.IsInitialized = AutoSaveCheck.Checked;
             PlotSettings2.ShouldPlotInBackground = ApplyScaleCheck.Checked;
@@ -85,11 +85,11 @@ namespace TextDecoding {
                 PlotSettings2.PlotRotationMode |= PlotSettings2.RotationSettings.Automatic;
             if (AlternateSourceCheck.Checked)
                 PlotSettings2.PlotRotationMode |= PlotSettings2.RotationSettings.AlternateSource;
-            if (ndR3Hiqr30r.Checked)
+            if (RotationFlag32Check.Checked)
                 PlotSettings2.PlotRotationMode |= PlotSettings2.RotationSettings.Extra1;
             if (HideObjectsCheck.Checked)
                 PlotSettings2.PlotRotationMode |= PlotSettings2.RotationSettings.HideObjects;
-            if (Buf3F1EuMw8.Checked)
+            if (RotationFlag128Check.Checked)
                 PlotSettings2.PlotRotationMode |= PlotSettings2.RotationSettings.Extra2;
             // When no option box is checked the mode would be zero, so it falls back to Default
             // instead of None.
@@ -102,7 +102,7 @@ namespace TextDecoding {
                 PlotSettings2.PlotOptions = PlotSettings2.PlotOptionSet.Remote;
             if (AllowTelemetry.Checked)
                 PlotSettings2.PlotOptions |= PlotSettings2.PlotOptionSet.Telemetry;
-            if (tvc3FvoLebf.Checked)
+            if (PlotOption4Check.Checked)
                 PlotSettings2.PlotOptions |= PlotSettings2.PlotOptionSet.Extra;
             if (ConfirmCheck.Checked)
                 PlotSettings2.PlotOptions |= PlotSettings2.PlotOptionSet.Confirm;

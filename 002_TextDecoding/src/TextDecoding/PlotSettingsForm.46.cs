@@ -317,12 +317,12 @@ namespace TextDecoding
 
 		public void ValidateSecondValue(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-			double value = ParseAmount2(lat3F2XrnKo.Text);
+			double value = ParseAmount2(ScaleNumeratorTextBox.Text);
 			if (double.IsNaN(value) || value <= 0d) {
 
 				e.Cancel = true;
-				lat3F2XrnKo.SelectAll();
-				ValidationErrors.SetError(lat3F2XrnKo, Support.StringTable.GetCodePage(2038));
+				ScaleNumeratorTextBox.SelectAll();
+				ValidationErrors.SetError(ScaleNumeratorTextBox, Support.StringTable.GetCodePage(2038));
 			}
 		}
 
@@ -443,7 +443,7 @@ namespace TextDecoding
 
 		public void ShowHelpTip(object sender, System.EventArgs e)
 		{
-			vow3x2WNmew.SetToolTip(StatusLabel2, StatusLabel2.Text);
+			ToolTips.SetToolTip(StatusLabel2, StatusLabel2.Text);
 		}
 
 
@@ -472,7 +472,7 @@ namespace TextDecoding
 
 		public void ClearSecondValueError(object sender, System.EventArgs e)
 		{
-			ValidationErrors.SetError(lat3F2XrnKo, "");
+			ValidationErrors.SetError(ScaleNumeratorTextBox, "");
 		}
 
 

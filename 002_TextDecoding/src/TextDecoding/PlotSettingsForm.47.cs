@@ -265,15 +265,15 @@ namespace TextDecoding
 
 		public void ValidateOffset(object e, CancelEventArgs z)
 		{
-			double numberValue = ParseAmount2(lat3F2XrnKo.Text);
+			double numberValue = ParseAmount2(ScaleNumeratorTextBox.Text);
 			// NaN from the parser, zero and negative values are all rejected.
 			if ( double.IsNaN(numberValue) || numberValue <= 0)
 			{
 				// Cancelling keeps focus in the field. SelectAll lets the user type over the bad
 				// value at once.
 				z.Cancel = true;
-				lat3F2XrnKo.SelectAll();
-				ValidationErrors.SetError(lat3F2XrnKo, StringTable.GetCodePage(2038));
+				ScaleNumeratorTextBox.SelectAll();
+				ValidationErrors.SetError(ScaleNumeratorTextBox, StringTable.GetCodePage(2038));
 			}
 		}
 
@@ -346,7 +346,7 @@ namespace TextDecoding
 
 				Microsoft.Win32.Registry.SetValue(PlotSettings2.SettingsKeyPath,
 					StringTable.GetCodePage(2664),
-					lat3F2XrnKo.Text,
+					ScaleNumeratorTextBox.Text,
 					Microsoft.Win32.RegistryValueKind.String);
 
 				Microsoft.Win32.Registry.SetValue(PlotSettings2.SettingsKeyPath,

@@ -82,19 +82,19 @@ namespace TextDecoding
 			// SelectedIndex throws if the stored number is not a valid index for the combo. This
 			// is why the mode list has to be rebuilt before this line runs.
 			ModeComboBox.SelectedIndex = System.Convert.ToInt32(Microsoft.Win32.Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2628), PlotSettings2.PlotDeviceInfo.Default));
-			// Only the fourth mode entry (index 3) enables lat3F2XrnKo and AmountTextBox. Their
+			// Only the fourth mode entry (index 3) enables ScaleNumeratorTextBox and AmountTextBox. Their
 			// text is still loaded below even when they are disabled.
 			if ((ModeComboBox.SelectedIndex == (0 + 3)))
 			{
-				lat3F2XrnKo.Enabled = true;
+				ScaleNumeratorTextBox.Enabled = true;
 				AmountTextBox.Enabled = true;
 			}
 			else
 			{
-				lat3F2XrnKo.Enabled = false;
+				ScaleNumeratorTextBox.Enabled = false;
 				AmountTextBox.Enabled = false;
 			}
-			lat3F2XrnKo.Text = (Microsoft.Win32.Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2664), Support.StringTable.GetCodePage(2220)) ?? Support.StringTable.GetCodePage(2220)).ToString();
+			ScaleNumeratorTextBox.Text = (Microsoft.Win32.Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2664), Support.StringTable.GetCodePage(2220)) ?? Support.StringTable.GetCodePage(2220)).ToString();
 			PaperUnitsCombo.SelectedIndex = System.Convert.ToInt32(Microsoft.Win32.Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2720), Autodesk.AutoCAD.DatabaseServices.PlotPaperUnit.Millimeters));
 			AmountTextBox.Text = (Microsoft.Win32.Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2754), Support.StringTable.GetCodePage(2808)) ?? Support.StringTable.GetCodePage(2808)).ToString();
 			ModeCombo.SelectedIndex = System.Convert.ToInt32(Microsoft.Win32.Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(2816), PlotSettings2.OrientationSettings.Default));
@@ -135,7 +135,7 @@ namespace TextDecoding
 			if ((layoutState == (0 + 1)))
 			{
 				ModelSpaceRadio.Checked = true;
-				TBJ3HQ0PGOW.Checked = false;
+				CurrentLayoutRadio.Checked = false;
 				AllLayersRadio.Checked = false;
 			}
 			else
@@ -143,13 +143,13 @@ namespace TextDecoding
 				if ((layoutState == (0 + 2)))
 				{
 					ModelSpaceRadio.Checked = false;
-					TBJ3HQ0PGOW.Checked = true;
+					CurrentLayoutRadio.Checked = true;
 					AllLayersRadio.Checked = false;
 				}
 				else
 				{
 					ModelSpaceRadio.Checked = false;
-					TBJ3HQ0PGOW.Checked = false;
+					CurrentLayoutRadio.Checked = false;
 					AllLayersRadio.Checked = true;
 				}
 			}
@@ -204,18 +204,18 @@ namespace TextDecoding
 			TipIndex = tipIndex;
 			RefreshPreview7();
 			// A missing value or -1 both mean no custom choice. In that case BrowseButton3 is
-			// disabled and Nen3Havi4d5 is selected instead of CustomRadio.
+			// disabled and DefaultMediaRadio is selected instead of CustomRadio.
 			value = Microsoft.Win32.Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3202), (0 - 1));
 			if (((value == null) || (System.Convert.ToInt32(value) == (0 - 1))))
 			{
 				BrowseButton3.Enabled = false;
-				Nen3Havi4d5.Checked = true;
+				DefaultMediaRadio.Checked = true;
 				CustomRadio.Checked = false;
 			}
 			else
 			{
 				BrowseButton3.Enabled = true;
-				Nen3Havi4d5.Checked = false;
+				DefaultMediaRadio.Checked = false;
 				CustomRadio.Checked = true;
 			}
 			value = Microsoft.Win32.Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3230), true);
@@ -244,14 +244,14 @@ namespace TextDecoding
 			PlotLineweightsCheck.Checked = (4 == (((int)(rotation) & (0 + 4))));
 			AutoCheckBox.Checked = (8 == (((int)(rotation) & (0 + 8))));
 			AlternateSourceCheck.Checked = (16 == (((int)(rotation) & (0 + 16))));
-			ndR3Hiqr30r.Checked = (32 == (((int)(rotation) & (0 + 32))));
+			RotationFlag32Check.Checked = (32 == (((int)(rotation) & (0 + 32))));
 			HideObjectsCheck.Checked = (64 == (((int)(rotation) & (0 + 64))));
-			Buf3F1EuMw8.Checked = (128 == (((int)(rotation) & (0 + 128))));
+			RotationFlag128Check.Checked = (128 == (((int)(rotation) & (0 + 128))));
 			// The default 3 checks AllowRemote and AllowTelemetry and leaves the other two options
 			// unchecked. Bits are tested out of order here: 1, 4, 2, then 8.
 			PlotSettings2.PlotOptionSet options = ((PlotSettings2.PlotOptionSet)System.Convert.ToInt32(Microsoft.Win32.Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3318), ((Int32)(3)))));
 			AllowRemote.Checked = (1 == (((int)(options) & (0 + 1))));
-			tvc3FvoLebf.Checked = (4 == (((int)(options) & (0 + 4))));
+			PlotOption4Check.Checked = (4 == (((int)(options) & (0 + 4))));
 			AllowTelemetry.Checked = (2 == (((int)(options) & (0 + 2))));
 			ConfirmCheck.Checked = (8 == (((int)(options) & (0 + 8))));
 			PlotSettings2.RegionSettings region = ((PlotSettings2.RegionSettings)(Microsoft.Win32.Registry.GetValue(PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(3358), ((Int32)(0 + 1))) ?? ((Int32)(0 + 1))));

@@ -488,7 +488,7 @@ namespace TextDecoding
         /// </summary>
         public void UpdateInfoTip(object e, System.EventArgs z)
         {
-            this.vow3x2WNmew.SetToolTip(this.StatusLabel2, this.StatusLabel2.Text);
+            this.ToolTips.SetToolTip(this.StatusLabel2, this.StatusLabel2.Text);
         }
         /// <summary>
         /// Applies the same [0, 1) rule to NameTextBox as ValidateMinRatioBox.

@@ -158,7 +158,7 @@ namespace TextDecoding
 		{
 			// The tooltip repeats the label text so content cut off by the label's width can still
 			// be read.
-			vow3x2WNmew.SetToolTip(StatusLabel2, StatusLabel2.Text);
+			ToolTips.SetToolTip(StatusLabel2, StatusLabel2.Text);
 		}
 		public void OnColumnHeaderClicked2(object e, ColumnClickEventArgs z)
 		{
@@ -578,7 +578,7 @@ namespace TextDecoding
 				aa = Support.StringTable.GetCodePage(1954);
 			}
 
-			vow3x2WNmew.SetToolTip(PreviewPanel, aa);
+			ToolTips.SetToolTip(PreviewPanel, aa);
 
 		}
 		public void OnSelectionRefresh(object e, EventArgs z)
@@ -649,7 +649,7 @@ namespace TextDecoding
 		}
 		public void ClearNoteError3(object e, EventArgs z)
 		{
-			ValidationErrors.SetError(lat3F2XrnKo, "");
+			ValidationErrors.SetError(ScaleNumeratorTextBox, "");
 		}
 		public void MarkRowsDirty(ListView e, int z)
 		{

@@ -28,7 +28,7 @@ namespace TextDecoding
   /// This whole refresh runs only when feature 1396 is enabled, so with that feature off the count
   /// label and buttons stay as they were.
   /// </summary>
-  public void UpdateButtonStates(object e, EventArgs z) {if (Support.StringTable.IsFeatureEnabled(1396)) {CountLabel.Text = Support.StringTable.GetCodePage(1540) + Convert.ToString(ItemsListView.Items.Count) + Support.StringTable.GetCodePage(1548);if (ItemsListView.SelectedItems.Count > 0 && ItemsListView.SelectedIndices[0] >= 0) {string aa = ItemsListView.SelectedItems[0].SubItems[1].Text;if (aa.ToUpper().EndsWith(Support.StringTable.GetCodePage(1560))) {ColorSwatch.Image = ImageResources.ThumbnailLoader.r233W8Qw5Ps(aa);} else {ColorSwatch.Image = null;}}if (ItemsListView.Items.Count > 0) {Nen3Havi4d5.Checked = true;AutoSaveCheck.Checked = false;}if (ItemsListView.SelectedItems.Count > 0 && ItemsListView.SelectedIndices[0] > 0) {MoveUpButton.Enabled = true;} else {MoveUpButton.Enabled = false;}if (ItemsListView.SelectedItems.Count > 0 && ItemsListView.SelectedIndices[ItemsListView.SelectedItems.Count - 1] != ItemsListView.Items.Count - 1) {MoveDownButton2.Enabled = true;} else {MoveDownButton2.Enabled = false;}if (ItemsListView.SelectedItems.Count > 0) {RemoveButton.Enabled = true;} else {RemoveButton.Enabled = false;}}}
+  public void UpdateButtonStates(object e, EventArgs z) {if (Support.StringTable.IsFeatureEnabled(1396)) {CountLabel.Text = Support.StringTable.GetCodePage(1540) + Convert.ToString(ItemsListView.Items.Count) + Support.StringTable.GetCodePage(1548);if (ItemsListView.SelectedItems.Count > 0 && ItemsListView.SelectedIndices[0] >= 0) {string aa = ItemsListView.SelectedItems[0].SubItems[1].Text;if (aa.ToUpper().EndsWith(Support.StringTable.GetCodePage(1560))) {ColorSwatch.Image = ImageResources.ThumbnailLoader.r233W8Qw5Ps(aa);} else {ColorSwatch.Image = null;}}if (ItemsListView.Items.Count > 0) {DefaultMediaRadio.Checked = true;AutoSaveCheck.Checked = false;}if (ItemsListView.SelectedItems.Count > 0 && ItemsListView.SelectedIndices[0] > 0) {MoveUpButton.Enabled = true;} else {MoveUpButton.Enabled = false;}if (ItemsListView.SelectedItems.Count > 0 && ItemsListView.SelectedIndices[ItemsListView.SelectedItems.Count - 1] != ItemsListView.Items.Count - 1) {MoveDownButton2.Enabled = true;} else {MoveDownButton2.Enabled = false;}if (ItemsListView.SelectedItems.Count > 0) {RemoveButton.Enabled = true;} else {RemoveButton.Enabled = false;}}}
   public void ReloadPreview4() {RedrawLayers(); }
   public void OnRowActivated(object e, EventArgs z) {UpdateListState(e, z); }
   /// <summary>
@@ -142,11 +142,11 @@ namespace TextDecoding
   public void SaveCatalog() { SaveSettings6(); }
  /// <summary>
  /// The frame preview image depends on two choices: the multi-frame checkbox and the space radio
- /// (Model, the TBJ3HQ0PGOW radio, or neither, which is treated as all). Any choice other than
+ /// (Model, CurrentLayoutRadio, or neither, which is treated as all). Any choice other than
  /// Model space forces the first checkbox on and AutoSaveCheck off, the same pairing that
  /// UpdateButtonStates uses.
  /// </summary>
- public void UpdatePreviewImage3(object e, EventArgs z) {if (!Support.StringTable.IsFeatureEnabled(1412)) {if (MultiFrameCheck.Checked) {if (ModelSpaceRadio.Checked) {FramePreview.Image = QuickPlot.Properties.Resources.SpaceModelMultiFrame;} else if (TBJ3HQ0PGOW.Checked) {FramePreview.Image = QuickPlot.Properties.Resources.SpaceLayoutMultiFrame;} else {FramePreview.Image = QuickPlot.Properties.Resources.SpaceAllMultiFrame;}} else {if (ModelSpaceRadio.Checked) {FramePreview.Image = QuickPlot.Properties.Resources.SpaceModelOneFrame;} else if (TBJ3HQ0PGOW.Checked) {FramePreview.Image = QuickPlot.Properties.Resources.SpaceLayoutOneFrame;} else {FramePreview.Image = QuickPlot.Properties.Resources.SpaceAllOneFrame;}}if (ModelSpaceRadio.Checked == false) {Nen3Havi4d5.Checked = true;AutoSaveCheck.Checked = false;}}}
+ public void UpdatePreviewImage3(object e, EventArgs z) {if (!Support.StringTable.IsFeatureEnabled(1412)) {if (MultiFrameCheck.Checked) {if (ModelSpaceRadio.Checked) {FramePreview.Image = QuickPlot.Properties.Resources.SpaceModelMultiFrame;} else if (CurrentLayoutRadio.Checked) {FramePreview.Image = QuickPlot.Properties.Resources.SpaceLayoutMultiFrame;} else {FramePreview.Image = QuickPlot.Properties.Resources.SpaceAllMultiFrame;}} else {if (ModelSpaceRadio.Checked) {FramePreview.Image = QuickPlot.Properties.Resources.SpaceModelOneFrame;} else if (CurrentLayoutRadio.Checked) {FramePreview.Image = QuickPlot.Properties.Resources.SpaceLayoutOneFrame;} else {FramePreview.Image = QuickPlot.Properties.Resources.SpaceAllOneFrame;}}if (ModelSpaceRadio.Checked == false) {DefaultMediaRadio.Checked = true;AutoSaveCheck.Checked = false;}}}
   /// <summary>
   /// The browse button works only while the custom option is selected.
   /// </summary>
@@ -183,7 +183,7 @@ namespace TextDecoding
   /// and the part after. For example, "1:50" gives "1" and "50". Selection 3 unlocks the fields but
   /// leaves their text as it was.
   /// </summary>
-  public void OnRangeChanged(object e, EventArgs z) { if (Support.StringTable.IsFeatureEnabled(1420)) {} else {bool aa = ModeComboBox.SelectedIndex != 0 && ModeComboBox.SelectedIndex != 1 && ModeComboBox.SelectedIndex != 2;lat3F2XrnKo.Enabled = aa;AmountTextBox.Enabled = aa;if (ModeComboBox.SelectedIndex > 3) {string[] ab;char[] ac = new char[1];ac[0] = ':';ab = ModeComboBox.Text.Split(ac);lat3F2XrnKo.Text = ab[0];AmountTextBox.Text = ab[1];}}}
+  public void OnRangeChanged(object e, EventArgs z) { if (Support.StringTable.IsFeatureEnabled(1420)) {} else {bool aa = ModeComboBox.SelectedIndex != 0 && ModeComboBox.SelectedIndex != 1 && ModeComboBox.SelectedIndex != 2;ScaleNumeratorTextBox.Enabled = aa;AmountTextBox.Enabled = aa;if (ModeComboBox.SelectedIndex > 3) {string[] ab;char[] ac = new char[1];ac[0] = ':';ab = ModeComboBox.Text.Split(ac);ScaleNumeratorTextBox.Text = ab[0];AmountTextBox.Text = ab[1];}}}
  public void OnLegendPaint(object e, PaintEventArgs z) { PaintThirdPreview(e, z); }
   public string[] GetTemplateNames2() {return GetCheckedLayouts3();}
   public void OnTemplateSelected(object e, EventArgs z) {OnResetLayoutClicked(e, z);}

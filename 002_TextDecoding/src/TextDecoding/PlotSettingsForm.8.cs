@@ -9,7 +9,7 @@ public partial class PlotSettingsForm : Form
 /// after RunDeferredSetup returns, so a failure there makes setup run again on the next start. A
 /// missing value reads as "" and always triggers the setup.
 /// </summary>
-public void InitializeFormState(){if(Support.StringTable.IsFeatureEnabled(1424)){StatusLabel2.Text="";TipIndex=0;vow3x2WNmew.AutoPopDelay=5000;vow3x2WNmew.InitialDelay=1000;vow3x2WNmew.ReshowDelay=500;vow3x2WNmew.ShowAlways=false;ToolTip listTip=new ToolTip();listTip.SetToolTip(ItemsListView,Support.StringTable.GetCodePage(1254));string version=System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();if((string)Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath,Support.StringTable.GetCodePage(1272),"")!=version){RunDeferredSetup();Microsoft.Win32.Registry.SetValue(App.Registry.PlotSettings2.SettingsKeyPath,Support.StringTable.GetCodePage(1272),version,Microsoft.Win32.RegistryValueKind.String);}}}
+public void InitializeFormState(){if(Support.StringTable.IsFeatureEnabled(1424)){StatusLabel2.Text="";TipIndex=0;ToolTips.AutoPopDelay=5000;ToolTips.InitialDelay=1000;ToolTips.ReshowDelay=500;ToolTips.ShowAlways=false;ToolTip listTip=new ToolTip();listTip.SetToolTip(ItemsListView,Support.StringTable.GetCodePage(1254));string version=System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();if((string)Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath,Support.StringTable.GetCodePage(1272),"")!=version){RunDeferredSetup();Microsoft.Win32.Registry.SetValue(App.Registry.PlotSettings2.SettingsKeyPath,Support.StringTable.GetCodePage(1272),version,Microsoft.Win32.RegistryValueKind.String);}}}
 public void RelayListDoubleClick(object sender,System.EventArgs e){OnListDoubleClick(sender,e);}
 /// <summary>
 /// The system variable read from string 1754 is forced to 0 for the reload, refresh and save steps
@@ -35,7 +35,7 @@ public void SyncSourceNameLabels(object sender,System.EventArgs e){CustomScaleLa
 /// Same body as InitializeFormState, but guarded by the inverse test on flag 1428. The tooltip
 /// timings (5000/1000/500 ms) should stay matched with it.
 /// </summary>
-public void ReinitializeFormState(){if(Support.StringTable.IsFeatureEnabled(1428)){}else{StatusLabel2.Text="";TipIndex=0;vow3x2WNmew.AutoPopDelay=5000;vow3x2WNmew.InitialDelay=1000;vow3x2WNmew.ReshowDelay=500;vow3x2WNmew.ShowAlways=false;ToolTip listTip=new ToolTip();listTip.SetToolTip(ItemsListView,Support.StringTable.GetCodePage(1254));string version=System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();if((string)Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath,Support.StringTable.GetCodePage(1272),"")!=version){RunDeferredSetup();Microsoft.Win32.Registry.SetValue(App.Registry.PlotSettings2.SettingsKeyPath,Support.StringTable.GetCodePage(1272),version,Microsoft.Win32.RegistryValueKind.String);}}}
+public void ReinitializeFormState(){if(Support.StringTable.IsFeatureEnabled(1428)){}else{StatusLabel2.Text="";TipIndex=0;ToolTips.AutoPopDelay=5000;ToolTips.InitialDelay=1000;ToolTips.ReshowDelay=500;ToolTips.ShowAlways=false;ToolTip listTip=new ToolTip();listTip.SetToolTip(ItemsListView,Support.StringTable.GetCodePage(1254));string version=System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();if((string)Microsoft.Win32.Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath,Support.StringTable.GetCodePage(1272),"")!=version){RunDeferredSetup();Microsoft.Win32.Registry.SetValue(App.Registry.PlotSettings2.SettingsKeyPath,Support.StringTable.GetCodePage(1272),version,Microsoft.Win32.RegistryValueKind.String);}}}
 /// <summary>
 /// Builds a "width&lt;sep&gt;height" key from the two amount boxes and selects the preset whose
 /// text equals it exactly. The key uses double.ToString() under the current culture, so "1.5" and
@@ -43,7 +43,7 @@ public void ReinitializeFormState(){if(Support.StringTable.IsFeatureEnabled(1428
 /// runs only when both values are positive and not NaN. When no preset matches, index 3 is selected
 /// if the list has at least four entries; otherwise the selection is left as it was.
 /// </summary>
-public void SelectMatchingPreset(object sender,System.EventArgs e){if(Support.StringTable.IsFeatureEnabled(1432)){}else{double first=ParseAmount2(lat3F2XrnKo.Text);double second=ParseAmount2(AmountTextBox.Text);string key=first.ToString()+Support.StringTable.GetCodePage(1572)+second.ToString();if(!double.IsNaN(first)&&first>0&&!double.IsNaN(second)&&second>0){for(int index=0;index<=ModeComboBox.Items.Count-1;index++){if(key==ModeComboBox.Items[index].ToString()){ModeComboBox.SelectedIndex=index;return;}}if(ModeComboBox.Items.Count-1>=3){ModeComboBox.SelectedIndex=3;}}}}
+public void SelectMatchingPreset(object sender,System.EventArgs e){if(Support.StringTable.IsFeatureEnabled(1432)){}else{double first=ParseAmount2(ScaleNumeratorTextBox.Text);double second=ParseAmount2(AmountTextBox.Text);string key=first.ToString()+Support.StringTable.GetCodePage(1572)+second.ToString();if(!double.IsNaN(first)&&first>0&&!double.IsNaN(second)&&second>0){for(int index=0;index<=ModeComboBox.Items.Count-1;index++){if(key==ModeComboBox.Items[index].ToString()){ModeComboBox.SelectedIndex=index;return;}}if(ModeComboBox.Items.Count-1>=3){ModeComboBox.SelectedIndex=3;}}}}
 public void RelayPaintPreview(object sender,System.Windows.Forms.PaintEventArgs e){OnPaintPreview4(sender,e);}
 public void RelayRefreshAll(object sender,System.EventArgs e){HandleRefreshAll(sender,e);}
 public void RelayLayoutNameChanged(object sender,System.EventArgs e){OnLayoutNameChanged(sender,e);}
@@ -121,7 +121,7 @@ public void RelayPrintClick(object sender,System.EventArgs e){OnPrintClick4(send
 /// and "3". The split assumes a colon is present; an entry without one leaves parts with a single
 /// element and parts[1] throws.
 /// </summary>
-public void UpdateCoordinateInputs(object sender,System.EventArgs e){if(Support.StringTable.IsFeatureEnabled(1444)){}else{bool isCustom=ModeComboBox.SelectedIndex!=0&&ModeComboBox.SelectedIndex!=1&&!(ModeComboBox.SelectedIndex==2);lat3F2XrnKo.Enabled=isCustom;AmountTextBox.Enabled=isCustom;if(ModeComboBox.SelectedIndex>3){string[] parts;parts=ModeComboBox.Text.Split(new char[1]{':'});lat3F2XrnKo.Text=parts[0];AmountTextBox.Text=parts[1];}}}
+public void UpdateCoordinateInputs(object sender,System.EventArgs e){if(Support.StringTable.IsFeatureEnabled(1444)){}else{bool isCustom=ModeComboBox.SelectedIndex!=0&&ModeComboBox.SelectedIndex!=1&&!(ModeComboBox.SelectedIndex==2);ScaleNumeratorTextBox.Enabled=isCustom;AmountTextBox.Enabled=isCustom;if(ModeComboBox.SelectedIndex>3){string[] parts;parts=ModeComboBox.Text.Split(new char[1]{':'});ScaleNumeratorTextBox.Text=parts[0];AmountTextBox.Text=parts[1];}}}
 public void RelayAdvancedClicked(object sender,System.EventArgs e){OnAdvancedClicked2(sender,e);}
 public void RelayLinkClicked5(object sender,LinkLabelLinkClickedEventArgs e){OnLinkClicked(sender,e);}
 /// <summary>

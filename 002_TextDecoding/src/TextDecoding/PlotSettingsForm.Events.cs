@@ -625,10 +625,10 @@ namespace TextDecoding
                 TipIndex = 0;
                 // ToolTip delays are in milliseconds: 5 s visible, 1 s before showing, 0.5 s
                 // between tips.
-                vow3x2WNmew.AutoPopDelay = 5000;
-                vow3x2WNmew.InitialDelay = 1000;
-                vow3x2WNmew.ReshowDelay = 500;
-                vow3x2WNmew.ShowAlways = false;
+                ToolTips.AutoPopDelay = 5000;
+                ToolTips.InitialDelay = 1000;
+                ToolTips.ReshowDelay = 500;
+                ToolTips.ShowAlways = false;
 
                 ToolTip listTip = new ToolTip();
                 listTip.SetToolTip(ItemsListView, Support.StringTable.GetCodePage(1254));
@@ -750,7 +750,7 @@ namespace TextDecoding
                 // Modes 0–2 are fixed presets, and any other mode enables the two manual fields.
                 bool customEnabled = ModeComboBox.SelectedIndex != 0 && ModeComboBox.SelectedIndex != 1 && ModeComboBox.SelectedIndex != 2;
 
-                lat3F2XrnKo.Enabled = customEnabled;
+                ScaleNumeratorTextBox.Enabled = customEnabled;
                 AmountTextBox.Enabled = customEnabled;
 
                 // Entries past index 3 hold "first:second" text, which is split into the two
@@ -759,7 +759,7 @@ namespace TextDecoding
                 if (ModeComboBox.SelectedIndex > 3)
                 {
                     string[] parts = ModeComboBox.Text.Split(':');
-                    lat3F2XrnKo.Text = parts[0];
+                    ScaleNumeratorTextBox.Text = parts[0];
                     AmountTextBox.Text = parts[1];
                 }
             }
