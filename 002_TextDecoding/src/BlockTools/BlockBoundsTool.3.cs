@@ -577,7 +577,7 @@ namespace BlockTools
 		/// </summary>
 		public static void ProcessAllEntities(ItemSorter e)
 		{
-			if (App.Registry.PlotSettings2.DFOY0MrnCkE == (App.Registry.PlotSettings2.MediaSettings)(-1))
+			if (App.Registry.PlotSettings2.CurrentMedia == (App.Registry.PlotSettings2.MediaSettings)(-1))
 			{
 				e.Sort();
 			}

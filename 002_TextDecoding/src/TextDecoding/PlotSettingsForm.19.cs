@@ -22,7 +22,7 @@ namespace TextDecoding
 				PlotSettings2.PlotDescription = TypeComboBox.Text;
 				// The selected category index must be a valid index into PlotJobs; -1 (nothing
 				// selected) throws here before any later field is written.
-				PlotSettings2.WotY0XVsuni = PlotSettings2.PlotJobs[CategoryComboBox.SelectedIndex].WEbCx2kYQv5;
+				PlotSettings2.PaperSizeName = PlotSettings2.PlotJobs[CategoryComboBox.SelectedIndex].WEbCx2kYQv5;
 				PlotSettings2.LayoutName = LanguageCombo.Text;
 				// Indexes 0 to 2 map straight onto PlotDeviceInfo values by position; any higher
 				// index is treated as Custom, so the combo order must match the enum order.
@@ -105,11 +105,11 @@ namespace TextDecoding
 				PlotSettings2.PlotWindow = (PlotSettings2.PlotWindowSettings)TipIndex;
 				if (DefaultMediaRadio.Checked)
 				{
-					PlotSettings2.DFOY0MrnCkE = PlotSettings2.MediaSettings.Auto;
+					PlotSettings2.CurrentMedia = PlotSettings2.MediaSettings.Auto;
 				}
 				else
 				{
-					PlotSettings2.DFOY0MrnCkE = PlotSettings2.MediaSettings.Fixed;
+					PlotSettings2.CurrentMedia = PlotSettings2.MediaSettings.Fixed;
 				}
 				PlotSettings2.CopyCount = (int)CopiesNumeric.Value;
 				PlotSettings2.IsInitialized = AutoSaveCheck.Checked;
@@ -240,11 +240,11 @@ namespace TextDecoding
 				}
 				PlotSettings2.PlotDeviceNames = new string[entries.Length];
 				PlotSettings2.PlotDeviceNames = entries;
-				// Uses PlotDescription and WotY0XVsuni, so both must be assigned before this line,
+				// Uses PlotDescription and PaperSizeName, so both must be assigned before this line,
 				// as they are at the top.
 				PlotSettings2.MarginValues = new double[]
 				{
-					PlotPaperCatalog.PaperRatioRoute20(PlotSettings2.PlotDescription, PlotSettings2.WotY0XVsuni)
+					PlotPaperCatalog.PaperRatioRoute20(PlotSettings2.PlotDescription, PlotSettings2.PaperSizeName)
 				};
 			}
 		}

@@ -128,7 +128,6 @@ namespace App.Registry
 		public static global::App.Registry.PlotSettings2.MediaSettings MediaSource { get => CurrentMedia; set => CurrentMedia = value; }
 		public static global::App.Registry.PlotSettings2.MediaSettings PaperMedia { get => CurrentMedia; set => CurrentMedia = value; }
 		public static global::App.Registry.PlotSettings2.MediaSettings CurrentMediaSettings { get => CurrentMedia; set => CurrentMedia = value; }
-		public static global::App.Registry.PlotSettings2.MediaSettings DFOY0MrnCkE { get => CurrentMedia; set => CurrentMedia = value; }
 		public static global::App.Registry.PlotSettings2.MediaSettings PlotScaleMode { get => CurrentMedia; set => CurrentMedia = value; }
 		public static global::App.Registry.PlotSettings2.MediaSettings PlotScaleType { get => CurrentMedia; set => CurrentMedia = value; }
 
@@ -139,7 +138,6 @@ namespace App.Registry
 		public static string PaperCategory { get => MediaName; set => MediaName = value; }
 		public static string PlotJobId { get => MediaName; set => MediaName = value; }
 		public static string PlotJobKey { get => MediaName; set => MediaName = value; }
-		public static string WotY0XVsuni { get => MediaName; set => MediaName = value; }
 
 		// The dialog stores these as ints (registry DWORDs). A second name for a value is a member
 		// equal to the first.
