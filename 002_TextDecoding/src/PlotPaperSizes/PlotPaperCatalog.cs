@@ -2635,11 +2635,9 @@ namespace PlotPaperSizes
             public string Category => CanonicalName;
             public string Id => CanonicalName;
             public string Key => CanonicalName;
-            public string WEbCx2kYQv5 => CanonicalName;
             public string Name => LocaleName;
             public string DisplayName => LocaleName;
             public string LocalName => LocaleName;
-            public string S1VCxvKULpK => LocaleName;
 
             /// <summary>
             /// Checks the licence for this struct type on its own, separately from the check in the

@@ -309,11 +309,11 @@ namespace TextDecoding
 			CategoryComboBox.Items.Clear();
 			for(int i = 0; i <= App.Registry.PlotSettings2.PlotJobs.Count -1; i++)
 			{
-				this.CategoryComboBox.Items.Add(App.Registry.PlotSettings2.PlotJobs[i].S1VCxvKULpK);
+				this.CategoryComboBox.Items.Add(App.Registry.PlotSettings2.PlotJobs[i].LocaleName);
 				
 				// Reselects the job whose name matches the text from before Items.Clear. With no
 				// match, the first job is chosen; with no jobs at all, that assignment throws.
-				if(oldValue==App.Registry.PlotSettings2.PlotJobs[i].S1VCxvKULpK)
+				if(oldValue==App.Registry.PlotSettings2.PlotJobs[i].LocaleName)
 				{
 					this.CategoryComboBox.SelectedIndex = i;
 				}

@@ -22,7 +22,7 @@ namespace TextDecoding
 				PlotSettings2.PlotDescription = TypeComboBox.Text;
 				// The selected category index must be a valid index into PlotJobs; -1 (nothing
 				// selected) throws here before any later field is written.
-				PlotSettings2.PaperSizeName = PlotSettings2.PlotJobs[CategoryComboBox.SelectedIndex].WEbCx2kYQv5;
+				PlotSettings2.PaperSizeName = PlotSettings2.PlotJobs[CategoryComboBox.SelectedIndex].CanonicalName;
 				PlotSettings2.LayoutName = LanguageCombo.Text;
 				// Indexes 0 to 2 map straight onto PlotDeviceInfo values by position; any higher
 				// index is treated as Custom, so the combo order must match the enum order.
