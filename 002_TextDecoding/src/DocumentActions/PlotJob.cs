@@ -31,10 +31,8 @@ namespace DocumentActions
 
         int sheet;
 
-        // Copies of the dialog's plot call start the run under these names too.
+        // Copies of the dialog's plot call start the run under this name too.
         public void Execute() { Run(); }
-
-        public void NPTPl34i7O9() { Run(); }
 
         public void Run()
         {

@@ -128,7 +128,7 @@ public void RelayLinkClicked5(object sender,LinkLabelLinkClickedEventArgs e){OnL
 /// The active document is locked around the job because the form runs outside a command context and
 /// the database may be changed.
 /// </summary>
-public void RunLockedDocumentTask2(){using(Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.LockDocument()){DocumentActions.PlotJob job=new DocumentActions.PlotJob();job.NPTPl34i7O9();}}
+public void RunLockedDocumentTask2(){using(Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.LockDocument()){DocumentActions.PlotJob job=new DocumentActions.PlotJob();job.Run();}}
 /// <summary>
 /// Clears the running flag before saving so the saved state does not report a plot in progress. The
 /// selected entities are cleared only after the save.
