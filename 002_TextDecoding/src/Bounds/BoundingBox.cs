@@ -83,7 +83,7 @@ namespace Bounds
 			return IsEqualRounded(other) || (other.MinX >= MinX && other.MinY >= MinY && other.MaxX <= MaxX && other.MaxY <= MaxY);
 		}
 
-		public double TnkCTSIVdwJPlaceholder()
+		public double GetSmallerSpan()
 		{
 			return SmallerSpan();
 		}
