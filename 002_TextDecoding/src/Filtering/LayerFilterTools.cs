@@ -3044,10 +3044,9 @@ namespace Filtering
     }
 }
 
-// The dialog's copies name this class under four other namespaces, or unqualified from its own
+// The dialog's copies name this class under three other namespaces, or unqualified from its own
 // namespace without a using; each name leads to it.
 namespace LayerFilters { public class LayerFilterTools : global::Filtering.LayerFilterTools { } }
 namespace LayerFiltering { public class LayerFilterTools : global::Filtering.LayerFilterTools { } }
 namespace Filters { public class LayerFilterTools : global::Filtering.LayerFilterTools { } }
-namespace TOca2XAwx5N1A0Lurt { public class LayerFilterTools : global::Filtering.LayerFilterTools { } }
 namespace TextDecoding { public class LayerFilterTools : global::Filtering.LayerFilterTools { } }

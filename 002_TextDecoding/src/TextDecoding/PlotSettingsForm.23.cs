@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using ListViewReordering;
 using Dialogs2;
-using TOca2XAwx5N1A0Lurt;
+using Filtering;
 using PlotPaperSizes;
 using App.Registry;
 using System.ComponentModel;

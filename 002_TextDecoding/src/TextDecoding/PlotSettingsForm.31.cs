@@ -10,7 +10,7 @@ using Autodesk.AutoCAD.Colors;
 using Autodesk.AutoCAD.Geometry;
 using Autodesk.AutoCAD.Publishing;
 using System.Drawing;
-using TOca2XAwx5N1A0Lurt;
+using Filtering;
 using HelpLinks;
 using System.ComponentModel;
 using App.Registry;

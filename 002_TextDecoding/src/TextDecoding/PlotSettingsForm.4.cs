@@ -182,7 +182,7 @@ namespace TextDecoding {
             PromptSelectionOptions options = new PromptSelectionOptions();
             options.MessageForAdding = StringTable.GetCodePage(1176);
             // The filter is built from the current layout, so only objects there can be selected.
-            SelectionFilter filter = TOca2XAwx5N1A0Lurt.LayerFilterTools.RelayFilterBuild11(LayoutManager.Current.CurrentLayout);
+            SelectionFilter filter = Filtering.LayerFilterTools.RelayFilterBuild11(LayoutManager.Current.CurrentLayout);
             Editor editor = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Editor;
             PlotSettings2.SelectedEntities = editor.GetSelection(options, filter);
             this.Visible = true;
