@@ -246,10 +246,10 @@ namespace Filtering
 
             }
 
-            // The layout name is passed through ValueEncoder.Wp035hDiK3S before it becomes the
+            // The layout name is passed through ValueEncoder.EscapeWildcards before it becomes the
             // LayoutName (group code 410) value. It is appended after all layer entries, so it
             // sits between the first entry and the final one.
-            AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.LayoutName, global::TextHelpers.ValueEncoder.Wp035hDiK3S(layoutName));
+            AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.LayoutName, global::TextHelpers.ValueEncoder.EscapeWildcards(layoutName));
             // Must stay last. Together with the first entry it encloses the whole list, and any
             // entry appended after it would fall outside.
             AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.Operator, DecodeLiteral06());
@@ -540,7 +540,7 @@ namespace Filtering
 
             }
 
-            AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.LayoutName, global::TextHelpers.ValueEncoder.Wp035hDiK3S(layoutName));
+            AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.LayoutName, global::TextHelpers.ValueEncoder.EscapeWildcards(layoutName));
             AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.Operator, DecodeLiteral12());
             global::Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new global::Autodesk.AutoCAD.EditorInput.SelectionFilter(FilterValues);
             return filter;
@@ -857,7 +857,7 @@ namespace Filtering
 
             }
 
-            AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.LayoutName, global::TextHelpers.ValueEncoder.Wp035hDiK3S(layoutName));
+            AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.LayoutName, global::TextHelpers.ValueEncoder.EscapeWildcards(layoutName));
             AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.Operator, DecodeLiteral18());
             global::Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new global::Autodesk.AutoCAD.EditorInput.SelectionFilter(FilterValues);
             return filter;
@@ -1188,7 +1188,7 @@ namespace Filtering
 
             }
 
-            AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.LayoutName, global::TextHelpers.ValueEncoder.Wp035hDiK3S(layoutName));
+            AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.LayoutName, global::TextHelpers.ValueEncoder.EscapeWildcards(layoutName));
             AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.Operator, DecodeLiteral24());
             global::Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new global::Autodesk.AutoCAD.EditorInput.SelectionFilter(FilterValues);
             return filter;
@@ -1497,7 +1497,7 @@ namespace Filtering
 
             }
 
-            AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.LayoutName, global::TextHelpers.ValueEncoder.Wp035hDiK3S(layoutName));
+            AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.LayoutName, global::TextHelpers.ValueEncoder.EscapeWildcards(layoutName));
             AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.Operator, DecodeLiteral30());
             global::Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new global::Autodesk.AutoCAD.EditorInput.SelectionFilter(FilterValues);
             return filter;
@@ -1757,7 +1757,7 @@ namespace Filtering
 
             }
 
-            AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.LayoutName, global::TextHelpers.ValueEncoder.Wp035hDiK3S(layoutName));
+            AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.LayoutName, global::TextHelpers.ValueEncoder.EscapeWildcards(layoutName));
             AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.Operator, DecodeLiteral36());
             global::Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new global::Autodesk.AutoCAD.EditorInput.SelectionFilter(FilterValues);
             return filter;
@@ -2037,7 +2037,7 @@ namespace Filtering
 
             }
 
-            AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.LayoutName, global::TextHelpers.ValueEncoder.Wp035hDiK3S(layoutName));
+            AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.LayoutName, global::TextHelpers.ValueEncoder.EscapeWildcards(layoutName));
             AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.Operator, DecodeLiteral42());
             global::Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new global::Autodesk.AutoCAD.EditorInput.SelectionFilter(FilterValues);
             return filter;
@@ -2237,7 +2237,7 @@ namespace Filtering
 
             }
 
-            AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.LayoutName, global::TextHelpers.ValueEncoder.Wp035hDiK3S(layoutName));
+            AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.LayoutName, global::TextHelpers.ValueEncoder.EscapeWildcards(layoutName));
             AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.Operator, DecodeLiteral48());
             global::Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new global::Autodesk.AutoCAD.EditorInput.SelectionFilter(FilterValues);
             return filter;
@@ -2407,7 +2407,7 @@ namespace Filtering
 
             }
 
-            AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.LayoutName, global::TextHelpers.ValueEncoder.Wp035hDiK3S(layoutName));
+            AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.LayoutName, global::TextHelpers.ValueEncoder.EscapeWildcards(layoutName));
             AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.Operator, DecodeLiteral54());
             global::Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new global::Autodesk.AutoCAD.EditorInput.SelectionFilter(FilterValues);
             return filter;
@@ -2570,7 +2570,7 @@ namespace Filtering
 
             }
 
-            AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.LayoutName, global::TextHelpers.ValueEncoder.Wp035hDiK3S(layoutName));
+            AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.LayoutName, global::TextHelpers.ValueEncoder.EscapeWildcards(layoutName));
             AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.Operator, DecodeLiteral60());
             global::Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new global::Autodesk.AutoCAD.EditorInput.SelectionFilter(FilterValues);
             return filter;
@@ -2725,7 +2725,7 @@ namespace Filtering
 
             }
 
-            AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.LayoutName, global::TextHelpers.ValueEncoder.Wp035hDiK3S(layoutName));
+            AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.LayoutName, global::TextHelpers.ValueEncoder.EscapeWildcards(layoutName));
             AddFilterPair(global::Autodesk.AutoCAD.DatabaseServices.DxfCode.Operator, DecodeLiteral66());
             global::Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new global::Autodesk.AutoCAD.EditorInput.SelectionFilter(FilterValues);
             return filter;

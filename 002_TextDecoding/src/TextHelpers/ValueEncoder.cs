@@ -6,7 +6,7 @@ namespace TextHelpers
     /// </summary>
     public static class ValueEncoder
     {
-        public static string Wp035hDiK3S(string value)
+        public static string EscapeWildcards(string value)
         {
             System.Text.StringBuilder result = new System.Text.StringBuilder();
             foreach (char c in value)
