@@ -16,6 +16,5 @@ namespace HelpSupport
         public static string GetHelpRoot() { return GetHelpFolder(); }
         public static string GetInstallFolder() { return GetHelpFolder(); }
         public static string GetProgramFolder() { return GetHelpFolder(); }
-        public static string cYs3yacMudQ() { return GetHelpFolder(); }
     }
 }

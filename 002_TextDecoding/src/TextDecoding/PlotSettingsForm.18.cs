@@ -441,7 +441,7 @@ namespace TextDecoding
 
 		public void OnOpenDocumentation(object e, System.EventArgs z)
 		{
-			System.Diagnostics.Process.Start(HelpSupport.HelpLocator.cYs3yacMudQ() + Support.StringTable.GetCodePage(1214));
+			System.Diagnostics.Process.Start(HelpSupport.HelpLocator.GetHelpFolder() + Support.StringTable.GetCodePage(1214));
 		}
 
 		public void OnEditParametersClicked(object e, System.EventArgs z)
