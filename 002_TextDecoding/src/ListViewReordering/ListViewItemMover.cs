@@ -1806,7 +1806,6 @@ namespace ListViewReordering
 		// The batch-plot dialog's copies call the file list's move up under these names.
 		public static void RestoreOrder(ListView e) { RelayToTrimSelectionL(e); }
 		public static void ShiftSelectionDown(ListView e) { RelayToTrimSelectionL(e); }
-		public static void KAb39UTXteg(ListView e) { RelayToTrimSelectionL(e); }
 		public static void RestoreItemOrder(ListView e) { RelayToTrimSelectionL(e); }
 		public static void Reorder(ListView e) { RelayToTrimSelectionL(e); }
 		public static void MoveSelectionUp(ListView e) { RelayToTrimSelectionL(e); }

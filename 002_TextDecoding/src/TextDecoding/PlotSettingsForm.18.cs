@@ -199,7 +199,7 @@ namespace TextDecoding
 		public void OnResetSortClick(object e, System.EventArgs z)
 		{
 			this.ItemsListView.ListViewItemSorter = null;
-			ListViewReordering.ListViewItemMover.KAb39UTXteg(this.ItemsListView);
+			ListViewReordering.ListViewItemMover.MoveSelectionUp(this.ItemsListView);
 		}
 
 		public void ShowStartupTip()
