@@ -10,7 +10,5 @@ namespace ImageResources
         {
             return global::LocaleDetection.LocaleResolver.ConvertDibToImage(path);
         }
-
-        public static System.Drawing.Image r233W8Qw5Ps(string path) { return LoadThumbnail(path); }
     }
 }
