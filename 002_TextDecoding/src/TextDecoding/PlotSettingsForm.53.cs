@@ -388,7 +388,7 @@ namespace TextDecoding
 			ValidationErrors.SetError(NameTextBox2, "");
 		}
 		/// <summary>
-		/// Parsing is delegated unchanged, and the result comes straight from kO9oA1Mvd8m.
+		/// Parsing is delegated unchanged, and the result comes straight from TryParseDouble.
 		/// </summary>
 		public static double ParseDouble(string e)
 		{
