@@ -17,7 +17,7 @@ namespace ItemPicker
                 // The group box is created first because the list, the status label and the six
                 // side buttons are added to it below. The confirm, cancel and help buttons sit
                 // directly on the form instead.
-                this.nompyDRELK = new GroupBox();
+                this.ButtonGroup = new GroupBox();
     // Load fires only after this method has returned and the form is shown, so ForwardClick02 sees
     // every control already built and laid out.
     this.Load += new System.EventHandler(this.ForwardClick02);
@@ -38,8 +38,8 @@ namespace ItemPicker
     this.EditButton.Click += new System.EventHandler(this.HandleResetClick2);
     this.TopButton = new Button();
     this.TopButton.Click += new System.EventHandler(this.OnRefreshScalesClick);
-    this.wLipumr6gj = new Button();
-    this.wLipumr6gj.Click += new System.EventHandler(this.HandleLoadClick2);
+    this.SeventhButton = new Button();
+    this.SeventhButton.Click += new System.EventHandler(this.HandleLoadClick2);
     this.CancelButton = new Button();
     this.CancelButton.Click += new System.EventHandler(this.HandleExtendClick);
     this.OkButton = new Button();
@@ -47,26 +47,26 @@ namespace ItemPicker
     // Layout is suspended on both the group box and the form before any control is added or sized.
     // This keeps layout from running once per property change. It must be matched by the
     // ResumeLayout calls at the end.
-    this.nompyDRELK.SuspendLayout();
+    this.ButtonGroup.SuspendLayout();
     this.SuspendLayout();
-    this.nompyDRELK.Controls.Add(this.ItemList);
-    this.nompyDRELK.Controls.Add(this.StatusLabel);
-    this.nompyDRELK.Controls.Add(this.SixthButton);
-    this.nompyDRELK.Controls.Add(this.FifthButton);
-    this.nompyDRELK.Controls.Add(this.MoveDownButton);
-    this.nompyDRELK.Controls.Add(this.MoveUpButton);
-    this.nompyDRELK.Controls.Add(this.EditButton);
-    this.nompyDRELK.Controls.Add(this.TopButton);
+    this.ButtonGroup.Controls.Add(this.ItemList);
+    this.ButtonGroup.Controls.Add(this.StatusLabel);
+    this.ButtonGroup.Controls.Add(this.SixthButton);
+    this.ButtonGroup.Controls.Add(this.FifthButton);
+    this.ButtonGroup.Controls.Add(this.MoveDownButton);
+    this.ButtonGroup.Controls.Add(this.MoveUpButton);
+    this.ButtonGroup.Controls.Add(this.EditButton);
+    this.ButtonGroup.Controls.Add(this.TopButton);
     // The group box is 422 wide starting at x 12, which leaves a 12-pixel margin inside the
     // 446-wide client area.
-    this.nompyDRELK.Location = new System.Drawing.Point(12, 12);
-    this.nompyDRELK.Name = StringTable.GetCodePage(34);
-    this.nompyDRELK.Size = new System.Drawing.Size(422, 280);
+    this.ButtonGroup.Location = new System.Drawing.Point(12, 12);
+    this.ButtonGroup.Name = StringTable.GetCodePage(34);
+    this.ButtonGroup.Size = new System.Drawing.Size(422, 280);
     // TabIndex values on the form and inside the group box are separate scopes. Index 0 here puts
     // focus in the group, and so on the list, before the bottom buttons at 1 to 3.
-    this.nompyDRELK.TabIndex = 0;
-    this.nompyDRELK.TabStop = false;
-    this.nompyDRELK.Text = GetGroupBoxTitle();
+    this.ButtonGroup.TabIndex = 0;
+    this.ButtonGroup.TabStop = false;
+    this.ButtonGroup.Text = GetGroupBoxTitle();
     this.ItemList.FormattingEnabled = true;
     this.ItemList.ItemHeight = 12;
     // The array length must equal the number of entries, or the initializer does not compile. Each
@@ -144,12 +144,12 @@ namespace ItemPicker
     this.TopButton.UseVisualStyleBackColor = true;
     // The three bottom buttons are 95 wide and 101 apart at x 137, 238 and 339. The rightmost ends
     // at 434, the same edge as the group box.
-    this.wLipumr6gj.Location = new System.Drawing.Point(339, 301);
-    this.wLipumr6gj.Name = StringTable.GetCodePage(268);
-    this.wLipumr6gj.Size = new System.Drawing.Size(95, 26);
-    this.wLipumr6gj.TabIndex = 3;
-    this.wLipumr6gj.Text = GetApplyButtonText();
-    this.wLipumr6gj.UseVisualStyleBackColor = true;
+    this.SeventhButton.Location = new System.Drawing.Point(339, 301);
+    this.SeventhButton.Name = StringTable.GetCodePage(268);
+    this.SeventhButton.Size = new System.Drawing.Size(95, 26);
+    this.SeventhButton.TabIndex = 3;
+    this.SeventhButton.Text = GetApplyButtonText();
+    this.SeventhButton.UseVisualStyleBackColor = true;
     // Clicking this button runs HandleExtendClick first. Because a modal form closes when a button
     // with a DialogResult is clicked, the dialog then closes with Cancel.
     this.CancelButton.DialogResult = DialogResult.Cancel;
@@ -178,8 +178,8 @@ namespace ItemPicker
     this.ClientSize = new Size(446, 339);
     this.Controls.Add((Control) this.OkButton);
     this.Controls.Add((Control) this.CancelButton);
-    this.Controls.Add((Control) this.wLipumr6gj);
-    this.Controls.Add((Control) this.nompyDRELK);
+    this.Controls.Add((Control) this.SeventhButton);
+    this.Controls.Add((Control) this.ButtonGroup);
     // A fixed border and the disabled minimize and maximize boxes keep the hard-coded coordinates
     // valid, since nothing here anchors or docks.
     this.FormBorderStyle = FormBorderStyle.FixedSingle;
@@ -191,8 +191,8 @@ namespace ItemPicker
     this.Text = GetFormTitle2();
     // ResumeLayout(false) defers layout. PerformLayout is called on the group box so its children
     // are placed once, and the form lays itself out when shown.
-    this.nompyDRELK.ResumeLayout(false);
-    this.nompyDRELK.PerformLayout();
+    this.ButtonGroup.ResumeLayout(false);
+    this.ButtonGroup.PerformLayout();
     this.ResumeLayout(false);
             }
         }

@@ -15,7 +15,7 @@ namespace ItemPicker
             // with no controls created, and every field it assigns stays unset.
             if (Support.StringTable.IsFeatureEnabled(872))
             {
-                this.nompyDRELK = new System.Windows.Forms.GroupBox();
+                this.ButtonGroup = new System.Windows.Forms.GroupBox();
                 this.Load += new EventHandler(this.ForwardClick02);
                 this.ItemList = new System.Windows.Forms.ListBox();
                 this.ItemList.SelectedIndexChanged += new EventHandler(this.RefreshItemStates);
@@ -32,8 +32,8 @@ namespace ItemPicker
                 this.EditButton.Click += new EventHandler(this.HandleResetClick2);
                 this.TopButton = new System.Windows.Forms.Button();
                 this.TopButton.Click += new EventHandler(this.OnRefreshScalesClick);
-                this.wLipumr6gj = new System.Windows.Forms.Button();
-                this.wLipumr6gj.Click += new EventHandler(this.HandleLoadClick2);
+                this.SeventhButton = new System.Windows.Forms.Button();
+                this.SeventhButton.Click += new EventHandler(this.HandleLoadClick2);
                 this.CancelButton = new System.Windows.Forms.Button();
                 this.CancelButton.Click += new EventHandler(this.HandleExtendClick);
                 this.OkButton = new System.Windows.Forms.Button();
@@ -41,30 +41,30 @@ namespace ItemPicker
                 // Layout is suspended on the group box and the form before any sizes or positions
                 // are set. This keeps each property change from relaying out the controls one at a
                 // time. The matching ResumeLayout calls at the end must stay paired with these.
-                this.nompyDRELK.SuspendLayout();
+                this.ButtonGroup.SuspendLayout();
                 this.SuspendLayout();
 
                 // Children are added to the group box before their bounds are set. Their locations
                 // are relative to the group box, not to the form, so the list at (8, 20) sits
                 // inside the box that starts at (12, 12).
-                this.nompyDRELK.Controls.Add(this.ItemList);
-                this.nompyDRELK.Controls.Add(this.StatusLabel);
-                this.nompyDRELK.Controls.Add(this.SixthButton);
-                this.nompyDRELK.Controls.Add(this.FifthButton);
-                this.nompyDRELK.Controls.Add(this.MoveDownButton);
-                this.nompyDRELK.Controls.Add(this.MoveUpButton);
-                this.nompyDRELK.Controls.Add(this.EditButton);
-                this.nompyDRELK.Controls.Add(this.TopButton);
-                this.nompyDRELK.Location = new System.Drawing.Point(12, 12);
+                this.ButtonGroup.Controls.Add(this.ItemList);
+                this.ButtonGroup.Controls.Add(this.StatusLabel);
+                this.ButtonGroup.Controls.Add(this.SixthButton);
+                this.ButtonGroup.Controls.Add(this.FifthButton);
+                this.ButtonGroup.Controls.Add(this.MoveDownButton);
+                this.ButtonGroup.Controls.Add(this.MoveUpButton);
+                this.ButtonGroup.Controls.Add(this.EditButton);
+                this.ButtonGroup.Controls.Add(this.TopButton);
+                this.ButtonGroup.Location = new System.Drawing.Point(12, 12);
                 // Control names come from the string table by index, not from literals. Each
                 // control uses its own index, so changing an index renames that control.
-                this.nompyDRELK.Name = Support.StringTable.GetCodePage(34);
-                this.nompyDRELK.Size = new System.Drawing.Size(422, 280);
-                this.nompyDRELK.TabIndex = 0;
-                this.nompyDRELK.TabStop = false;
+                this.ButtonGroup.Name = Support.StringTable.GetCodePage(34);
+                this.ButtonGroup.Size = new System.Drawing.Size(422, 280);
+                this.ButtonGroup.TabIndex = 0;
+                this.ButtonGroup.TabStop = false;
                 // Each caption comes from a static method that decodes bytes at runtime. Changing
                 // a caption means editing the bytes and the encoding in that method together.
-                this.nompyDRELK.Text = GetGroupTitle();
+                this.ButtonGroup.Text = GetGroupTitle();
 
                 this.ItemList.FormattingEnabled = true;
                 this.ItemList.ItemHeight = 12;
@@ -138,15 +138,15 @@ namespace ItemPicker
                 // The three bottom buttons are 95 wide and sit 101 pixels apart (137, 238, 339),
                 // leaving a 6 pixel gap. The rightmost ends at 434, matching the right edge of the
                 // group box (12 + 422).
-                this.wLipumr6gj.Location = new System.Drawing.Point(339, 301);
-                this.wLipumr6gj.Name = Support.StringTable.GetCodePage(268);
-                this.wLipumr6gj.Size = new System.Drawing.Size(95, 26);
+                this.SeventhButton.Location = new System.Drawing.Point(339, 301);
+                this.SeventhButton.Name = Support.StringTable.GetCodePage(268);
+                this.SeventhButton.Size = new System.Drawing.Size(95, 26);
                 // Tab indexes are scoped to each parent container. A value of 3 here does not
                 // clash with the side button that also uses 3, because that button belongs to the
                 // group box.
-                this.wLipumr6gj.TabIndex = 3;
-                this.wLipumr6gj.Text = GetRightFooterButtonText();
-                this.wLipumr6gj.UseVisualStyleBackColor = true;
+                this.SeventhButton.TabIndex = 3;
+                this.SeventhButton.Text = GetRightFooterButtonText();
+                this.SeventhButton.UseVisualStyleBackColor = true;
 
                 // With DialogResult set to Cancel, a click closes a modal dialog with that result.
                 // The Click handler attached above runs before the form closes.
@@ -181,8 +181,8 @@ namespace ItemPicker
                 this.ClientSize = new System.Drawing.Size(446, 339);
                 this.Controls.Add(this.OkButton);
                 this.Controls.Add(this.CancelButton);
-                this.Controls.Add(this.wLipumr6gj);
-                this.Controls.Add(this.nompyDRELK);
+                this.Controls.Add(this.SeventhButton);
+                this.Controls.Add(this.ButtonGroup);
                 // The fixed border and the removed maximize and minimize boxes keep the absolute
                 // layout above from being stretched. No control sets an Anchor or Dock, so nothing
                 // would follow a resize.
@@ -194,8 +194,8 @@ namespace ItemPicker
                 this.Text = GetFormTitle3();
                 // The group box resumes first, then the form. PerformLayout on the box applies its
                 // children's pending layout before the form's own layout is resumed.
-                this.nompyDRELK.ResumeLayout(false);
-                this.nompyDRELK.PerformLayout();
+                this.ButtonGroup.ResumeLayout(false);
+                this.ButtonGroup.PerformLayout();
                 this.ResumeLayout(false);
             }
         }

@@ -7,7 +7,7 @@ namespace ItemPicker {
         public void InitializeComponent5() {
             if (Support.StringTable.IsFeatureEnabled(924)) {
             } else {
-                nompyDRELK = new System.Windows.Forms.GroupBox();
+                ButtonGroup = new System.Windows.Forms.GroupBox();
                 // The Load handler is attached before the controls exist, but Load is only raised
                 // when the form is shown, after this method has finished.
                 Load += new System.EventHandler(ForwardClick02);
@@ -28,33 +28,33 @@ namespace ItemPicker {
                 EditButton.Click += new System.EventHandler(HandleResetClick2);
                 TopButton = new System.Windows.Forms.Button();
                 TopButton.Click += new System.EventHandler(OnRefreshScalesClick);
-                wLipumr6gj = new System.Windows.Forms.Button();
-                wLipumr6gj.Click += new System.EventHandler(HandleLoadClick2);
+                SeventhButton = new System.Windows.Forms.Button();
+                SeventhButton.Click += new System.EventHandler(HandleLoadClick2);
                 CancelButton = new System.Windows.Forms.Button();
                 CancelButton.Click += new System.EventHandler(HandleExtendClick);
                 OkButton = new System.Windows.Forms.Button();
                 OkButton.Click += new System.EventHandler(HandleOkClick);
                 // Layout is suspended on the group box and the form together so that the property
                 // changes below do not trigger a layout pass on each change.
-                nompyDRELK.SuspendLayout();
+                ButtonGroup.SuspendLayout();
                 this.SuspendLayout();
-                //nompyDRELK
-                nompyDRELK.Controls.Add(ItemList);
-                nompyDRELK.Controls.Add(StatusLabel);
-                nompyDRELK.Controls.Add(SixthButton);
-                nompyDRELK.Controls.Add(FifthButton);
-                nompyDRELK.Controls.Add(MoveDownButton);
-                nompyDRELK.Controls.Add(MoveUpButton);
-                nompyDRELK.Controls.Add(EditButton);
-                nompyDRELK.Controls.Add(TopButton);
-                nompyDRELK.Location = new System.Drawing.Point(12, 12);
-                nompyDRELK.Name = Support.StringTable.GetCodePage(34);
-                nompyDRELK.Size = new System.Drawing.Size(422, 280);
-                nompyDRELK.TabIndex = 0;
-                nompyDRELK.TabStop = false;
+                //ButtonGroup
+                ButtonGroup.Controls.Add(ItemList);
+                ButtonGroup.Controls.Add(StatusLabel);
+                ButtonGroup.Controls.Add(SixthButton);
+                ButtonGroup.Controls.Add(FifthButton);
+                ButtonGroup.Controls.Add(MoveDownButton);
+                ButtonGroup.Controls.Add(MoveUpButton);
+                ButtonGroup.Controls.Add(EditButton);
+                ButtonGroup.Controls.Add(TopButton);
+                ButtonGroup.Location = new System.Drawing.Point(12, 12);
+                ButtonGroup.Name = Support.StringTable.GetCodePage(34);
+                ButtonGroup.Size = new System.Drawing.Size(422, 280);
+                ButtonGroup.TabIndex = 0;
+                ButtonGroup.TabStop = false;
                 // The group box title, the item texts and the button labels all come from static
                 // methods in this file, so the designer cannot show them.
-                nompyDRELK.Text = GetGroupBoxTitle2();
+                ButtonGroup.Text = GetGroupBoxTitle2();
                 //ItemList
                 ItemList.FormattingEnabled = true;
                 ItemList.ItemHeight = 12;
@@ -120,13 +120,13 @@ namespace ItemPicker {
                 TopButton.TabIndex = 1;
                 TopButton.Text = GetFirstButtonText2();
                 TopButton.UseVisualStyleBackColor = true;
-                //wLipumr6gj
-                wLipumr6gj.Location = new System.Drawing.Point(339, 301);
-                wLipumr6gj.Name = Support.StringTable.GetCodePage(268);
-                wLipumr6gj.Size = new System.Drawing.Size(95, 26);
-                wLipumr6gj.TabIndex = 3;
-                wLipumr6gj.Text = GetExtraButtonText3();
-                wLipumr6gj.UseVisualStyleBackColor = true;
+                //SeventhButton
+                SeventhButton.Location = new System.Drawing.Point(339, 301);
+                SeventhButton.Name = Support.StringTable.GetCodePage(268);
+                SeventhButton.Size = new System.Drawing.Size(95, 26);
+                SeventhButton.TabIndex = 3;
+                SeventhButton.Text = GetExtraButtonText3();
+                SeventhButton.UseVisualStyleBackColor = true;
                 //CancelButton
                 CancelButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
                 CancelButton.Location = new System.Drawing.Point(238, 301);
@@ -156,8 +156,8 @@ namespace ItemPicker {
                 ClientSize = new System.Drawing.Size(446, 339);
                 this.Controls.Add(OkButton);
                 this.Controls.Add(CancelButton);
-                this.Controls.Add(wLipumr6gj);
-                this.Controls.Add(nompyDRELK);
+                this.Controls.Add(SeventhButton);
+                this.Controls.Add(ButtonGroup);
                 // Fixed border plus hidden maximize and minimize boxes keep the absolute
                 // coordinates above valid.
                 FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
@@ -168,8 +168,8 @@ namespace ItemPicker {
                 this.Text = GetFormTitle();
                 // Resume in the reverse order of suspension, inner container first. PerformLayout
                 // on the group box then applies the deferred layout of its children once.
-                nompyDRELK.ResumeLayout(false);
-                nompyDRELK.PerformLayout();
+                ButtonGroup.ResumeLayout(false);
+                ButtonGroup.PerformLayout();
                 this.ResumeLayout(false);
             }
         }

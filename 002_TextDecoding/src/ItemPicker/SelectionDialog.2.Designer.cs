@@ -9,7 +9,7 @@ namespace ItemPicker
         public void InitializeComponent7()
         {
             if (StringTable.IsFeatureEnabled(548)) return;
-            this.nompyDRELK = new GroupBox();
+            this.ButtonGroup = new GroupBox();
             this.Load += this.ForwardClick02;
             this.ItemList = new ListBox();
             this.ItemList.SelectedIndexChanged += this.RefreshItemStates;
@@ -26,28 +26,28 @@ namespace ItemPicker
             this.EditButton.Click += this.HandleResetClick2;
             this.TopButton = new Button();
             this.TopButton.Click += this.OnRefreshScalesClick;
-            this.wLipumr6gj = new Button();
-            this.wLipumr6gj.Click += this.HandleLoadClick2;
+            this.SeventhButton = new Button();
+            this.SeventhButton.Click += this.HandleLoadClick2;
             this.CancelButton = new Button();
             this.CancelButton.Click += this.HandleExtendClick;
             this.OkButton = new Button();
             this.OkButton.Click += this.HandleOkClick;
-            this.nompyDRELK.SuspendLayout();
+            this.ButtonGroup.SuspendLayout();
             this.SuspendLayout();
-            this.nompyDRELK.Controls.Add(this.ItemList);
-            this.nompyDRELK.Controls.Add(this.StatusLabel);
-            this.nompyDRELK.Controls.Add(this.SixthButton);
-            this.nompyDRELK.Controls.Add(this.FifthButton);
-            this.nompyDRELK.Controls.Add(this.MoveDownButton);
-            this.nompyDRELK.Controls.Add(this.MoveUpButton);
-            this.nompyDRELK.Controls.Add(this.EditButton);
-            this.nompyDRELK.Controls.Add(this.TopButton);
-            this.nompyDRELK.Location = new Point(12, 12);
-            this.nompyDRELK.Name = StringTable.GetCodePage(34);
-            this.nompyDRELK.Size = new Size(422, 280);
-            this.nompyDRELK.TabIndex = 0;
-            this.nompyDRELK.TabStop = false;
-            this.nompyDRELK.Text = GetGroupTitle4();
+            this.ButtonGroup.Controls.Add(this.ItemList);
+            this.ButtonGroup.Controls.Add(this.StatusLabel);
+            this.ButtonGroup.Controls.Add(this.SixthButton);
+            this.ButtonGroup.Controls.Add(this.FifthButton);
+            this.ButtonGroup.Controls.Add(this.MoveDownButton);
+            this.ButtonGroup.Controls.Add(this.MoveUpButton);
+            this.ButtonGroup.Controls.Add(this.EditButton);
+            this.ButtonGroup.Controls.Add(this.TopButton);
+            this.ButtonGroup.Location = new Point(12, 12);
+            this.ButtonGroup.Name = StringTable.GetCodePage(34);
+            this.ButtonGroup.Size = new Size(422, 280);
+            this.ButtonGroup.TabIndex = 0;
+            this.ButtonGroup.TabStop = false;
+            this.ButtonGroup.Text = GetGroupTitle4();
             this.ItemList.FormattingEnabled = true;
             this.ItemList.ItemHeight = 12;
             this.ItemList.Items.AddRange(new object[] {
@@ -115,12 +115,12 @@ namespace ItemPicker
             this.TopButton.TabIndex = 1;
             this.TopButton.Text = GetItemButtonOneText();
             this.TopButton.UseVisualStyleBackColor = true;
-            this.wLipumr6gj.Location = new Point(339, 301);
-            this.wLipumr6gj.Name = StringTable.GetCodePage(268);
-            this.wLipumr6gj.Size = new Size(95, 26);
-            this.wLipumr6gj.TabIndex = 3;
-            this.wLipumr6gj.Text = GetExtraButtonText4();
-            this.wLipumr6gj.UseVisualStyleBackColor = true;
+            this.SeventhButton.Location = new Point(339, 301);
+            this.SeventhButton.Name = StringTable.GetCodePage(268);
+            this.SeventhButton.Size = new Size(95, 26);
+            this.SeventhButton.TabIndex = 3;
+            this.SeventhButton.Text = GetExtraButtonText4();
+            this.SeventhButton.UseVisualStyleBackColor = true;
             this.CancelButton.DialogResult = DialogResult.Cancel;
             this.CancelButton.Location = new Point(238, 301);
             this.CancelButton.Name = StringTable.GetCodePage(294);
@@ -141,16 +141,16 @@ namespace ItemPicker
             this.ClientSize = new Size(446, 339);
             this.Controls.Add(this.OkButton);
             this.Controls.Add(this.CancelButton);
-            this.Controls.Add(this.wLipumr6gj);
-            this.Controls.Add(this.nompyDRELK);
+            this.Controls.Add(this.SeventhButton);
+            this.Controls.Add(this.ButtonGroup);
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = StringTable.GetCodePage(346);
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = GetFormTitle9();
-            this.nompyDRELK.ResumeLayout(false);
-            this.nompyDRELK.PerformLayout();
+            this.ButtonGroup.ResumeLayout(false);
+            this.ButtonGroup.PerformLayout();
             this.ResumeLayout(false);
         }
         public static string GetGroupTitle4()

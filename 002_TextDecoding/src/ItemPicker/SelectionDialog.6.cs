@@ -19,7 +19,7 @@ namespace ItemPicker
 		{
 			if (Support.StringTable.IsFeatureEnabled(600))
 			{
-				this.nompyDRELK = new System.Windows.Forms.GroupBox();
+				this.ButtonGroup = new System.Windows.Forms.GroupBox();
 				this.Load += new System.EventHandler(this.ForwardClick02);
 				this.ItemList = new System.Windows.Forms.ListBox();
 				this.ItemList.SelectedIndexChanged += new System.EventHandler(this.RefreshItemStates);
@@ -36,28 +36,28 @@ namespace ItemPicker
 				this.EditButton.Click += new System.EventHandler(this.HandleResetClick2);
 				this.TopButton = new System.Windows.Forms.Button();
 				this.TopButton.Click += new System.EventHandler(this.OnRefreshScalesClick);
-				this.wLipumr6gj = new System.Windows.Forms.Button();
-				this.wLipumr6gj.Click += new System.EventHandler(this.HandleLoadClick2);
+				this.SeventhButton = new System.Windows.Forms.Button();
+				this.SeventhButton.Click += new System.EventHandler(this.HandleLoadClick2);
 				this.CancelButton = new System.Windows.Forms.Button();
 				this.CancelButton.Click += new System.EventHandler(this.HandleExtendClick);
 				this.OkButton = new System.Windows.Forms.Button();
 				this.OkButton.Click += new System.EventHandler(this.HandleOkClick);
-				this.nompyDRELK.SuspendLayout();
+				this.ButtonGroup.SuspendLayout();
 				base.SuspendLayout();
-				this.nompyDRELK.Controls.Add(this.ItemList);
-				this.nompyDRELK.Controls.Add(this.StatusLabel);
-				this.nompyDRELK.Controls.Add(this.SixthButton);
-				this.nompyDRELK.Controls.Add(this.FifthButton);
-				this.nompyDRELK.Controls.Add(this.MoveDownButton);
-				this.nompyDRELK.Controls.Add(this.MoveUpButton);
-				this.nompyDRELK.Controls.Add(this.EditButton);
-				this.nompyDRELK.Controls.Add(this.TopButton);
-				this.nompyDRELK.Location = new System.Drawing.Point(12, 12);
-				this.nompyDRELK.Name = Support.StringTable.GetCodePage(34);
-				this.nompyDRELK.Size = new System.Drawing.Size(422, 280);
-				this.nompyDRELK.TabIndex = 0;
-				this.nompyDRELK.TabStop = false;
-				this.nompyDRELK.Text = SelectionDialog.GetOptionsGroupText();
+				this.ButtonGroup.Controls.Add(this.ItemList);
+				this.ButtonGroup.Controls.Add(this.StatusLabel);
+				this.ButtonGroup.Controls.Add(this.SixthButton);
+				this.ButtonGroup.Controls.Add(this.FifthButton);
+				this.ButtonGroup.Controls.Add(this.MoveDownButton);
+				this.ButtonGroup.Controls.Add(this.MoveUpButton);
+				this.ButtonGroup.Controls.Add(this.EditButton);
+				this.ButtonGroup.Controls.Add(this.TopButton);
+				this.ButtonGroup.Location = new System.Drawing.Point(12, 12);
+				this.ButtonGroup.Name = Support.StringTable.GetCodePage(34);
+				this.ButtonGroup.Size = new System.Drawing.Size(422, 280);
+				this.ButtonGroup.TabIndex = 0;
+				this.ButtonGroup.TabStop = false;
+				this.ButtonGroup.Text = SelectionDialog.GetOptionsGroupText();
 				this.ItemList.FormattingEnabled = true;
 				this.ItemList.ItemHeight = 12;
 				System.Windows.Forms.ListBox.ObjectCollection items = this.ItemList.Items;
@@ -128,12 +128,12 @@ namespace ItemPicker
 				this.TopButton.TabIndex = 1;
 				this.TopButton.Text = SelectionDialog.GetTopButtonText3();
 				this.TopButton.UseVisualStyleBackColor = true;
-				this.wLipumr6gj.Location = new System.Drawing.Point(339, 301);
-				this.wLipumr6gj.Name = Support.StringTable.GetCodePage(268);
-				this.wLipumr6gj.Size = new System.Drawing.Size(95, 26);
-				this.wLipumr6gj.TabIndex = 3;
-				this.wLipumr6gj.Text = SelectionDialog.GetExtraButtonText();
-				this.wLipumr6gj.UseVisualStyleBackColor = true;
+				this.SeventhButton.Location = new System.Drawing.Point(339, 301);
+				this.SeventhButton.Name = Support.StringTable.GetCodePage(268);
+				this.SeventhButton.Size = new System.Drawing.Size(95, 26);
+				this.SeventhButton.TabIndex = 3;
+				this.SeventhButton.Text = SelectionDialog.GetExtraButtonText();
+				this.SeventhButton.UseVisualStyleBackColor = true;
 				this.CancelButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 				this.CancelButton.Location = new System.Drawing.Point(238, 301);
 				this.CancelButton.Name = Support.StringTable.GetCodePage(294);
@@ -154,16 +154,16 @@ namespace ItemPicker
 				base.ClientSize = new System.Drawing.Size(446, 339);
 				base.Controls.Add(this.OkButton);
 				base.Controls.Add(this.CancelButton);
-				base.Controls.Add(this.wLipumr6gj);
-				base.Controls.Add(this.nompyDRELK);
+				base.Controls.Add(this.SeventhButton);
+				base.Controls.Add(this.ButtonGroup);
 				base.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
 				base.MaximizeBox = false;
 				base.MinimizeBox = false;
 				base.Name = Support.StringTable.GetCodePage(346);
 				base.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 				this.Text = SelectionDialog.GetDialogTitle();
-				this.nompyDRELK.ResumeLayout(false);
-				this.nompyDRELK.PerformLayout();
+				this.ButtonGroup.ResumeLayout(false);
+				this.ButtonGroup.PerformLayout();
 				base.ResumeLayout(false);
 			}
 		}

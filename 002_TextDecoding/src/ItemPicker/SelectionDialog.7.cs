@@ -14,7 +14,7 @@ namespace ItemPicker
         /// </summary>
         public void BuildLayout()
         {
-            nompyDRELK = new GroupBox();
+            ButtonGroup = new GroupBox();
             // The Load handler is attached before any control exists; it runs only when the form
             // is shown, after this method has finished.
             base.Load += ForwardClick02;
@@ -35,30 +35,30 @@ namespace ItemPicker
             EditButton.Click += HandleResetClick2;
             TopButton = new Button();
             TopButton.Click += OnRefreshScalesClick;
-            wLipumr6gj = new Button();
-            wLipumr6gj.Click += HandleLoadClick2;
+            SeventhButton = new Button();
+            SeventhButton.Click += HandleLoadClick2;
             CancelButton = new Button();
             CancelButton.Click += HandleExtendClick;
             OkButton = new Button();
             OkButton.Click += HandleOkClick;
             // Suspend both containers before adding children; resuming earlier would trigger a
             // relayout for every Add.
-            nompyDRELK.SuspendLayout();
+            ButtonGroup.SuspendLayout();
             SuspendLayout();
-            nompyDRELK.Controls.Add(ItemList);
-            nompyDRELK.Controls.Add(StatusLabel);
-            nompyDRELK.Controls.Add(SixthButton);
-            nompyDRELK.Controls.Add(FifthButton);
-            nompyDRELK.Controls.Add(MoveDownButton);
-            nompyDRELK.Controls.Add(MoveUpButton);
-            nompyDRELK.Controls.Add(EditButton);
-            nompyDRELK.Controls.Add(TopButton);
-            nompyDRELK.Location = new Point(12, 12);
-            nompyDRELK.Name = StringTable.GetCodePage(34);
-            nompyDRELK.Size = new Size(422, 280);
-            nompyDRELK.TabIndex = 0;
-            nompyDRELK.TabStop = false;
-            nompyDRELK.Text = GetGroupCaption();
+            ButtonGroup.Controls.Add(ItemList);
+            ButtonGroup.Controls.Add(StatusLabel);
+            ButtonGroup.Controls.Add(SixthButton);
+            ButtonGroup.Controls.Add(FifthButton);
+            ButtonGroup.Controls.Add(MoveDownButton);
+            ButtonGroup.Controls.Add(MoveUpButton);
+            ButtonGroup.Controls.Add(EditButton);
+            ButtonGroup.Controls.Add(TopButton);
+            ButtonGroup.Location = new Point(12, 12);
+            ButtonGroup.Name = StringTable.GetCodePage(34);
+            ButtonGroup.Size = new Size(422, 280);
+            ButtonGroup.TabIndex = 0;
+            ButtonGroup.TabStop = false;
+            ButtonGroup.Text = GetGroupCaption();
             ItemList.FormattingEnabled = true;
             ItemList.ItemHeight = 12;
             // Seventeen entries, in display order from the smallest scale to the largest. The list
@@ -122,14 +122,14 @@ namespace ItemPicker
             TopButton.UseVisualStyleBackColor = true;
             // The three bottom buttons are 95 wide with a 6-pixel gap (137, 238, 339). The last
             // one ends at 434, level with the right edge of the group box (12 + 422).
-            wLipumr6gj.Location = new Point(339, 301);
-            wLipumr6gj.Name = StringTable.GetCodePage(268);
-            wLipumr6gj.Size = new Size(95, 26);
+            SeventhButton.Location = new Point(339, 301);
+            SeventhButton.Name = StringTable.GetCodePage(268);
+            SeventhButton.Size = new Size(95, 26);
             // This TabIndex repeats one used inside the group box. That is allowed because tab
             // order is kept separately for each container.
-            wLipumr6gj.TabIndex = 3;
-            wLipumr6gj.Text = GetHelpButtonText();
-            wLipumr6gj.UseVisualStyleBackColor = true;
+            SeventhButton.TabIndex = 3;
+            SeventhButton.Text = GetHelpButtonText();
+            SeventhButton.UseVisualStyleBackColor = true;
             // Setting DialogResult on this button closes the modal dialog with Cancel without
             // extra code. The Click handler still runs first.
             CancelButton.DialogResult = DialogResult.Cancel;
@@ -156,8 +156,8 @@ namespace ItemPicker
             base.ClientSize = new Size(446, 339);
             base.Controls.Add(OkButton);
             base.Controls.Add(CancelButton);
-            base.Controls.Add(wLipumr6gj);
-            base.Controls.Add(nompyDRELK);
+            base.Controls.Add(SeventhButton);
+            base.Controls.Add(ButtonGroup);
             // A fixed border with no maximize or minimize box keeps the hand-placed layout at its
             // designed size.
             base.FormBorderStyle = FormBorderStyle.FixedSingle;
@@ -168,8 +168,8 @@ namespace ItemPicker
             Text = GetFormTitle8();
             // Resume the inner group box before the form, so the group box lays itself out first
             // and the form then places it.
-            nompyDRELK.ResumeLayout(false);
-            nompyDRELK.PerformLayout();
+            ButtonGroup.ResumeLayout(false);
+            ButtonGroup.PerformLayout();
             ResumeLayout(false);
         }
 

@@ -13,7 +13,7 @@ namespace ItemPicker
         {
             if (Support.StringTable.IsFeatureEnabled(736))
             {
-                nompyDRELK       = new GroupBox();
+                ButtonGroup       = new GroupBox();
                 // The Load handler is attached before any control exists. It only runs once the
                 // form is shown, after this method has finished.
                 Load            += new EventHandler(ForwardClick02);
@@ -34,8 +34,8 @@ namespace ItemPicker
                 EditButton.Click += new EventHandler(HandleResetClick2);
                 TopButton        = new Button();
                 TopButton.Click += new EventHandler(OnRefreshScalesClick);
-                wLipumr6gj       = new Button();
-                wLipumr6gj.Click += new EventHandler(HandleLoadClick2);
+                SeventhButton       = new Button();
+                SeventhButton.Click += new EventHandler(HandleLoadClick2);
                 CancelButton       = new Button();
                 CancelButton.Click += new EventHandler(HandleExtendClick);
                 OkButton       = new Button();
@@ -43,27 +43,27 @@ namespace ItemPicker
                 // Layout of the group box and of the form is suspended while dozens of properties
                 // change. This avoids a relayout after each assignment, and it must be balanced by
                 // the Resume calls at the end.
-                nompyDRELK.SuspendLayout();
+                ButtonGroup.SuspendLayout();
                 this.             SuspendLayout();
                 // Adding controls to the group box makes their Location values relative to the
                 // box, not the form. The list at (8, 20) therefore sits 20 px below the box's top
                 // edge.
-                nompyDRELK.Controls.Add(ItemList);
-                nompyDRELK.Controls.Add(StatusLabel);
-                nompyDRELK.Controls.Add(SixthButton);
-                nompyDRELK.Controls.Add(FifthButton);
-                nompyDRELK.Controls.Add(MoveDownButton);
-                nompyDRELK.Controls.Add(MoveUpButton);
-                nompyDRELK.Controls.Add(EditButton);
-                nompyDRELK.Controls.Add(TopButton);
+                ButtonGroup.Controls.Add(ItemList);
+                ButtonGroup.Controls.Add(StatusLabel);
+                ButtonGroup.Controls.Add(SixthButton);
+                ButtonGroup.Controls.Add(FifthButton);
+                ButtonGroup.Controls.Add(MoveDownButton);
+                ButtonGroup.Controls.Add(MoveUpButton);
+                ButtonGroup.Controls.Add(EditButton);
+                ButtonGroup.Controls.Add(TopButton);
                 // The group box spans x 12 to 434 inside a client width of 446, which leaves a 12
                 // px margin on both sides.
-                nompyDRELK.Location = new System.Drawing.Point(12, 12);
-                nompyDRELK.Name     = Support.StringTable.GetCodePage(34);
-                nompyDRELK.Size     = new System.Drawing.Size(422, 280);
-                nompyDRELK.TabIndex = 0;
-                nompyDRELK.TabStop  = false;
-                nompyDRELK.Text     = GetGroupTitle3();
+                ButtonGroup.Location = new System.Drawing.Point(12, 12);
+                ButtonGroup.Name     = Support.StringTable.GetCodePage(34);
+                ButtonGroup.Size     = new System.Drawing.Size(422, 280);
+                ButtonGroup.TabIndex = 0;
+                ButtonGroup.TabStop  = false;
+                ButtonGroup.Text     = GetGroupTitle3();
                 ItemList.FormattingEnabled = true;
                 ItemList.ItemHeight        = 12;
                 // The order of this array is the order shown in the list. The entries run from the
@@ -131,15 +131,15 @@ namespace ItemPicker
                 TopButton.UseVisualStyleBackColor = true;
                 // The bottom buttons are 95 px wide with a 6 px gap, laid out right to left: 339,
                 // 238, 137. The rightmost one ends at 434, flush with the group box's right edge.
-                wLipumr6gj.Location = new System.Drawing.Point(339, 301);
-                wLipumr6gj.Name     = Support.StringTable.GetCodePage(268);
-                wLipumr6gj.Size     = new System.Drawing.Size(95, 26);
+                SeventhButton.Location = new System.Drawing.Point(339, 301);
+                SeventhButton.Name     = Support.StringTable.GetCodePage(268);
+                SeventhButton.Size     = new System.Drawing.Size(95, 26);
                 // Tab indices on the form run independently of those in the group box. The box
                 // takes 0 and the bottom buttons take 1 to 3, so focus enters the list before OK.
-                wLipumr6gj.TabIndex = 3;
+                SeventhButton.TabIndex = 3;
 
-                wLipumr6gj.Text = GetHelpButtonText();
-                wLipumr6gj.UseVisualStyleBackColor = true;
+                SeventhButton.Text = GetHelpButtonText();
+                SeventhButton.UseVisualStyleBackColor = true;
                 // This DialogResult closes a modal dialog with Cancel when the button is clicked,
                 // without needing any code in its Click handler.
                 CancelButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
@@ -170,8 +170,8 @@ namespace ItemPicker
                 ClientSize              = new System.Drawing.Size(446, 339);
                 this.         Controls.Add(OkButton);
                 this.         Controls.Add(CancelButton);
-                this.         Controls.Add(wLipumr6gj);
-                this.         Controls.Add(nompyDRELK);
+                this.         Controls.Add(SeventhButton);
+                this.         Controls.Add(ButtonGroup);
                 // A fixed border with no maximize or minimize box keeps the hard-coded layout from
                 // being stretched.
                 FormBorderStyle         = System.Windows.Forms.FormBorderStyle.FixedSingle;
@@ -184,8 +184,8 @@ namespace ItemPicker
                 this.         Text      = GetFormTitle10();
                 // The group box is resumed before the form, in reverse order of suspension, so the
                 // box's children are placed before the form lays out the box itself.
-                nompyDRELK.             ResumeLayout(false);
-                nompyDRELK.             PerformLayout();
+                ButtonGroup.             ResumeLayout(false);
+                ButtonGroup.             PerformLayout();
                 this.         ResumeLayout(false);
             }
         }

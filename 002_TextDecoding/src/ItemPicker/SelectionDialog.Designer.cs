@@ -12,7 +12,7 @@ namespace ItemPicker
         public void InitializeComponent4() {
 if (Support.StringTable.IsFeatureEnabled(500)) {
 } else {
-            this.nompyDRELK = new System.Windows.Forms.GroupBox();
+            this.ButtonGroup = new System.Windows.Forms.GroupBox();
             this.ItemList = new System.Windows.Forms.ListBox();
             this.StatusLabel = new System.Windows.Forms.Label();
             this.SixthButton = new System.Windows.Forms.Button();
@@ -21,26 +21,26 @@ if (Support.StringTable.IsFeatureEnabled(500)) {
             this.MoveUpButton = new System.Windows.Forms.Button();
             this.EditButton = new System.Windows.Forms.Button();
             this.TopButton = new System.Windows.Forms.Button();
-            this.wLipumr6gj = new System.Windows.Forms.Button();
+            this.SeventhButton = new System.Windows.Forms.Button();
             this.CancelButton = new System.Windows.Forms.Button();
             this.OkButton = new System.Windows.Forms.Button();
-            this.nompyDRELK.SuspendLayout();
+            this.ButtonGroup.SuspendLayout();
             this.SuspendLayout();
-            // nompyDRELK
-            this.nompyDRELK.Controls.Add(this.ItemList);
-            this.nompyDRELK.Controls.Add(this.StatusLabel);
-            this.nompyDRELK.Controls.Add(this.SixthButton);
-            this.nompyDRELK.Controls.Add(this.FifthButton);
-            this.nompyDRELK.Controls.Add(this.MoveDownButton);
-            this.nompyDRELK.Controls.Add(this.MoveUpButton);
-            this.nompyDRELK.Controls.Add(this.EditButton);
-            this.nompyDRELK.Controls.Add(this.TopButton);
-            this.nompyDRELK.Location = new System.Drawing.Point(12, 12);
-            this.nompyDRELK.Name = Support.StringTable.GetCodePage(34);
-            this.nompyDRELK.Size = new System.Drawing.Size(422, 280);
-            this.nompyDRELK.TabIndex = 0;
-            this.nompyDRELK.TabStop = false;
-            this.nompyDRELK.Text = GetEntryGroupTitle( );
+            // ButtonGroup
+            this.ButtonGroup.Controls.Add(this.ItemList);
+            this.ButtonGroup.Controls.Add(this.StatusLabel);
+            this.ButtonGroup.Controls.Add(this.SixthButton);
+            this.ButtonGroup.Controls.Add(this.FifthButton);
+            this.ButtonGroup.Controls.Add(this.MoveDownButton);
+            this.ButtonGroup.Controls.Add(this.MoveUpButton);
+            this.ButtonGroup.Controls.Add(this.EditButton);
+            this.ButtonGroup.Controls.Add(this.TopButton);
+            this.ButtonGroup.Location = new System.Drawing.Point(12, 12);
+            this.ButtonGroup.Name = Support.StringTable.GetCodePage(34);
+            this.ButtonGroup.Size = new System.Drawing.Size(422, 280);
+            this.ButtonGroup.TabIndex = 0;
+            this.ButtonGroup.TabStop = false;
+            this.ButtonGroup.Text = GetEntryGroupTitle( );
             // ItemList
             this.ItemList.FormattingEnabled = true;
             this.ItemList.ItemHeight = 12;
@@ -122,14 +122,14 @@ if (Support.StringTable.IsFeatureEnabled(500)) {
             this.TopButton.Text = GetTopButtonText2( );
             this.TopButton.UseVisualStyleBackColor = true;
             this.TopButton.Click += new System.EventHandler(this.OnRefreshScalesClick);
-            // wLipumr6gj
-            this.wLipumr6gj.Location = new System.Drawing.Point(339, 301);
-            this.wLipumr6gj.Name = Support.StringTable.GetCodePage(268);
-            this.wLipumr6gj.Size = new System.Drawing.Size(95, 26);
-            this.wLipumr6gj.TabIndex = 3;
-            this.wLipumr6gj.Text = GetHelpButtonText2( );
-            this.wLipumr6gj.UseVisualStyleBackColor = true;
-            this.wLipumr6gj.Click += new System.EventHandler(ShowHelp);
+            // SeventhButton
+            this.SeventhButton.Location = new System.Drawing.Point(339, 301);
+            this.SeventhButton.Name = Support.StringTable.GetCodePage(268);
+            this.SeventhButton.Size = new System.Drawing.Size(95, 26);
+            this.SeventhButton.TabIndex = 3;
+            this.SeventhButton.Text = GetHelpButtonText2( );
+            this.SeventhButton.UseVisualStyleBackColor = true;
+            this.SeventhButton.Click += new System.EventHandler(ShowHelp);
             // CancelButton
             this.CancelButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.CancelButton.Location = new System.Drawing.Point(238, 301);
@@ -155,8 +155,8 @@ if (Support.StringTable.IsFeatureEnabled(500)) {
             this.ClientSize = new System.Drawing.Size(446, 339);
             this.Controls.Add(this.OkButton);
             this.Controls.Add(this.CancelButton);
-            this.Controls.Add(this.wLipumr6gj);
-            this.Controls.Add(this.nompyDRELK);
+            this.Controls.Add(this.SeventhButton);
+            this.Controls.Add(this.ButtonGroup);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -164,8 +164,8 @@ if (Support.StringTable.IsFeatureEnabled(500)) {
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = GetFormTitle6( );
             this.Load += new System.EventHandler(this.OnResetScalesClick);
-            this.nompyDRELK.ResumeLayout(false);
-            this.nompyDRELK.PerformLayout();
+            this.ButtonGroup.ResumeLayout(false);
+            this.ButtonGroup.PerformLayout();
             this.ResumeLayout(false);
 }
         }

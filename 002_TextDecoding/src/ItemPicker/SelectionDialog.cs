@@ -38,10 +38,7 @@ namespace ItemPicker
         public System.Windows.Forms.Button SixthButton;
         public System.Windows.Forms.Button EditButton;
         public System.ComponentModel.Container Components;
-        public System.Windows.Forms.Button SeventhButton;
-        // The layouts name ButtonGroup and SeventhButton (the Help button) nompyDRELK and wLipumr6gj.
-        private System.Windows.Forms.GroupBox nompyDRELK { get => ButtonGroup; set => ButtonGroup = value; }
-        private System.Windows.Forms.Button wLipumr6gj { get => SeventhButton; set => SeventhButton = value; }
+        public System.Windows.Forms.Button SeventhButton; // the Help button
 
         public SelectionDialog()
         {
