@@ -56,4 +56,4 @@ namespace AutoCadSamples
         public static string VPfDF00Jp6L() { return nameof(VPfDF00Jp6L); }
     }
 }
-namespace QP.ThickBox { } // named only in a using line of ListViewItemComparer.4.cs
+namespace QP.ThickBox { } // named only in a using line of ListViewItemComparer.FontChanges.cs
