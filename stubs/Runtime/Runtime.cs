@@ -118,7 +118,7 @@ namespace FeatureFlags
     }
 
     /// <summary>
-    /// A placeholder that reads as text, or (cast to int, as MainForm.34 does) as the code page
+    /// A placeholder that reads as text, or (cast to int, as MainForm.CloseHandlers does) as the code page
     /// of the encoding it names.
     /// </summary>
     public sealed class HiddenText
@@ -145,7 +145,7 @@ namespace FeatureFlags
 
 namespace DrawingTools
 {
-    /// <summary>Bare ConfigHelper in MainForm.2.</summary>
+    /// <summary>Bare ConfigHelper in MainForm.ArcLineHatches.</summary>
     public static partial class ConfigHelper
     {
         public static string GetCodePage(long id) { return ObfuscatorRuntime.Ids.Text(id, 0, 16); }
