@@ -207,7 +207,7 @@ namespace QuickPlot.Properties {
     }
 }
 
-// PlotSettingsForm.25.cs reads these resources as QuickPlot07.Properties.Resources.
+// PlotSettingsForm.PlotConfigurations.cs reads these resources as QuickPlot07.Properties.Resources.
 namespace QuickPlot07.Properties {
     public class Resources : global::QuickPlot.Properties.Resources {
     }
