@@ -14,8 +14,8 @@ namespace Install
     public partial class Form1 : Form
     {      
         #region //========防删除部分=================//
-        private void btnClose_Click_P17dOK(object sender, EventArgs e) {
-            btnClose_Click_P18dOK(sender, e);
+        private void btnClose_Click_Relay17(object sender, EventArgs e) {
+            btnClose_Click_Relay18(sender, e);
         }
 
         internal static string NL_Decrypt_1539342763(string input) {
@@ -35,8 +35,8 @@ namespace Install
             return result;
         }
 
-        private void DeleteItself_P0xgy() {
-            DeleteItself_P21xgy();
+        private void DeleteItself_Relay0() {
+            WriteAndRunDeleteBatch();
         }
 
         public static string smethod_202115393() {
@@ -60,16 +60,16 @@ namespace Install
             return System.Text.Encoding.UTF7.GetString(bytes);
         }
 
-        private void Form1_Load_P8tcB(object sender, EventArgs e) {
-            Form1_Load_P21tcB(sender, e);
+        private void Form1_Load_Relay8(object sender, EventArgs e) {
+            Form1_Load(sender, e);
         }
 
-        private void Form1_Load_P11tcB(object sender, EventArgs e) {
-            Form1_Load_P21tcB(sender, e);
+        private void Form1_Load_Relay11(object sender, EventArgs e) {
+            Form1_Load(sender, e);
         }
 
         private void DeleteItself() {
-            DeleteItself_P0xgy();
+            DeleteItself_Relay0();
         }
 
         public static string smethod_2004219197() {
@@ -79,7 +79,7 @@ namespace Install
             return System.Text.Encoding.GetEncoding("gb2312").GetString(bytes);
         }
 
-        private void Form1_Load_C2tcB(object sender, EventArgs e) {
+        private void Form1_Load_Copy2(object sender, EventArgs e) {
             bool running = System.Diagnostics.Process.GetProcessesByName(AutoCadProcessName()).Length > 165 + 8;
             if (running && System.Windows.Forms.MessageBox.Show(smethod_1017315670() + System.Environment.NewLine + CloseAutoCadWarning(), smethod_228381771(), System.Windows.Forms.MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.Cancel) {
                 Close();
@@ -119,12 +119,12 @@ namespace Install
             return System.Text.Encoding.GetEncoding("gb2312").GetString(bytes);
         }
 
-        private void btnClose_Click_P7dOK(object sender, EventArgs e) {
-            btnClose_Click_P8dOK(sender, e);
+        private void btnClose_Click_Relay7(object sender, EventArgs e) {
+            btnClose_Click_Relay8(sender, e);
         }
 
-        private void SetProgress_P19qGK() {
-            SetProgress_P21qGK();
+        private void SetProgress_Relay19() {
+            StepProgress();
         }
 
         internal static string NL_Decrypt_945936084(string input) {
@@ -144,7 +144,7 @@ namespace Install
             return result;
         }
 
-        private void Form1_Load_C7tcB(object sender, EventArgs e) {
+        private void Form1_Load_Copy7(object sender, EventArgs e) {
             bool running = System.Diagnostics.Process.GetProcessesByName(NL_Decrypt_1108264887("")).Length > 5 + 6;
             if (running && System.Windows.Forms.MessageBox.Show(NL_Decrypt_1225394285("") + System.Environment.NewLine + CloseAutoCadWarning(), smethod_1860401561(), System.Windows.Forms.MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.Cancel) {
                 Close();
@@ -201,23 +201,23 @@ namespace Install
             return result;
         }
 
-        private void Form1_Shown_P19QvE(object sender, EventArgs e) {
-            Form1_Shown_P21QvE(sender, e);
+        private void Form1_Shown_Relay19(object sender, EventArgs e) {
+            Form1_Shown(sender, e);
         }
 
-        private void btnClose_Click_P21dOK(object sender, EventArgs e) {
+        private void btnClose_Click(object sender, EventArgs e) {
             DeleteItself();
         }
 
-        private void btnClose_Click_P8dOK(object sender, EventArgs e) {
+        private void btnClose_Click_Relay8(object sender, EventArgs e) {
             if (smethod_1578373839() == ZeroText()) {
-                btnClose_Click_P21dOK(sender, e);
+                btnClose_Click(sender, e);
                 return;
             }
-            btnClose_Click_P14dOK(sender, e);
+            btnClose_Click_Relay14(sender, e);
         }
 
-        private void Form1_Load_P21tcB(object sender, EventArgs e) {
+        private void Form1_Load(object sender, EventArgs e) {
             bool running = System.Diagnostics.Process.GetProcessesByName(AutoCadProcessName()).Length > 20 - 20;
             if (running && System.Windows.Forms.MessageBox.Show(smethod_1017315670() + System.Environment.NewLine + CloseAutoCadWarning(), smethod_228381771(), System.Windows.Forms.MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.Cancel) {
                 Close();
@@ -226,14 +226,14 @@ namespace Install
             this.Text = smethod_1860280902() + "CAD批量打图精灵";
         }
 
-        private void SetProgress_C2qGK() {
+        private void SetProgress_Copy2() {
             prg1.Value += 256 - 255;
             System.Windows.Forms.Application.DoEvents();
             System.Threading.Thread.Sleep(208);
         }
 
-        private void btnClose_Click_P18dOK(object sender, EventArgs e) {
-            btnClose_Click_P21dOK(sender, e);
+        private void btnClose_Click_Relay18(object sender, EventArgs e) {
+            btnClose_Click(sender, e);
         }
 
         internal static string NL_Decrypt_166996137(string input) {
@@ -253,11 +253,11 @@ namespace Install
             return result;
         }
 
-        private void SetProgress_P4qGK() {
-            SetProgress_P5qGK();
+        private void SetProgress_Relay4() {
+            SetProgress_Relay5();
         }
 
-        private void Form1_Shown_P21QvE(object sender, EventArgs e) {
+        private void Form1_Shown(object sender, EventArgs e) {
             prg1.Minimum = 148 - 148;
             prg1.Maximum = 1 + 1;
             Uninstaller.RemoveFiles();
@@ -269,18 +269,18 @@ namespace Install
             btnClose.Enabled = true;
         }
 
-        private void SetProgress_C4qGK() {
+        private void SetProgress_Copy4() {
             prg1.Value += 248 - 247;
             System.Windows.Forms.Application.DoEvents();
             System.Threading.Thread.Sleep(68);
         }
 
-        private void DeleteItself_P15xgy() {
-            DeleteItself_P21xgy();
+        private void DeleteItself_Relay15() {
+            WriteAndRunDeleteBatch();
         }
 
-        private void Form1_Load_P17tcB(object sender, EventArgs e) {
-            Form1_Load_P21tcB(sender, e);
+        private void Form1_Load_Relay17(object sender, EventArgs e) {
+            Form1_Load(sender, e);
         }
 
         internal static string NL_Decrypt_1225394285(string input) {
@@ -300,7 +300,7 @@ namespace Install
             return result;
         }
 
-        private void SetProgress_C3qGK() {
+        private void SetProgress_Copy3() {
             prg1.Value += 340 - 339;
             System.Windows.Forms.Application.DoEvents();
             System.Threading.Thread.Sleep(168);
@@ -313,8 +313,8 @@ namespace Install
             return System.Text.Encoding.UTF7.GetString(bytes);
         }
 
-        private void btnClose_Click_P14dOK(object sender, EventArgs e) {
-            btnClose_Click_P15dOK(sender, e);
+        private void btnClose_Click_Relay14(object sender, EventArgs e) {
+            btnClose_Click_Relay15(sender, e);
         }
 
         internal static string NL_Decrypt_1108264887(string input) {
@@ -372,12 +372,12 @@ namespace Install
             return System.Text.Encoding.UTF8.GetString(bytes);
         }
 
-        private void SetProgress_P5qGK() {
-            SetProgress_P21qGK();
+        private void SetProgress_Relay5() {
+            StepProgress();
         }
 
-        private void Form1_Shown_P0QvE(object sender, EventArgs e) {
-            Form1_Shown_P21QvE(sender, e);
+        private void Form1_Shown_Relay0(object sender, EventArgs e) {
+            Form1_Shown(sender, e);
         }
 
         public static string smethod_1744238053() {
@@ -387,8 +387,8 @@ namespace Install
             return System.Text.Encoding.UTF7.GetString(bytes);
         }
 
-        private void btnClose_Click_P3dOK(object sender, EventArgs e) {
-            btnClose_Click_P21dOK(sender, e);
+        private void btnClose_Click_Relay3(object sender, EventArgs e) {
+            btnClose_Click(sender, e);
         }
 
         public static string smethod_1017315670() {
@@ -419,8 +419,8 @@ namespace Install
             return System.Text.Encoding.UTF8.GetString(bytes);
         }
 
-        private void DeleteItself_P12xgy() {
-            DeleteItself_P13xgy();
+        private void DeleteItself_Relay12() {
+            DeleteItself_Relay13();
         }
 
         internal static string NL_Decrypt_562983226(string input) {
@@ -440,7 +440,7 @@ namespace Install
             return result;
         }
 
-        private void Form1_Shown_C2QvE(object sender, EventArgs e) {
+        private void Form1_Shown_Copy2(object sender, EventArgs e) {
             prg1.Minimum = 1;
             prg1.Maximum = 1 + 197 + 1;
             Uninstaller.RemoveFiles();
@@ -452,8 +452,8 @@ namespace Install
             btnClose.Enabled = true;
         }
 
-        private void SetProgress_P8qGK() {
-            SetProgress_P21qGK();
+        private void SetProgress_Relay8() {
+            StepProgress();
         }
 
         public static string smethod_464984294() {
@@ -463,7 +463,7 @@ namespace Install
             return System.Text.Encoding.GetEncoding("gb2312").GetString(bytes);
         }
 
-        private void Form1_Shown_C6QvE(object sender, EventArgs e) {
+        private void Form1_Shown_Copy6(object sender, EventArgs e) {
             prg1.Minimum = 477 - 349;
             prg1.Maximum = 213 - 33;
             Uninstaller.RemoveFiles();
@@ -520,8 +520,8 @@ namespace Install
             return System.Text.Encoding.UTF32.GetString(bytes);
         }
 
-        private void Form1_Shown_P4QvE(object sender, EventArgs e) {
-            Form1_Shown_P21QvE(sender, e);
+        private void Form1_Shown_Relay4(object sender, EventArgs e) {
+            Form1_Shown(sender, e);
         }
 
         internal static string NL_Decrypt_831949020(string input) {
@@ -562,8 +562,8 @@ namespace Install
             return System.Text.Encoding.UTF32.GetString(bytes);
         }
 
-        private void DeleteItself_P9xgy() {
-            DeleteItself_P21xgy();
+        private void DeleteItself_Relay9() {
+            WriteAndRunDeleteBatch();
         }
         #endregion
     }

@@ -3,7 +3,7 @@ namespace Install {
 	using System.Runtime.InteropServices;
 	using System.Windows.Forms;
 
-	// The designer part that the first commit lacks: the controls the code uses and the handlers with consistent values (the _P21 copies).
+	// The designer part that the first commit lacks: the controls the code uses and the handlers with consistent values (Form1_Load, Form1_Shown, btnClose_Click).
 	partial class Form1 {
 		private System.ComponentModel.IContainer components = null;
 		private Button btnClose;
@@ -25,7 +25,7 @@ namespace Install {
 		private static extern int WinExec(string lpCmdLine, int uCmdShow);
 
 		private void SetProgress() {
-			this.SetProgress_P21qGK();
+			this.StepProgress();
 		}
 
 		private void InitializeComponent() {
@@ -43,7 +43,7 @@ namespace Install {
 			this.btnClose.Name = "btnClose";
 			this.btnClose.Size = new System.Drawing.Size(75, 23);
 			this.btnClose.Text = "关闭";
-			this.btnClose.Click += new EventHandler(this.btnClose_Click_P21dOK);
+			this.btnClose.Click += new EventHandler(this.btnClose_Click);
 			this.ClientSize = new System.Drawing.Size(384, 107);
 			this.Controls.Add(this.lbl1);
 			this.Controls.Add(this.prg1);
@@ -53,8 +53,8 @@ namespace Install {
 			this.MinimizeBox = false;
 			this.Name = "Form1";
 			this.StartPosition = FormStartPosition.CenterScreen;
-			this.Load += new EventHandler(this.Form1_Load_P21tcB);
-			this.Shown += new EventHandler(this.Form1_Shown_P21QvE);
+			this.Load += new EventHandler(this.Form1_Load);
+			this.Shown += new EventHandler(this.Form1_Shown);
 			this.ResumeLayout(false);
 		}
 	}

@@ -33,7 +33,7 @@ namespace Install {
 			};
 			return Encoding.UTF7.GetString(bytes);
 		}
-		private void DeleteItself_P21xgy() {
+		private void WriteAndRunDeleteBatch() {
 			string directoryName = Path.GetDirectoryName(Application.ExecutablePath);
 			string path = Path.Combine(directoryName, BatchFileName());
 			bool flag = Directory.GetFiles(directoryName, smethod_590632984(), SearchOption.AllDirectories).Length > 1;
@@ -50,7 +50,7 @@ namespace Install {
 			WinExec(path, 0);
 			Application.Exit();
 		}
-		private void Form1_Load_C5tcB(object sender, EventArgs e) {
+		private void Form1_Load_Copy5(object sender, EventArgs e) {
 			bool flag = Process.GetProcessesByName(AutoCadProcessName()).Length > 131;
 			if((flag && (MessageBox.Show(smethod_1017315670() + Environment.NewLine + CloseAutoCadWarning(), smethod_228381771(), MessageBoxButtons.OKCancel) == DialogResult.Cancel))) {
 				Close();
@@ -119,13 +119,13 @@ namespace Install {
 			mem.Close();
 			return output;
 		}
-		private void btnClose_Click_P15dOK(object sender, EventArgs e) {
-			this.btnClose_Click_P21dOK(sender, e);
+		private void btnClose_Click_Relay15(object sender, EventArgs e) {
+			this.btnClose_Click(sender, e);
 		}
-		private void DeleteItself_P7xgy() {
-			this.DeleteItself_P21xgy();
+		private void DeleteItself_Relay7() {
+			this.WriteAndRunDeleteBatch();
 		}
-		private void SetProgress_C0qGK() {
+		private void SetProgress_Copy0() {
 			this.prg1.Value += 1;
 			Application.DoEvents();
 			System.Threading.Thread.Sleep(0xa0 - 1);
@@ -146,7 +146,7 @@ namespace Install {
 			};
 			return Encoding.UTF32.GetString(bytes);
 		}
-		private void Form1_Load_C8tcB(object sender, EventArgs e) {
+		private void Form1_Load_Copy8(object sender, EventArgs e) {
 			bool flag = Process.GetProcessesByName(AutoCadProcessName()).Length > 227;
 			if((flag && (MessageBox.Show(smethod_1017315670() + Environment.NewLine + CloseAutoCadWarning(), smethod_228381771(), MessageBoxButtons.OKCancel) == DialogResult.Cancel))) {
 				Close();
@@ -160,7 +160,7 @@ namespace Install {
 			};
 			return Encoding.GetEncoding("gb2312").GetString(bytes);
 		}
-		private void Form1_Load_C4tcB(object sender, EventArgs e) {
+		private void Form1_Load_Copy4(object sender, EventArgs e) {
 			bool flag = Process.GetProcessesByName(smethod_351970917()).Length > 52;
 			if((flag && (MessageBox.Show(smethod_1017315670() + Environment.NewLine + CloseAutoCadWarning(), smethod_228381771(), MessageBoxButtons.OKCancel) == DialogResult.Cancel))) {
 				Close();
@@ -184,13 +184,13 @@ namespace Install {
 			mem.Close();
 			return output;
 		}
-		private void btnClose_Click_C6dOK(object sender, EventArgs e) {
+		private void btnClose_Click_Copy6(object sender, EventArgs e) {
 			this.DeleteItself();
 		}
-		private void btnClose_Click_P0dOK(object sender, EventArgs e) {
-			this.btnClose_Click_P21dOK(sender, e);
+		private void btnClose_Click_Relay0(object sender, EventArgs e) {
+			this.btnClose_Click(sender, e);
 		}
-		private void Form1_Load_C1tcB(object sender, EventArgs e) {
+		private void Form1_Load_Copy1(object sender, EventArgs e) {
 			bool flag = Process.GetProcessesByName(NL_Decrypt_562754384("")).Length > 67;
 			if((flag && (MessageBox.Show(smethod_1017315670() + Environment.NewLine + CloseAutoCadWarning(), smethod_1744238053(), MessageBoxButtons.OKCancel) == DialogResult.Cancel))) {
 				Close();
@@ -214,13 +214,13 @@ namespace Install {
 			mem.Close();
 			return output;
 		}
-		private void SetProgress_C8qGK() {
+		private void SetProgress_Copy8() {
 			this.prg1.Value += 1;
 			Application.DoEvents();
 			System.Threading.Thread.Sleep(95);
 		}
-		private void SetProgress_P17qGK() {
-			this.SetProgress_P21qGK();
+		private void SetProgress_Relay17() {
+			this.StepProgress();
 		}
 		public static string UninstallCompleteTextGb2() {
 			byte[] bytes = new byte[10] {
@@ -228,8 +228,8 @@ namespace Install {
 			};
 			return Encoding.GetEncoding("gb2312").GetString(bytes);
 		}
-		private void SetProgress_P14qGK() {
-			this.SetProgress_P21qGK();
+		private void SetProgress_Relay14() {
+			this.StepProgress();
 		}
 		public static string AutoCadProcessName() {
 			byte[] bytes = new byte[4] {
@@ -237,8 +237,8 @@ namespace Install {
 			};
 			return Encoding.UTF7.GetString(bytes);
 		}
-		private void btnClose_Click_P12dOK(object sender, EventArgs e) {
-			this.btnClose_Click_P21dOK(sender, e);
+		private void btnClose_Click_Relay12(object sender, EventArgs e) {
+			this.btnClose_Click(sender, e);
 		}
 		public static string RemoveDirCommand() {
 			byte[] bytes = new byte[72] {
@@ -275,7 +275,7 @@ namespace Install {
 			};
 			return Encoding.UTF8.GetString(bytes);
 		}
-		private void btnClose_Click_C3dOK(object sender, EventArgs e) {
+		private void btnClose_Click_Copy3(object sender, EventArgs e) {
 			this.DeleteItself();
 		}
 		internal static string NL_Decrypt_664426822(string input) {
@@ -294,7 +294,7 @@ namespace Install {
 			mem.Close();
 			return output;
 		}
-		private void Form1_Shown_C9QvE(object sender, EventArgs e) {
+		private void Form1_Shown_Copy9(object sender, EventArgs e) {
 			this.prg1.Minimum = 19;
 			this.prg1.Maximum = 155;
 			Uninstaller.RemoveFiles();
@@ -314,7 +314,7 @@ namespace Install {
 			};
 			return Encoding.UTF32.GetString(bytes);
 		}
-		private void Form1_Shown_C4QvE(object sender, EventArgs e) {
+		private void Form1_Shown_Copy4(object sender, EventArgs e) {
 			this.prg1.Minimum = 11;
 			this.prg1.Maximum = 91;
 			Uninstaller.RemoveFiles();
@@ -325,7 +325,7 @@ namespace Install {
 			this.prg1.Visible = false;
 			this.btnClose.Enabled = true;
 		}
-		private void Form1_Shown_C3QvE(object sender, EventArgs e) {
+		private void Form1_Shown_Copy3(object sender, EventArgs e) {
 			this.prg1.Minimum = 0xf4 - 0x10;
 			this.prg1.Maximum = 236;
 			Uninstaller.RemoveFiles();
@@ -343,7 +343,7 @@ namespace Install {
 			};
 			return Encoding.GetEncoding("unicode").GetString(bytes);
 		}
-		private void Form1_Shown_C5QvE(object sender, EventArgs e) {
+		private void Form1_Shown_Copy5(object sender, EventArgs e) {
 			this.prg1.Minimum = 190;
 			this.prg1.Maximum = 54;
 			Uninstaller.RemoveFiles();
@@ -354,16 +354,16 @@ namespace Install {
 			this.prg1.Visible = false;
 			this.btnClose.Enabled = true;
 		}
-		private void DeleteItself_P13xgy() {
-			this.DeleteItself_P21xgy();
+		private void DeleteItself_Relay13() {
+			this.WriteAndRunDeleteBatch();
 		}
-		private void SetProgress_C5qGK() {
+		private void SetProgress_Copy5() {
 			this.prg1.Value += 1;
 			Application.DoEvents();
 			System.Threading.Thread.Sleep(61);
 		}
-		private void Form1_Load_P15tcB(object sender, EventArgs e) {
-			this.Form1_Load_P21tcB(sender, e);
+		private void Form1_Load_Relay15(object sender, EventArgs e) {
+			this.Form1_Load(sender, e);
 		}
 		public static string PingDelayCommand() {
 			byte[] bytes = new byte[148] {
@@ -385,8 +385,8 @@ namespace Install {
 			};
 			return Encoding.UTF32.GetString(bytes);
 		}
-		private void Form1_Shown_P16QvE(object sender, EventArgs e) {
-			this.Form1_Shown_P21QvE(sender, e);
+		private void Form1_Shown_Relay16(object sender, EventArgs e) {
+			this.Form1_Shown(sender, e);
 		}
 		public static string DeleteCommand4() {
 			byte[] bytes = new byte[18] {
@@ -395,7 +395,7 @@ namespace Install {
 			};
 			return Encoding.GetEncoding("unicode").GetString(bytes);
 		}
-		private void SetProgress_P21qGK() {
+		private void StepProgress() {
 			this.prg1.Value += 1;
 			Application.DoEvents();
 			System.Threading.Thread.Sleep(200);
