@@ -389,7 +389,7 @@ namespace DrawingTools
 				text = GetUtf32Backslash() + text;
 			}
 			// The stored value lives in shared settings, so it outlives this form after Close.
-			AppState.SharedSettings.ueYMi7FwcYC = text;
+			AppState.SharedSettings.InputText = text;
 			Close();
 		}
 

@@ -24,7 +24,7 @@ namespace DrawingTools
 
       // The setting is written before Close, so whatever reads it after the dialog ends sees the
       // adjusted path.
-      AppState.SharedSettings.ueYMi7FwcYC = path;
+      AppState.SharedSettings.InputText = path;
       Close();
 
     }

@@ -104,7 +104,7 @@ namespace DrawingTools
 			this.CancelButton.DialogResult = global::System.Windows.Forms.DialogResult.Cancel;
 			// The value is copied once, at load time. Edits made in the text box afterwards do not
 			// reach SharedSettings through this line.
-			global::AppState.SharedSettings.ueYMi7FwcYC = this.InputTextBox.Text;
+			global::AppState.SharedSettings.InputText = this.InputTextBox.Text;
 		}
 
 		public static global::System.String GetPathSeparator()

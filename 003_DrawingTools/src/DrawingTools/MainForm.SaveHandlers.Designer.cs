@@ -331,7 +331,7 @@ bytes[12] = 32; }            bytes[13] = 0;
                                GetSeparatorLiteral()
                              + value;
             }
-            AppState.SharedSettings.ueYMi7FwcYC = value;
+            AppState.SharedSettings.InputText = value;
             Close();
         }
         public static string GetUnicodeTextTwo()
@@ -503,7 +503,7 @@ bytes[42] = 52;            return Encoding.UTF8.GetString(bytes);
                                GetBackslashText4()
                              + value;
             }
-            AppState.SharedSettings.ueYMi7FwcYC = value;
+            AppState.SharedSettings.InputText = value;
             Close();
         }
         public static void AddCircleToModelSpace2()
