@@ -276,7 +276,7 @@ namespace CadSamples
                 if (result.Status == PromptStatus.OK)
                 {
                     SelectionSet selection = result.Value;
-                    Application.ShowAlertDialog(AExDrfy2DOS() + selection.Count.ToString());
+                    Application.ShowAlertDialog(GetTextSelectionCountPrefix() + selection.Count.ToString());
                 }
                 else Application.ShowAlertDialog(GetEncodedCountMessage());
             }
@@ -340,7 +340,7 @@ namespace CadSamples
                     string linetypeName = GetBorderTextEncoded();
                     if (!linetypeTable.Has(linetypeName))
                     {
-                        database.LoadLineTypeFile(linetypeName, u5XDhlutrrR());
+                        database.LoadLineTypeFile(linetypeName, GetBorderLinetypeFile());
                     }
                     // Must precede SetDatabaseDefaults on the circles below so they pick up this
                     // linetype.

@@ -385,31 +385,31 @@ namespace CadSamples {
                 Point2d startLeft = GetPosition2();
                 // Each test returns as soon as it fails. GetPosition2 must fall inside before
                 // GetPosition is checked at all.
-                if (!(startLeft.X > (extents.skfDvtmde8m().X + margin))) {
+                if (!(startLeft.X > (extents.GetMinPoint().X + margin))) {
                     return false;
                 }
                 Point2d startRight = GetPosition2();
-                if (!(startRight.X < (extents.YhxDvwjDUxy().X - margin))) {
+                if (!(startRight.X < (extents.GetMaxPoint().X - margin))) {
                     return false;
                 }
                 Point2d startBottom = GetPosition2();
-                if (!(startBottom.Y > (extents.skfDvtmde8m().Y + margin))) {
+                if (!(startBottom.Y > (extents.GetMinPoint().Y + margin))) {
                     return false;
                 }
                 Point2d startTop = GetPosition2();
-                if (!(startTop.Y < (extents.YhxDvwjDUxy().Y - margin))) {
+                if (!(startTop.Y < (extents.GetMaxPoint().Y - margin))) {
                     return false;
                 }
             }
             // The result is true only when GetPosition also passes all four inset tests.
             Point2d position = GetPosition();
-            if ((position.X > (extents.skfDvtmde8m().X + margin))) {
+            if ((position.X > (extents.GetMinPoint().X + margin))) {
                 Point2d positionRight = GetPosition();
-                if ((positionRight.X < (extents.YhxDvwjDUxy().X - margin))) {
+                if ((positionRight.X < (extents.GetMaxPoint().X - margin))) {
                     Point2d positionBottom = GetPosition();
-                    if ((positionBottom.Y > (extents.skfDvtmde8m().Y + margin))) {
+                    if ((positionBottom.Y > (extents.GetMinPoint().Y + margin))) {
                         Point2d positionTop = GetPosition();
-                        if ((positionTop.Y < (extents.YhxDvwjDUxy().Y - margin))) {
+                        if ((positionTop.Y < (extents.GetMaxPoint().Y - margin))) {
                             return true;
                         }
                     }

@@ -21,7 +21,7 @@ namespace CadSamples
         public static string AbcTextUtf16() { return nameof(AbcTextUtf16); }
         public static string AbcTextUtf16Copy() { return nameof(AbcTextUtf16Copy); }
         public static string AbcTextUtf32Variant() { return nameof(AbcTextUtf32Variant); }
-        public static string AExDrfy2DOS() { return nameof(AExDrfy2DOS); }
+        public static string GetTextSelectionCountPrefix() { return nameof(GetTextSelectionCountPrefix); }
         public static string GetAbcCode() { return nameof(GetAbcCode); }
         public static string GetAbcTextUtf32() { return nameof(GetAbcTextUtf32); }
         public static string GetAngleBracketText() { return nameof(GetAngleBracketText); }
@@ -61,6 +61,6 @@ namespace CadSamples
         public static string SelectedObjectsMessage() { return nameof(SelectedObjectsMessage); }
         public static string SelectionCountLabelUtf32() { return nameof(SelectionCountLabelUtf32); }
         public static string SelectionMessageUtf7() { return nameof(SelectionMessageUtf7); }
-        public static string u5XDhlutrrR() { return nameof(u5XDhlutrrR); }
+        public static string GetBorderLinetypeFile() { return nameof(GetBorderLinetypeFile); }
     }
 }

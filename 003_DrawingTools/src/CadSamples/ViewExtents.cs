@@ -13,9 +13,5 @@ namespace GeometryExtents
         public Point2d GetMinPoint() { return MinCorner(); }
 
         public Point2d GetMaxPoint() { return MaxCorner(); }
-
-        public Point2d skfDvtmde8m() { return MinCorner(); }
-
-        public Point2d YhxDvwjDUxy() { return MaxCorner(); }
     }
 }
