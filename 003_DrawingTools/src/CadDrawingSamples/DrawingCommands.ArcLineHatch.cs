@@ -69,7 +69,7 @@ namespace CadDrawingSamples
                 // Group code 62 filters on color number.
                 array.SetValue(new TypedValue(62, 9), 0);
                 array.SetValue(new TypedValue(0, GetCircleLabelText()), 1);
-                array.SetValue(new TypedValue(8, m992ER2iWB5()), 2);
+                array.SetValue(new TypedValue(8, GetCircleFilterLayerName()), 2);
                 // The selection prompt is limited to entities that match this filter.
                 var filter = new SelectionFilter(array);
                 var selection = editor.GetSelection(filter);
@@ -79,11 +79,11 @@ namespace CadDrawingSamples
                 {
                     var value = selection.Value;
                     // The message is followed by the number of selected objects.
-                    Core.Application.ShowAlertDialog(zb32Pe7Wwr5() + value.Count);
+                    Core.Application.ShowAlertDialog(GetFilteredCountPrefix() + value.Count);
                 }
                 else
                 {
-                    Core.Application.ShowAlertDialog(nOM2xVAMTgY());
+                    Core.Application.ShowAlertDialog(GetFilteredNoSelectionMessage());
                 }
             }
         }
@@ -288,11 +288,11 @@ namespace CadDrawingSamples
             var viewTable = transaction.GetObject(workingDatabase.ViewTableId, OpenMode.ForRead) as ViewTable;
             // Has is checked before indexing the table, since looking up a name that is not
             // present would fail.
-            if (viewTable.Has(XGW2bZdbtIe()))
+            if (viewTable.Has(GetErasedViewName()))
             {
                 // The view table is upgraded to write before a record in it is erased.
                 viewTable.UpgradeOpen();
-                var viewTableRecord = transaction.GetObject(viewTable[gae2BKPWyXZ()], OpenMode.ForWrite) as ViewTableRecord;
+                var viewTableRecord = transaction.GetObject(viewTable[GetErasedViewRecordName()], OpenMode.ForWrite) as ViewTableRecord;
                 viewTableRecord.Erase();
                 transaction.Commit();
             }
@@ -420,11 +420,11 @@ namespace CadDrawingSamples
             if (selection.Status == PromptStatus.OK)
             {
                 var value = selection.Value;
-                Core.Application.ShowAlertDialog(lv02bthtOgd() + value.Count);
+                Core.Application.ShowAlertDialog(GetMatchedCountPrefix() + value.Count);
             }
             else
             {
-                Core.Application.ShowAlertDialog(pHW2mKRHua1());
+                Core.Application.ShowAlertDialog(GetNoMatchMessage());
             }
         }
 
@@ -433,9 +433,9 @@ namespace CadDrawingSamples
             var mdiActiveDocument = Core.Application.DocumentManager.MdiActiveDocument;
             // SendStringToExecute queues the text for the command line; it runs after this method
             // returns, not at this call.
-            mdiActiveDocument.SendStringToExecute(uvy21ulXVCm(), echoCommand: true, activate: false, wrapUpInactiveDoc: false);
+            mdiActiveDocument.SendStringToExecute(GetFirstQueuedCommand(), echoCommand: true, activate: false, wrapUpInactiveDoc: false);
             // The second string is queued after the first and so runs after it, in that order.
-            mdiActiveDocument.SendStringToExecute(NxY2Ex5ydEU(), echoCommand: true, activate: false, wrapUpInactiveDoc: false);
+            mdiActiveDocument.SendStringToExecute(GetSecondQueuedCommand(), echoCommand: true, activate: false, wrapUpInactiveDoc: false);
         }
 
     }

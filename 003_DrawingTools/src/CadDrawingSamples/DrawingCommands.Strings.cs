@@ -10,7 +10,7 @@ namespace CadDrawingSamples
         public static string GetSelectionCountPrefix() { return global::CadSamples.DrawingCommands.GetSelectionCountPrefix(); }
 
         // Held nowhere: placeholders.
-        public static string gae2BKPWyXZ() { return nameof(gae2BKPWyXZ); }
+        public static string GetErasedViewRecordName() { return nameof(GetErasedViewRecordName); }
         public static string GetAnglePrefix() { return nameof(GetAnglePrefix); }
         public static string GetBracketText() { return nameof(GetBracketText); }
         public static string GetCommandNotice() { return nameof(GetCommandNotice); }
@@ -24,13 +24,13 @@ namespace CadDrawingSamples
         public static string GetModeLabel() { return nameof(GetModeLabel); }
         public static string GetNoSelectionMessage() { return nameof(GetNoSelectionMessage); }
         public static string GetStartupCommandText() { return nameof(GetStartupCommandText); }
-        public static string lv02bthtOgd() { return nameof(lv02bthtOgd); }
-        public static string m992ER2iWB5() { return nameof(m992ER2iWB5); }
-        public static string nOM2xVAMTgY() { return nameof(nOM2xVAMTgY); }
-        public static string NxY2Ex5ydEU() { return nameof(NxY2Ex5ydEU); }
-        public static string pHW2mKRHua1() { return nameof(pHW2mKRHua1); }
-        public static string uvy21ulXVCm() { return nameof(uvy21ulXVCm); }
-        public static string XGW2bZdbtIe() { return nameof(XGW2bZdbtIe); }
-        public static string zb32Pe7Wwr5() { return nameof(zb32Pe7Wwr5); }
+        public static string GetMatchedCountPrefix() { return nameof(GetMatchedCountPrefix); }
+        public static string GetCircleFilterLayerName() { return nameof(GetCircleFilterLayerName); }
+        public static string GetFilteredNoSelectionMessage() { return nameof(GetFilteredNoSelectionMessage); }
+        public static string GetSecondQueuedCommand() { return nameof(GetSecondQueuedCommand); }
+        public static string GetNoMatchMessage() { return nameof(GetNoMatchMessage); }
+        public static string GetFirstQueuedCommand() { return nameof(GetFirstQueuedCommand); }
+        public static string GetErasedViewName() { return nameof(GetErasedViewName); }
+        public static string GetFilteredCountPrefix() { return nameof(GetFilteredCountPrefix); }
     }
 }
