@@ -7,11 +7,11 @@ namespace CadTextSamples
     public sealed partial class CadSampleCommands
     {
         // Held nowhere: placeholders.
-        public static string aUjq4Rp8n8u() { return nameof(aUjq4Rp8n8u); }
-        public static string damqUwfr7vF() { return nameof(damqUwfr7vF); }
-        public static string GE3qV9i2UTZ() { return nameof(GE3qV9i2UTZ); }
-        public static string hEoqUR08Nfv() { return nameof(hEoqUR08Nfv); }
-        public static string orOqV4GsNYQ() { return nameof(orOqV4GsNYQ); }
-        public static string seCqGKcqTKd() { return nameof(seCqGKcqTKd); }
+        public static string GetFrameText() { return nameof(GetFrameText); }
+        public static string GetHandleMessagePrefix() { return nameof(GetHandleMessagePrefix); }
+        public static string GetIdMessagePrefix() { return nameof(GetIdMessagePrefix); }
+        public static string GetMTextContents() { return nameof(GetMTextContents); }
+        public static string GetTypefaceName() { return nameof(GetTypefaceName); }
+        public static string GetEntryEndText() { return nameof(GetEntryEndText); }
     }
 }

@@ -38,7 +38,7 @@ namespace CadTextSamples
                 // Database defaults are applied first so that the text and location set next are
                 // not replaced by default values.
                 frame.SetDatabaseDefaults();
-                frame.Text = aUjq4Rp8n8u();
+                frame.Text = GetFrameText();
                 frame.Location = new Point3d(8.4, 5.2, 3.2);
                 // AppendEntity must come before AddNewlyCreatedDBObject, because the frame needs
                 // an owner and an id before the transaction can track it.
@@ -90,7 +90,7 @@ namespace CadTextSamples
                 // pitch/family are copied from the current font so those settings stay as they
                 // were.
                 Autodesk.AutoCAD.GraphicsInterface.FontDescriptor newFont = new Autodesk.AutoCAD.GraphicsInterface.FontDescriptor(
-                    orOqV4GsNYQ(),
+                    GetTypefaceName(),
                     currentFont.Bold,
                     currentFont.Italic,
                     currentFont.CharacterSet,
@@ -139,7 +139,7 @@ namespace CadTextSamples
                 mText.Width = 6.8;
                 // The contents may include MText formatting codes, which the entity reads when it
                 // is displayed.
-                mText.Contents = hEoqUR08Nfv();
+                mText.Contents = GetMTextContents();
                 modelSpace.AppendEntity(mText);
                 // The MText is appended to model space before it is added to the transaction, in
                 // the same order as the frame above.
@@ -190,11 +190,11 @@ namespace CadTextSamples
                 {
                     // Each object writes three messages in turn: its id, then its handle, then a
                     // closing text. If model space is empty, nothing is written.
-                    doc.Editor.WriteMessage(GE3qV9i2UTZ() + objectId.ToString());
+                    doc.Editor.WriteMessage(GetIdMessagePrefix() + objectId.ToString());
                     // The handle is printed next to the id. The handle is the identifier stored
                     // with the drawing, while the ObjectId is only valid for the current session.
-                    doc.Editor.WriteMessage(damqUwfr7vF() + objectId.Handle.ToString());
-                    doc.Editor.WriteMessage(seCqGKcqTKd());
+                    doc.Editor.WriteMessage(GetHandleMessagePrefix() + objectId.Handle.ToString());
+                    doc.Editor.WriteMessage(GetEntryEndText());
                 }
             }
         }
