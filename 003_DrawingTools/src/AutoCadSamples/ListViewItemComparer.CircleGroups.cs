@@ -156,7 +156,7 @@ namespace AutoCadSamples
 
         public static void RunFirstStep()
         {
-            RunF7Step();
+            RunScaledOutlineStep();
         }
 
         public static string GetSelectedCountMessage4()
@@ -213,7 +213,7 @@ namespace AutoCadSamples
 
         public static void RunSixthStep()
         {
-            RunGAnStep();
+            RunScenario19Step();
         }
 
         public static void CreateLayerAndCircle2()

@@ -265,7 +265,7 @@ namespace AutoCadSamples
       // Slot 4 is filled before slot 2. The array order, not the order of the calls, is what the
       // filter sees.
       typedValueArray1.SetValue(new TypedValue(2, GetMtextStyleName()), 4);
-      typedValueArray1.SetValue(new TypedValue(3, VPfDF00Jp6L()), 2);
+      typedValueArray1.SetValue(new TypedValue(3, GetTextFilterValue()), 2);
       SelectionFilter filter = new SelectionFilter(typedValueArray1);
       PromptSelectionResult selection = editor.GetSelection(filter);
       if (selection.Status == PromptStatus.OK)
@@ -297,7 +297,7 @@ namespace AutoCadSamples
         using (Transaction transaction = database.TransactionManager.StartTransaction())
         {
           LayerTable layerTable = transaction.GetObject(database.LayerTableId, OpenMode.ForRead) as LayerTable;
-          string name = mubDFFvDQ4d();
+          string name = GetCircleLayerName();
           LayerTableRecord layerTableRecord;
           // This checks for an existing layer first, so a second run reuses that layer instead of
           // adding a duplicate name.

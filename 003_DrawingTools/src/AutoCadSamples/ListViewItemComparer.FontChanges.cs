@@ -233,12 +233,12 @@ namespace AutoCadSamples {
       }
     }
 
-    public static void RunF7Step ()
+    public static void RunScaledOutlineStep ()
     {
       AddScaledOutlinePolyline ();
     }
 
-    public static void RunRvbStep ()
+    public static void RunSample17Step ()
     {
       RunSample17 ();
     }
@@ -620,12 +620,12 @@ namespace AutoCadSamples {
       }
     }
 
-    public static void RunQoStep ()
+    public static void RunViewportSamplesStep ()
     {
       RunViewportSamples ();
     }
 
-    public static void RunGAnStep ()
+    public static void RunScenario19Step ()
     {
       RunScenario19 ();
     }

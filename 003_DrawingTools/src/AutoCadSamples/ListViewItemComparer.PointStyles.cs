@@ -606,7 +606,7 @@ return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(16
     {Autodesk.AutoCAD.EditorInput.Editor editor=Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
             Autodesk.AutoCAD.DatabaseServices.TypedValue[] array=new Autodesk.AutoCAD.DatabaseServices.TypedValue[2];
             array.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(0, GetMTextTypeNameWide()), 0);
-            array.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(5, JUADF4lFfil()), 1);
+            array.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(5, GetHandleFilterValue()), 1);
             // Entries in the selection filter are matched as DXF group-code and value pairs.
             Autodesk.AutoCAD.EditorInput.SelectionFilter selectionFilter=new Autodesk.AutoCAD.EditorInput.SelectionFilter(array);
             Autodesk.AutoCAD.EditorInput.PromptSelectionResult promptSelectionResult=editor.GetSelection(selectionFilter);
@@ -615,9 +615,9 @@ return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(16
             if((promptSelectionResult.Status==Autodesk.AutoCAD.EditorInput.PromptStatus.OK))
             {
                 Autodesk.AutoCAD.EditorInput.SelectionSet selectionSet=promptSelectionResult.Value;
-                // The count is added after the label text returned by jjsDF3tHf2s. The early
+                // The count is added after the label text returned by GetSelectedMTextCountPrefix. The early
                 // return keeps the fallback alert from also showing.
-                Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(jjsDF3tHf2s()+selectionSet.Count.ToString());
+                Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetSelectedMTextCountPrefix()+selectionSet.Count.ToString());
                 return ;
             }
             Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetUtf8Message());}

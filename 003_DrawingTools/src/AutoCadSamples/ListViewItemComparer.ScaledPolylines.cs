@@ -320,7 +320,7 @@ namespace AutoCadSamples
                 BaseApplication.ShowAlertDialog(GetStatusMessageA() + set.Count.ToString());
             }
             else
-                BaseApplication.ShowAlertDialog(LLAD19tb1sW());
+                BaseApplication.ShowAlertDialog(GetNoSelectionStatusMessage());
         }
 
         public static void RunCircleLayerSample()
@@ -462,7 +462,7 @@ namespace AutoCadSamples
             // Angle is measured in radians counterclockwise from the +X axis, in the range 0 to
             // 2π. Here the vector is (0.9, −4.0), which points below the axis, so the value is
             // about 2π − 1.35 ≈ 4.93.
-            BaseApplication.ShowAlertDialog(IZ3DEL8oIs0() +
+            BaseApplication.ShowAlertDialog(GetVectorAnglePrefix() +
                 p1.GetVectorTo(p2).Angle.ToString());
         }
 

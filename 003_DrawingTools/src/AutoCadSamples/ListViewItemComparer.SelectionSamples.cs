@@ -58,7 +58,7 @@ namespace AutoCadSamples
             // because each slot becomes one condition.
             TypedValue[] values = new TypedValue[2];
             values.SetValue(new TypedValue(0, GetMtextTypeNameUtf7()), 0);
-            values.SetValue(new TypedValue(3, dKiDURpx4Eu()), 1);
+            values.SetValue(new TypedValue(3, GetMtextFilterText()), 1);
             SelectionFilter filter = new SelectionFilter(values);
             PromptSelectionResult result = ed.GetSelection(filter);
             if (result.Status == PromptStatus.OK)

@@ -11,7 +11,7 @@ namespace AutoCadSamples
         public static string GetSelectedCountLabel() { return global::CadSamples.DrawingCommands.GetSelectedCountLabel(); }
 
         // Held nowhere: placeholders.
-        public static string dKiDURpx4Eu() { return nameof(dKiDURpx4Eu); }
+        public static string GetMtextFilterText() { return nameof(GetMtextFilterText); }
         public static string GetAbcTextUtf32() { return nameof(GetAbcTextUtf32); }
         public static string GetAngleFromXAxisLabel2() { return nameof(GetAngleFromXAxisLabel2); }
         public static string GetAngleFromXAxisLabelCodePage() { return nameof(GetAngleFromXAxisLabelCodePage); }
@@ -48,12 +48,12 @@ namespace AutoCadSamples
         public static string GetTheMarkerUnicode() { return nameof(GetTheMarkerUnicode); }
         public static string GetToleranceText() { return nameof(GetToleranceText); }
         public static string GetTotalSelectedLabel() { return nameof(GetTotalSelectedLabel); }
-        public static string IZ3DEL8oIs0() { return nameof(IZ3DEL8oIs0); }
-        public static string jjsDF3tHf2s() { return nameof(jjsDF3tHf2s); }
-        public static string JUADF4lFfil() { return nameof(JUADF4lFfil); }
-        public static string LLAD19tb1sW() { return nameof(LLAD19tb1sW); }
-        public static string mubDFFvDQ4d() { return nameof(mubDFFvDQ4d); }
-        public static string VPfDF00Jp6L() { return nameof(VPfDF00Jp6L); }
+        public static string GetVectorAnglePrefix() { return nameof(GetVectorAnglePrefix); }
+        public static string GetSelectedMTextCountPrefix() { return nameof(GetSelectedMTextCountPrefix); }
+        public static string GetHandleFilterValue() { return nameof(GetHandleFilterValue); }
+        public static string GetNoSelectionStatusMessage() { return nameof(GetNoSelectionStatusMessage); }
+        public static string GetCircleLayerName() { return nameof(GetCircleLayerName); }
+        public static string GetTextFilterValue() { return nameof(GetTextFilterValue); }
     }
 }
 namespace QP.ThickBox { } // named only in a using line of ListViewItemComparer.FontChanges.cs
