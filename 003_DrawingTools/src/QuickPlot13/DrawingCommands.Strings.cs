@@ -15,6 +15,6 @@ namespace QuickPlot13
         // Held nowhere: placeholders.
         public static string GetDictionaryName() { return nameof(GetDictionaryName); }
         public static string GetSampleMessage() { return nameof(GetSampleMessage); }
-        public static string sGr20cdiXUi() { return nameof(sGr20cdiXUi); }
+        public static string GetAlignedDimensionText() { return nameof(GetAlignedDimensionText); }
     }
 }

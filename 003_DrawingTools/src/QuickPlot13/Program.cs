@@ -698,7 +698,7 @@ if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(4532))
         }
         /// <summary>
         /// Adds a fixed aligned dimension like AddAlignedDimension, with different points and text
-        /// from sGr20cdiXUi.
+        /// from GetAlignedDimensionText.
         /// </summary>
         public static void AddAlignedDimensionWithText()
         {
@@ -715,7 +715,7 @@ if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(4532))
                     alignedDimension.XLine2Point = new Autodesk.AutoCAD.Geometry.Point3d(12.4, 6.0, 1.3);
                     alignedDimension.DimLinePoint = new Autodesk.AutoCAD.Geometry.Point3d(9.8, 9.3, 2.1);
                     alignedDimension.DimensionStyle = database.Dimstyle;
-                    alignedDimension.DimensionText = sGr20cdiXUi();
+                    alignedDimension.DimensionText = GetAlignedDimensionText();
                     blockTableRecord.AppendEntity(alignedDimension);
                     transaction.AddNewlyCreatedDBObject(alignedDimension, addToOwner: true);
                     transaction.Commit();
