@@ -4,7 +4,7 @@ namespace Geometry2
 {
     /// <summary>
     /// A 2D box given by its two corners. Slab's containment tests read the low corner through
-    /// DDx250BuyWJ and the high corner through gu925V4oCnv.
+    /// GetLow and the high corner through GetHigh.
     /// </summary>
     public class Bounds2d
     {
@@ -17,12 +17,12 @@ namespace Geometry2
             this.high = high;
         }
 
-        public Point2d DDx250BuyWJ()
+        public Point2d GetLow()
         {
             return low;
         }
 
-        public Point2d gu925V4oCnv()
+        public Point2d GetHigh()
         {
             return high;
         }

@@ -319,8 +319,8 @@ namespace Geometry2
         /// </summary>
         public bool IsMaxCornerInside01(Geometry2.Bounds2d e)
         {
-            Autodesk.AutoCAD.Geometry.Point2d low = e.DDx250BuyWJ();
-            Autodesk.AutoCAD.Geometry.Point2d high = e.gu925V4oCnv();
+            Autodesk.AutoCAD.Geometry.Point2d low = e.GetLow();
+            Autodesk.AutoCAD.Geometry.Point2d high = e.GetHigh();
             Autodesk.AutoCAD.Geometry.Point2d min = GetMinCorner();
             Autodesk.AutoCAD.Geometry.Point2d max = GetMaxCorner();
             // All eight comparisons are strict. Bounds with zero width or zero height therefore
@@ -491,8 +491,8 @@ namespace Geometry2
 
         public bool IsMaxCornerInside02(Geometry2.Bounds2d e)
         {
-            Autodesk.AutoCAD.Geometry.Point2d low = e.DDx250BuyWJ();
-            Autodesk.AutoCAD.Geometry.Point2d high = e.gu925V4oCnv();
+            Autodesk.AutoCAD.Geometry.Point2d low = e.GetLow();
+            Autodesk.AutoCAD.Geometry.Point2d high = e.GetHigh();
             Autodesk.AutoCAD.Geometry.Point2d min = GetMinCorner();
             Autodesk.AutoCAD.Geometry.Point2d max = GetMaxCorner();
             return min.X > low.X && min.X < high.X && min.Y > low.Y && min.Y < high.Y
@@ -603,8 +603,8 @@ namespace Geometry2
 
         public bool IsMaxCornerInside03(Geometry2.Bounds2d e)
         {
-            Autodesk.AutoCAD.Geometry.Point2d low = e.DDx250BuyWJ();
-            Autodesk.AutoCAD.Geometry.Point2d high = e.gu925V4oCnv();
+            Autodesk.AutoCAD.Geometry.Point2d low = e.GetLow();
+            Autodesk.AutoCAD.Geometry.Point2d high = e.GetHigh();
             Autodesk.AutoCAD.Geometry.Point2d min = GetMinCorner();
             Autodesk.AutoCAD.Geometry.Point2d max = GetMaxCorner();
             return min.X > low.X && min.X < high.X && min.Y > low.Y && min.Y < high.Y
@@ -654,8 +654,8 @@ namespace Geometry2
 
         public bool IsMaxCornerInside04(Geometry2.Bounds2d e)
         {
-            Autodesk.AutoCAD.Geometry.Point2d low = e.DDx250BuyWJ();
-            Autodesk.AutoCAD.Geometry.Point2d high = e.gu925V4oCnv();
+            Autodesk.AutoCAD.Geometry.Point2d low = e.GetLow();
+            Autodesk.AutoCAD.Geometry.Point2d high = e.GetHigh();
             Autodesk.AutoCAD.Geometry.Point2d min = GetMinCorner();
             Autodesk.AutoCAD.Geometry.Point2d max = GetMaxCorner();
             return min.X > low.X && min.X < high.X && min.Y > low.Y && min.Y < high.Y
@@ -684,8 +684,8 @@ namespace Geometry2
 
         public bool IsMaxCornerInside05(Geometry2.Bounds2d e)
         {
-            Autodesk.AutoCAD.Geometry.Point2d low = e.DDx250BuyWJ();
-            Autodesk.AutoCAD.Geometry.Point2d high = e.gu925V4oCnv();
+            Autodesk.AutoCAD.Geometry.Point2d low = e.GetLow();
+            Autodesk.AutoCAD.Geometry.Point2d high = e.GetHigh();
             Autodesk.AutoCAD.Geometry.Point2d min = GetMinCorner();
             Autodesk.AutoCAD.Geometry.Point2d max = GetMaxCorner();
             return min.X > low.X && min.X < high.X && min.Y > low.Y && min.Y < high.Y
@@ -774,8 +774,8 @@ namespace Geometry2
 
         public bool IsMaxCornerInside06(Geometry2.Bounds2d e)
         {
-            Autodesk.AutoCAD.Geometry.Point2d low = e.DDx250BuyWJ();
-            Autodesk.AutoCAD.Geometry.Point2d high = e.gu925V4oCnv();
+            Autodesk.AutoCAD.Geometry.Point2d low = e.GetLow();
+            Autodesk.AutoCAD.Geometry.Point2d high = e.GetHigh();
             Autodesk.AutoCAD.Geometry.Point2d min = GetMinCorner();
             Autodesk.AutoCAD.Geometry.Point2d max = GetMaxCorner();
             return min.X > low.X && min.X < high.X && min.Y > low.Y && min.Y < high.Y
@@ -794,8 +794,8 @@ namespace Geometry2
 
         public bool IsMaxCornerInside07(Geometry2.Bounds2d e)
         {
-            Autodesk.AutoCAD.Geometry.Point2d low = e.DDx250BuyWJ();
-            Autodesk.AutoCAD.Geometry.Point2d high = e.gu925V4oCnv();
+            Autodesk.AutoCAD.Geometry.Point2d low = e.GetLow();
+            Autodesk.AutoCAD.Geometry.Point2d high = e.GetHigh();
             Autodesk.AutoCAD.Geometry.Point2d min = GetMinCorner();
             Autodesk.AutoCAD.Geometry.Point2d max = GetMaxCorner();
             return min.X > low.X && min.X < high.X && min.Y > low.Y && min.Y < high.Y
@@ -829,8 +829,8 @@ namespace Geometry2
 
         public bool IsMaxCornerInside08(Geometry2.Bounds2d e)
         {
-            Autodesk.AutoCAD.Geometry.Point2d low = e.DDx250BuyWJ();
-            Autodesk.AutoCAD.Geometry.Point2d high = e.gu925V4oCnv();
+            Autodesk.AutoCAD.Geometry.Point2d low = e.GetLow();
+            Autodesk.AutoCAD.Geometry.Point2d high = e.GetHigh();
             Autodesk.AutoCAD.Geometry.Point2d min = GetMinCorner();
             Autodesk.AutoCAD.Geometry.Point2d max = GetMaxCorner();
             return min.X > low.X && min.X < high.X && min.Y > low.Y && min.Y < high.Y
@@ -949,8 +949,8 @@ namespace Geometry2
 
         public bool IsMaxCornerInside09(Geometry2.Bounds2d e)
         {
-            Autodesk.AutoCAD.Geometry.Point2d low = e.DDx250BuyWJ();
-            Autodesk.AutoCAD.Geometry.Point2d high = e.gu925V4oCnv();
+            Autodesk.AutoCAD.Geometry.Point2d low = e.GetLow();
+            Autodesk.AutoCAD.Geometry.Point2d high = e.GetHigh();
             Autodesk.AutoCAD.Geometry.Point2d min = GetMinCorner();
             Autodesk.AutoCAD.Geometry.Point2d max = GetMaxCorner();
             return min.X > low.X && min.X < high.X && min.Y > low.Y && min.Y < high.Y
@@ -1023,8 +1023,8 @@ namespace Geometry2
 
         public bool IsMaxCornerInside10(Geometry2.Bounds2d e)
         {
-            Autodesk.AutoCAD.Geometry.Point2d low = e.DDx250BuyWJ();
-            Autodesk.AutoCAD.Geometry.Point2d high = e.gu925V4oCnv();
+            Autodesk.AutoCAD.Geometry.Point2d low = e.GetLow();
+            Autodesk.AutoCAD.Geometry.Point2d high = e.GetHigh();
             Autodesk.AutoCAD.Geometry.Point2d min = GetMinCorner();
             Autodesk.AutoCAD.Geometry.Point2d max = GetMaxCorner();
             return min.X > low.X && min.X < high.X && min.Y > low.Y && min.Y < high.Y
@@ -1048,8 +1048,8 @@ namespace Geometry2
 
         public bool IsMaxCornerInside11(Geometry2.Bounds2d e)
         {
-            Autodesk.AutoCAD.Geometry.Point2d low = e.DDx250BuyWJ();
-            Autodesk.AutoCAD.Geometry.Point2d high = e.gu925V4oCnv();
+            Autodesk.AutoCAD.Geometry.Point2d low = e.GetLow();
+            Autodesk.AutoCAD.Geometry.Point2d high = e.GetHigh();
             Autodesk.AutoCAD.Geometry.Point2d min = GetMinCorner();
             Autodesk.AutoCAD.Geometry.Point2d max = GetMaxCorner();
             return min.X > low.X && min.X < high.X && min.Y > low.Y && min.Y < high.Y
