@@ -21,7 +21,7 @@ namespace DrawingSamples {
                     }
                     // Nothing is written, so leaving the transaction uncommitted lets disposal
                     // abort it harmlessly.
-                    Application.ShowAlertDialog((gVjw0Q39kg()+_4));
+                    Application.ShowAlertDialog((GetLayerNamesPrefix()+_4));
                 }
             }
         }
@@ -221,9 +221,9 @@ namespace DrawingSamples {
                 ViewTable _3 = _2.GetObject(_1.ViewTableId, OpenMode.ForRead) as ViewTable;
                 // The table is opened for read only, and is upgraded just before a record is
                 // erased.
-                if (_3.Has(eiuflsKCrA())) {
+                if (_3.Has(GetErasedViewName())) {
                     _3.UpgradeOpen();
-                    (_2.GetObject(_3[TCPsAjWWSy()], OpenMode.ForWrite) as ViewTableRecord).Erase();
+                    (_2.GetObject(_3[GetErasedViewRecordName()], OpenMode.ForWrite) as ViewTableRecord).Erase();
                     // The transaction is committed only inside this branch; if the view is absent,
                     // disposal aborts it with nothing changed.
                     _2.Commit();
@@ -379,7 +379,7 @@ namespace DrawingSamples {
                     _5.SetDatabaseDefaults();
                     _5.Location = new Point3d(2.0, 2.0, 0.0);
                     _5.Width = 4.5;
-                    _5.Contents = O1u2giwvhw6();
+                    _5.Contents = GetMTextContents();
                     _4.AppendEntity(_5);
                     _2.AddNewlyCreatedDBObject(_5, true);
                     _2.Commit();
@@ -423,7 +423,7 @@ namespace DrawingSamples {
                     BlockTableRecord _4 = _2.GetObject(_3[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
                     MText _5 = new MText();
                     _5.SetDatabaseDefaults();
-                    _5.Contents = xZvwy3MaN8();
+                    _5.Contents = GetMTextContents2();
                     _5.Location = new Point3d(5.0, 5.0, 0.3);
                     _5.Width = 6.1;
                     _4.AppendEntity(_5);

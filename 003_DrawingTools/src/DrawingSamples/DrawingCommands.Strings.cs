@@ -12,15 +12,15 @@ namespace DrawingSamples
         public static string LoadFirstLabel() { return global::QuickPlot.DrawingCommands.LoadFirstLabel(); }
 
         // Held nowhere: placeholders.
-        public static string dMjpsSFLmQ() { return nameof(dMjpsSFLmQ); }
-        public static string dXy2YS4BNIQ() { return nameof(dXy2YS4BNIQ); }
-        public static string eiuflsKCrA() { return nameof(eiuflsKCrA); }
+        public static string GetHatchPatternName() { return nameof(GetHatchPatternName); }
+        public static string GetNewLayerStateName() { return nameof(GetNewLayerStateName); }
+        public static string GetErasedViewName() { return nameof(GetErasedViewName); }
         public static string GetFormatString() { return nameof(GetFormatString); }
         public static string GetWelcomeText() { return nameof(GetWelcomeText); }
-        public static string gVjw0Q39kg() { return nameof(gVjw0Q39kg); }
-        public static string O1u2giwvhw6() { return nameof(O1u2giwvhw6); }
-        public static string TCPsAjWWSy() { return nameof(TCPsAjWWSy); }
-        public static string xZvwy3MaN8() { return nameof(xZvwy3MaN8); }
-        public static string YnGI6BcPMd() { return nameof(YnGI6BcPMd); }
+        public static string GetLayerNamesPrefix() { return nameof(GetLayerNamesPrefix); }
+        public static string GetMTextContents() { return nameof(GetMTextContents); }
+        public static string GetErasedViewRecordName() { return nameof(GetErasedViewRecordName); }
+        public static string GetMTextContents2() { return nameof(GetMTextContents2); }
+        public static string GetSourceLayerName() { return nameof(GetSourceLayerName); }
     }
 }

@@ -401,7 +401,7 @@ namespace DrawingSamples
 				modelSpace.AppendEntity(hatch);
 				transaction.AddNewlyCreatedDBObject(hatch, true);
 				hatch.SetDatabaseDefaults();
-				hatch.SetHatchPattern(HatchPatternType.PreDefined, dMjpsSFLmQ());
+				hatch.SetHatchPattern(HatchPatternType.PreDefined, GetHatchPatternName());
 				// Associative is set before AppendLoop, so the hatch follows the circle when the
 				// circle is edited.
 				hatch.Associative = true;
@@ -571,7 +571,7 @@ namespace DrawingSamples
 		{
 			LayerStateManager layerStateManager = acApp.DocumentManager.MdiActiveDocument.Database.LayerStateManager;
 			string oldName = LoadFirstLabel();
-			string newName = dXy2YS4BNIQ();
+			string newName = GetNewLayerStateName();
 			// The rename runs only when the old state exists and the new name is free. If either
 			// condition fails, nothing changes.
 			if (layerStateManager.HasLayerState(oldName) && !layerStateManager.HasLayerState(newName))
@@ -589,7 +589,7 @@ namespace DrawingSamples
 				LayerTable layerTable = transaction.GetObject(database.LayerTableId, OpenMode.ForWrite) as LayerTable;
 				// The source layer is opened read-only because only its clone is changed. The
 				// clone starts outside the database with the source's properties.
-				LayerTableRecord layerCopy = transaction.GetObject(layerTable[YnGI6BcPMd()], OpenMode.ForRead).Clone() as LayerTableRecord;
+				LayerTableRecord layerCopy = transaction.GetObject(layerTable[GetSourceLayerName()], OpenMode.ForRead).Clone() as LayerTableRecord;
 				// Layer names must be unique in the table, so the copy gets a new name before it
 				// is added.
 				layerCopy.Name = FeatureFlags.FeatureFlags.aBX3LmO8o8Q(176);
