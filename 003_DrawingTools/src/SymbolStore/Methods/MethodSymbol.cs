@@ -81,16 +81,16 @@ namespace SymbolStore.Methods
 				uint codeLength = reader.ReadUInt32();
 				reader.Position += 8L;
 				this.SetToken(reader.ReadUInt32());
-				this.Address = PT8r7DO3x8y5tmFqNh3.CodeAddress.GfsQo9iOQlT(reader);
+				this.Address = PT8r7DO3x8y5tmFqNh3.CodeAddress.Read(reader);
 				reader.Position += 3L;
-				this.SetName(wRGK6eybaXhG4L9nAlW.NameTableReader.n1xQgeJBpg4(reader));
+				this.SetName(wRGK6eybaXhG4L9nAlW.NameTableReader.ReadName(reader));
 				// The scope records live at scopePosition, not after the name, so the reader must
 				// jump there before parsing; scopeEnd bounds that parse.
 				reader.Position = scopePosition;
 				// The root scope is unnamed and covers codeLength bytes starting at the address
-				// member E3CQojO3768.
-				this.SetRootScope(new CyLlJMDrps2WTlmmyHv.SymbolScope("", this.Address.E3CQojO3768, codeLength));
-				this.GetRootScope().uusYsq730nE(default(JqI7F3OuotjDmFoe8uY.ScopeVisitor), reader, scopeEnd);
+				// member Offset.
+				this.SetRootScope(new CyLlJMDrps2WTlmmyHv.SymbolScope("", this.Address.Offset, codeLength));
+				this.GetRootScope().ReadScopes(default(JqI7F3OuotjDmFoe8uY.ScopeVisitor), reader, scopeEnd);
 				// Offsets are rebased only after the whole tree is parsed, so nested scopes are
 				// read with the same absolute values as their parents.
 				this.AdjustScopeOffsets(default(JqI7F3OuotjDmFoe8uY.ScopeVisitor), GetRootScope());
@@ -103,14 +103,14 @@ namespace SymbolStore.Methods
 		/// </summary>
 		private void AdjustScopeOffsets(JqI7F3OuotjDmFoe8uY.ScopeVisitor visitor, CyLlJMDrps2WTlmmyHv.SymbolScope scope)
 		{
-			if (!visitor.naJQU72OQli())
+			if (!visitor.Enter())
 			{
 				return;
 			}
 			// Start and end are both shifted by the same base, so the scope keeps its length.
-			scope.dZsYstIBRiP(scope.dVpYsNA85Sd() - this.Address.E3CQojO3768);
-			scope.XApYs8QhAGA(scope.kjeYsKuvCPZ() - this.Address.E3CQojO3768);
-			IEnumerator<CyLlJMDrps2WTlmmyHv.SymbolScope> enumerator = scope.R3cYswyqb87().GetEnumerator();
+			scope.SetStartOffset(scope.GetStartOffset() - this.Address.Offset);
+			scope.SetEndOffset(scope.GetEndOffset() - this.Address.Offset);
+			IEnumerator<CyLlJMDrps2WTlmmyHv.SymbolScope> enumerator = scope.GetChildren().GetEnumerator();
 			try
 			{
 				while (enumerator.MoveNext())
@@ -127,7 +127,7 @@ namespace SymbolStore.Methods
 				}
 			}
 			// Runs after every child has been visited.
-			visitor.RLJQUwY6ouJ();
+			visitor.Leave();
 		}
 		ISymbolScope ISymbolMethod.RootScope
 		{
@@ -194,12 +194,12 @@ namespace SymbolStore.Methods
 					while (enumerator.MoveNext())
 					{
 						SequencePoint current = enumerator.Current;
-						if (offsets != null) offsets[index] = (int)current.KYMB2mdfnJ3;
-						if (documents != null) documents[index] = current.Bv7B2ss1hy9;
-						if (lines != null) lines[index] = (int)current.qwCB2Q4NAk3;
-						if (columns != null) columns[index] = (int)current.ggJB2Ynj4sB;
-						if (endLines != null) endLines[index] = (int)current.Fd9B2B8r2ks;
-						if (endColumns != null) endColumns[index] = (int)current.ouBB2llUujK;
+						if (offsets != null) offsets[index] = (int)current.Offset;
+						if (documents != null) documents[index] = current.Document;
+						if (lines != null) lines[index] = (int)current.Line;
+						if (columns != null) columns[index] = (int)current.Column;
+						if (endLines != null) endLines[index] = (int)current.EndLine;
+						if (endColumns != null) endColumns[index] = (int)current.EndColumn;
 						index++;
 					}
 				}
