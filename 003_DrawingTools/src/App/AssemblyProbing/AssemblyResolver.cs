@@ -20,16 +20,16 @@ namespace App.AssemblyProbing
             ResolverContext context = default;
             ResolvedAssembly cached;
             // A cache hit returns before any file is opened.
-            if (ikEQnSvkcvT.TryGetValue(GetCacheKey(name), out cached))
+            if (cachedAssemblies.TryGetValue(GetCacheKey(name), out cached))
             {
                 return cached;
             }
             ResolvedAssembly found;
-            context = gUSQnJI04yE;
-            // The context from key is used only when gUSQnJI04yE is null.
+            context = defaultContext;
+            // The context from key is used only when defaultContext is null.
             if (context == null && key != null)
             {
-                context = key.L1cQILyOrTb();
+                context = key.GetContext();
             }
             // Exact matches are searched in a fixed order: base paths, related paths, then
             // search-directory paths. The first exact match wins and skips the best-match pass.
@@ -47,9 +47,9 @@ namespace App.AssemblyProbing
                 return found;
             }
             ResolvedAssembly best = default;
-            // When P9KQnwuYtrE is set there is no fallback, and a failed exact search returns
+            // When exactMatchOnly is set there is no fallback, and a failed exact search returns
             // null.
-            if (!P9KQnwuYtrE)
+            if (!exactMatchOnly)
             {
                 // The best cached entry seeds the search, so a candidate from disk is taken only
                 // if the comparer ranks it above that entry.
@@ -68,7 +68,7 @@ namespace App.AssemblyProbing
             {
                 return null;
             }
-            AssemblyComparer comparer = AssemblyComparer.NwQBBL1YNQ2;
+            AssemblyComparer comparer = AssemblyComparer.Default;
             foreach (string path in HashNameMapper.ICFmbKYsvSi<string>(paths))
             {
                 AssemblyLoader loader = null;
@@ -76,7 +76,7 @@ namespace App.AssemblyProbing
                 {
                     // Any failure to load or compare a path is swallowed, and the next path is
                     // tried.
-                    loader = AssemblyLoader.KfLB24g2ZwL(path, context);
+                    loader = AssemblyLoader.Load(path, context);
                     ResolvedAssembly candidate = loader.Assembly;
                     if (candidate != null && comparer.Equals(name, candidate))
                     {
@@ -104,12 +104,12 @@ namespace App.AssemblyProbing
         private ResolvedAssembly FindBestCachedMatch(AssemblyNameReference name)
         {
             ResolvedAssembly best = null;
-            AssemblyComparer comparer = AssemblyComparer.NwQBBL1YNQ2;
-            foreach (ResolvedAssembly entry in ikEQnSvkcvT.Values)
+            AssemblyComparer comparer = AssemblyComparer.Default;
+            foreach (ResolvedAssembly entry in cachedAssemblies.Values)
             {
                 // A candidate replaces the current best only when the comparison returns 1; null
                 // cache values are ignored.
-                if (entry != null && comparer.HSPBBQBK92q(name, best, entry) == 1)
+                if (entry != null && comparer.CompareClosest(name, best, entry) == 1)
                 {
                     best = entry;
                 }
@@ -124,7 +124,7 @@ namespace App.AssemblyProbing
             {
                 return best;
             }
-            AssemblyComparer comparer = AssemblyComparer.NwQBBL1YNQ2;
+            AssemblyComparer comparer = AssemblyComparer.Default;
             foreach (string path in HashNameMapper.ICFmbKYsvSi<string>(paths))
             {
                 AssemblyLoader loader = null;
@@ -132,16 +132,16 @@ namespace App.AssemblyProbing
                 {
                     // Load failures are ignored so one bad file cannot stop the search for a
                     // better match.
-                    loader = AssemblyLoader.KfLB24g2ZwL(path, context);
+                    loader = AssemblyLoader.Load(path, context);
                     ResolvedAssembly candidate = loader.Assembly;
-                    if (candidate != null && comparer.HSPBBQBK92q(name, best, candidate) == 1)
+                    if (candidate != null && comparer.CompareClosest(name, best, candidate) == 1)
                     {
                         // A replaced best is disposed only when the cache does not hold that exact
                         // instance, because cached entries must stay usable for later lookups. The
                         // seed from FindBestCachedMatch is therefore never disposed here.
                         if (IsCached(best) == false && best != null)
                         {
-                            var previous = best.YDGQs6xDlUY();
+                            var previous = best.GetKey();
                             if (previous != null)
                             {
                                 previous.Dispose();
@@ -173,7 +173,7 @@ namespace App.AssemblyProbing
             {
                 return false;
             }
-            var cache = ikEQnSvkcvT;
+            var cache = cachedAssemblies;
             ResolvedAssembly entry;
             // Reference equality is required: a separately loaded object with the same cache key
             // is not the cached one and may be disposed.
@@ -368,15 +368,15 @@ namespace App.AssemblyProbing
 
         private IEnumerable<string> GetCachedDirectoryPaths(AssemblyNameKey key)
         {
-            AssemblyNameKey lookup = key ?? FBrQntHCHVw;
+            AssemblyNameKey lookup = key ?? nullKey;
             IList<string> paths;
-            if (mJ0QnoEiLvd.TryGetValue(lookup, out paths))
+            if (cachedDirectoryPaths.TryGetValue(lookup, out paths))
             {
                 return paths;
             }
-            // A null key is stored under FBrQntHCHVw. The paths are copied into a list so
+            // A null key is stored under nullKey. The paths are copied into a list so
             // GetDirectoryPaths is enumerated only once per key.
-            return mJ0QnoEiLvd[lookup] = new List<string>(GetDirectoryPaths(key));
+            return cachedDirectoryPaths[lookup] = new List<string>(GetDirectoryPaths(key));
         }
 
         protected virtual IEnumerable<string> GetDirectoryPaths(AssemblyNameKey key)
@@ -399,7 +399,7 @@ namespace App.AssemblyProbing
             }
             // From here the location is taken from the key returned by the assembly, not from the
             // key passed in.
-            key = assembly.YDGQs6xDlUY();
+            key = assembly.GetKey();
             if (key == null)
             {
                 return new string[0];
@@ -531,15 +531,15 @@ namespace App.AssemblyProbing
 
         protected static void AddEnvironmentProbingPaths(IList<string> paths)
         {
-            sl9Q3oST4gj(paths, Environment.GetEnvironmentVariable(GetEncodedLiteralI()));
-            sl9Q3oST4gj(paths, Environment.GetEnvironmentVariable(GetEncodedLiteralJ()));
+            AddProbingDirectory(paths, Environment.GetEnvironmentVariable(GetEncodedLiteralI()));
+            AddProbingDirectory(paths, Environment.GetEnvironmentVariable(GetEncodedLiteralJ()));
             string windowsDirectory = Environment.GetEnvironmentVariable(GetEncodedLiteralK());
             // Without this variable the two subfolder paths are not added; the first two variables
             // are still passed on.
             if (!string.IsNullOrEmpty(windowsDirectory))
             {
-                CCFQnT4G5lY(paths, windowsDirectory, GetEncodedLiteralL());
-                CCFQnT4G5lY(paths, windowsDirectory, GetEncodedLiteralM());
+                AddProbingSubdirectory(paths, windowsDirectory, GetEncodedLiteralL());
+                AddProbingSubdirectory(paths, windowsDirectory, GetEncodedLiteralM());
             }
         }
 
