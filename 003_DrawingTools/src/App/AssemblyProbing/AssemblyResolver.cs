@@ -183,9 +183,9 @@ namespace App.AssemblyProbing
         private IEnumerable<string> FilterProbingPaths(AssemblyNameReference name, IEnumerable<string> paths)
         {
             ProbingPathIterator iterator = new ProbingPathIterator(-2);
-            iterator.tg = this;
-            iterator.sz = name;
-            iterator.ta = paths;
+            iterator.resolver = this;
+            iterator.name = name;
+            iterator.paths = paths;
             return iterator;
         }
 
@@ -196,28 +196,28 @@ namespace App.AssemblyProbing
         protected virtual IEnumerable<string> GetBasePaths(AssemblyNameReference name, AssemblyNameKey key, bool exact)
         {
             BasePathIterator iterator = new BasePathIterator(-2);
-            iterator.tp = this;
-            iterator.tq = name;
+            iterator.resolver = this;
+            iterator.name = name;
             return iterator;
         }
 
         protected virtual IEnumerable<string> GetSearchDirectoryPaths(AssemblyNameReference name, AssemblyNameKey key, bool exact)
         {
             ConfigPathIterator iterator = new ConfigPathIterator(-2);
-            iterator.tx = this;
-            iterator.ty = name;
+            iterator.resolver = this;
+            iterator.name = name;
             return iterator;
         }
 
         protected virtual IEnumerable<string> GetRelatedPaths(AssemblyNameReference name, AssemblyNameKey key, bool exact)
         {
             RelatedPathIterator iterator = new RelatedPathIterator(-2);
-            iterator.uf = this;
-            iterator.ug = name;
-            iterator.uh = key;
+            iterator.resolver = this;
+            iterator.name = name;
+            iterator.key = key;
             // Unlike the other path sources, related paths also receive the key and the exact
             // flag.
-            iterator.ui = exact;
+            iterator.exact = exact;
             return iterator;
         }
 
@@ -256,24 +256,24 @@ namespace App.AssemblyProbing
         private IEnumerable<CacheEntry> GetCacheEntries(AssemblyNameKey key)
         {
             CacheEntryIterator iterator = new CacheEntryIterator(-2);
-            iterator.ux = this;
-            iterator.ut = key;
+            iterator.resolver = this;
+            iterator.key = key;
             return iterator;
         }
 
         private IEnumerable<string> GetSuffixPaths(AssemblyNameReference name, AssemblyNameKey key)
         {
             SuffixPathIterator iterator = new SuffixPathIterator(-2);
-            iterator.vf = this;
-            iterator.vg = name;
-            iterator.vh = key;
+            iterator.resolver = this;
+            iterator.name = name;
+            iterator.key = key;
             return iterator;
         }
 
         private static IEnumerable<string> GetFallbackPaths(AssemblyNameReference name, AssemblyNameKey key)
         {
             FallbackPathIterator iterator = new FallbackPathIterator(-2);
-            iterator.vu = name;
+            iterator.name = name;
             return iterator;
         }
 
@@ -288,9 +288,9 @@ namespace App.AssemblyProbing
         private IEnumerable<string> GetNestedPaths(CacheEntry entry, AssemblyNameReference name, AssemblyNameKey key)
         {
             NestedPathIterator iterator = new NestedPathIterator(-2);
-            iterator.wl = this;
-            iterator.wc = entry;
-            iterator.wd = name;
+            iterator.resolver = this;
+            iterator.entry = entry;
+            iterator.name = name;
             return iterator;
         }
 
@@ -317,18 +317,18 @@ namespace App.AssemblyProbing
         private IEnumerable<string> GetPlainPaths(AssemblyNameReference name, AssemblyNameKey key)
         {
             PlainPathIterator iterator = new PlainPathIterator(-2);
-            iterator.wr = this;
-            iterator.ws = name;
-            iterator.wt = key;
+            iterator.resolver = this;
+            iterator.name = name;
+            iterator.key = key;
             return iterator;
         }
 
         private IEnumerable<string> GetEntryPaths(CacheEntry entry, AssemblyNameReference name, AssemblyNameKey key)
         {
             EntryPathIterator iterator = new EntryPathIterator(-2);
-            iterator.xg = this;
-            iterator.xh = entry;
-            iterator.xi = name;
+            iterator.resolver = this;
+            iterator.entry = entry;
+            iterator.name = name;
             return iterator;
         }
 
@@ -360,9 +360,9 @@ namespace App.AssemblyProbing
         private IEnumerable<string> GetSubdirectoryPaths(AssemblyNameReference name, AssemblyNameKey key, bool exact)
         {
             SubdirectoryIterator iterator = new SubdirectoryIterator(-2);
-            iterator.xv = this;
-            iterator.xw = name;
-            iterator.xx = key;
+            iterator.resolver = this;
+            iterator.name = name;
+            iterator.key = key;
             return iterator;
         }
 
