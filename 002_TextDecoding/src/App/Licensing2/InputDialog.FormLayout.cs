@@ -24,8 +24,8 @@ namespace App.Licensing2
                 this.FirstLabel = new System.Windows.Forms.Label();
                 this.ExtraButton = new System.Windows.Forms.Button();
                 this.ExtraButton.Click += new System.EventHandler(this.OnClickLogin);
-                this.m24MjorL8M = new System.Windows.Forms.Button();
-                this.m24MjorL8M.Click += new System.EventHandler(this.OnClickSave);
+                this.DismissButton = new System.Windows.Forms.Button();
+                this.DismissButton.Click += new System.EventHandler(this.OnClickSave);
                 this.ConfirmButton = new System.Windows.Forms.Button();
                 this.ConfirmButton.Click += new System.EventHandler(this.OnClickConfirm);
                 // Layout is suspended on the group and the form before children are added and
@@ -90,16 +90,16 @@ namespace App.Licensing2
                 this.ExtraButton.UseVisualStyleBackColor = true;
                 // The dismiss button also skips validation, so Esc or a click can close the dialog
                 // while an entry box holds a value its handler rejects.
-                this.m24MjorL8M.CausesValidation = false;
+                this.DismissButton.CausesValidation = false;
                 // Returning Cancel here, together with CancelButton below, makes Esc and this
                 // button end a modal ShowDialog with DialogResult.Cancel.
-                this.m24MjorL8M.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-                this.m24MjorL8M.Location = new System.Drawing.Point(164, 109);
-                this.m24MjorL8M.Name = StringTable.GetCodePage(550);
-                this.m24MjorL8M.Size = new System.Drawing.Size(95, 26);
-                this.m24MjorL8M.TabIndex = 3;
-                this.m24MjorL8M.Text = InputDialog.GetDismissButtonText();
-                this.m24MjorL8M.UseVisualStyleBackColor = true;
+                this.DismissButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                this.DismissButton.Location = new System.Drawing.Point(164, 109);
+                this.DismissButton.Name = StringTable.GetCodePage(550);
+                this.DismissButton.Size = new System.Drawing.Size(95, 26);
+                this.DismissButton.TabIndex = 3;
+                this.DismissButton.Text = InputDialog.GetDismissButtonText();
+                this.DismissButton.UseVisualStyleBackColor = true;
                 this.ConfirmButton.Location = new System.Drawing.Point(63, 109);
                 this.ConfirmButton.Name = StringTable.GetCodePage(576);
                 this.ConfirmButton.Size = new System.Drawing.Size(95, 26);
@@ -113,7 +113,7 @@ namespace App.Licensing2
                 // above is rescaled when the runtime font differs.
                 this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
                 this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-                this.CancelButton = this.m24MjorL8M;
+                this.CancelButton = this.DismissButton;
                 // The height of 152 leaves 17 pixels under the button row, which ends at 109 + 26
                 // = 135.
                 this.ClientSize = new System.Drawing.Size(372, 152);
@@ -122,7 +122,7 @@ namespace App.Licensing2
                 // FormClosing handler.
                 this.ControlBox = false;
                 this.Controls.Add(this.ConfirmButton);
-                this.Controls.Add(this.m24MjorL8M);
+                this.Controls.Add(this.DismissButton);
                 this.Controls.Add(this.ExtraButton);
                 this.Controls.Add(this.InputGroup);
                 this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
@@ -212,7 +212,7 @@ namespace App.Licensing2
         /// </summary>
         public void ReloadLayout()
         {
-            RelayToENBB();
+            RelayToReloadLayoutStep();
         }
         public void RelayForward()
         {
@@ -238,8 +238,8 @@ namespace App.Licensing2
                 this.FirstLabel = new System.Windows.Forms.Label();
                 this.ExtraButton = new System.Windows.Forms.Button();
                 this.ExtraButton.Click += new System.EventHandler(this.OnClickLogin);
-                this.m24MjorL8M = new System.Windows.Forms.Button();
-                this.m24MjorL8M.Click += new System.EventHandler(this.OnClickSave);
+                this.DismissButton = new System.Windows.Forms.Button();
+                this.DismissButton.Click += new System.EventHandler(this.OnClickSave);
                 this.ConfirmButton = new System.Windows.Forms.Button();
                 this.ConfirmButton.Click += new System.EventHandler(this.OnClickConfirm);
                 this.InputGroup.SuspendLayout();
@@ -290,14 +290,14 @@ namespace App.Licensing2
                 this.ExtraButton.TabIndex = 4;
                 this.ExtraButton.Text = InputDialog.GetAltSkipButtonText();
                 this.ExtraButton.UseVisualStyleBackColor = true;
-                this.m24MjorL8M.CausesValidation = false;
-                this.m24MjorL8M.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-                this.m24MjorL8M.Location = new System.Drawing.Point(164, 109);
-                this.m24MjorL8M.Name = StringTable.GetCodePage(550);
-                this.m24MjorL8M.Size = new System.Drawing.Size(95, 26);
-                this.m24MjorL8M.TabIndex = 3;
-                this.m24MjorL8M.Text = InputDialog.GetAltDismissButtonText();
-                this.m24MjorL8M.UseVisualStyleBackColor = true;
+                this.DismissButton.CausesValidation = false;
+                this.DismissButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                this.DismissButton.Location = new System.Drawing.Point(164, 109);
+                this.DismissButton.Name = StringTable.GetCodePage(550);
+                this.DismissButton.Size = new System.Drawing.Size(95, 26);
+                this.DismissButton.TabIndex = 3;
+                this.DismissButton.Text = InputDialog.GetAltDismissButtonText();
+                this.DismissButton.UseVisualStyleBackColor = true;
                 this.ConfirmButton.Location = new System.Drawing.Point(63, 109);
                 this.ConfirmButton.Name = StringTable.GetCodePage(576);
                 this.ConfirmButton.Size = new System.Drawing.Size(95, 26);
@@ -307,11 +307,11 @@ namespace App.Licensing2
                 this.AcceptButton = this.ConfirmButton;
                 this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
                 this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-                this.CancelButton = this.m24MjorL8M;
+                this.CancelButton = this.DismissButton;
                 this.ClientSize = new System.Drawing.Size(372, 152);
                 this.ControlBox = false;
                 this.Controls.Add(this.ConfirmButton);
-                this.Controls.Add(this.m24MjorL8M);
+                this.Controls.Add(this.DismissButton);
                 this.Controls.Add(this.ExtraButton);
                 this.Controls.Add(this.InputGroup);
                 this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
@@ -392,7 +392,7 @@ namespace App.Licensing2
         }
         public void ReloadLayoutAlt()
         {
-            RelayToPS80();
+            RelayToSeventhStep();
         }
         public void RefreshLayoutSecond()
         {

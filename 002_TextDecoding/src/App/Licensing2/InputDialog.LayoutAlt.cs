@@ -31,8 +31,8 @@ namespace App.Licensing2
                 FirstLabel = new System.Windows.Forms.Label();
                 ExtraButton = new System.Windows.Forms.Button();
                 ExtraButton.Click += new EventHandler(OnClickLogin);
-                m24MjorL8M = new System.Windows.Forms.Button();
-                m24MjorL8M.Click += new EventHandler(OnClickSave);
+                DismissButton = new System.Windows.Forms.Button();
+                DismissButton.Click += new EventHandler(OnClickSave);
                 ConfirmButton = new System.Windows.Forms.Button();
                 ConfirmButton.Click += new EventHandler(OnClickConfirm);
                 InputGroup.SuspendLayout();
@@ -105,16 +105,16 @@ namespace App.Licensing2
                 ExtraButton.Text = GetHelpButtonText();
                 ExtraButton.UseVisualStyleBackColor = true;
                 // 
-                // m24MjorL8M
+                // DismissButton
                 // 
-                m24MjorL8M.CausesValidation = false;
-                m24MjorL8M.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-                m24MjorL8M.Location = new System.Drawing.Point(164, 109);
-                m24MjorL8M.Name = StringTable.GetCodePage(550);
-                m24MjorL8M.Size = new System.Drawing.Size(95, 26);
-                m24MjorL8M.TabIndex = 3;
-                m24MjorL8M.Text = GetCancelButtonText();
-                m24MjorL8M.UseVisualStyleBackColor = true;
+                DismissButton.CausesValidation = false;
+                DismissButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                DismissButton.Location = new System.Drawing.Point(164, 109);
+                DismissButton.Name = StringTable.GetCodePage(550);
+                DismissButton.Size = new System.Drawing.Size(95, 26);
+                DismissButton.TabIndex = 3;
+                DismissButton.Text = GetCancelButtonText();
+                DismissButton.UseVisualStyleBackColor = true;
                 //
                 //ConfirmButton
                 //
@@ -130,11 +130,11 @@ namespace App.Licensing2
                 this.AcceptButton = this.ConfirmButton;
                 this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
                 this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-                this.CancelButton = this.m24MjorL8M;
+                this.CancelButton = this.DismissButton;
                 this.ClientSize = new System.Drawing.Size(372, 152);
                 this.ControlBox = false;
                 this.Controls.Add(ConfirmButton);
-                this.Controls.Add(m24MjorL8M);
+                this.Controls.Add(DismissButton);
                 this.Controls.Add(ExtraButton);
                 this.Controls.Add(InputGroup);
                 this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
@@ -228,7 +228,7 @@ namespace App.Licensing2
 
         public void ValidateFields()
         {
-            RelayToU20g();
+            RelayToValidateFieldsStepC();
         }
 
         public void ResetFields()
@@ -253,7 +253,7 @@ namespace App.Licensing2
 
         public void ClearState()
         {
-            RelayToRFs0();
+            RelayToFourthStep();
         }
 
         public void LayoutControls()
@@ -286,8 +286,8 @@ namespace App.Licensing2
                 FirstLabel = new System.Windows.Forms.Label();
                 ExtraButton = new System.Windows.Forms.Button();
                 ExtraButton.Click += new EventHandler(this.OnClickLogin);
-                m24MjorL8M = new System.Windows.Forms.Button();
-                m24MjorL8M.Click += new EventHandler(this.OnClickSave);
+                DismissButton = new System.Windows.Forms.Button();
+                DismissButton.Click += new EventHandler(this.OnClickSave);
                 ConfirmButton = new System.Windows.Forms.Button();
                 ConfirmButton.Click += new EventHandler(this.OnClickConfirm);
                 InputGroup.SuspendLayout();
@@ -364,18 +364,18 @@ namespace App.Licensing2
                 ExtraButton.Text = GetHelpButtonTextAlt();
                 ExtraButton.UseVisualStyleBackColor = true;
                 // 
-                // m24MjorL8M
+                // DismissButton
                 // 
-                m24MjorL8M.CausesValidation = false;
+                DismissButton.CausesValidation = false;
                 // Clicking this button sets DialogResult to Cancel, which closes a modal dialog
                 // after OnClickSave runs.
-                m24MjorL8M.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-                m24MjorL8M.Location = new System.Drawing.Point(164, 109);
-                m24MjorL8M.Name = StringTable.GetCodePage(550);
-                m24MjorL8M.Size = new System.Drawing.Size(95, 26);
-                m24MjorL8M.TabIndex = 3;
-                m24MjorL8M.Text = GetCancelButtonTextAlt2();
-                m24MjorL8M.UseVisualStyleBackColor = true;
+                DismissButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                DismissButton.Location = new System.Drawing.Point(164, 109);
+                DismissButton.Name = StringTable.GetCodePage(550);
+                DismissButton.Size = new System.Drawing.Size(95, 26);
+                DismissButton.TabIndex = 3;
+                DismissButton.Text = GetCancelButtonTextAlt2();
+                DismissButton.UseVisualStyleBackColor = true;
                 // 
                 // ConfirmButton
                 // 
@@ -395,11 +395,11 @@ namespace App.Licensing2
                 this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
                 // Escape clicks this button through CancelButton. That matters because the control
                 // box is hidden, so there is no close button to fall back on.
-                this.CancelButton = this.m24MjorL8M;
+                this.CancelButton = this.DismissButton;
                 this.ClientSize = new System.Drawing.Size(372, 152);
                 this.ControlBox = false;
                 this.Controls.Add(ConfirmButton);
-                this.Controls.Add(m24MjorL8M);
+                this.Controls.Add(DismissButton);
                 this.Controls.Add(ExtraButton);
                 this.Controls.Add(InputGroup);
                 // FixedSingle, together with the disabled maximize and minimize boxes, keeps the

@@ -32,10 +32,10 @@ namespace App.Licensing2
 			this.FirstLabel = new System.Windows.Forms.Label();
 			this.ExtraButton = new System.Windows.Forms.Button();
 			this.ExtraButton.Click += new System.EventHandler(this.OnClickLogin);
-			this.m24MjorL8M = new System.Windows.Forms.Button();
-			this.m24MjorL8M.Click += new System.EventHandler(this.OnClickSave);
+			this.DismissButton = new System.Windows.Forms.Button();
+			this.DismissButton.Click += new System.EventHandler(this.OnClickSave);
 			this.ConfirmButton = new System.Windows.Forms.Button();
-			this.ConfirmButton.Click += new System.EventHandler(this.cwEIds5ilu);
+			this.ConfirmButton.Click += new System.EventHandler(this.OnClickConfirm);
 			this.InputGroup.SuspendLayout();
 			base.SuspendLayout();
 			this.InputGroup.Controls.Add(this.PasswordBox);
@@ -84,14 +84,14 @@ namespace App.Licensing2
 			this.ExtraButton.TabIndex = 4;
 			this.ExtraButton.Text = GetExtraButtonText();
 			this.ExtraButton.UseVisualStyleBackColor = true;
-			this.m24MjorL8M.CausesValidation = false;
-			this.m24MjorL8M.DialogResult = DialogResult.Cancel;
-			this.m24MjorL8M.Location = new Point(164, 109);
-			this.m24MjorL8M.Name = (Support.StringTable.GetCodePage(550));
-			this.m24MjorL8M.Size = new System.Drawing.Size(95, 26);
-			this.m24MjorL8M.TabIndex = 3;
-			this.m24MjorL8M.Text = GetDismissButtonText2();
-			this.m24MjorL8M.UseVisualStyleBackColor = true;
+			this.DismissButton.CausesValidation = false;
+			this.DismissButton.DialogResult = DialogResult.Cancel;
+			this.DismissButton.Location = new Point(164, 109);
+			this.DismissButton.Name = (Support.StringTable.GetCodePage(550));
+			this.DismissButton.Size = new System.Drawing.Size(95, 26);
+			this.DismissButton.TabIndex = 3;
+			this.DismissButton.Text = GetDismissButtonText2();
+			this.DismissButton.UseVisualStyleBackColor = true;
 			this.ConfirmButton.Location = new Point(63, 109);
 			this.ConfirmButton.Name = (Support.StringTable.GetCodePage(576));
 			this.ConfirmButton.Size = new System.Drawing.Size(95, 26);
@@ -101,11 +101,11 @@ namespace App.Licensing2
 			base.AcceptButton = this.ConfirmButton;
 			base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
 			base.AutoScaleMode = AutoScaleMode.Font;
-			base.CancelButton = this.m24MjorL8M;
+			base.CancelButton = this.DismissButton;
 			base.ClientSize = new System.Drawing.Size(372, 152);
 			base.ControlBox = false;
 			base.Controls.Add(this.ConfirmButton);
-			base.Controls.Add(this.m24MjorL8M);
+			base.Controls.Add(this.DismissButton);
 			base.Controls.Add(this.ExtraButton);
 			base.Controls.Add(this.InputGroup);
 			base.FormBorderStyle = FormBorderStyle.FixedSingle;
@@ -315,71 +315,71 @@ namespace App.Licensing2
 
 		/// <summary>
 		/// Every RelayTo method forwards to one other method, and some chain. For example,
-		/// RelayToXS1 goes to RelayToXEO and then to InvokeEighthStep, so retargeting an inner
+		/// RelayToEighthStepB goes to RelayToEighthStepA and then to InvokeEighthStep, so retargeting an inner
 		/// relay changes every outer one that reaches it.
 		/// </summary>
-		public void RelayToXEO()
+		public void RelayToEighthStepA()
 		{
 			InvokeEighthStep();
 		}
 
-		public void RelayToRfFg()
+		public void RelayToValidateFieldsStepB()
 		{
-			RelayToEippss();
+			RelayToValidateFieldsStepA();
 		}
 
-		public void RelayToENBB()
+		public void RelayToReloadLayoutStep()
 		{
-			ENBB6F3lY0();
+			ReloadLayoutStep();
 		}
 
-		public void RelayToXS1()
+		public void RelayToEighthStepB()
 		{
-			RelayToXEO();
+			RelayToEighthStepA();
 		}
 
-		public void RelayToPS80()
+		public void RelayToSeventhStep()
 		{
 			InvokeSeventhStep();
 		}
 
-		public void RelayToA1B0()
+		public void RelayToApplyChanges()
 		{
 			ApplyChanges();
 		}
 
-		public void RelayToLDT0()
+		public void RelayToSixthStep()
 		{
 			RepeatSixthStep();
 		}
 
 		/// <summary>
-		/// Reaches ForwardToPassFive through RelayToBh9B.
+		/// Reaches ForwardToPassFive through RelayToPassFiveA.
 		/// </summary>
-		public void RelayToFKZg()
+		public void RelayToPassFiveB()
 		{
-			RelayToBh9B();
+			RelayToPassFiveA();
 		}
 
-		public void RelayToEippss()
+		public void RelayToValidateFieldsStepA()
 		{
-			eippSKJAy4();
+			ValidateFieldsStep();
 		}
 
 		/// <summary>
-		/// Reaches eippSKJAy4 through RelayToRfFg and RelayToEippss.
+		/// Reaches ValidateFieldsStep through RelayToValidateFieldsStepB and RelayToValidateFieldsStepA.
 		/// </summary>
-		public void RelayToU20g()
+		public void RelayToValidateFieldsStepC()
 		{
-			RelayToRfFg();
+			RelayToValidateFieldsStepB();
 		}
 
-		public void RelayToOMDB()
+		public void RelayToPrepareInput()
 		{
 			PrepareInput();
 		}
 
-		public void RelayToGyVB()
+		public void RelayToReloadLayoutSecond()
 		{
 			ReloadLayoutSecond();
 		}
@@ -408,10 +408,10 @@ namespace App.Licensing2
 			this.FirstLabel = new System.Windows.Forms.Label();
 			this.ExtraButton = new System.Windows.Forms.Button();
 			this.ExtraButton.Click += new System.EventHandler(this.OnClickLogin);
-			this.m24MjorL8M = new System.Windows.Forms.Button();
-			this.m24MjorL8M.Click += new System.EventHandler(this.OnClickSave);
+			this.DismissButton = new System.Windows.Forms.Button();
+			this.DismissButton.Click += new System.EventHandler(this.OnClickSave);
 			this.ConfirmButton = new System.Windows.Forms.Button();
-			this.ConfirmButton.Click += new System.EventHandler(this.cwEIds5ilu);
+			this.ConfirmButton.Click += new System.EventHandler(this.OnClickConfirm);
 			// The group is suspended before the form and resumed before it, so the group's
 			// children settle before the form lays out the group.
 			this.InputGroup.SuspendLayout();
@@ -464,16 +464,16 @@ namespace App.Licensing2
 			this.ExtraButton.TabIndex = 4;
 			this.ExtraButton.Text = GetAlternateExtraButtonText();
 			this.ExtraButton.UseVisualStyleBackColor = true;
-			this.m24MjorL8M.CausesValidation = false;
+			this.DismissButton.CausesValidation = false;
 			// With this result and the CancelButton assignment below, both a click and Esc close
 			// the dialog with DialogResult.Cancel, skipping validation.
-			this.m24MjorL8M.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.m24MjorL8M.Location = new System.Drawing.Point(164, 109);
-			this.m24MjorL8M.Name = (Support.StringTable.GetCodePage(550));
-			this.m24MjorL8M.Size = new System.Drawing.Size(95, 26);
-			this.m24MjorL8M.TabIndex = 3;
-			this.m24MjorL8M.Text = GetAlternateDismissButtonText2();
-			this.m24MjorL8M.UseVisualStyleBackColor = true;
+			this.DismissButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+			this.DismissButton.Location = new System.Drawing.Point(164, 109);
+			this.DismissButton.Name = (Support.StringTable.GetCodePage(550));
+			this.DismissButton.Size = new System.Drawing.Size(95, 26);
+			this.DismissButton.TabIndex = 3;
+			this.DismissButton.Text = GetAlternateDismissButtonText2();
+			this.DismissButton.UseVisualStyleBackColor = true;
 			this.ConfirmButton.Location = new System.Drawing.Point(63, 109);
 			this.ConfirmButton.Name = (Support.StringTable.GetCodePage(576));
 			this.ConfirmButton.Size = new System.Drawing.Size(95, 26);
@@ -487,13 +487,13 @@ namespace App.Licensing2
 			// and size by 1.5, turning the 372x152 client area into 558x228.
 			base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
 			base.AutoScaleMode = AutoScaleMode.Font;
-			base.CancelButton = this.m24MjorL8M;
+			base.CancelButton = this.DismissButton;
 			base.ClientSize = new System.Drawing.Size(372, 152);
 			// The title bar shows no close, minimize or maximize button, so the dialog's own
 			// buttons and Esc are its visible exits.
 			base.ControlBox = false;
 			base.Controls.Add(this.ConfirmButton);
-			base.Controls.Add(this.m24MjorL8M);
+			base.Controls.Add(this.DismissButton);
 			base.Controls.Add(this.ExtraButton);
 			base.Controls.Add(this.InputGroup);
 			base.FormBorderStyle = FormBorderStyle.FixedSingle;
@@ -718,12 +718,12 @@ namespace App.Licensing2
 			// 28 bytes of UTF-32 give seven characters.
 			return Encoding.UTF32.GetString(array);
 		}
-		public void RelayToBh9B()
+		public void RelayToPassFiveA()
 		{
 			ForwardToPassFive();
 		}
 
-		public void RelayToRFs0()
+		public void RelayToFourthStep()
 		{
 			InvokeFourthStep();
 		}
