@@ -48,8 +48,8 @@ namespace ListEditor {
             this.EditButton.Click += new System.EventHandler(this.OnPageSetupClicked);
             this.AddButton = new System.Windows.Forms.Button();
             this.AddButton.Click += new System.EventHandler(this.HandleCancelClick3);
-            this.ORUB2dEXcf = new System.Windows.Forms.Button();
-            this.ORUB2dEXcf.Click += new System.EventHandler(this.HandlePauseClick2);
+            this.ExtraButton = new System.Windows.Forms.Button();
+            this.ExtraButton.Click += new System.EventHandler(this.HandlePauseClick2);
             this.CancelButton = new System.Windows.Forms.Button();
             this.CancelButton.Click += new System.EventHandler(this.OnSplitClick);
             this.OkButton = new System.Windows.Forms.Button();
@@ -174,22 +174,22 @@ namespace ListEditor {
             this.AddButton.Text = Resources2.FeatureFlags.GetString(624);
             this.AddButton.UseVisualStyleBackColor = true;
             // 
-            // ORUB2dEXcf
+            // ExtraButton
             // 
-            this.ORUB2dEXcf.Location = new System.Drawing.Point(339, 301);
-            this.ORUB2dEXcf.Name = Resources2.FeatureFlags.GetString(646);
-            this.ORUB2dEXcf.Size = new System.Drawing.Size(95, 26);
+            this.ExtraButton.Location = new System.Drawing.Point(339, 301);
+            this.ExtraButton.Name = Resources2.FeatureFlags.GetString(646);
+            this.ExtraButton.Size = new System.Drawing.Size(95, 26);
             // Tab indices are scoped to each container. Here the form's tab order is the group box
             // (0), OK (1), Cancel (2), then this button (3), and the values inside the group box
             // do not take part in it.
-            this.ORUB2dEXcf.TabIndex = 3;
-            this.ORUB2dEXcf.Text = Resources2.FeatureFlags.GetString(672);
-            this.ORUB2dEXcf.UseVisualStyleBackColor = true;
+            this.ExtraButton.TabIndex = 3;
+            this.ExtraButton.Text = Resources2.FeatureFlags.GetString(672);
+            this.ExtraButton.UseVisualStyleBackColor = true;
             // 
             // CancelButton
             // 
             this.CancelButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            // The bottom row is OK at x 137, this button at x 238, and ORUB2dEXcf at x 339, each
+            // The bottom row is OK at x 137, this button at x 238, and ExtraButton at x 339, each
             // 95 px wide with 6 px gaps. The row ends at 339 + 95 = 434, in line with the group
             // box's right edge.
             this.CancelButton.Location = new System.Drawing.Point(238, 301);
@@ -222,7 +222,7 @@ namespace ListEditor {
             this.ClientSize = new System.Drawing.Size(446, 339);
             this.Controls.Add(this.OkButton);
             this.Controls.Add(this.CancelButton);
-            this.Controls.Add(this.ORUB2dEXcf);
+            this.Controls.Add(this.ExtraButton);
             this.Controls.Add(this.ItemsGroupBox);
             // The fixed border and the missing maximize and minimize boxes keep the absolute
             // positions above valid, since the client size never changes.
@@ -277,8 +277,8 @@ namespace ListEditor {
             this.EditButton.Click += new System.EventHandler(this.OnPageSetupClicked);
             this.AddButton = new System.Windows.Forms.Button();
             this.AddButton.Click += new System.EventHandler(this.HandleCancelClick3);
-            this.ORUB2dEXcf = new System.Windows.Forms.Button();
-            this.ORUB2dEXcf.Click += new System.EventHandler(this.HandlePauseClick2);
+            this.ExtraButton = new System.Windows.Forms.Button();
+            this.ExtraButton.Click += new System.EventHandler(this.HandlePauseClick2);
             this.CancelButton = new System.Windows.Forms.Button();
             this.CancelButton.Click += new System.EventHandler(this.OnSplitClick);
             this.OkButton = new System.Windows.Forms.Button();
@@ -393,14 +393,14 @@ namespace ListEditor {
             this.AddButton.Text = Resources2.FeatureFlags.GetString(624);
             this.AddButton.UseVisualStyleBackColor = true;
             // 
-            // ORUB2dEXcf
+            // ExtraButton
             // 
-            this.ORUB2dEXcf.Location = new System.Drawing.Point(339, 301);
-            this.ORUB2dEXcf.Name = Resources2.FeatureFlags.GetString(646);
-            this.ORUB2dEXcf.Size = new System.Drawing.Size(95, 26);
-            this.ORUB2dEXcf.TabIndex = 3;
-            this.ORUB2dEXcf.Text = Resources2.FeatureFlags.GetString(672);
-            this.ORUB2dEXcf.UseVisualStyleBackColor = true;
+            this.ExtraButton.Location = new System.Drawing.Point(339, 301);
+            this.ExtraButton.Name = Resources2.FeatureFlags.GetString(646);
+            this.ExtraButton.Size = new System.Drawing.Size(95, 26);
+            this.ExtraButton.TabIndex = 3;
+            this.ExtraButton.Text = Resources2.FeatureFlags.GetString(672);
+            this.ExtraButton.UseVisualStyleBackColor = true;
             // 
             // CancelButton
             // 
@@ -430,7 +430,7 @@ namespace ListEditor {
             this.ClientSize = new System.Drawing.Size(446, 339);
             this.Controls.Add(this.OkButton);
             this.Controls.Add(this.CancelButton);
-            this.Controls.Add(this.ORUB2dEXcf);
+            this.Controls.Add(this.ExtraButton);
             this.Controls.Add(this.ItemsGroupBox);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;

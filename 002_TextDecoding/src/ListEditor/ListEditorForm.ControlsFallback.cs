@@ -67,9 +67,9 @@ namespace ListEditor {
 			        this.AddButton = new System.Windows.Forms.Button();
 
 			        this.AddButton.Click += new System.EventHandler(this.HandleCancelClick3);
-			        this.ORUB2dEXcf = new System.Windows.Forms.Button();
+			        this.ExtraButton = new System.Windows.Forms.Button();
 
-			        this.ORUB2dEXcf.Click += new System.EventHandler(this.HandlePauseClick2);
+			        this.ExtraButton.Click += new System.EventHandler(this.HandlePauseClick2);
 			        this.CancelButton = new System.Windows.Forms.Button();
 
 			        this.CancelButton.Click += new System.EventHandler(this.OnSplitClick);
@@ -189,12 +189,12 @@ namespace ListEditor {
 			        // at 238 and this one at 339. The row ends at 434, the group box's right edge
 			        // (12 + 422). Their tab indexes 1 to 3 count among the form's direct children,
 			        // after the group box at 0.
-			        this.ORUB2dEXcf.Location = new System.Drawing.Point(339, 301);
-			        this.ORUB2dEXcf.Name = Resources2.FeatureFlags.GetString(0x0286);
-			        this.ORUB2dEXcf.Size = new System.Drawing.Size(95, 26);
-			        this.ORUB2dEXcf.TabIndex = 3;
-			        this.ORUB2dEXcf.Text = Resources2.FeatureFlags.GetString(0x02A0);
-			        this.ORUB2dEXcf.UseVisualStyleBackColor = true;
+			        this.ExtraButton.Location = new System.Drawing.Point(339, 301);
+			        this.ExtraButton.Name = Resources2.FeatureFlags.GetString(0x0286);
+			        this.ExtraButton.Size = new System.Drawing.Size(95, 26);
+			        this.ExtraButton.TabIndex = 3;
+			        this.ExtraButton.Text = Resources2.FeatureFlags.GetString(0x02A0);
+			        this.ExtraButton.UseVisualStyleBackColor = true;
 
 			        // A button sets its form's DialogResult before raising Click, so OnSplitClick
 			        // runs first. A modal dialog then closes after the handler returns, unless the
@@ -232,7 +232,7 @@ namespace ListEditor {
 			        this.ClientSize = new System.Drawing.Size(446, 339);
 			        this.Controls.Add(this.OkButton);
 			        this.Controls.Add(this.CancelButton);
-			        this.Controls.Add(this.ORUB2dEXcf);
+			        this.Controls.Add(this.ExtraButton);
 			        this.Controls.Add(this.ItemsGroupBox);
 			        // A fixed border with no maximize or minimize keeps the client area at the
 			        // size the absolute positions above assume.
@@ -313,9 +313,9 @@ namespace ListEditor {
 			        this.AddButton = new System.Windows.Forms.Button();
 
 			        this.AddButton.Click += new System.EventHandler(this.HandleCancelClick3);
-			        this.ORUB2dEXcf = new System.Windows.Forms.Button();
+			        this.ExtraButton = new System.Windows.Forms.Button();
 
-			        this.ORUB2dEXcf.Click += new System.EventHandler(this.HandlePauseClick2);
+			        this.ExtraButton.Click += new System.EventHandler(this.HandlePauseClick2);
 			        this.CancelButton = new System.Windows.Forms.Button();
 
 			        this.CancelButton.Click += new System.EventHandler(this.OnSplitClick);
@@ -415,12 +415,12 @@ namespace ListEditor {
 			        this.AddButton.Text = Resources2.FeatureFlags.GetString(0x0270);
 			        this.AddButton.UseVisualStyleBackColor = true;
 
-			        this.ORUB2dEXcf.Location = new System.Drawing.Point(339, 301);
-			        this.ORUB2dEXcf.Name = Resources2.FeatureFlags.GetString(0x0286);
-			        this.ORUB2dEXcf.Size = new System.Drawing.Size(95, 26);
-			        this.ORUB2dEXcf.TabIndex = 3;
-			        this.ORUB2dEXcf.Text = Resources2.FeatureFlags.GetString(0x02A0);
-			        this.ORUB2dEXcf.UseVisualStyleBackColor = true;
+			        this.ExtraButton.Location = new System.Drawing.Point(339, 301);
+			        this.ExtraButton.Name = Resources2.FeatureFlags.GetString(0x0286);
+			        this.ExtraButton.Size = new System.Drawing.Size(95, 26);
+			        this.ExtraButton.TabIndex = 3;
+			        this.ExtraButton.Text = Resources2.FeatureFlags.GetString(0x02A0);
+			        this.ExtraButton.UseVisualStyleBackColor = true;
 
 			        this.CancelButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 			        this.CancelButton.Location = new System.Drawing.Point(238, 301);
@@ -444,7 +444,7 @@ namespace ListEditor {
 			        this.ClientSize = new System.Drawing.Size(446, 339);
 			        this.Controls.Add(this.OkButton);
 			        this.Controls.Add(this.CancelButton);
-			        this.Controls.Add(this.ORUB2dEXcf);
+			        this.Controls.Add(this.ExtraButton);
 			        this.Controls.Add(this.ItemsGroupBox);
 			        this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
 			        this.MaximizeBox = false;

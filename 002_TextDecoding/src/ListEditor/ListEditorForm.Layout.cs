@@ -37,8 +37,8 @@ namespace ListEditor
                 this.EditButton.Click += new EventHandler(this.OnPageSetupClicked);
                 this.AddButton = new Button();
                 this.AddButton.Click += new EventHandler(this.HandleCancelClick3);
-                this.ORUB2dEXcf = new Button();
-                this.ORUB2dEXcf.Click += new EventHandler(this.HandlePauseClick2);
+                this.ExtraButton = new Button();
+                this.ExtraButton.Click += new EventHandler(this.HandlePauseClick2);
                 // This is the Button field that hides Form.CancelButton. The form property is only
                 // reached through base.CancelButton below.
                 this.CancelButton = new Button();
@@ -126,12 +126,12 @@ namespace ListEditor
                 this.AddButton.TabIndex = 1;
                 this.AddButton.Text = Resources2.FeatureFlags.GetString(0x270);
                 this.AddButton.UseVisualStyleBackColor = true;
-                this.ORUB2dEXcf.Location = new System.Drawing.Point(0x153, 0x12d);
-                this.ORUB2dEXcf.Name = Resources2.FeatureFlags.GetString(0x286);
-                this.ORUB2dEXcf.Size = new System.Drawing.Size(0x5f, 0x1a);
-                this.ORUB2dEXcf.TabIndex = 3;
-                this.ORUB2dEXcf.Text = Resources2.FeatureFlags.GetString(0x2a0);
-                this.ORUB2dEXcf.UseVisualStyleBackColor = true;
+                this.ExtraButton.Location = new System.Drawing.Point(0x153, 0x12d);
+                this.ExtraButton.Name = Resources2.FeatureFlags.GetString(0x286);
+                this.ExtraButton.Size = new System.Drawing.Size(0x5f, 0x1a);
+                this.ExtraButton.TabIndex = 3;
+                this.ExtraButton.Text = Resources2.FeatureFlags.GetString(0x2a0);
+                this.ExtraButton.UseVisualStyleBackColor = true;
                 // DialogResult.Cancel makes a click close a modal dialog with Cancel once
                 // OnSplitClick has run. OkButton has no DialogResult, so closing on OK depends on
                 // its handler.
@@ -148,7 +148,7 @@ namespace ListEditor
                 this.OkButton.Location = new System.Drawing.Point(0x89, 0x12d);
                 this.OkButton.Name = Resources2.FeatureFlags.GetString(0x2d2);
                 this.OkButton.Size = new System.Drawing.Size(0x5f, 0x1a);
-                // Form-level tab order: group box 0, OkButton 1, CancelButton 2, ORUB2dEXcf 3.
+                // Form-level tab order: group box 0, OkButton 1, CancelButton 2, ExtraButton 3.
                 this.OkButton.TabIndex = 1;
                 this.OkButton.Text = Resources2.FeatureFlags.GetString(0x2ec);
                 this.OkButton.UseVisualStyleBackColor = true;
@@ -164,7 +164,7 @@ namespace ListEditor
                 base.ClientSize = new System.Drawing.Size(0x1ba, 0x153);
                 base.Controls.Add(this.OkButton);
                 base.Controls.Add(this.CancelButton);
-                base.Controls.Add(this.ORUB2dEXcf);
+                base.Controls.Add(this.ExtraButton);
                 base.Controls.Add(this.ItemsGroupBox);
                 // A fixed border with no maximize or minimize box keeps the client area at the
                 // size the absolute positions assume.
@@ -234,8 +234,8 @@ namespace ListEditor
                 this.EditButton.Click += new EventHandler(this.OnPageSetupClicked);
                 this.AddButton = new Button();
                 this.AddButton.Click += new EventHandler(this.HandleCancelClick3);
-                this.ORUB2dEXcf = new Button();
-                this.ORUB2dEXcf.Click += new EventHandler(this.HandlePauseClick2);
+                this.ExtraButton = new Button();
+                this.ExtraButton.Click += new EventHandler(this.HandlePauseClick2);
                 this.CancelButton = new Button();
                 this.CancelButton.Click += new EventHandler(this.OnSplitClick);
                 this.OkButton = new Button();
@@ -305,12 +305,12 @@ namespace ListEditor
                 this.AddButton.TabIndex = 1;
                 this.AddButton.Text = Resources2.FeatureFlags.GetString(0x270);
                 this.AddButton.UseVisualStyleBackColor = true;
-                this.ORUB2dEXcf.Location = new System.Drawing.Point(0x153, 0x12d);
-                this.ORUB2dEXcf.Name = Resources2.FeatureFlags.GetString(0x286);
-                this.ORUB2dEXcf.Size = new System.Drawing.Size(0x5f, 0x1a);
-                this.ORUB2dEXcf.TabIndex = 3;
-                this.ORUB2dEXcf.Text = Resources2.FeatureFlags.GetString(0x2a0);
-                this.ORUB2dEXcf.UseVisualStyleBackColor = true;
+                this.ExtraButton.Location = new System.Drawing.Point(0x153, 0x12d);
+                this.ExtraButton.Name = Resources2.FeatureFlags.GetString(0x286);
+                this.ExtraButton.Size = new System.Drawing.Size(0x5f, 0x1a);
+                this.ExtraButton.TabIndex = 3;
+                this.ExtraButton.Text = Resources2.FeatureFlags.GetString(0x2a0);
+                this.ExtraButton.UseVisualStyleBackColor = true;
                 this.CancelButton.DialogResult = DialogResult.Cancel;
                 this.CancelButton.Location = new System.Drawing.Point(0xee, 0x12d);
                 this.CancelButton.Name = Resources2.FeatureFlags.GetString(0x2b0);
@@ -331,7 +331,7 @@ namespace ListEditor
                 base.ClientSize = new System.Drawing.Size(0x1ba, 0x153);
                 base.Controls.Add(this.OkButton);
                 base.Controls.Add(this.CancelButton);
-                base.Controls.Add(this.ORUB2dEXcf);
+                base.Controls.Add(this.ExtraButton);
                 base.Controls.Add(this.ItemsGroupBox);
                 base.FormBorderStyle = FormBorderStyle.FixedSingle;
                 base.MaximizeBox = false;

@@ -302,8 +302,8 @@ namespace ListEditor
             this.EditButton.Click += new EventHandler(this.OnPageSetupClicked);
             this.AddButton = new Button();
             this.AddButton.Click += new EventHandler(this.HandleCancelClick3);
-            this.ORUB2dEXcf = new Button();
-            this.ORUB2dEXcf.Click += new EventHandler(this.HandlePauseClick2);
+            this.ExtraButton = new Button();
+            this.ExtraButton.Click += new EventHandler(this.HandlePauseClick2);
             this.CancelButton = new Button();
             this.CancelButton.Click += new EventHandler(this.OnSplitClick);
             this.OkButton = new Button();
@@ -419,7 +419,7 @@ namespace ListEditor
             button6.TabIndex = 1;
             button6.Text = "&Insert Document...";
             button6.UseVisualStyleBackColor = true;
-            Button button7 = this.ORUB2dEXcf;
+            Button button7 = this.ExtraButton;
             point = new Point(0x153, 0x12d);
             button7.Location = point;
             button7.Name = "UcVfKVXPpV";
@@ -455,7 +455,7 @@ namespace ListEditor
             base.ClientSize = size;
             base.Controls.Add(this.OkButton);
             base.Controls.Add(this.CancelButton);
-            base.Controls.Add(this.ORUB2dEXcf);
+            base.Controls.Add(this.ExtraButton);
             base.Controls.Add(this.ItemsGroupBox);
             base.FormBorderStyle = FormBorderStyle.FixedSingle;
             base.MaximizeBox = false;
