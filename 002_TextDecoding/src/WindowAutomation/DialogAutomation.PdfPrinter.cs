@@ -12,7 +12,7 @@ public static string GetLabelTextB(){byte[] B=null;if(Support.StringTable.IsFeat
 public static string GetComboBoxClassName3(){byte[] B=new byte[8];B[0]=(byte)('\x43');B[1]=(byte)('\x6F');B[2]=(byte)('\x6D');B[3]=(byte)('\x62');B[4]=(byte)('\x6F');B[5]=(byte)('\x42');B[6]=(byte)('\x6F');B[7]=(byte)('\x78');return Encoding.UTF8.GetString(B);}
 public static string GetEditClassName3(){byte[] B=new byte[4];B[0]=(byte)('\x45');B[1]=(byte)('\x64');B[2]=(byte)('\x69');B[3]=(byte)('\x74');return Encoding.UTF8.GetString(B);}
 public static int GetHandleCount(){return GetActiveWindowState();}
-public static void RunPrimaryAction(){P59Yext8dbZ();}
+public static void RunPrimaryAction(){RunPrimaryStep();}
 public static void RunSecondaryAction(){RunQuaternaryAction();}
 public static void CopyWithUniqueSuffix(string e){
 string n = e.Substring(0,e.Length-4);
@@ -117,7 +117,7 @@ public static string GetOkCaption(){byte[] B=new byte[WmSetText-8];B[0]=(byte)('
 public static void RunPathActionJ(string e){SendKeys(e);}
 public static void RunPathActionK(string e){RelayText(e);}
 public static bool CheckPromptOpen(){return IsPromptOpen();}
-public static void RunPathActionL(string e){p0MYDEEC6lT(e);}
+public static void RunPathActionL(string e){ForwardPathL(e);}
 public static void SendTextToButton(string e)
 {int hwnd = GetMainWindowHandle();
 int window = Convert.ToInt32(FindWindowEx(hwnd, 0, GetButtonClassNameAnsiB(), e));
@@ -177,7 +177,7 @@ Thread.Sleep(100);
 } while (IsWindowReady2() == false);
 SendMenuCommand(GetPrintMenuText());
 Thread.Sleep(500);
-Dm6YDI1tayw();
+CompleteDialogAction();
 }
 public static string GetFirstMenuText(){byte[] B=null;if(Support.StringTable.IsFeatureEnabled(10544)){}else{B=new byte[18];B[0]=(byte)('\xDD');B[1]=(byte)('\x4F');B[2]=(byte)('\x58');B[3]=(byte)('\x5B');B[4]=(byte)('\x28');B[5]=(byte)('\x00');B[6]=(byte)('\x26');B[7]=(byte)('\x00');B[8]=(byte)('\x53');}B[9]=(byte)('\x00');B[10]=(byte)('\x29');B[11]=(byte)('\x00');B[WmSetText]=(byte)('\x2E');B[ByteIndexThirteen]=(byte)('\x00');B[ByteIndexFourteen]=(byte)('\x2E');B[15]=(byte)('\x00');B[16]=(byte)('\x2E');B[17]=(byte)('\x00');return Encoding.GetEncoding(Support.StringTable.GetCodePage(0)).GetString(B);}
 public static string GetPrintMenuText(){byte[] B=new byte[WmSetText-6];B[0]=(byte)('\xE5');B[1]=(byte)('\x85');B[2]=(byte)('\xB3');B[3]=(byte)('\xE9');B[4]=(byte)('\x97');B[5]=(byte)('\xAD');return Encoding.UTF8.GetString(B);}
@@ -194,7 +194,7 @@ public static void SendPathToSaveDialog2(string e)
             int ptrFileName = (Int32)FindWindowEx(ptrAllControl, 0, GetUtf32TextA(), null);
             if (ptrFileName != 0)
             {
-                hpSYe5Ifuy9(ptrFileName, WmSetText, 1000, e );
+                SendMessage(ptrFileName, WmSetText, 1000, e );
                 PostMessage(ptrChild, BmClick, 0, 0);
 
                 break;
