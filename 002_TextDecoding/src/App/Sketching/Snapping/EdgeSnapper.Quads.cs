@@ -25,13 +25,13 @@ namespace App.Sketching.Snapping
         {
             // While this flag is set, no quad is searched for and the lists stay untouched.
             if (hKqqt4RnSN9pDJtnA2h.FeatureFlags.zgWvlJTOf3m(2352)) return null;
-            Point2d aStPt = edge.aElF7Et2YXI();
-            Point2d aEndPt = edge.LIeF7YoRC18();
+            Point2d aStPt = edge.GetStartPoint();
+            Point2d aEndPt = edge.GetEndPoint();
             // The snap tolerance scales with the edge's own length, so long edges accept larger
             // gaps. For example, an edge 200 long with a factor of 0.01 accepts corners up to 2
             // apart on each axis.
-            double aLenth = edge.enZF7vLY2hU()*YJ2jUMJk57HlviDbW5.Tolerances.YCiaC9xsQTj;
-            edge.grtF7k8xnYk();
+            double aLenth = edge.MeasureSortKey()*YJ2jUMJk57HlviDbW5.Tolerances.YCiaC9xsQTj;
+            edge.GetThickness();
 
             // This walks a closed loop: the end of this edge, then vertical i, then a horizontal j
             // whose end meets that vertical's far end, then a vertical k that joins j's start back
@@ -39,18 +39,18 @@ namespace App.Sketching.Snapping
             for (int i = 0; i <= LastVerticalIndex; i++)
             {
 
-                if (MYya0ikdRhQ(aEndPt, VerticalEdges[i].ENhFsxYfhi9(), aLenth))
+                if (MYya0ikdRhQ(aEndPt, VerticalEdges[i].GetMinCorner(), aLenth))
                 {
-                    Point2d LINEotherPoint = VerticalEdges[i].G6rFsmUGZZn();
+                    Point2d LINEotherPoint = VerticalEdges[i].GetMaxCorner();
 
                     for (int j = 0; j <= HorizontalCount; j++)
                     {
-                        if (MYya0ikdRhQ(LINEotherPoint, HorizontalEdges[j].LIeF7YoRC18(), aLenth))
+                        if (MYya0ikdRhQ(LINEotherPoint, HorizontalEdges[j].GetEndPoint(), aLenth))
                         {
-                            Point2d aNextPt = HorizontalEdges[j].aElF7Et2YXI();
+                            Point2d aNextPt = HorizontalEdges[j].GetStartPoint();
 
                             for (int k = 0; k <= LastVerticalIndex; k++)
-                                if (MYya0ikdRhQ(aNextPt, VerticalEdges[k].G6rFsmUGZZn(), aLenth)&& MYya0ikdRhQ(aStPt, VerticalEdges[k].ENhFsxYfhi9(), aLenth))
+                                if (MYya0ikdRhQ(aNextPt, VerticalEdges[k].GetMaxCorner(), aLenth)&& MYya0ikdRhQ(aStPt, VerticalEdges[k].GetMinCorner(), aLenth))
                                 {
                                     // Vertical i and horizontal j are removed before vertical k.
                                     // Removing i shifts every later vertical down by one, so k has
@@ -64,8 +64,8 @@ namespace App.Sketching.Snapping
 
                                     // Corners are listed in the order start, end, far end of
                                     // vertical i, start of horizontal j. The last argument is half
-                                    // of the edge's grtF7k8xnYk value.
-                                    return new EdgeQuad(aStPt, aEndPt, LINEotherPoint, aNextPt, edge.grtF7k8xnYk()/2d);
+                                    // of the edge's GetThickness value.
+                                    return new EdgeQuad(aStPt, aEndPt, LINEotherPoint, aNextPt, edge.GetThickness()/2d);
                                 }
                         }
                     }
@@ -73,18 +73,18 @@ namespace App.Sketching.Snapping
 
                 // This is the same loop with vertical i touching at its other end, so the roles of
                 // its two endpoints are swapped.
-                if (MYya0ikdRhQ(aEndPt, VerticalEdges[i].G6rFsmUGZZn(), aLenth))
+                if (MYya0ikdRhQ(aEndPt, VerticalEdges[i].GetMaxCorner(), aLenth))
                 {
-                    Point2d LINEotherPoint = VerticalEdges[i].ENhFsxYfhi9();
+                    Point2d LINEotherPoint = VerticalEdges[i].GetMinCorner();
 
                     for (int j = 0; j <= HorizontalCount; j++)
                     {
-                        if (MYya0ikdRhQ(LINEotherPoint, HorizontalEdges[j].LIeF7YoRC18(), aLenth))
+                        if (MYya0ikdRhQ(LINEotherPoint, HorizontalEdges[j].GetEndPoint(), aLenth))
                         {
-                            Point2d aNextPt = HorizontalEdges[j].aElF7Et2YXI();
+                            Point2d aNextPt = HorizontalEdges[j].GetStartPoint();
 
                             for (int k = 0; k <= LastVerticalIndex; k++)
-                                if (MYya0ikdRhQ(aNextPt, VerticalEdges[k].ENhFsxYfhi9(), aLenth) && MYya0ikdRhQ(aStPt, VerticalEdges[k].G6rFsmUGZZn(), aLenth))
+                                if (MYya0ikdRhQ(aNextPt, VerticalEdges[k].GetMinCorner(), aLenth) && MYya0ikdRhQ(aStPt, VerticalEdges[k].GetMaxCorner(), aLenth))
                                 {
                                     txPadBdRCU0(i);
                                     FHxaZQ22GX7(j);
@@ -93,7 +93,7 @@ namespace App.Sketching.Snapping
                              
                                     // In this orientation the corners are listed in reverse,
                                     // beginning with the start of horizontal j.
-                                    return new EdgeQuad(aNextPt, LINEotherPoint, aEndPt, aStPt, edge.grtF7k8xnYk()/2d);
+                                    return new EdgeQuad(aNextPt, LINEotherPoint, aEndPt, aStPt, edge.GetThickness()/2d);
                                 }
                         }
 
@@ -254,7 +254,7 @@ namespace App.Sketching.Snapping
             {
                 // After a removal the next edge slides into slot i, so i is stepped back to test
                 // that slot again. Otherwise adjacent matching edges would be skipped.
-                if (HorizontalEdges[i].ocaFWlC5MY4(quad))
+                if (HorizontalEdges[i].VisitBoxW(quad))
                 {
                     FHxaZQ22GX7((i));
                     i--;
@@ -263,7 +263,7 @@ namespace App.Sketching.Snapping
 
             for (i = 0; i <= LastVerticalIndex; i++)
             {
-                if (VerticalEdges[i].IhOFDjjKjN0(quad))
+                if (VerticalEdges[i].IsInside(quad))
                 {
                     txPadBdRCU0((i));
                     i--;
@@ -317,7 +317,7 @@ namespace App.Sketching.Snapping
 
             for (i = 0; i <= HorizontalCount; i++)
             {
-                if (HorizontalEdges[i].ocaFWlC5MY4(quad))
+                if (HorizontalEdges[i].VisitBoxW(quad))
                 {
                     FHxaZQ22GX7((i));
                     i--;
@@ -326,7 +326,7 @@ namespace App.Sketching.Snapping
 
             for (i = 0; i <= LastVerticalIndex; i++)
             {
-                if (VerticalEdges[i].IhOFDjjKjN0(quad))
+                if (VerticalEdges[i].IsInside(quad))
                 {
                     txPadBdRCU0((i));
                     i--;
@@ -395,9 +395,9 @@ namespace App.Sketching.Snapping
             double maxLength = double.MinValue;
             for (int i = 0; i <= HorizontalCount; i++)
             {
-                if (maxLength < HorizontalEdges[i].enZF7vLY2hU())
+                if (maxLength < HorizontalEdges[i].MeasureSortKey())
                 {
-                    maxLength = HorizontalEdges[i].enZF7vLY2hU();
+                    maxLength = HorizontalEdges[i].MeasureSortKey();
                     longestArc = i;
                     LA = HorizontalEdges[i];
                 }
@@ -619,9 +619,9 @@ namespace App.Sketching.Snapping
             double maxLength = double.MinValue;
             for (int i = 0; i <= HorizontalCount; i++)
             {
-                if (maxLength < HorizontalEdges[i].enZF7vLY2hU())
+                if (maxLength < HorizontalEdges[i].MeasureSortKey())
                 {
-                    maxLength = HorizontalEdges[i].enZF7vLY2hU();
+                    maxLength = HorizontalEdges[i].MeasureSortKey();
                     longestArc = i;
                     LA = HorizontalEdges[i];
                 }
@@ -692,9 +692,9 @@ namespace App.Sketching.Snapping
             double maxLength = double.MinValue;
             for (int i = 0; i <= HorizontalCount; i++)
             {
-                if (maxLength < HorizontalEdges[i].enZF7vLY2hU())
+                if (maxLength < HorizontalEdges[i].MeasureSortKey())
                 {
-                    maxLength = HorizontalEdges[i].enZF7vLY2hU();
+                    maxLength = HorizontalEdges[i].MeasureSortKey();
                     longestArc = i;
                     LA = HorizontalEdges[i];
                 }
@@ -755,9 +755,9 @@ namespace App.Sketching.Snapping
             double maxLength = double.MinValue;
             for (int i = 0; i <= HorizontalCount; i++)
             {
-                if (maxLength < HorizontalEdges[i].enZF7vLY2hU())
+                if (maxLength < HorizontalEdges[i].MeasureSortKey())
                 {
-                    maxLength = HorizontalEdges[i].enZF7vLY2hU();
+                    maxLength = HorizontalEdges[i].MeasureSortKey();
                     longestArc = i;
                     LA = HorizontalEdges[i];
                 }

@@ -127,9 +127,9 @@ namespace App.Sketching.Snapping
             double maxLength = double.MinValue;
             for (int i = 0; i <= HorizontalCount; i++)
             {
-                if (maxLength < HorizontalEdges[i].enZF7vLY2hU())
+                if (maxLength < HorizontalEdges[i].MeasureSortKey())
                 {
-                    maxLength = HorizontalEdges[i].enZF7vLY2hU();
+                    maxLength = HorizontalEdges[i].MeasureSortKey();
                     index = i;
                     longest = HorizontalEdges[i];
                 }
@@ -205,9 +205,9 @@ namespace App.Sketching.Snapping
             double maxLength = double.MinValue;
             for (int i = 0; i <= HorizontalCount; i++)
             {
-                if (maxLength < HorizontalEdges[i].enZF7vLY2hU())
+                if (maxLength < HorizontalEdges[i].MeasureSortKey())
                 {
-                    maxLength = HorizontalEdges[i].enZF7vLY2hU();
+                    maxLength = HorizontalEdges[i].MeasureSortKey();
                     index = i;
                     longest = HorizontalEdges[i];
                 }
@@ -243,28 +243,28 @@ namespace App.Sketching.Snapping
         /// </summary>
         public EdgeQuad TryMatchQuadrilateral(HorizontalEdge edge)
         {
-            Point2d start = edge.aElF7Et2YXI();
-            Point2d end = edge.LIeF7YoRC18();
+            Point2d start = edge.GetStartPoint();
+            Point2d end = edge.GetEndPoint();
             // The gap allowed at each corner grows with the edge's length, so a longer edge
             // tolerates a larger gap. A zero-length edge gives a tolerance of zero, and then
             // nothing can match because the test is strict.
-            double tolerance = edge.enZF7vLY2hU() * Tolerances.YCiaC9xsQTj;
-            edge.grtF7k8xnYk();
+            double tolerance = edge.MeasureSortKey() * Tolerances.YCiaC9xsQTj;
+            edge.GetThickness();
             // Each vertical edge is tried against both of its ends. The cost grows as verticals
             // times horizontals times verticals.
             for (int side = 0; side <= LastVerticalIndex; side++)
             {
-                if (EndpointsMatch(end, VerticalEdges[side].ENhFsxYfhi9(), tolerance))
+                if (EndpointsMatch(end, VerticalEdges[side].GetMinCorner(), tolerance))
                 {
-                    Point2d farCorner = VerticalEdges[side].G6rFsmUGZZn();
+                    Point2d farCorner = VerticalEdges[side].GetMaxCorner();
                     for (int top = 0; top <= HorizontalCount; top++)
                     {
-                        if (EndpointsMatch(farCorner, HorizontalEdges[top].LIeF7YoRC18(), tolerance))
+                        if (EndpointsMatch(farCorner, HorizontalEdges[top].GetEndPoint(), tolerance))
                         {
-                            Point2d oppositeCorner = HorizontalEdges[top].aElF7Et2YXI();
+                            Point2d oppositeCorner = HorizontalEdges[top].GetStartPoint();
                             for (int other = 0; other <= LastVerticalIndex; other++)
                             {
-                                if (EndpointsMatch(oppositeCorner, VerticalEdges[other].G6rFsmUGZZn(), tolerance) && EndpointsMatch(start, VerticalEdges[other].ENhFsxYfhi9(), tolerance))
+                                if (EndpointsMatch(oppositeCorner, VerticalEdges[other].GetMaxCorner(), tolerance) && EndpointsMatch(start, VerticalEdges[other].GetMinCorner(), tolerance))
                                 {
                                     // The removal order matters. Removing the vertical at side
                                     // shifts every later vertical down one place, so other is
@@ -279,7 +279,7 @@ namespace App.Sketching.Snapping
                                     // Corners are listed in walking order: the passed edge's start
                                     // and end, then round through the far vertical end and the
                                     // matching edge's start.
-                                    return new EdgeQuad(start, end, farCorner, oppositeCorner, edge.grtF7k8xnYk() / 2d);
+                                    return new EdgeQuad(start, end, farCorner, oppositeCorner, edge.GetThickness() / 2d);
                                 }
                             }
                         }
@@ -290,17 +290,17 @@ namespace App.Sketching.Snapping
                 }
                 // This branch covers the passed edge as the other horizontal side, with the
                 // vertical meeting it at its second end instead.
-                if (EndpointsMatch(end, VerticalEdges[side].G6rFsmUGZZn(), tolerance))
+                if (EndpointsMatch(end, VerticalEdges[side].GetMaxCorner(), tolerance))
                 {
-                    Point2d lowCorner = VerticalEdges[side].ENhFsxYfhi9();
+                    Point2d lowCorner = VerticalEdges[side].GetMinCorner();
                     for (int bottom = 0; bottom <= HorizontalCount; bottom++)
                     {
-                        if (EndpointsMatch(lowCorner, HorizontalEdges[bottom].LIeF7YoRC18(), tolerance))
+                        if (EndpointsMatch(lowCorner, HorizontalEdges[bottom].GetEndPoint(), tolerance))
                         {
-                            Point2d bottomStart = HorizontalEdges[bottom].aElF7Et2YXI();
+                            Point2d bottomStart = HorizontalEdges[bottom].GetStartPoint();
                             for (int other = 0; other <= LastVerticalIndex; other++)
                             {
-                                if (EndpointsMatch(bottomStart, VerticalEdges[other].ENhFsxYfhi9(), tolerance) && EndpointsMatch(start, VerticalEdges[other].G6rFsmUGZZn(), tolerance))
+                                if (EndpointsMatch(bottomStart, VerticalEdges[other].GetMinCorner(), tolerance) && EndpointsMatch(start, VerticalEdges[other].GetMaxCorner(), tolerance))
                                 {
                                     txPadBdRCU0(side);
                                     FHxaZQ22GX7(bottom);
@@ -312,7 +312,7 @@ namespace App.Sketching.Snapping
                                     // The corners keep the same walking order as the first branch,
                                     // starting with the matched edge and ending with the passed
                                     // edge reversed.
-                                    return new EdgeQuad(bottomStart, lowCorner, end, start, edge.grtF7k8xnYk() / 2d);
+                                    return new EdgeQuad(bottomStart, lowCorner, end, start, edge.GetThickness() / 2d);
                                 }
                             }
                         }
@@ -332,9 +332,9 @@ namespace App.Sketching.Snapping
             double maxLength = double.MinValue;
             for (int i = 0; i <= HorizontalCount; i++)
             {
-                if (maxLength < HorizontalEdges[i].enZF7vLY2hU())
+                if (maxLength < HorizontalEdges[i].MeasureSortKey())
                 {
-                    maxLength = HorizontalEdges[i].enZF7vLY2hU();
+                    maxLength = HorizontalEdges[i].MeasureSortKey();
                     index = i;
                     longest = HorizontalEdges[i];
                 }
@@ -406,23 +406,23 @@ namespace App.Sketching.Snapping
         }
         public EdgeQuad TryMatchQuadrilateralAlt(HorizontalEdge edge)
         {
-            Point2d start = edge.aElF7Et2YXI();
-            Point2d end = edge.LIeF7YoRC18();
-            double tolerance = edge.enZF7vLY2hU() * Tolerances.YCiaC9xsQTj;
-            edge.grtF7k8xnYk();
+            Point2d start = edge.GetStartPoint();
+            Point2d end = edge.GetEndPoint();
+            double tolerance = edge.MeasureSortKey() * Tolerances.YCiaC9xsQTj;
+            edge.GetThickness();
             for (int side = 0; side <= LastVerticalIndex; side++)
             {
-                if (EndpointsMatch(end, VerticalEdges[side].ENhFsxYfhi9(), tolerance))
+                if (EndpointsMatch(end, VerticalEdges[side].GetMinCorner(), tolerance))
                 {
-                    Point2d farCorner = VerticalEdges[side].G6rFsmUGZZn();
+                    Point2d farCorner = VerticalEdges[side].GetMaxCorner();
                     for (int top = 0; top <= HorizontalCount; top++)
                     {
-                        if (EndpointsMatch(farCorner, HorizontalEdges[top].LIeF7YoRC18(), tolerance))
+                        if (EndpointsMatch(farCorner, HorizontalEdges[top].GetEndPoint(), tolerance))
                         {
-                            Point2d oppositeCorner = HorizontalEdges[top].aElF7Et2YXI();
+                            Point2d oppositeCorner = HorizontalEdges[top].GetStartPoint();
                             for (int other = 0; other <= LastVerticalIndex; other++)
                             {
-                                if (EndpointsMatch(oppositeCorner, VerticalEdges[other].G6rFsmUGZZn(), tolerance) && EndpointsMatch(start, VerticalEdges[other].ENhFsxYfhi9(), tolerance))
+                                if (EndpointsMatch(oppositeCorner, VerticalEdges[other].GetMaxCorner(), tolerance) && EndpointsMatch(start, VerticalEdges[other].GetMinCorner(), tolerance))
                                 {
                                     txPadBdRCU0(side);
                                     FHxaZQ22GX7(top);
@@ -431,24 +431,24 @@ namespace App.Sketching.Snapping
                                         other--;
                                     }
                                     txPadBdRCU0(other);
-                                    return new EdgeQuad(start, end, farCorner, oppositeCorner, edge.grtF7k8xnYk() / 2d);
+                                    return new EdgeQuad(start, end, farCorner, oppositeCorner, edge.GetThickness() / 2d);
                                 }
                             }
                         }
                     }
                     continue;
                 }
-                if (EndpointsMatch(end, VerticalEdges[side].G6rFsmUGZZn(), tolerance))
+                if (EndpointsMatch(end, VerticalEdges[side].GetMaxCorner(), tolerance))
                 {
-                    Point2d lowCorner = VerticalEdges[side].ENhFsxYfhi9();
+                    Point2d lowCorner = VerticalEdges[side].GetMinCorner();
                     for (int bottom = 0; bottom <= HorizontalCount; bottom++)
                     {
-                        if (EndpointsMatch(lowCorner, HorizontalEdges[bottom].LIeF7YoRC18(), tolerance))
+                        if (EndpointsMatch(lowCorner, HorizontalEdges[bottom].GetEndPoint(), tolerance))
                         {
-                            Point2d bottomStart = HorizontalEdges[bottom].aElF7Et2YXI();
+                            Point2d bottomStart = HorizontalEdges[bottom].GetStartPoint();
                             for (int other = 0; other <= LastVerticalIndex; other++)
                             {
-                                if (EndpointsMatch(bottomStart, VerticalEdges[other].ENhFsxYfhi9(), tolerance) && EndpointsMatch(start, VerticalEdges[other].G6rFsmUGZZn(), tolerance))
+                                if (EndpointsMatch(bottomStart, VerticalEdges[other].GetMinCorner(), tolerance) && EndpointsMatch(start, VerticalEdges[other].GetMaxCorner(), tolerance))
                                 {
                                     txPadBdRCU0(side);
                                     FHxaZQ22GX7(bottom);
@@ -457,7 +457,7 @@ namespace App.Sketching.Snapping
                                         other--;
                                     }
                                     txPadBdRCU0(other);
-                                    return new EdgeQuad(bottomStart, lowCorner, end, start, edge.grtF7k8xnYk() / 2d);
+                                    return new EdgeQuad(bottomStart, lowCorner, end, start, edge.GetThickness() / 2d);
                                 }
                             }
                         }
