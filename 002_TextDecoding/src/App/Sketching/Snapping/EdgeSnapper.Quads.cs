@@ -30,7 +30,7 @@ namespace App.Sketching.Snapping
             // The snap tolerance scales with the edge's own length, so long edges accept larger
             // gaps. For example, an edge 200 long with a factor of 0.01 accepts corners up to 2
             // apart on each axis.
-            double aLenth = edge.MeasureSortKey()*YJ2jUMJk57HlviDbW5.Tolerances.YCiaC9xsQTj;
+            double aLenth = edge.MeasureSortKey()*YJ2jUMJk57HlviDbW5.Tolerances.PaperHeight;
             edge.GetThickness();
 
             // This walks a closed loop: the end of this edge, then vertical i, then a horizontal j
@@ -452,7 +452,7 @@ namespace App.Sketching.Snapping
         {
             // The loop ends only when NextHorizontalEdge returns null, so each call has to shrink
             // the horizontal list or this never stops.
-            SetEntitySource(YJ2jUMJk57HlviDbW5.Tolerances.RYWaSPrED2n);
+            SetEntitySource(YJ2jUMJk57HlviDbW5.Tolerances.CurrentPlotLayout);
 
             while (true)
             {
@@ -462,11 +462,11 @@ namespace App.Sketching.Snapping
 
                 EdgeQuad limitedArcsToLINES = FindQuadMatching(LA);
 
-                // A quad is kept only when it is found and the RYWaSPrED2n check accepts it.
+                // A quad is kept only when it is found and the CurrentPlotLayout check accepts it.
                 // Otherwise the horizontal edge is simply used up.
                 if (limitedArcsToLINES != null)
                 {
-                    if (YJ2jUMJk57HlviDbW5.Tolerances.RYWaSPrED2n.kVUFc84I60p(limitedArcsToLINES))
+                    if (YJ2jUMJk57HlviDbW5.Tolerances.CurrentPlotLayout.Accepts(limitedArcsToLINES))
                         AddPair(limitedArcsToLINES);
                 }
             }
@@ -514,7 +514,7 @@ namespace App.Sketching.Snapping
 
         public void MergeEdgeQueue()
         {
-            SetEntitySource(YJ2jUMJk57HlviDbW5.Tolerances.RYWaSPrED2n);
+            SetEntitySource(YJ2jUMJk57HlviDbW5.Tolerances.CurrentPlotLayout);
 
             while (true)
             {
@@ -526,7 +526,7 @@ namespace App.Sketching.Snapping
 
                 if (limitedArcsToLINES != null)
                 {
-                    if (YJ2jUMJk57HlviDbW5.Tolerances.RYWaSPrED2n.kVUFc84I60p(limitedArcsToLINES))
+                    if (YJ2jUMJk57HlviDbW5.Tolerances.CurrentPlotLayout.Accepts(limitedArcsToLINES))
                         AddPair(limitedArcsToLINES);
                 }
             }
@@ -563,7 +563,7 @@ namespace App.Sketching.Snapping
                     // The slope allowance is relative to the segment's length. With a factor of
                     // 0.1, (0,0)-(10,0.5) is horizontal because 0.5 < 1.0. A segment steeper than
                     // the allowance is dropped silently in either branch.
-                    lenthN = deltaX * YJ2jUMJk57HlviDbW5.Tolerances.BIyaCESfc2o;
+                    lenthN = deltaX * YJ2jUMJk57HlviDbW5.Tolerances.Offset;
                     if (deltaY < lenthN)
                     {
                         // Horizontal edges are stored with the smaller X first, so every
@@ -587,7 +587,7 @@ namespace App.Sketching.Snapping
                 else
                 {
 
-                    lenthN = deltaY * YJ2jUMJk57HlviDbW5.Tolerances.BIyaCESfc2o;
+                    lenthN = deltaY * YJ2jUMJk57HlviDbW5.Tolerances.Offset;
                     if (deltaX < lenthN)
                     {
                         // Vertical edges are stored with the smaller Y first, so every vertical
@@ -794,7 +794,7 @@ namespace App.Sketching.Snapping
 
         public void MergeEdgeBuffer()
         {
-            SetEntitySource(YJ2jUMJk57HlviDbW5.Tolerances.RYWaSPrED2n);
+            SetEntitySource(YJ2jUMJk57HlviDbW5.Tolerances.CurrentPlotLayout);
 
             while (true)
             {
@@ -806,7 +806,7 @@ namespace App.Sketching.Snapping
 
                 if (limitedArcsToLINES != null)
                 {
-                    if (YJ2jUMJk57HlviDbW5.Tolerances.RYWaSPrED2n.kVUFc84I60p(limitedArcsToLINES))
+                    if (YJ2jUMJk57HlviDbW5.Tolerances.CurrentPlotLayout.Accepts(limitedArcsToLINES))
                         AddPair(limitedArcsToLINES);
                 }
             }

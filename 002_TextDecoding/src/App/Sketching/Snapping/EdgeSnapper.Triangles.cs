@@ -17,7 +17,7 @@ namespace App.Sketching.Snapping
         /// </summary>
         public void Triangulate()
         {
-            SetEntitySource(Tolerances.RYWaSPrED2n);
+            SetEntitySource(Tolerances.CurrentPlotLayout);
             while (true)
             {
                 HorizontalEdge edge = NextHorizontalEdge();
@@ -28,7 +28,7 @@ namespace App.Sketching.Snapping
                 EdgeQuad quad = FindQuadMatching(edge);
                 if (quad != null)
                 {
-                    if (Tolerances.RYWaSPrED2n.kVUFc84I60p(quad))
+                    if (Tolerances.CurrentPlotLayout.Accepts(quad))
                     {
                         AddPair(quad);
                     }
@@ -56,7 +56,7 @@ namespace App.Sketching.Snapping
                     // The allowed drift scales with length, so a segment twice as long may drift
                     // twice as far off level. Segments that fail both tests are dropped, and so is
                     // a zero-length segment, since 0 < 0 is false.
-                    limit = dx * Tolerances.BIyaCESfc2o;
+                    limit = dx * Tolerances.Offset;
                     if (dy < limit)
                     {
                         // Endpoints are ordered so a horizontal edge always starts at the smaller
@@ -79,7 +79,7 @@ namespace App.Sketching.Snapping
                 }
                 else
                 {
-                    limit = dy * Tolerances.BIyaCESfc2o;
+                    limit = dy * Tolerances.Offset;
                     if (dx < limit)
                     {
                         if (start.Y < end.Y)
@@ -149,7 +149,7 @@ namespace App.Sketching.Snapping
                 double limit = 0d;
                 if (dx > dy)
                 {
-                    limit = dx * Tolerances.BIyaCESfc2o;
+                    limit = dx * Tolerances.Offset;
                     if (dy < limit)
                     {
                         if (start.X < end.X)
@@ -168,7 +168,7 @@ namespace App.Sketching.Snapping
                 }
                 else
                 {
-                    limit = dy * Tolerances.BIyaCESfc2o;
+                    limit = dy * Tolerances.Offset;
                     if (dx < limit)
                     {
                         if (start.Y < end.Y)
@@ -217,7 +217,7 @@ namespace App.Sketching.Snapping
         }
         public void TriangulateQueued()
         {
-            SetEntitySource(Tolerances.RYWaSPrED2n);
+            SetEntitySource(Tolerances.CurrentPlotLayout);
             while (true)
             {
                 HorizontalEdge edge = NextHorizontalEdge();
@@ -228,7 +228,7 @@ namespace App.Sketching.Snapping
                 EdgeQuad quad = FindQuadMatching(edge);
                 if (quad != null)
                 {
-                    if (Tolerances.RYWaSPrED2n.kVUFc84I60p(quad))
+                    if (Tolerances.CurrentPlotLayout.Accepts(quad))
                     {
                         AddPair(quad);
                     }
@@ -248,7 +248,7 @@ namespace App.Sketching.Snapping
             // The gap allowed at each corner grows with the edge's length, so a longer edge
             // tolerates a larger gap. A zero-length edge gives a tolerance of zero, and then
             // nothing can match because the test is strict.
-            double tolerance = edge.MeasureSortKey() * Tolerances.YCiaC9xsQTj;
+            double tolerance = edge.MeasureSortKey() * Tolerances.PaperHeight;
             edge.GetThickness();
             // Each vertical edge is tried against both of its ends. The cost grows as verticals
             // times horizontals times verticals.
@@ -367,7 +367,7 @@ namespace App.Sketching.Snapping
                 double limit = 0d;
                 if (dx > dy)
                 {
-                    limit = dx * Tolerances.BIyaCESfc2o;
+                    limit = dx * Tolerances.Offset;
                     if (dy < limit)
                     {
                         if (start.X < end.X)
@@ -386,7 +386,7 @@ namespace App.Sketching.Snapping
                 }
                 else
                 {
-                    limit = dy * Tolerances.BIyaCESfc2o;
+                    limit = dy * Tolerances.Offset;
                     if (dx < limit)
                     {
                         if (start.Y < end.Y)
@@ -408,7 +408,7 @@ namespace App.Sketching.Snapping
         {
             Point2d start = edge.GetStartPoint();
             Point2d end = edge.GetEndPoint();
-            double tolerance = edge.MeasureSortKey() * Tolerances.YCiaC9xsQTj;
+            double tolerance = edge.MeasureSortKey() * Tolerances.PaperHeight;
             edge.GetThickness();
             for (int side = 0; side <= LastVerticalIndex; side++)
             {
