@@ -727,10 +727,10 @@ namespace App.Sketching.Snapping
 
         public void AddEachEntity(EntityCollection entities)
         {
-            // The loop visits indices 0 through fkkFWH6r6RY() - 1. A count of zero adds nothing.
-            for (int i = 0; i <= entities.fkkFWH6r6RY() - 1; i++)
+            // The loop visits indices 0 through GetCount() - 1. A count of zero adds nothing.
+            for (int i = 0; i <= entities.GetCount() - 1; i++)
             {
-                AddPair(entities.DU0FWZqeIKU(i));
+                AddPair(entities.GetItem(i));
             }
         }
 

@@ -105,9 +105,9 @@ namespace App.Sketching.Snapping
         }
         public void AddAllQuadrilaterals(EntityCollection quads)
         {
-            for (int i = 0; i <= quads.fkkFWH6r6RY() - 1; i++)
+            for (int i = 0; i <= quads.GetCount() - 1; i++)
             {
-                AddPair(quads.DU0FWZqeIKU(i));
+                AddPair(quads.GetItem(i));
             }
         }
         /// <summary>
