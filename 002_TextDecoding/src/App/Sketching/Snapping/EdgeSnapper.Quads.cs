@@ -39,27 +39,27 @@ namespace App.Sketching.Snapping
             for (int i = 0; i <= LastVerticalIndex; i++)
             {
 
-                if (MYya0ikdRhQ(aEndPt, VerticalEdges[i].GetMinCorner(), aLenth))
+                if (IsNear(aEndPt, VerticalEdges[i].GetMinCorner(), aLenth))
                 {
                     Point2d LINEotherPoint = VerticalEdges[i].GetMaxCorner();
 
                     for (int j = 0; j <= HorizontalCount; j++)
                     {
-                        if (MYya0ikdRhQ(LINEotherPoint, HorizontalEdges[j].GetEndPoint(), aLenth))
+                        if (IsNear(LINEotherPoint, HorizontalEdges[j].GetEndPoint(), aLenth))
                         {
                             Point2d aNextPt = HorizontalEdges[j].GetStartPoint();
 
                             for (int k = 0; k <= LastVerticalIndex; k++)
-                                if (MYya0ikdRhQ(aNextPt, VerticalEdges[k].GetMaxCorner(), aLenth)&& MYya0ikdRhQ(aStPt, VerticalEdges[k].GetMinCorner(), aLenth))
+                                if (IsNear(aNextPt, VerticalEdges[k].GetMaxCorner(), aLenth)&& IsNear(aStPt, VerticalEdges[k].GetMinCorner(), aLenth))
                                 {
                                     // Vertical i and horizontal j are removed before vertical k.
                                     // Removing i shifts every later vertical down by one, so k has
                                     // to be lowered when it came after i, or the wrong edge would
                                     // be dropped.
-                                    txPadBdRCU0(i);
-                                    FHxaZQ22GX7(j);
+                                    DropVerticalAt(i);
+                                    DeleteHorizontalAt(j);
                                     if(i < k)k--;
-                                    txPadBdRCU0(k);
+                                    DropVerticalAt(k);
                                     
 
                                     // Corners are listed in the order start, end, far end of
@@ -73,23 +73,23 @@ namespace App.Sketching.Snapping
 
                 // This is the same loop with vertical i touching at its other end, so the roles of
                 // its two endpoints are swapped.
-                if (MYya0ikdRhQ(aEndPt, VerticalEdges[i].GetMaxCorner(), aLenth))
+                if (IsNear(aEndPt, VerticalEdges[i].GetMaxCorner(), aLenth))
                 {
                     Point2d LINEotherPoint = VerticalEdges[i].GetMinCorner();
 
                     for (int j = 0; j <= HorizontalCount; j++)
                     {
-                        if (MYya0ikdRhQ(LINEotherPoint, HorizontalEdges[j].GetEndPoint(), aLenth))
+                        if (IsNear(LINEotherPoint, HorizontalEdges[j].GetEndPoint(), aLenth))
                         {
                             Point2d aNextPt = HorizontalEdges[j].GetStartPoint();
 
                             for (int k = 0; k <= LastVerticalIndex; k++)
-                                if (MYya0ikdRhQ(aNextPt, VerticalEdges[k].GetMinCorner(), aLenth) && MYya0ikdRhQ(aStPt, VerticalEdges[k].GetMaxCorner(), aLenth))
+                                if (IsNear(aNextPt, VerticalEdges[k].GetMinCorner(), aLenth) && IsNear(aStPt, VerticalEdges[k].GetMaxCorner(), aLenth))
                                 {
-                                    txPadBdRCU0(i);
-                                    FHxaZQ22GX7(j);
+                                    DropVerticalAt(i);
+                                    DeleteHorizontalAt(j);
                                     if (i < k) k--;
-                                    txPadBdRCU0(k);
+                                    DropVerticalAt(k);
                              
                                     // In this orientation the corners are listed in reverse,
                                     // beginning with the start of horizontal j.
@@ -117,12 +117,12 @@ namespace App.Sketching.Snapping
 
         public void RemoveVerticalEdge(int index)
         {
-            fjIad5gDfSA(index);
+            RemoveVerticalEdgeCore(index);
         }
 
         public void RemoveHorizontalEdge(int index)
         {
-            KCRaZ8vxysD(index);
+            RemoveHorizontalEdgeCore(index);
         }
 
         public void RemoveVerticalEdgeAt2(int index)
@@ -141,7 +141,7 @@ namespace App.Sketching.Snapping
 
         public bool ArePointsNear(Point2d p1, Point2d p2, double tolerance)
         {
-            return iFXaZfsZX4Y(p1, p2, tolerance);
+            return ArePointsNearCore(p1, p2, tolerance);
         }
 
         public void ReleaseVertical(int index)
@@ -169,7 +169,7 @@ namespace App.Sketching.Snapping
 
         public void AddEdge2D(Point2d p1, Point2d p2, double value = 0)
         {
-            U22a0Le3Uje(p1, p2, value);
+            AddEdge2DCore(p1, p2, value);
         }
 
         public bool ArePointsEqualXY(Point2d p1, Point2d p2, double tolerance)//two points distance less than tolerance
@@ -185,7 +185,7 @@ namespace App.Sketching.Snapping
 
         public void AddEdge3D(Point3d p1, Point3d p2, double value = 0)
         {
-            O1Za0N4FDuf(p1, p2, value);
+            AddEdge3DImpl(p1, p2, value);
         }
 
         public void AddQuad(EdgeQuad quad)
@@ -200,12 +200,12 @@ namespace App.Sketching.Snapping
 
         public void AddHorizontalSegment(Point2d p1, Point2d p2, double value = 0)
         {
-            YMuaZdyQAym(p1, p2, value);
+            AddHorizontalSegmentCore(p1, p2, value);
         }
 
         public void AddSegment(Point2d p1, Point2d p2, double value = 0)
         {
-            BEna6tnq0Pj(p1, p2, value);
+            AddSegmentImpl(p1, p2, value);
         }
 
         public EdgeQuad LocateQuadForHorizontal(HorizontalEdge edge)
@@ -215,7 +215,7 @@ namespace App.Sketching.Snapping
 
         public void SplitVerticalEdge(int index)
         {
-            sPPadYZkDP0(index);
+            SplitVerticalEdgeCore(index);
         }
 
         public void TrackQuad(EdgeQuad quad)
@@ -230,7 +230,7 @@ namespace App.Sketching.Snapping
 
         public void MergeEntities(EntityCollection entities)
         {
-            d2Ha00tKPed(entities);
+            MergeEntitiesCore(entities);
         }
 
         public void RemoveQuad(EdgeQuad quad)
@@ -256,7 +256,7 @@ namespace App.Sketching.Snapping
                 // that slot again. Otherwise adjacent matching edges would be skipped.
                 if (HorizontalEdges[i].VisitBoxW(quad))
                 {
-                    FHxaZQ22GX7((i));
+                    DeleteHorizontalAt(i);
                     i--;
                 }
             }
@@ -265,7 +265,7 @@ namespace App.Sketching.Snapping
             {
                 if (VerticalEdges[i].IsInside(quad))
                 {
-                    txPadBdRCU0((i));
+                    DropVerticalAt(i);
                     i--;
                 }
             }
@@ -279,7 +279,7 @@ namespace App.Sketching.Snapping
 
         public EdgeQuad GetQuadFromEdge(HorizontalEdge edge)
         {
-            return a4ha0BeqjKm(edge);
+            return GetQuadFromEdgeCore(edge);
         }
 
         public void RemoveSegment(int index)
@@ -299,7 +299,7 @@ namespace App.Sketching.Snapping
 
         public bool ArePointsOverlapping(Point2d p1, Point2d p2, double tolerance)
         {
-            return UlpaNmNm6oD(p1, p2, tolerance);
+            return ArePointsOverlappingCore(p1, p2, tolerance);
         }
 
         public void AddSegments(Point2d p1, Point2d p2, double value = 0)
@@ -319,7 +319,7 @@ namespace App.Sketching.Snapping
             {
                 if (HorizontalEdges[i].VisitBoxW(quad))
                 {
-                    FHxaZQ22GX7((i));
+                    DeleteHorizontalAt(i);
                     i--;
                 }
             }
@@ -328,7 +328,7 @@ namespace App.Sketching.Snapping
             {
                 if (VerticalEdges[i].IsInside(quad))
                 {
-                    txPadBdRCU0((i));
+                    DropVerticalAt(i);
                     i--;
                 }
             }
@@ -336,7 +336,7 @@ namespace App.Sketching.Snapping
 
         public void ClearHorizontalEdge(int index)
         {
-            ecwa6YGl9kv(index);
+            ClearHorizontalEdgeCore(index);
         }
 
         public void AddEntityBatch(EntityCollection entities)
@@ -368,7 +368,7 @@ namespace App.Sketching.Snapping
 
         public void RebuildEdges()
         {
-            MFKadadtOKg();
+            RebuildEdgesCore();
         }
 
         public void UpdateEdgeCache()
@@ -405,18 +405,18 @@ namespace App.Sketching.Snapping
 
             // The chosen edge is taken out of the list before it is returned, so repeated calls
             // drain the list longest-first.
-            FHxaZQ22GX7(longestArc);
+            DeleteHorizontalAt(longestArc);
             return LA;
         }
 
         public void ApplyQuad(EdgeQuad quad)
         {
-            ApEaZTlbKBL(quad);
+            ApplyQuadCore(quad);
         }
 
         public bool ArePointsSnapped(Point2d p1, Point2d p2, double tolerance)
         {
-            return ifmaHsa7t1i(p1, p2, tolerance);
+            return ArePointsSnappedCore(p1, p2, tolerance);
         }
 
         public void DeleteVerticalAt3(int index)
@@ -474,12 +474,12 @@ namespace App.Sketching.Snapping
 
         public void AddSegmentEntry(Point2d p1, Point2d p2, double value = 0)
         {
-            aCtaZFFHYlk(p1, p2, value);
+            AddSegmentEntryCore(p1, p2, value);
         }
 
         public void ImportEntities3(EntityCollection entities)
         {
-            JxmaKOsQqf7(entities);
+            ImportEntities3Core(entities);
         }
 
         public HorizontalEdge TakeNextHorizontal2()
@@ -627,7 +627,7 @@ namespace App.Sketching.Snapping
                 }
             }
 
-            FHxaZQ22GX7(longestArc);
+            DeleteHorizontalAt(longestArc);
             return LA;
         }
 
@@ -638,7 +638,7 @@ namespace App.Sketching.Snapping
 
         public HorizontalEdge TakeHorizontal()
         {
-            return Duqa0DatuCH();
+            return TakeHorizontalCore();
         }
 
         public void AddQuadSnap(EdgeQuad quad)
@@ -648,22 +648,22 @@ namespace App.Sketching.Snapping
 
         public void TrimHorizontalList(int index)
         {
-            cqlaZwHmfPq(index);
+            TrimHorizontalListCore(index);
         }
 
         public void TrimVerticalList(int index)
         {
-            AGwa6qiyKi2(index);
+            TrimVerticalListCore(index);
         }
 
         public void RemoveHorizontalByIndex(int index)
         {
-            Fa1adumagWP(index);
+            RemoveHorizontalByIndexCore(index);
         }
 
         public bool ArePointsInRange(Point2d p1, Point2d p2, double tolerance)
         {
-            return fRHaZrOyH9Z(p1, p2, tolerance);
+            return ArePointsInRangeCore(p1, p2, tolerance);
         }
 
         public void AddEntitySet(EntityCollection entities)
@@ -700,7 +700,7 @@ namespace App.Sketching.Snapping
                 }
             }
 
-            FHxaZQ22GX7(longestArc);
+            DeleteHorizontalAt(longestArc);
             return LA;
 
         }
@@ -741,7 +741,7 @@ namespace App.Sketching.Snapping
 
         public void DetachQuad(EdgeQuad quad)
         {
-            t5Ga6xwgM8V(quad);
+            DetachQuadCore(quad);
         }
 
         public HorizontalEdge TakeLongestEdge()
@@ -763,7 +763,7 @@ namespace App.Sketching.Snapping
                 }
             }
 
-            FHxaZQ22GX7(longestArc);
+            DeleteHorizontalAt(longestArc);
             return LA;
         }
 
@@ -779,7 +779,7 @@ namespace App.Sketching.Snapping
 
         public HorizontalEdge PopHorizontalSegment()
         {
-            return Ks7a0UFm8Qe();
+            return PopHorizontalSegmentCore();
         }
 
         public void DeleteHorizontalEdgeAt(int index)
@@ -824,22 +824,22 @@ namespace App.Sketching.Snapping
 
         public HorizontalEdge TakeNextEdge()
         {
-            return zFda06jubxr();
+            return TakeNextEdgeCore();
         }
 
         public void DetachHorizontalAt(int index)
         {
-            lF2a6zTnjLA(index);
+            DetachHorizontalAtCore(index);
         }
 
         public void DetachVerticalAt(int index)
         {
-            cU9aZz0cQuL(index);
+            DetachVerticalAtCore(index);
         }
 
         public void AddQuadSegment(EdgeQuad quad)
         {
-            eBsaKsqIAUN(quad);
+            AddQuadSegmentCore(quad);
         }
 
         public HorizontalEdge TakeFirstEdge()
@@ -854,7 +854,7 @@ namespace App.Sketching.Snapping
 
         public void AddPointSegment(Point2d p1, Point2d p2, double value = 0)
         {
-            UoRaZBZREgk(p1, p2, value);
+            AddPointSegmentCore(p1, p2, value);
         }
 
         public void ImportEntityBatch(EntityCollection entities)
@@ -864,7 +864,7 @@ namespace App.Sketching.Snapping
 
         public void AddSegmentFromPoints(Point2d p1, Point2d p2, double value = 0)
         {
-            c2da6IEsRLW(p1, p2, value);
+            AddSegmentFromPointsCore(p1, p2, value);
         }
 
         public void AddSegmentChecked2(Point2d p1, Point2d p2, double value = 0)
@@ -879,7 +879,7 @@ namespace App.Sketching.Snapping
 
         public void ReleaseQuad(EdgeQuad quad)
         {
-            OOlaZmGK7BW(quad);
+            ReleaseQuadCore(quad);
         }
 
         public void SetEntitySource(EntityCollection entities)
@@ -889,7 +889,7 @@ namespace App.Sketching.Snapping
 
         public void ClearEdgeQueue()
         {
-            gwPaZhqR5lv();
+            ClearEdgeQueueCore();
         }
 
         public void RegisterQuadEdges(EdgeQuad quad)
@@ -899,12 +899,12 @@ namespace App.Sketching.Snapping
 
         public void UnregisterQuad(EdgeQuad quad)
         {
-            jAHa6ELn0KR(quad);
+            UnregisterQuadCore(quad);
         }
 
         public void RemoveQuadEntry(EdgeQuad quad)
         {
-            onvadxaCjXC(quad);
+            RemoveQuadEntryCore(quad);
         }
 
         public bool ArePointsMerged(Point2d p1, Point2d p2, double tolerance)
@@ -919,12 +919,12 @@ namespace App.Sketching.Snapping
 
         public void UpdateState()
         {
-            Aqua08N8sXh();
+            UpdateStateCore();
         }
 
         public HorizontalEdge TakeLastHorizontal2()
         {
-            return dapaHRE4j02();
+            return TakeLastHorizontal2Core();
         }
 
         public bool IsPointSnapped(Point2d p1, Point2d p2, double tolerance)

@@ -134,7 +134,7 @@ namespace App.Sketching.Snapping
                     longest = HorizontalEdges[i];
                 }
             }
-            FHxaZQ22GX7(index);
+            DeleteHorizontalAt(index);
             return longest;
         }
         public void AddSegmentIfEnabled(Point2d start, Point2d end, double width = 0d)
@@ -212,7 +212,7 @@ namespace App.Sketching.Snapping
                     longest = HorizontalEdges[i];
                 }
             }
-            FHxaZQ22GX7(index);
+            DeleteHorizontalAt(index);
             return longest;
         }
         public void TriangulateQueued()
@@ -269,13 +269,13 @@ namespace App.Sketching.Snapping
                                     // The removal order matters. Removing the vertical at side
                                     // shifts every later vertical down one place, so other is
                                     // lowered to keep pointing at the same edge.
-                                    txPadBdRCU0(side);
-                                    FHxaZQ22GX7(top);
+                                    DropVerticalAt(side);
+                                    DeleteHorizontalAt(top);
                                     if (side < other)
                                     {
                                         other--;
                                     }
-                                    txPadBdRCU0(other);
+                                    DropVerticalAt(other);
                                     // Corners are listed in walking order: the passed edge's start
                                     // and end, then round through the far vertical end and the
                                     // matching edge's start.
@@ -302,13 +302,13 @@ namespace App.Sketching.Snapping
                             {
                                 if (EndpointsMatch(bottomStart, VerticalEdges[other].GetMinCorner(), tolerance) && EndpointsMatch(start, VerticalEdges[other].GetMaxCorner(), tolerance))
                                 {
-                                    txPadBdRCU0(side);
-                                    FHxaZQ22GX7(bottom);
+                                    DropVerticalAt(side);
+                                    DeleteHorizontalAt(bottom);
                                     if (side < other)
                                     {
                                         other--;
                                     }
-                                    txPadBdRCU0(other);
+                                    DropVerticalAt(other);
                                     // The corners keep the same walking order as the first branch,
                                     // starting with the matched edge and ending with the passed
                                     // edge reversed.
@@ -339,7 +339,7 @@ namespace App.Sketching.Snapping
                     longest = HorizontalEdges[i];
                 }
             }
-            FHxaZQ22GX7(index);
+            DeleteHorizontalAt(index);
             return longest;
         }
         /// <summary>
@@ -424,13 +424,13 @@ namespace App.Sketching.Snapping
                             {
                                 if (EndpointsMatch(oppositeCorner, VerticalEdges[other].GetMaxCorner(), tolerance) && EndpointsMatch(start, VerticalEdges[other].GetMinCorner(), tolerance))
                                 {
-                                    txPadBdRCU0(side);
-                                    FHxaZQ22GX7(top);
+                                    DropVerticalAt(side);
+                                    DeleteHorizontalAt(top);
                                     if (side < other)
                                     {
                                         other--;
                                     }
-                                    txPadBdRCU0(other);
+                                    DropVerticalAt(other);
                                     return new EdgeQuad(start, end, farCorner, oppositeCorner, edge.GetThickness() / 2d);
                                 }
                             }
@@ -450,13 +450,13 @@ namespace App.Sketching.Snapping
                             {
                                 if (EndpointsMatch(bottomStart, VerticalEdges[other].GetMinCorner(), tolerance) && EndpointsMatch(start, VerticalEdges[other].GetMaxCorner(), tolerance))
                                 {
-                                    txPadBdRCU0(side);
-                                    FHxaZQ22GX7(bottom);
+                                    DropVerticalAt(side);
+                                    DeleteHorizontalAt(bottom);
                                     if (side < other)
                                     {
                                         other--;
                                     }
-                                    txPadBdRCU0(other);
+                                    DropVerticalAt(other);
                                     return new EdgeQuad(bottomStart, lowCorner, end, start, edge.GetThickness() / 2d);
                                 }
                             }
