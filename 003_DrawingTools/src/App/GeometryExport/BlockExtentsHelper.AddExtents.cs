@@ -52,7 +52,7 @@ namespace App.GeometryExport
                 }
                 // With no references, or none of the four handled types, the box stays inverted
                 // (MaxValue minimums, MinValue maximums) and is still passed on.
-                ExtentsCollector.ExtentsOutput.wMN6cupNZ33(new global::Extents2d(minBoundX, minBoundY, maxBoundX, maxBoundY));
+                ExtentsCollector.ExtentsOutput.Add(new global::Extents2d(minBoundX, minBoundY, maxBoundX, maxBoundY));
             }
         }
         public static void SendPolylineSegments(Polyline polyline, ISegmentSink sink, BlockReference innerBlock = null, BlockReference outerBlock = null)
@@ -194,7 +194,7 @@ namespace App.GeometryExport
                 }
                 // If no measurable entity was found, the box still holds MaxValue for the minimums
                 // and MinValue for the maximums, an inverted box. It is passed on as it is.
-                ExtentsCollector.ExtentsOutput.wMN6cupNZ33(new global::Extents2d(minX, minY, maxX, maxY));
+                ExtentsCollector.ExtentsOutput.Add(new global::Extents2d(minX, minY, maxX, maxY));
             }
         }
         public static string ReadBlockLabel(Transaction transaction, BlockReference blockRef)
@@ -485,7 +485,7 @@ namespace App.GeometryExport
                     }
                 }
                 // With nothing measurable the inverted MaxValue/MinValue box is still passed on.
-                ExtentsCollector.ExtentsOutput.wMN6cupNZ33(new global::Extents2d(minBoundX, minBoundY, maxBoundX, maxBoundY));
+                ExtentsCollector.ExtentsOutput.Add(new global::Extents2d(minBoundX, minBoundY, maxBoundX, maxBoundY));
             }
         }
         public static void EmitPolylineBounds(Polyline polyline, ISegmentSink sink, BlockReference innerBlock = null, BlockReference outerBlock = null)
@@ -500,11 +500,11 @@ namespace App.GeometryExport
         {
             // The call on the collection runs only in the Undefined mode and comes before every
             // entry is sent.
-            if (ExtentsCollector.whjSpagp17H == ExtentsCollector.ExtentsMode.Undefined) { entities.eSX65gUOr4o(); }
+            if (ExtentsCollector.Mode == ExtentsCollector.ExtentsMode.Undefined) { entities.eSX65gUOr4o(); }
             // With a count of 0 the bound is -1 and nothing is sent.
             for (int index = 0; index <= (entities.n846LOFiv7X() - 1); index++)
             {
-                ExtentsCollector.ExtentsOutput.wMN6cupNZ33(entities.XDl6LFDv6Ln(index));
+                ExtentsCollector.ExtentsOutput.Add(entities.XDl6LFDv6Ln(index));
             }
         }
         public static void CollectBlockExtents(Transaction transaction, BlockReference blockRef)

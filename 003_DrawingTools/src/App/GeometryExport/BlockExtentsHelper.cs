@@ -101,7 +101,7 @@ namespace App.GeometryExport
                 }
             }
 
-            ExtentsCollector.ExtentsOutput.wMN6cupNZ33(new PO2xdRBLeg0GDHbiAt.Extents2d(minX, minY, maxX, maxY));
+            ExtentsCollector.ExtentsOutput.Add(new PO2xdRBLeg0GDHbiAt.Extents2d(minX, minY, maxX, maxY));
         }
 
         /// <summary>
@@ -112,12 +112,12 @@ namespace App.GeometryExport
         {
             // This preparation step runs only when the extents mode is None, and it must run
             // before the elements are read.
-            if (ExtentsCollector.whjSpagp17H == ExtentsCollector.ExtentsMode.None)
+            if (ExtentsCollector.Mode == ExtentsCollector.ExtentsMode.None)
                 collection.eSX65gUOr4o();
             // The count is read again on every pass, so the loop uses the collection's size as it
             // is at each step.
             for (var i = 0; i <= collection.n846LOFiv7X() - 1; i++)
-                ExtentsCollector.ExtentsOutput.wMN6cupNZ33(collection.XDl6LFDv6Ln(i));
+                ExtentsCollector.ExtentsOutput.Add(collection.XDl6LFDv6Ln(i));
         }
 
         /// <summary>
@@ -268,7 +268,7 @@ namespace App.GeometryExport
                 }
 
                 // If nothing qualifies, the box still goes out with its inverted start values.
-                ExtentsCollector.ExtentsOutput.wMN6cupNZ33(new PO2xdRBLeg0GDHbiAt.Extents2d(minX, minY, maxX, maxY));
+                ExtentsCollector.ExtentsOutput.Add(new PO2xdRBLeg0GDHbiAt.Extents2d(minX, minY, maxX, maxY));
             }
         }
 
@@ -362,7 +362,7 @@ namespace App.GeometryExport
                 }
             }
 
-            ExtentsCollector.ExtentsOutput.wMN6cupNZ33(new PO2xdRBLeg0GDHbiAt.Extents2d(minX, minY, maxX, maxY));
+            ExtentsCollector.ExtentsOutput.Add(new PO2xdRBLeg0GDHbiAt.Extents2d(minX, minY, maxX, maxY));
         }
 
         public static bool IsBlockVisible2(Transaction transaction, BlockReference blockReference)
@@ -530,7 +530,7 @@ namespace App.GeometryExport
 
             // When no entity qualifies, the box holds the double.MaxValue and double.MinValue
             // start values.
-            ExtentsCollector.ExtentsOutput.wMN6cupNZ33(new PO2xdRBLeg0GDHbiAt.Extents2d(minX, minY, maxX, maxY));
+            ExtentsCollector.ExtentsOutput.Add(new PO2xdRBLeg0GDHbiAt.Extents2d(minX, minY, maxX, maxY));
         }
 
         public static void ProcessPolyline2dEdges(Transaction transaction, Polyline2d polyline, ISegmentSink sink, BlockReference outerBlock = null,
