@@ -500,11 +500,11 @@ namespace App.GeometryExport
         {
             // The call on the collection runs only in the Undefined mode and comes before every
             // entry is sent.
-            if (ExtentsCollector.Mode == ExtentsCollector.ExtentsMode.Undefined) { entities.eSX65gUOr4o(); }
+            if (ExtentsCollector.Mode == ExtentsCollector.ExtentsMode.Undefined) { entities.Sort(); }
             // With a count of 0 the bound is -1 and nothing is sent.
-            for (int index = 0; index <= (entities.n846LOFiv7X() - 1); index++)
+            for (int index = 0; index <= (entities.GetCount() - 1); index++)
             {
-                ExtentsCollector.ExtentsOutput.Add(entities.XDl6LFDv6Ln(index));
+                ExtentsCollector.ExtentsOutput.Add(entities.GetItem(index));
             }
         }
         public static void CollectBlockExtents(Transaction transaction, BlockReference blockRef)

@@ -113,11 +113,11 @@ namespace App.GeometryExport
             // This preparation step runs only when the extents mode is None, and it must run
             // before the elements are read.
             if (ExtentsCollector.Mode == ExtentsCollector.ExtentsMode.None)
-                collection.eSX65gUOr4o();
+                collection.Sort();
             // The count is read again on every pass, so the loop uses the collection's size as it
             // is at each step.
-            for (var i = 0; i <= collection.n846LOFiv7X() - 1; i++)
-                ExtentsCollector.ExtentsOutput.Add(collection.XDl6LFDv6Ln(i));
+            for (var i = 0; i <= collection.GetCount() - 1; i++)
+                ExtentsCollector.ExtentsOutput.Add(collection.GetItem(i));
         }
 
         /// <summary>
