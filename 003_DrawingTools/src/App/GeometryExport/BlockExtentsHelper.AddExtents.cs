@@ -268,14 +268,14 @@ namespace App.GeometryExport
                     {
                         nextPoint = nextPoint.TransformBy(outerBlock.BlockTransform);
                     }
-                    sink.irWSojy9ZFf(currentPosition, nextPoint, maxWidth);
+                    sink.AddSegment(currentPosition, nextPoint, maxWidth);
                     currentPosition = nextPoint;
                 }
                 // The closing segment joins the first vertex to the last one reached by the loop,
                 // both already transformed.
                 if (polyline.Closed)
                 {
-                    sink.irWSojy9ZFf(tempStartPoint, nextPoint, maxWidth);
+                    sink.AddSegment(tempStartPoint, nextPoint, maxWidth);
                 }
             }
         }
@@ -361,7 +361,7 @@ namespace App.GeometryExport
                     }
                     else
                     {
-                        sink.irWSojy9ZFf(fromPoint, toPoint, 0);
+                        sink.AddSegment(fromPoint, toPoint, 0);
                     }
 
                     fromPoint = toPoint;
@@ -371,7 +371,7 @@ namespace App.GeometryExport
                 // vertices both are the origin, so a zero-length segment is sent.
                 if (polyline.Closed)
                 {
-                    sink.irWSojy9ZFf(startPoint, toPoint, 0);
+                    sink.AddSegment(startPoint, toPoint, 0);
                 }
             }
         }
@@ -567,14 +567,14 @@ namespace App.GeometryExport
                     {
                         nextPoint = nextPoint.TransformBy(outerBlock.BlockTransform);
                     }
-                    sink.irWSojy9ZFf(currentPosition, nextPoint, maxWidth);
+                    sink.AddSegment(currentPosition, nextPoint, maxWidth);
                     currentPosition = nextPoint;
                 }
                 // The closing segment runs from the transformed first vertex to the transformed
                 // last vertex.
                 if (polyline.Closed)
                 {
-                    sink.irWSojy9ZFf(tempStartPoint, nextPoint, maxWidth);
+                    sink.AddSegment(tempStartPoint, nextPoint, maxWidth);
                 }
             }
         }

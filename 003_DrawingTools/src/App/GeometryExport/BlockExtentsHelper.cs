@@ -170,13 +170,13 @@ namespace App.GeometryExport
                     point = polyline.GetPoint3dAt(i);
                     if (outerBlock != null) point = point.TransformBy(outerBlock.BlockTransform);
                     if (innerBlock != null) point = point.TransformBy(innerBlock.BlockTransform);
-                    sink.irWSojy9ZFf(previousPoint, point, width);
+                    sink.AddSegment(previousPoint, point, width);
                     previousPoint = point;
                 }
 
                 // For a closed polyline one more segment joins the last vertex back to the first.
                 // Both points are already transformed.
-                if (polyline.Closed) sink.irWSojy9ZFf(startPoint, point, width);
+                if (polyline.Closed) sink.AddSegment(startPoint, point, width);
             }
         }
 
