@@ -109,7 +109,7 @@ namespace App.GeometryExport
 					}
 				}
 			}
-			ExtentsCollector.ExtentsOutput.Add(new PO2xdRBLeg0GDHbiAt.Extents2d(num, num2, num3, num4));
+			ExtentsCollector.ExtentsOutput.Add(new Bounds.Extents2d(num, num2, num3, num4));
 		}
 
 		public static void CommitGeometryBatch(EntityCollection blockTables)

@@ -101,7 +101,7 @@ namespace App.GeometryExport
                 }
             }
 
-            ExtentsCollector.ExtentsOutput.Add(new PO2xdRBLeg0GDHbiAt.Extents2d(minX, minY, maxX, maxY));
+            ExtentsCollector.ExtentsOutput.Add(new Bounds.Extents2d(minX, minY, maxX, maxY));
         }
 
         /// <summary>
@@ -268,7 +268,7 @@ namespace App.GeometryExport
                 }
 
                 // If nothing qualifies, the box still goes out with its inverted start values.
-                ExtentsCollector.ExtentsOutput.Add(new PO2xdRBLeg0GDHbiAt.Extents2d(minX, minY, maxX, maxY));
+                ExtentsCollector.ExtentsOutput.Add(new Bounds.Extents2d(minX, minY, maxX, maxY));
             }
         }
 
@@ -362,7 +362,7 @@ namespace App.GeometryExport
                 }
             }
 
-            ExtentsCollector.ExtentsOutput.Add(new PO2xdRBLeg0GDHbiAt.Extents2d(minX, minY, maxX, maxY));
+            ExtentsCollector.ExtentsOutput.Add(new Bounds.Extents2d(minX, minY, maxX, maxY));
         }
 
         public static bool IsBlockVisible2(Transaction transaction, BlockReference blockReference)
@@ -530,7 +530,7 @@ namespace App.GeometryExport
 
             // When no entity qualifies, the box holds the double.MaxValue and double.MinValue
             // start values.
-            ExtentsCollector.ExtentsOutput.Add(new PO2xdRBLeg0GDHbiAt.Extents2d(minX, minY, maxX, maxY));
+            ExtentsCollector.ExtentsOutput.Add(new Bounds.Extents2d(minX, minY, maxX, maxY));
         }
 
         public static void ProcessPolyline2dEdges(Transaction transaction, Polyline2d polyline, ISegmentSink sink, BlockReference outerBlock = null,
