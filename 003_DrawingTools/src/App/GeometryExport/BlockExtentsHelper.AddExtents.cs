@@ -132,7 +132,7 @@ namespace App.GeometryExport
                         // Only one level of nesting is measured: block references inside this
                         // nested block are not opened. A nested reference with no record, or one
                         // the check flags, adds nothing.
-                        if (br.BlockTableRecord.IsNull || zfYSPmCs5R6(transaction, br))
+                        if (br.BlockTableRecord.IsNull || IsBlockExcluded(transaction, br))
                         {
                             continue;
                         }

@@ -227,7 +227,7 @@ namespace App.GeometryExport
                             continue;
                         }
                     else if (dbObject is BlockReference && !((BlockReference)dbObject).BlockTableRecord.IsNull &&
-                             !zfYSPmCs5R6(transaction, (BlockReference)dbObject))
+                             !IsBlockExcluded(transaction, (BlockReference)dbObject))
                     {
                         var nestedBlock = (BlockReference)dbObject;
                         var nestedRecord = (BlockTableRecord)transaction.GetObject(nestedBlock.BlockTableRecord, OpenMode.ForRead);
@@ -490,7 +490,7 @@ namespace App.GeometryExport
                         continue;
                     }
                 else if (dbObject is BlockReference && !((BlockReference)dbObject).BlockTableRecord.IsNull &&
-                         !zfYSPmCs5R6(transaction, (BlockReference)dbObject))
+                         !IsBlockExcluded(transaction, (BlockReference)dbObject))
                 {
                     var nestedBlock = (BlockReference)dbObject;
                     var nestedRecord = (BlockTableRecord)transaction.GetObject(nestedBlock.BlockTableRecord, OpenMode.ForRead);
