@@ -211,11 +211,11 @@ namespace App.GeometryExport
         }
         public static void EmitPolyline2dSegments(Transaction transaction, Polyline2d polyline, ISegmentSink sink, BlockReference innerBlock = null, BlockReference outerBlock = null)
         {
-            nEjS4N1MCyW(transaction, polyline, sink, innerBlock, outerBlock);
+            EmitPolyline2dSegmentsCore(transaction, polyline, sink, innerBlock, outerBlock);
         }
         public static void EmitPolyline2dOutline(Transaction transaction, Polyline2d polyline, ISegmentSink sink, BlockReference innerBlock = null, BlockReference outerBlock = null)
         {
-            jICShdUtyc7(transaction, polyline, sink, innerBlock, outerBlock);
+            EmitPolyline2dOutlineCore(transaction, polyline, sink, innerBlock, outerBlock);
         }
         public static void AddBlockRecordExtents(Transaction transaction, BlockReference blockRef)
         {
@@ -282,11 +282,11 @@ namespace App.GeometryExport
 
         public static void ProcessBlockReference2(Transaction transaction, BlockReference blockRef)
         {
-            aBXS4K9KeGt(transaction, blockRef);
+            ProcessBlockReference2Core(transaction, blockRef);
         }
         public static void EmitPolylineRibbon(Polyline polyline, ISegmentSink sink, BlockReference innerBlock = null, BlockReference outerBlock = null)
         {
-            SjjSeE9Hp9c(polyline, sink, innerBlock, outerBlock);
+            EmitPolylineRibbonCore(polyline, sink, innerBlock, outerBlock);
         }
         public static void FlushExtentsList(EntityCollection entities)
         {
@@ -294,15 +294,15 @@ namespace App.GeometryExport
         }
         public static void ProcessProxyEntity4(Transaction transaction, ProxyEntity proxy)
         {
-            qRSSQFelueL(transaction, proxy);
+            ProcessProxyEntity4Core(transaction, proxy);
         }
         public static void ProcessBlockRecord(Transaction transaction, BlockReference blockRef)
         {
-            wWRShJXASmj(transaction, blockRef);
+            ProcessBlockRecordCore(transaction, blockRef);
         }
         public static string GetBlockRecordName(Transaction transaction, BlockReference blockRef)
         {
-            return aU4SaxaUgXC(transaction, blockRef);
+            return GetBlockRecordNameCore(transaction, blockRef);
         }
         public static void EmitPolylineEdges(Polyline polyline, ISegmentSink sink, BlockReference innerBlock = null, BlockReference outerBlock = null)
         {
@@ -310,15 +310,15 @@ namespace App.GeometryExport
         }
         public static void CollectProxyReferences2(Transaction transaction, ProxyEntity proxy)
         {
-            pU7SUEjqfJo(transaction, proxy);
+            CollectProxyReferences2Core(transaction, proxy);
         }
         public static void EmitVertexSegments(Transaction transaction, Polyline2d polyline, ISegmentSink sink, BlockReference innerBlock = null, BlockReference outerBlock = null)
         {
-            XHhS4nkemRn(transaction, polyline, sink, innerBlock, outerBlock);
+            EmitVertexSegmentsCore(transaction, polyline, sink, innerBlock, outerBlock);
         }
         public static string ReadBlockTitle(Transaction transaction, BlockReference blockRef)
         {
-            return Q7ySjbDAMVO(transaction, blockRef);
+            return ReadBlockTitleCore(transaction, blockRef);
         }
         public static void EmitVertexOutline(Transaction transaction, Polyline2d polyline, ISegmentSink sink, BlockReference innerBlock = null, BlockReference outerBlock = null)
         {
@@ -377,11 +377,11 @@ namespace App.GeometryExport
         }
         public static string ReadBlockName(Transaction transaction, BlockReference blockRef)
         {
-            return zVRSerpFk9O(transaction, blockRef);
+            return ReadBlockNameImpl(transaction, blockRef);
         }
         public static void ProcessExtentsBatch(EntityCollection entities)
         {
-            wyISQxxXHl9(entities);
+            ProcessExtentsBatchCore(entities);
         }
         public static void EmitPolylineWithFallback(Polyline polyline, ISegmentSink sink, BlockReference innerBlock = null, BlockReference outerBlock = null)
         {
@@ -393,7 +393,7 @@ namespace App.GeometryExport
         }
         public static void EmitPolylineCenterline(Polyline polyline, ISegmentSink sink, BlockReference innerBlock = null, BlockReference outerBlock = null)
         {
-            ypSSQ4oj8Jy(polyline, sink, innerBlock, outerBlock);
+            EmitPolylineCenterlineCore(polyline, sink, innerBlock, outerBlock);
         }
         public static void EmitVertexCenterline(Transaction transaction, Polyline2d polyline, ISegmentSink sink, BlockReference innerBlock = null, BlockReference outerBlock = null)
         {
@@ -401,7 +401,7 @@ namespace App.GeometryExport
         }
         public static bool IsBlockEmpty(Transaction transaction, BlockReference blockRef)
         {
-            return r1cSP3ZJLPM(transaction, blockRef);
+            return IsBlockEmptyCore(transaction, blockRef);
         }
         public static bool IsBlockNested(Transaction transaction, BlockReference blockRef)
         {
@@ -409,11 +409,11 @@ namespace App.GeometryExport
         }
         public static bool IsBlockVisible(Transaction transaction, BlockReference blockRef)
         {
-            return SRsShI7hgMH(transaction, blockRef);
+            return IsBlockVisibleCore(transaction, blockRef);
         }
         public static void ProcessBlockReference(Transaction transaction, BlockReference blockRef)
         {
-            Ds8SDKnIQOF(transaction, blockRef);
+            ProcessBlockReferenceImpl(transaction, blockRef);
         }
         public static void AddBlockRibbon(Transaction transaction, BlockReference blockRef)
         {
@@ -421,7 +421,7 @@ namespace App.GeometryExport
         }
         public static void AddProxyOutline(Transaction transaction, ProxyEntity proxy)
         {
-            QHGShU2In6d(transaction, proxy);
+            AddProxyOutlineCore(transaction, proxy);
         }
         public static bool IsBlockExcluded(Transaction transaction, BlockReference blockRef)
         {
@@ -433,7 +433,7 @@ namespace App.GeometryExport
         }
         public static void ResetExtentsList(EntityCollection entities)
         {
-            vrHSjBDNt8n(entities);
+            ResetExtentsListCore(entities);
         }
         public static void AddBlockBounds(Transaction transaction, BlockReference blockRef)
         {
@@ -513,7 +513,7 @@ namespace App.GeometryExport
         }
         public static void AddBlockGeometry(Transaction transaction, BlockReference blockRef)
         {
-            y9nSUcxCs9p(transaction, blockRef);
+            AddBlockGeometryCore(transaction, blockRef);
         }
         public static void ClearExtentsBuffer(EntityCollection entities)
         {
@@ -521,7 +521,7 @@ namespace App.GeometryExport
         }
         public static void AddBlockSegments(Transaction transaction, BlockReference blockRef)
         {
-            q1fSQtUtqQC(transaction, blockRef);
+            AddBlockSegmentsCore(transaction, blockRef);
         }
         public static void EmitWidePolylineOutline(Polyline polyline, ISegmentSink sink, BlockReference innerBlock = null, BlockReference outerBlock = null)
         {

@@ -12,50 +12,50 @@ namespace App.GeometryExport
     {
         public static string GetBlockLabel2(Transaction transaction, BlockReference blockReference)
         {
-            return JPuSe5SIBCI(transaction, blockReference);
+            return GetBlockLabel2Core(transaction, blockReference);
         }
 
         public static string GetBlockText(Transaction transaction, BlockReference blockReference)
         {
-            return mgWSjmh3EkR(transaction, blockReference);
+            return GetBlockTextCore(transaction, blockReference);
         }
 
         public static void ProcessProxyEntity3(Transaction transaction, ProxyEntity proxy)
         {
-            AJQShh2COWT(transaction, proxy);
+            ProcessProxyEntity3Core(transaction, proxy);
         }
 
         /// <summary>
-        /// Passes the polyline, sink and optional blocks to mgySh1BKYL4 in the same order. The
+        /// Passes the polyline, sink and optional blocks to RenderPolylineWidthCore in the same order. The
         /// outer and inner blocks keep their roles.
         /// </summary>
         public static void RenderPolylineWidth(Polyline polyline, ISegmentSink sink, BlockReference outerBlock = null, BlockReference innerBlock = null)
         {
-            mgySh1BKYL4(polyline, sink, outerBlock, innerBlock);
+            RenderPolylineWidthCore(polyline, sink, outerBlock, innerBlock);
         }
 
         public static void ResetEntityCollection(EntityCollection collection)
         {
-            z2TSUf1PvvX(collection);
+            ResetEntityCollectionCore(collection);
         }
 
         public static void UpdateProxyEntity(Transaction transaction, ProxyEntity proxy)
         {
-            ULBS4XD8eZw(transaction, proxy);
+            UpdateProxyEntityCore(transaction, proxy);
         }
 
         public static void ProcessBlockReference(Transaction transaction, BlockReference blockReference)
         {
-            AsgSUQ09aul(transaction, blockReference);
+            ProcessBlockReferenceInner(transaction, blockReference);
         }
 
         public static bool IsBlockEligible(Transaction transaction, BlockReference blockReference)
         {
-            return pqiSUkTcISp(transaction, blockReference);
+            return IsBlockEligibleCore(transaction, blockReference);
         }
 
         /// <summary>
-        /// Goes through ClearEntityCollectionCore to QSIShpq05jx.
+        /// Goes through ClearEntityCollectionCore to ClearEntityCollectionImpl.
         /// </summary>
         public static void ClearEntityCollection(EntityCollection collection)
         {
@@ -274,21 +274,21 @@ namespace App.GeometryExport
 
         public static void InitializeCache()
         {
-            K7yShCjcSPy();
+            InitializeCacheCore();
         }
 
         public static void ClearEntityCollectionCore(EntityCollection collection)
         {
-            QSIShpq05jx(collection);
+            ClearEntityCollectionImpl(collection);
         }
 
         public static void ApplyProxyEntity(Transaction transaction, ProxyEntity proxy)
         {
-            Yk7ShrirC10(transaction, proxy);
+            ApplyProxyEntityCore(transaction, proxy);
         }
 
         /// <summary>
-        /// Goes through ProcessProxyEntity3, so it reaches the same helper, AJQShh2COWT.
+        /// Goes through ProcessProxyEntity3, so it reaches the same helper, ProcessProxyEntity3Core.
         /// </summary>
         public static void ForwardProxyEntity(Transaction transaction, ProxyEntity proxy)
         {
@@ -302,7 +302,7 @@ namespace App.GeometryExport
 
         public static string GetBlockDescription2(Transaction transaction, BlockReference blockReference)
         {
-            return ls7SPHLFYRZ(transaction, blockReference);
+            return GetBlockDescription2Core(transaction, blockReference);
         }
 
         /// <summary>
@@ -316,17 +316,17 @@ namespace App.GeometryExport
         public static void DrawPolyline2dOutline(Transaction transaction, Polyline2d polyline, ISegmentSink sink,
             BlockReference outerBlock = null, BlockReference innerBlock = null)
         {
-            Ic8SQkFv80Q(transaction, polyline, sink, outerBlock, innerBlock);
+            DrawPolyline2dOutlineCore(transaction, polyline, sink, outerBlock, innerBlock);
         }
 
         public static void ProcessEntityCollection(EntityCollection collection)
         {
-            DYaSDZi6iLD(collection);
+            ProcessEntityCollectionCore(collection);
         }
 
         public static string GetBlockHandle(Transaction transaction, BlockReference blockReference)
         {
-            return PapSj3J8Zcl(transaction, blockReference);
+            return GetBlockHandleCore(transaction, blockReference);
         }
 
         /// <summary>
@@ -367,19 +367,19 @@ namespace App.GeometryExport
 
         public static bool IsBlockVisible2(Transaction transaction, BlockReference blockReference)
         {
-            return DJxSeft3eMo(transaction, blockReference);
+            return IsBlockVisible2Core(transaction, blockReference);
         }
 
         public static void DrawPolyline2dEdges(Transaction transaction, Polyline2d polyline, ISegmentSink sink,
             BlockReference outerBlock = null, BlockReference innerBlock = null)
         {
-            A8aSezw1va7(transaction, polyline, sink, outerBlock, innerBlock);
+            DrawPolyline2dEdgesCore(transaction, polyline, sink, outerBlock, innerBlock);
         }
 
         public static void DrawPolylineEdges(Polyline polyline, ISegmentSink sink, BlockReference outerBlock = null,
             BlockReference innerBlock = null)
         {
-            CIcS4BFePD6(polyline, sink, outerBlock, innerBlock);
+            DrawPolylineEdgesCore(polyline, sink, outerBlock, innerBlock);
         }
 
         public static void ProcessBlockOutline(Transaction transaction, BlockReference blockReference)
@@ -395,7 +395,7 @@ namespace App.GeometryExport
 
         public static void RefreshCache()
         {
-            W6LSj79qcv5();
+            RefreshCacheImpl();
         }
 
         public static void EmitPolylineGeometry(Polyline polyline, ISegmentSink sink, BlockReference outerBlock = null,
@@ -406,12 +406,12 @@ namespace App.GeometryExport
 
         public static void RefreshProxyEntity(Transaction transaction, ProxyEntity proxy)
         {
-            N8sS4GlLy5G(transaction, proxy);
+            RefreshProxyEntityCore(transaction, proxy);
         }
 
         public static string GetBlockLayerName(Transaction transaction, BlockReference blockReference)
         {
-            return NPbS4q7QQAE(transaction, blockReference);
+            return GetBlockLayerNameCore(transaction, blockReference);
         }
 
         public static void LoadEntityCollection(EntityCollection collection)
@@ -421,12 +421,12 @@ namespace App.GeometryExport
 
         public static void ProcessBlockAttributes(Transaction transaction, BlockReference blockReference)
         {
-            wNvSeCwt1Um(transaction, blockReference);
+            ProcessBlockAttributesCore(transaction, blockReference);
         }
 
         public static string GetBlockSummary(Transaction transaction, BlockReference blockReference)
         {
-            return KoKSjqbuMsd(transaction, blockReference);
+            return GetBlockSummaryCore(transaction, blockReference);
         }
 
         public static void SaveEntityCollection(EntityCollection collection)
@@ -445,7 +445,7 @@ namespace App.GeometryExport
         public static void RenderPolyline2d(Transaction transaction, Polyline2d polyline, ISegmentSink sink, BlockReference outerBlock = null,
             BlockReference innerBlock = null)
         {
-            QrNSPPebgUB(transaction, polyline, sink, outerBlock, innerBlock);
+            RenderPolyline2dCore(transaction, polyline, sink, outerBlock, innerBlock);
         }
 
         /// <summary>
@@ -541,28 +541,28 @@ namespace App.GeometryExport
 
         public static void ReleaseEntityCollection(EntityCollection collection)
         {
-            QDBSUI3D8ww(collection);
+            ReleaseEntityCollectionImpl(collection);
         }
 
         public static void TraversePolyline2dEdges(Transaction transaction, Polyline2d polyline, ISegmentSink sink, BlockReference outerBlock = null,
             BlockReference innerBlock = null)
         {
-            fWrSQ5sAiHo(transaction, polyline, sink, outerBlock, innerBlock);
+            TraversePolyline2dEdgesCore(transaction, polyline, sink, outerBlock, innerBlock);
         }
 
         public static void ShutdownCache()
         {
-            SOAShP9uigP();
+            ShutdownCacheCore();
         }
 
         public static void SyncProxyEntity(Transaction transaction, ProxyEntity proxy)
         {
-            dWISjZrMgFZ(transaction, proxy);
+            SyncProxyEntityCore(transaction, proxy);
         }
 
         public static void FlushEntityCollection(EntityCollection collection)
         {
-            OE8SPOtRyrL(collection);
+            FlushEntityCollectionCore(collection);
         }
 
         private static Extents3d TransformExtents(Extents3d extents, Matrix3d transform)
