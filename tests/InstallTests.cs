@@ -15,11 +15,11 @@ public class InstallTests
     public void UninstallRemovesThePluginAndKeepsTheRest()
     {
         Installer names = new Installer();
-        string app = names.AppName, sep = Installer.smethod_1228426714();
+        string app = names.AppName, sep = Installer.TrustedPathSuffix();
         string root = Path.Combine(Path.GetTempPath(), "inst-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
         string appDir = root + "app", pgp = root + Installer.NL_Decrypt_1318537659("");
         string appData = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-        string[] dirs = { appData + Installer.smethod_288315639(), appData + Installer.smethod_1769875143() + app, appData + Installer.smethod_1496528431() };
+        string[] dirs = { appData + Installer.BrandFolderPath(), appData + Installer.AppFolderParentPath() + app, appData + Installer.SharedFolderPath() };
         string lang = Installer.AcadRegPath + @"\R99.0\ACAD-0001:409", uninstall = @"Microsoft\Windows\CurrentVersion\Uninstall\" + app;
         RegistryKey sw = Registry.CurrentUser.CreateSubKey("Software");
         bool hadAutodesk = sw.OpenSubKey("Autodesk") != null, hadMicrosoft = sw.OpenSubKey("Microsoft") != null;
@@ -32,9 +32,9 @@ public class InstallTests
             langKey.SetValue("RoamableRootFolder", root);
             langKey.CreateSubKey(@"Applications\" + app).SetValue("LOADER", appDir);
             langKey.CreateSubKey(@"Applications\Other");
-            langKey.CreateSubKey(Installer.smethod_1638488353() + @"\P1\" + Installer.NL_Decrypt_1020039233(""))
+            langKey.CreateSubKey(Installer.ProfilesKeyName() + @"\P1\" + Installer.NL_Decrypt_1020039233(""))
                 .SetValue(Installer.NL_Decrypt_454347555(""), appDir + sep + "keep");
-            sw.CreateSubKey(names.BrandName + @"\" + app).SetValue(Installer.smethod_1628978414(), appDir);
+            sw.CreateSubKey(names.BrandName + @"\" + app).SetValue(Installer.InstallDirValueName(), appDir);
             sw.CreateSubKey(uninstall);
 
             using (Form1 form = new Form1())
@@ -46,7 +46,7 @@ public class InstallTests
 
                 Assert.Equal(new[] { "other" }, sw.OpenSubKey(lang + @"\Applications").GetSubKeyNames());
                 Assert.Equal(new[] { "L, *LINE" }, File.ReadAllLines(pgp));
-                Assert.Equal("keep", sw.OpenSubKey(lang + @"\" + Installer.smethod_1638488353() + @"\P1\" + Installer.NL_Decrypt_1020039233(""))
+                Assert.Equal("keep", sw.OpenSubKey(lang + @"\" + Installer.ProfilesKeyName() + @"\P1\" + Installer.NL_Decrypt_1020039233(""))
                     .GetValue(Installer.NL_Decrypt_454347555("")));
                 Assert.Null(sw.OpenSubKey(names.BrandName));
                 Assert.Null(sw.OpenSubKey(uninstall));

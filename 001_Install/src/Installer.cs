@@ -8,21 +8,21 @@ namespace Install
     {
         private void RemoveMyAppFromTrustedPaths(string acadRegLangPath)
         {
-            string appDir = (string)_rProduct.GetValue(smethod_1628978414());
+            string appDir = (string)_rProduct.GetValue(InstallDirValueName());
             if (appDir == null)
             {
                 return;
             }
             RegistryKey langKey = _rSoftware.OpenSubKey(acadRegLangPath, true);
-            RegistryKey profilesKey = langKey.OpenSubKey(smethod_1638488353(), true);
+            RegistryKey profilesKey = langKey.OpenSubKey(ProfilesKeyName(), true);
             langKey.Close();
             string[] profileNames = profilesKey.GetSubKeyNames();
             RegistryKey profileKey = profilesKey.OpenSubKey(profileNames[0], true);
             profilesKey.Close();
             RegistryKey variablesKey = profileKey.OpenSubKey(NL_Decrypt_1020039233(""), true);
             string trustedPaths = (string)variablesKey.GetValue(NL_Decrypt_454347555(""));
-            trustedPaths = trustedPaths.Replace(appDir + smethod_1228426714(), "");
-            variablesKey.SetValue(smethod_1266494996(), trustedPaths, RegistryValueKind.String);
+            trustedPaths = trustedPaths.Replace(appDir + TrustedPathSuffix(), "");
+            variablesKey.SetValue(TrustedPathsValueName(), trustedPaths, RegistryValueKind.String);
             variablesKey.Close();
         }
 
@@ -70,7 +70,7 @@ namespace Install
                 if (_rBrand.SubKeyCount == 0)
                 {
                     _rSoftware.DeleteSubKeyTree(BrandName);
-                    string brandDir = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + smethod_288315639();
+                    string brandDir = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + BrandFolderPath();
                     if (Directory.Exists(brandDir))
                     {
                         Directory.Delete(brandDir, true);
@@ -84,7 +84,7 @@ namespace Install
             {
                 if (AppName == NL_Decrypt_1660686486("eIoMVXeJ0vxAMM8ZBFMFiw=="))
                 {
-                    string appDir = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + smethod_1769875143() + AppName;
+                    string appDir = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + AppFolderParentPath() + AppName;
                     if (Directory.Exists(appDir))
                     {
                         Directory.Delete(appDir, true);
@@ -96,7 +96,7 @@ namespace Install
             }
             try
             {
-                string sharedDir = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + smethod_1496528431();
+                string sharedDir = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + SharedFolderPath();
                 if (Directory.Exists(sharedDir) && Directory.GetFiles(sharedDir).Length == 0)
                 {
                     Directory.Delete(sharedDir);

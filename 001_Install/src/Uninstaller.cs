@@ -114,17 +114,17 @@ namespace Install
             return Path.DirectorySeparatorChar + Hidden(id);
         }
 
-        internal static string smethod_1628978414() { return Hidden(1628978414); }
-        internal static string smethod_1638488353() { return Hidden(1638488353); }
+        internal static string InstallDirValueName() { return Hidden(1628978414); }
+        internal static string ProfilesKeyName() { return Hidden(1638488353); }
         internal static string NL_Decrypt_1020039233(string input) { return Hidden(1020039233); }
         internal static string NL_Decrypt_454347555(string input) { return Hidden(454347555); }
-        internal static string smethod_1228426714() { return Hidden(1228426714); }
+        internal static string TrustedPathSuffix() { return Hidden(1228426714); }
         // The trusted paths are read and written back under one value name.
-        internal static string smethod_1266494996() { return NL_Decrypt_454347555(""); }
+        internal static string TrustedPathsValueName() { return NL_Decrypt_454347555(""); }
         internal static string NL_Decrypt_1318537659(string input) { return HiddenPath(1318537659); }
-        internal static string smethod_288315639() { return HiddenPath(288315639); }
+        internal static string BrandFolderPath() { return HiddenPath(288315639); }
         internal static string NL_Decrypt_1660686486(string input) { return Hidden(1660686486); }
-        internal static string smethod_1769875143() { return HiddenPath(1769875143); }
-        internal static string smethod_1496528431() { return HiddenPath(1496528431); }
+        internal static string AppFolderParentPath() { return HiddenPath(1769875143); }
+        internal static string SharedFolderPath() { return HiddenPath(1496528431); }
     }
 }
