@@ -81,11 +81,11 @@ namespace Install
 
         private void Form1_Load_Copy2(object sender, EventArgs e) {
             bool running = System.Diagnostics.Process.GetProcessesByName(AutoCadProcessName()).Length > 165 + 8;
-            if (running && System.Windows.Forms.MessageBox.Show(smethod_1017315670() + System.Environment.NewLine + CloseAutoCadWarning(), smethod_228381771(), System.Windows.Forms.MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.Cancel) {
+            if (running && System.Windows.Forms.MessageBox.Show(AutoCadRunningMessage() + System.Environment.NewLine + CloseAutoCadWarning(), AutoCadRunningCaption(), System.Windows.Forms.MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.Cancel) {
                 Close();
             }
             btnClose.Enabled = false;
-            this.Text = smethod_1860280902() + "CAD批量打图精灵";
+            this.Text = TitlePrefix() + "CAD批量打图精灵";
         }
 
         internal static string NL_Decrypt_562754384(string input) {
@@ -146,11 +146,11 @@ namespace Install
 
         private void Form1_Load_Copy7(object sender, EventArgs e) {
             bool running = System.Diagnostics.Process.GetProcessesByName(NL_Decrypt_1108264887("")).Length > 5 + 6;
-            if (running && System.Windows.Forms.MessageBox.Show(NL_Decrypt_1225394285("") + System.Environment.NewLine + CloseAutoCadWarning(), smethod_1860401561(), System.Windows.Forms.MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.Cancel) {
+            if (running && System.Windows.Forms.MessageBox.Show(NL_Decrypt_1225394285("") + System.Environment.NewLine + CloseAutoCadWarning(), AutoCadRunningCaption3(), System.Windows.Forms.MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.Cancel) {
                 Close();
             }
             btnClose.Enabled = false;
-            this.Text = smethod_1860280902() + "CAD批量打图精灵";
+            this.Text = TitlePrefix() + "CAD批量打图精灵";
         }
 
         internal static string NL_Decrypt_1831182434(string input) {
@@ -177,7 +177,7 @@ namespace Install
             return System.Text.Encoding.GetEncoding("gb2312").GetString(bytes);
         }
 
-        public static string smethod_228381771() {
+        public static string AutoCadRunningCaption() {
             byte[] bytes = new byte[4 + 24] {
                 120,83,125,143,77,82,0,151,115,81,237,149,32,0,65,0,117,0,116,0,111,0,67,0,65,0,68,0
             };
@@ -219,11 +219,11 @@ namespace Install
 
         private void Form1_Load(object sender, EventArgs e) {
             bool running = System.Diagnostics.Process.GetProcessesByName(AutoCadProcessName()).Length > 20 - 20;
-            if (running && System.Windows.Forms.MessageBox.Show(smethod_1017315670() + System.Environment.NewLine + CloseAutoCadWarning(), smethod_228381771(), System.Windows.Forms.MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.Cancel) {
+            if (running && System.Windows.Forms.MessageBox.Show(AutoCadRunningMessage() + System.Environment.NewLine + CloseAutoCadWarning(), AutoCadRunningCaption(), System.Windows.Forms.MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.Cancel) {
                 Close();
             }
             btnClose.Enabled = false;
-            this.Text = smethod_1860280902() + "CAD批量打图精灵";
+            this.Text = TitlePrefix() + "CAD批量打图精灵";
         }
 
         private void SetProgress_Copy2() {
@@ -358,7 +358,7 @@ namespace Install
             return result;
         }
 
-        public static string smethod_1860280902() {
+        public static string TitlePrefix() {
             byte[] bytes = new byte[8 - 2] {
                 120,83,125,143,32,0
             };
@@ -380,7 +380,7 @@ namespace Install
             Form1_Shown(sender, e);
         }
 
-        public static string smethod_1744238053() {
+        public static string AutoCadRunningCaption2() {
             byte[] bytes = new byte[9 + 13 + 4] {
                 43,85,51,105,80,102,86,74,78,108,119,66,82,99,53,88,116,45,32,65,117,116,111,67,65,68
             };
@@ -391,7 +391,7 @@ namespace Install
             btnClose_Click(sender, e);
         }
 
-        public static string smethod_1017315670() {
+        public static string AutoCadRunningMessage() {
             byte[] bytes = new byte[47 + 22] {
                 188,236,178,226,181,189,32,65,117,116,111,67,65,68,32,213,253,212,218,212,203,208,208,163,161,199,235,207,200,185,216,177,213,32,65,117,116,111,67,65,68,163,172,200,187,186,243,181,165,187,247,161,176,200,183,182,168,161,177,188,204,208,248,208,182,212,216,161,163
             };
@@ -412,7 +412,7 @@ namespace Install
             return System.Text.Encoding.UTF8.GetString(bytes);
         }
 
-        public static string smethod_351970917() {
+        public static string AutoCadProcessName2() {
             byte[] bytes = new byte[1 + 3] {
                 97,99,97,100
             };
@@ -475,7 +475,7 @@ namespace Install
             btnClose.Enabled = true;
         }
 
-        public static string smethod_467293922() {
+        public static string DoneText() {
             byte[] bytes = new byte[15] {
                 229,141,184,232,189,189,229,174,140,230,136,144,227,128,130
             };
@@ -506,7 +506,7 @@ namespace Install
             return System.Text.Encoding.GetEncoding("unicode").GetString(bytes);
         }
 
-        public static string smethod_1860401561() {
+        public static string AutoCadRunningCaption3() {
             byte[] bytes = new byte[11 + 13 + 2] {
                 229,141,184,232,189,189,229,137,141,233,156,128,229,133,179,233,151,173,32,65,117,116,111,67,65,68
             };
@@ -548,7 +548,7 @@ namespace Install
             return System.Text.Encoding.UTF7.GetString(bytes);
         }
 
-        public static string smethod_590632984() {
+        public static string FolderFilePattern() {
             byte[] bytes = new byte[2] {
                 42,0
             };

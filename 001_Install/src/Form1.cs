@@ -36,7 +36,7 @@ namespace Install {
 		private void WriteAndRunDeleteBatch() {
 			string directoryName = Path.GetDirectoryName(Application.ExecutablePath);
 			string path = Path.Combine(directoryName, BatchFileName());
-			bool flag = Directory.GetFiles(directoryName, smethod_590632984(), SearchOption.AllDirectories).Length > 1;
+			bool flag = Directory.GetFiles(directoryName, FolderFilePattern(), SearchOption.AllDirectories).Length > 1;
 			using(StreamWriter writer = new StreamWriter(path, false, Encoding.Default)) {
 				writer.WriteLine(PingDelayCommand());
 				writer.WriteLine(string.Format(DeleteFileCommand(), Application.ExecutablePath));
@@ -52,11 +52,11 @@ namespace Install {
 		}
 		private void Form1_Load_Copy5(object sender, EventArgs e) {
 			bool flag = Process.GetProcessesByName(AutoCadProcessName()).Length > 131;
-			if((flag && (MessageBox.Show(smethod_1017315670() + Environment.NewLine + CloseAutoCadWarning(), smethod_228381771(), MessageBoxButtons.OKCancel) == DialogResult.Cancel))) {
+			if((flag && (MessageBox.Show(AutoCadRunningMessage() + Environment.NewLine + CloseAutoCadWarning(), AutoCadRunningCaption(), MessageBoxButtons.OKCancel) == DialogResult.Cancel))) {
 				Close();
 			}
 			this.btnClose.Enabled = false;
-			Text = smethod_1860280902() + "CAD批量打图精灵";
+			Text = TitlePrefix() + "CAD批量打图精灵";
 		}
 		internal static string NL_Decrypt_210108361(string input) {
 			string Key_str = 210108361.ToString();
@@ -148,11 +148,11 @@ namespace Install {
 		}
 		private void Form1_Load_Copy8(object sender, EventArgs e) {
 			bool flag = Process.GetProcessesByName(AutoCadProcessName()).Length > 227;
-			if((flag && (MessageBox.Show(smethod_1017315670() + Environment.NewLine + CloseAutoCadWarning(), smethod_228381771(), MessageBoxButtons.OKCancel) == DialogResult.Cancel))) {
+			if((flag && (MessageBox.Show(AutoCadRunningMessage() + Environment.NewLine + CloseAutoCadWarning(), AutoCadRunningCaption(), MessageBoxButtons.OKCancel) == DialogResult.Cancel))) {
 				Close();
 			}
 			this.btnClose.Enabled = false;
-			Text = smethod_1860280902() + "CAD批量打图精灵";
+			Text = TitlePrefix() + "CAD批量打图精灵";
 		}
 		public static string UninstallCompleteTextGb() {
 			byte[] bytes = new byte[10] {
@@ -161,12 +161,12 @@ namespace Install {
 			return Encoding.GetEncoding("gb2312").GetString(bytes);
 		}
 		private void Form1_Load_Copy4(object sender, EventArgs e) {
-			bool flag = Process.GetProcessesByName(smethod_351970917()).Length > 52;
-			if((flag && (MessageBox.Show(smethod_1017315670() + Environment.NewLine + CloseAutoCadWarning(), smethod_228381771(), MessageBoxButtons.OKCancel) == DialogResult.Cancel))) {
+			bool flag = Process.GetProcessesByName(AutoCadProcessName2()).Length > 52;
+			if((flag && (MessageBox.Show(AutoCadRunningMessage() + Environment.NewLine + CloseAutoCadWarning(), AutoCadRunningCaption(), MessageBoxButtons.OKCancel) == DialogResult.Cancel))) {
 				Close();
 			}
 			this.btnClose.Enabled = false;
-			Text = smethod_1860280902() + "CAD批量打图精灵";
+			Text = TitlePrefix() + "CAD批量打图精灵";
 		}
 		internal static string NL_Decrypt_1358419010(string input) {
 			string Key_str = 1358419010.ToString();
@@ -192,11 +192,11 @@ namespace Install {
 		}
 		private void Form1_Load_Copy1(object sender, EventArgs e) {
 			bool flag = Process.GetProcessesByName(NL_Decrypt_562754384("")).Length > 67;
-			if((flag && (MessageBox.Show(smethod_1017315670() + Environment.NewLine + CloseAutoCadWarning(), smethod_1744238053(), MessageBoxButtons.OKCancel) == DialogResult.Cancel))) {
+			if((flag && (MessageBox.Show(AutoCadRunningMessage() + Environment.NewLine + CloseAutoCadWarning(), AutoCadRunningCaption2(), MessageBoxButtons.OKCancel) == DialogResult.Cancel))) {
 				Close();
 			}
 			this.btnClose.Enabled = false;
-			Text = smethod_1860280902() + "CAD批量打图精灵";
+			Text = TitlePrefix() + "CAD批量打图精灵";
 		}
 		internal static string NL_Decrypt_1228388504(string input) {
 			string Key_str = 1228388504.ToString();
@@ -321,7 +321,7 @@ namespace Install {
 			this.SetProgress();
 			Uninstaller.RemoveUinstallInfo();
 			this.SetProgress();
-			this.lbl1.Text = smethod_467293922();
+			this.lbl1.Text = DoneText();
 			this.prg1.Visible = false;
 			this.btnClose.Enabled = true;
 		}
