@@ -29,25 +29,25 @@ public sealed partial class BlockBoundsTool
 		{
 			// The extension dictionary is opened read-only, not opening erased objects, and forced
 			// open even on a locked layer.
-			DBDictionary val = (DBDictionary)e.GetObject(z.ExtensionDictionary, OpenMode.ForRead, false, true);
-			foreach (DBDictionaryEntry val2 in val)
+			DBDictionary extensionDictionary = (DBDictionary)e.GetObject(z.ExtensionDictionary, OpenMode.ForRead, false, true);
+			foreach (DBDictionaryEntry entry in extensionDictionary)
 			{
 				// Matching uses a substring test on the entry's string form, so any entry whose
 				// text contains the key counts.
-				if (val2.ToString().Contains(GetFilterDictionaryKey2()))
+				if (entry.ToString().Contains(GetFilterDictionaryKey2()))
 				{
-					ObjectId value = val2.Value;
+					ObjectId value = entry.Value;
 					DBDictionary filters = (DBDictionary)value.GetObject(OpenMode.ForRead);
-					foreach (DBDictionaryEntry val3 in filters)
+					foreach (DBDictionaryEntry filterEntry in filters)
 					{
 						// Entries without the second key are ignored. Each matching entry is cast
 						// to SpatialFilter, so a matching entry of another type throws.
-						if (!val3.ToString().Contains(GetFilterEntryKey()))
+						if (!filterEntry.ToString().Contains(GetFilterEntryKey()))
 						{
 							continue;
 						}
-						SpatialFilter val4 = (SpatialFilter)val3.Value.GetObject(OpenMode.ForRead);
-						bool enabled = val4.Definition.Enabled;
+						SpatialFilter filter = (SpatialFilter)filterEntry.Value.GetObject(OpenMode.ForRead);
+						bool enabled = filter.Definition.Enabled;
 						if (enabled)
 						{
 							return true;
@@ -171,46 +171,46 @@ public sealed partial class BlockBoundsTool
 	{
 		if (Support.StringTable.IsFeatureEnabled(7600))
 		{
-			double num = double.MaxValue;
-			double num2 = double.MaxValue;
-			double num3 = double.MinValue;
-			double num4 = double.MinValue;
+			double minX = double.MaxValue;
+			double minY = double.MaxValue;
+			double maxX = double.MinValue;
+			double maxY = double.MinValue;
 			DBObjectReferenceCollection references = z.GetReferences();
-			foreach (DBObjectReference val in references)
+			foreach (DBObjectReference reference in references)
 			{
-				DBObject val2 = e.GetObject(val.ObjectId, OpenMode.ForRead);
-				if (val2 == null || (!(val2 is Line) && !(val2 is Polyline) && !(val2 is Polyline2d) && !(val2 is DBText)))
+				DBObject referencedObject = e.GetObject(reference.ObjectId, OpenMode.ForRead);
+				if (referencedObject == null || (!(referencedObject is Line) && !(referencedObject is Polyline) && !(referencedObject is Polyline2d) && !(referencedObject is DBText)))
 				{
 					continue;
 				}
 				// GeometricExtents is read again for each coordinate. This code does not guard the
 				// read, so a throw here leaves the method.
-				Extents3d geometricExtents = ((Entity)val2).GeometricExtents;
+				Extents3d geometricExtents = ((Entity)referencedObject).GeometricExtents;
 				double x = geometricExtents.MinPoint.X;
-				geometricExtents = ((Entity)val2).GeometricExtents;
+				geometricExtents = ((Entity)referencedObject).GeometricExtents;
 				double y = geometricExtents.MinPoint.Y;
-				geometricExtents = ((Entity)val2).GeometricExtents;
+				geometricExtents = ((Entity)referencedObject).GeometricExtents;
 				double x2 = geometricExtents.MaxPoint.X;
-				double y2 = ((Entity)val2).GeometricExtents.MaxPoint.Y;
-				if (num > x)
+				double y2 = ((Entity)referencedObject).GeometricExtents.MaxPoint.Y;
+				if (minX > x)
 				{
-					num = x;
+					minX = x;
 				}
-				if (num2 > y)
+				if (minY > y)
 				{
-					num2 = y;
+					minY = y;
 				}
-				if (num3 < x2)
+				if (maxX < x2)
 				{
-					num3 = x2;
+					maxX = x2;
 				}
-				if (num4 < y2)
+				if (maxY < y2)
 				{
-					num4 = y2;
+					maxY = y2;
 				}
 			}
 			// If no reference qualifies, the box keeps its MaxValue and MinValue starting values.
-			PlotSettings2.CurrentPlotLayout.IsItemFar(new BoundingBox(num, num2, num3, num4));
+			PlotSettings2.CurrentPlotLayout.IsItemFar(new BoundingBox(minX, minY, maxX, maxY));
 		}
 	}
 
@@ -279,33 +279,33 @@ public sealed partial class BlockBoundsTool
 		{
 			return;
 		}
-		BlockTableRecord val = (BlockTableRecord)e.GetObject(z.BlockTableRecord, OpenMode.ForRead);
-		foreach (ObjectId current in val)
+		BlockTableRecord record = (BlockTableRecord)e.GetObject(z.BlockTableRecord, OpenMode.ForRead);
+		foreach (ObjectId entityId in record)
 		{
-			DBObject val2 = e.GetObject(current, OpenMode.ForRead);
-			if (val2 == null)
+			DBObject entityObject = e.GetObject(entityId, OpenMode.ForRead);
+			if (entityObject == null)
 			{
 				continue;
 			}
-			if (!(val2 is Line) && !(val2 is Polyline) && !(val2 is Polyline2d) && !(val2 is DBText))
+			if (!(entityObject is Line) && !(entityObject is Polyline) && !(entityObject is Polyline2d) && !(entityObject is DBText))
 			{
-				if (!(val2 is BlockReference))
+				if (!(entityObject is BlockReference))
 				{
 					continue;
 				}
-				BlockReference val3 = (BlockReference)val2;
+				BlockReference nestedReference = (BlockReference)entityObject;
 				// Nested references are skipped when their record id is null or IsFilterEnabled
 				// reports true. Only one nesting level is measured, because deeper references
-				// inside val4 fail the type filter at 310.
-				if (val3.BlockTableRecord.IsNull || IsFilterEnabled(e, val3))
+				// inside nestedRecord fail the type filter at 310.
+				if (nestedReference.BlockTableRecord.IsNull || IsFilterEnabled(e, nestedReference))
 				{
 					continue;
 				}
-				BlockTableRecord val4 = (BlockTableRecord)e.GetObject(val3.BlockTableRecord, OpenMode.ForRead);
-				foreach (ObjectId current2 in val4)
+				BlockTableRecord nestedRecord = (BlockTableRecord)e.GetObject(nestedReference.BlockTableRecord, OpenMode.ForRead);
+				foreach (ObjectId nestedId in nestedRecord)
 				{
-					DBObject val5 = e.GetObject(current2, OpenMode.ForRead);
-					if (val5 == null || (!(val5 is Line) && !(val5 is Polyline) && !(val5 is Polyline2d) && !(val5 is DBText)))
+					DBObject nestedObject = e.GetObject(nestedId, OpenMode.ForRead);
+					if (nestedObject == null || (!(nestedObject is Line) && !(nestedObject is Polyline) && !(nestedObject is Polyline2d) && !(nestedObject is DBText)))
 					{
 						continue;
 					}
@@ -313,9 +313,9 @@ public sealed partial class BlockBoundsTool
 					Point3d maxPoint;
 					try
 					{
-						Extents3d geometricExtents = ((Entity)val5).GeometricExtents;
+						Extents3d geometricExtents = ((Entity)nestedObject).GeometricExtents;
 						minPoint = geometricExtents.MinPoint;
-						geometricExtents = ((Entity)val5).GeometricExtents;
+						geometricExtents = ((Entity)nestedObject).GeometricExtents;
 						maxPoint = geometricExtents.MaxPoint;
 					}
 					catch
@@ -326,7 +326,7 @@ public sealed partial class BlockBoundsTool
 					}
 					// Corners are mapped through the nested block's transform first and then the
 					// outer one. Reversing the order places nested geometry in the wrong space.
-					Extents3d box = TransformExtents(new Extents3d(minPoint, maxPoint), z.BlockTransform * val3.BlockTransform);
+					Extents3d box = TransformExtents(new Extents3d(minPoint, maxPoint), z.BlockTransform * nestedReference.BlockTransform);
 					minPoint = box.MinPoint;
 					maxPoint = box.MaxPoint;
 					double x = minPoint.X;
@@ -357,9 +357,9 @@ public sealed partial class BlockBoundsTool
 				Point3d maxPoint;
 				try
 				{
-					Extents3d geometricExtents = ((Entity)val2).GeometricExtents;
+					Extents3d geometricExtents = ((Entity)entityObject).GeometricExtents;
 					minPoint = geometricExtents.MinPoint;
-					geometricExtents = ((Entity)val2).GeometricExtents;
+					geometricExtents = ((Entity)entityObject).GeometricExtents;
 					maxPoint = geometricExtents.MaxPoint;
 				}
 				catch
@@ -433,43 +433,43 @@ public sealed partial class BlockBoundsTool
 	{
 		if (Support.StringTable.IsFeatureEnabled(7608))
 		{
-			double num = double.MaxValue;
-			double num2 = double.MaxValue;
-			double num3 = double.MinValue;
-			double num4 = double.MinValue;
+			double minX = double.MaxValue;
+			double minY = double.MaxValue;
+			double maxX = double.MinValue;
+			double maxY = double.MinValue;
 			DBObjectReferenceCollection references = z.GetReferences();
-			foreach (DBObjectReference val in references)
+			foreach (DBObjectReference reference in references)
 			{
-				DBObject val2 = e.GetObject(val.ObjectId, OpenMode.ForRead);
-				if (val2 == null || (!(val2 is Line) && !(val2 is Polyline) && !(val2 is Polyline2d) && !(val2 is DBText)))
+				DBObject referencedObject = e.GetObject(reference.ObjectId, OpenMode.ForRead);
+				if (referencedObject == null || (!(referencedObject is Line) && !(referencedObject is Polyline) && !(referencedObject is Polyline2d) && !(referencedObject is DBText)))
 				{
 					continue;
 				}
-				Extents3d geometricExtents = ((Entity)val2).GeometricExtents;
+				Extents3d geometricExtents = ((Entity)referencedObject).GeometricExtents;
 				double x = geometricExtents.MinPoint.X;
-				geometricExtents = ((Entity)val2).GeometricExtents;
+				geometricExtents = ((Entity)referencedObject).GeometricExtents;
 				double y = geometricExtents.MinPoint.Y;
-				geometricExtents = ((Entity)val2).GeometricExtents;
+				geometricExtents = ((Entity)referencedObject).GeometricExtents;
 				double x2 = geometricExtents.MaxPoint.X;
-				double y2 = ((Entity)val2).GeometricExtents.MaxPoint.Y;
-				if (num > x)
+				double y2 = ((Entity)referencedObject).GeometricExtents.MaxPoint.Y;
+				if (minX > x)
 				{
-					num = x;
+					minX = x;
 				}
-				if (num2 > y)
+				if (minY > y)
 				{
-					num2 = y;
+					minY = y;
 				}
-				if (num3 < x2)
+				if (maxX < x2)
 				{
-					num3 = x2;
+					maxX = x2;
 				}
-				if (num4 < y2)
+				if (maxY < y2)
 				{
-					num4 = y2;
+					maxY = y2;
 				}
 			}
-			PlotSettings2.CurrentPlotLayout.IsItemFar(new BoundingBox(num, num2, num3, num4));
+			PlotSettings2.CurrentPlotLayout.IsItemFar(new BoundingBox(minX, minY, maxX, maxY));
 		}
 	}
 
@@ -511,21 +511,21 @@ public sealed partial class BlockBoundsTool
 	{
 		if (z.ExtensionDictionary != ObjectId.Null)
 		{
-			DBDictionary val = (DBDictionary)e.GetObject(z.ExtensionDictionary, OpenMode.ForRead, false, true);
-			foreach (DBDictionaryEntry val2 in val)
+			DBDictionary extensionDictionary = (DBDictionary)e.GetObject(z.ExtensionDictionary, OpenMode.ForRead, false, true);
+			foreach (DBDictionaryEntry entry in extensionDictionary)
 			{
-				if (val2.ToString().Contains(GetClipDictionaryKey()))
+				if (entry.ToString().Contains(GetClipDictionaryKey()))
 				{
-					ObjectId value = val2.Value;
+					ObjectId value = entry.Value;
 					DBDictionary filters = (DBDictionary)value.GetObject(OpenMode.ForRead);
-					foreach (DBDictionaryEntry val3 in filters)
+					foreach (DBDictionaryEntry filterEntry in filters)
 					{
-						if (!val3.ToString().Contains(GetClipEntryKey()))
+						if (!filterEntry.ToString().Contains(GetClipEntryKey()))
 						{
 							continue;
 						}
-						SpatialFilter val4 = (SpatialFilter)val3.Value.GetObject(OpenMode.ForRead);
-						bool enabled = val4.Definition.Enabled;
+						SpatialFilter filter = (SpatialFilter)filterEntry.Value.GetObject(OpenMode.ForRead);
+						bool enabled = filter.Definition.Enabled;
 						if (enabled)
 						{
 							return true;
