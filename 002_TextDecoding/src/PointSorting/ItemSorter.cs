@@ -32,9 +32,9 @@ namespace PointSorting
                 {
                     Array.Reverse(Items);
                 }
-                // num is the index of the first item in the current row; that item's corner and
+                // groupStart is the index of the first item in the current row; that item's corner and
                 // height are the reference for the whole row.
-                int num = 0;
+                int groupStart = 0;
                 for (int i = 0; i <= LastIndex; i++)
                 {
                     bool newGroup;
@@ -43,14 +43,14 @@ namespace PointSorting
                         // Ascending case: a new row starts once an item sits more than 80% of the
                         // row starter's height above it. Example: starter at Y 0 with height 100,
                         // items at Y 60 stay in the row, Y 81 opens a new one.
-                        newGroup = Items[i].SelectedCorner().Y - Items[num].SelectedCorner().Y > Items[num].GetHeight() * 0.8;
+                        newGroup = Items[i].SelectedCorner().Y - Items[groupStart].SelectedCorner().Y > Items[groupStart].GetHeight() * 0.8;
                     }
                     else
                     {
                         // Descending case mirrors the test, measuring how far the item lies below
                         // the row starter.
-                        Point2d point2d = Items[num].SelectedCorner();
-                        newGroup = point2d.Y - Items[i].SelectedCorner().Y > Items[num].GetHeight() * 0.8;
+                        Point2d startCorner = Items[groupStart].SelectedCorner();
+                        newGroup = startCorner.Y - Items[i].SelectedCorner().Y > Items[groupStart].GetHeight() * 0.8;
                     }
                     // Items within the 80% band belong to the current row, so the loop moves on
                     // without sorting yet.
@@ -58,23 +58,23 @@ namespace PointSorting
                     {
                         continue;
                     }
-                    // Sorts the finished row, indexes num to i-1, by X; the item at i is excluded
+                    // Sorts the finished row, indexes groupStart to i-1, by X; the item at i is excluded
                     // because it opens the next row.
-                    Array.Sort(Items, num, i - num, xComparer);
+                    Array.Sort(Items, groupStart, i - groupStart, xComparer);
                     // e false turns the finished row so it runs in decreasing X.
                     if (!e)
                     {
-                        Array.Reverse(Items, num, i - num);
+                        Array.Reverse(Items, groupStart, i - groupStart);
                     }
                     // The item that broke the band becomes the reference for the next row.
-                    num = i;
+                    groupStart = i;
                 }
                 // The last row never meets a breaking item inside the loop, so it is sorted here
-                // over num to LastIndex inclusive. Example: LastIndex 4 and num 3 sorts 2 items.
-                Array.Sort(Items, num, LastIndex - num + 1, xComparer);
+                // over groupStart to LastIndex inclusive. Example: LastIndex 4 and groupStart 3 sorts 2 items.
+                Array.Sort(Items, groupStart, LastIndex - groupStart + 1, xComparer);
                 if (!e)
                 {
-                    Array.Reverse(Items, num, LastIndex - num + 1);
+                    Array.Reverse(Items, groupStart, LastIndex - groupStart + 1);
                 }
             }
         }
@@ -88,22 +88,22 @@ namespace PointSorting
         {
             // Starts at -1 because the loop increments before testing, so index 0 is the first one
             // checked.
-            int num = -1;
+            int index = -1;
             for (; ; )
             {
-                num++;
+                index++;
                 // LastIndex is read on every pass because RemoveAt can lower it while the
                 // loop runs.
-                if (num > LastIndex)
+                if (index > LastIndex)
                 {
                     break;
                 }
-                if (!IsKept(Items[num]))
+                if (!IsKept(Items[index]))
                 {
-                    RemoveAt(num);
+                    RemoveAt(index);
                     // Steps back after a removal so the item that moved into this slot is checked
                     // too and not skipped.
-                    num--;
+                    index--;
                 }
             }
         }
@@ -171,35 +171,35 @@ namespace PointSorting
                 {
                     Array.Reverse(Items);
                 }
-                int num = 0;
+                int groupStart = 0;
                 for (int i = 0; i <= LastIndex; i++)
                 {
                     bool newGroup;
                     if (z)
                     {
-                        newGroup = Items[i].SelectedCorner().Y - Items[num].SelectedCorner().Y > Items[num].GetHeight() * 0.8;
+                        newGroup = Items[i].SelectedCorner().Y - Items[groupStart].SelectedCorner().Y > Items[groupStart].GetHeight() * 0.8;
                     }
                     else
                     {
-                        Point2d point2d = Items[num].SelectedCorner();
-                        newGroup = point2d.Y - Items[i].SelectedCorner().Y > Items[num].GetHeight() * 0.8;
+                        Point2d startCorner = Items[groupStart].SelectedCorner();
+                        newGroup = startCorner.Y - Items[i].SelectedCorner().Y > Items[groupStart].GetHeight() * 0.8;
                     }
                     if (!newGroup)
                     {
                         continue;
                     }
-                    Array.Sort(Items, num, i - num, xComparer);
+                    Array.Sort(Items, groupStart, i - groupStart, xComparer);
                     if (!e)
                     {
-                        Array.Reverse(Items, num, i - num);
+                        Array.Reverse(Items, groupStart, i - groupStart);
                     }
-                    num = i;
+                    groupStart = i;
                 }
                 // Closes the final row, which the loop leaves unsorted.
-                Array.Sort(Items, num, LastIndex - num + 1, xComparer);
+                Array.Sort(Items, groupStart, LastIndex - groupStart + 1, xComparer);
                 if (!e)
                 {
-                    Array.Reverse(Items, num, LastIndex - num + 1);
+                    Array.Reverse(Items, groupStart, LastIndex - groupStart + 1);
                 }
             }
         }
@@ -233,18 +233,18 @@ namespace PointSorting
         {
             // Same scan as RemoveInvalidItems: the index is pulled back after each removal so the
             // shifted item is not skipped.
-            int num = -1;
+            int index = -1;
             for (; ; )
             {
-                num++;
-                if (num > LastIndex)
+                index++;
+                if (index > LastIndex)
                 {
                     break;
                 }
-                if (!IsKept(Items[num]))
+                if (!IsKept(Items[index]))
                 {
-                    RemoveAt(num);
-                    num--;
+                    RemoveAt(index);
+                    index--;
                 }
             }
         }
@@ -359,10 +359,10 @@ namespace PointSorting
             {
                 return;
             }
-            ExtentComparer obj = new ExtentComparer();
+            ExtentComparer comparer = new ExtentComparer();
             // After sorting with ExtentComparer the entry that ends up last is the one dropped, so
             // which frame goes depends on that comparer's order.
-            Array.Sort(Items, obj);
+            Array.Sort(Items, comparer);
             RemoveAt(LastIndex);
         }
 
@@ -484,7 +484,7 @@ namespace PointSorting
                 {
                     Array.Reverse(Items);
                 }
-                int num = 0;
+                int groupStart = 0;
                 for (int i = 0; i <= LastIndex; i++)
                 {
                     bool newGroup;
@@ -493,31 +493,31 @@ namespace PointSorting
                         // A new column starts once an item lies more than 80% of the column
                         // starter's width to its right. Example: starter at X 0 with width 200, X
                         // 150 stays, X 161 opens a new column.
-                        newGroup = Items[i].SelectedCorner().X - Items[num].SelectedCorner().X > Items[num].GetWidth() * 0.8;
+                        newGroup = Items[i].SelectedCorner().X - Items[groupStart].SelectedCorner().X > Items[groupStart].GetWidth() * 0.8;
                     }
                     else
                     {
-                        Point2d point2d = Items[num].SelectedCorner();
-                        newGroup = point2d.X - Items[i].SelectedCorner().X > Items[num].GetWidth() * 0.8;
+                        Point2d startCorner = Items[groupStart].SelectedCorner();
+                        newGroup = startCorner.X - Items[i].SelectedCorner().X > Items[groupStart].GetWidth() * 0.8;
                     }
                     if (!newGroup)
                     {
                         continue;
                     }
-                    // Sorts the finished column, indexes num to i-1, by Y; z false then turns it
+                    // Sorts the finished column, indexes groupStart to i-1, by Y; z false then turns it
                     // to decreasing Y.
-                    Array.Sort(Items, num, i - num, yComparer);
+                    Array.Sort(Items, groupStart, i - groupStart, yComparer);
                     if (!z)
                     {
-                        Array.Reverse(Items, num, i - num);
+                        Array.Reverse(Items, groupStart, i - groupStart);
                     }
-                    num = i;
+                    groupStart = i;
                 }
                 // The last column is closed here because no item inside the loop ends it.
-                Array.Sort(Items, num, LastIndex - num + 1, yComparer);
+                Array.Sort(Items, groupStart, LastIndex - groupStart + 1, yComparer);
                 if (!z)
                 {
-                    Array.Reverse(Items, num, LastIndex - num + 1);
+                    Array.Reverse(Items, groupStart, LastIndex - groupStart + 1);
                 }
             }
         }
@@ -716,35 +716,35 @@ namespace PointSorting
                 {
                     Array.Reverse(Items);
                 }
-                int num = 0;
+                int groupStart = 0;
                 for (int i = 0; i <= LastIndex; i++)
                 {
                     bool newGroup;
                     if (e)
                     {
-                        newGroup = Items[i].SelectedCorner().X - Items[num].SelectedCorner().X > Items[num].GetWidth() * 0.8;
+                        newGroup = Items[i].SelectedCorner().X - Items[groupStart].SelectedCorner().X > Items[groupStart].GetWidth() * 0.8;
                     }
                     else
                     {
-                        Point2d point2d = Items[num].SelectedCorner();
-                        newGroup = point2d.X - Items[i].SelectedCorner().X > Items[num].GetWidth() * 0.8;
+                        Point2d startCorner = Items[groupStart].SelectedCorner();
+                        newGroup = startCorner.X - Items[i].SelectedCorner().X > Items[groupStart].GetWidth() * 0.8;
                     }
                     if (!newGroup)
                     {
                         continue;
                     }
-                    Array.Sort(Items, num, i - num, yComparer);
+                    Array.Sort(Items, groupStart, i - groupStart, yComparer);
                     if (!z)
                     {
-                        Array.Reverse(Items, num, i - num);
+                        Array.Reverse(Items, groupStart, i - groupStart);
                     }
-                    num = i;
+                    groupStart = i;
                 }
                 // Sorts the final column, which the loop never closes.
-                Array.Sort(Items, num, LastIndex - num + 1, yComparer);
+                Array.Sort(Items, groupStart, LastIndex - groupStart + 1, yComparer);
                 if (!z)
                 {
-                    Array.Reverse(Items, num, LastIndex - num + 1);
+                    Array.Reverse(Items, groupStart, LastIndex - groupStart + 1);
                 }
             }
         }
