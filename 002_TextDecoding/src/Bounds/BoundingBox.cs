@@ -161,28 +161,28 @@ namespace Bounds
 
 		public bool IsNearOrOverlapping(BoundingBox other)
 		{
-			double num = 0.0;
-			bool num2 = Support.StringTable.IsFeatureEnabled(7200);
-			if (!num2)
+			double tolerance = 0.0;
+			bool skipTolerance = Support.StringTable.IsFeatureEnabled(7200);
+			if (!skipTolerance)
 			{
-				num = other.SmallerSpan() * 0.01;
+				tolerance = other.SmallerSpan() * 0.01;
 				// The tolerance is 1% of the other box's smaller span; for a 200 by 50 box it is
 				// 0.5. This box counts as a match if it lies inside the other box grown by the
 				// tolerance at the upper edges, or shrunk by it at the lower edges.
-				bool flag = MinX - other.MinCorner().X >= 0.0 && MinY - other.MinCorner().Y >= 0.0 && MaxX - other.MaxCorner().X <= num && MaxY - other.MaxCorner().Y <= num;
-				bool flag2 = MinX - other.MinCorner().X >= -num && MinY - other.MinCorner().Y >= -num && MaxX - other.MaxCorner().X <= 0.0 && MaxY - other.MaxCorner().Y <= 0.0;
-				if (flag || flag2)
+				bool upperWithinTolerance = MinX - other.MinCorner().X >= 0.0 && MinY - other.MinCorner().Y >= 0.0 && MaxX - other.MaxCorner().X <= tolerance && MaxY - other.MaxCorner().Y <= tolerance;
+				bool lowerWithinTolerance = MinX - other.MinCorner().X >= -tolerance && MinY - other.MinCorner().Y >= -tolerance && MaxX - other.MaxCorner().X <= 0.0 && MaxY - other.MaxCorner().Y <= 0.0;
+				if (upperWithinTolerance || lowerWithinTolerance)
 				{
 					return true;
 				}
 			}
 			// These two checks run even when the feature flag is set, with a tolerance of zero, so
 			// they then need exact containment on the mixed edges.
-			if (MaxX - other.MaxCorner().X <= 0.0 && MinY - other.MinCorner().Y >= 0.0 && MinX - other.MinCorner().X >= -num && MaxY - other.MaxCorner().Y <= num)
+			if (MaxX - other.MaxCorner().X <= 0.0 && MinY - other.MinCorner().Y >= 0.0 && MinX - other.MinCorner().X >= -tolerance && MaxY - other.MaxCorner().Y <= tolerance)
 			{
 				return true;
 			}
-			if (MaxX - other.MaxCorner().X <= num && MinY - other.MinCorner().Y >= -num && MinX - other.MinCorner().X >= 0.0 && MaxY - other.MaxCorner().Y <= 0.0)
+			if (MaxX - other.MaxCorner().X <= tolerance && MinY - other.MinCorner().Y >= -tolerance && MinX - other.MinCorner().X >= 0.0 && MaxY - other.MaxCorner().Y <= 0.0)
 			{
 				return true;
 			}
@@ -193,8 +193,8 @@ namespace Bounds
 		{
 			// The hash rounds each edge to four decimals to match the rounded Equals, although two
 			// values straddling a rounding boundary can still be equal yet hash differently.
-			double num = Math.Round(MinX, 4);
-			return num.GetHashCode() ^ Math.Round(MinY, 4).GetHashCode() ^ Math.Round(MaxX, 4).GetHashCode() ^ Math.Round(MaxY, 4).GetHashCode();
+			double roundedMinX = Math.Round(MinX, 4);
+			return roundedMinX.GetHashCode() ^ Math.Round(MinY, 4).GetHashCode() ^ Math.Round(MaxX, 4).GetHashCode() ^ Math.Round(MaxY, 4).GetHashCode();
 		}
 
 		public override bool Equals(object obj)
