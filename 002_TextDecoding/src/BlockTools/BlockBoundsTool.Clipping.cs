@@ -64,30 +64,30 @@ public sealed partial class BlockBoundsTool
 	/// </summary>
 	public static string GetFilterDictionaryKey2()
 	{
-		byte[] array = default(byte[]);
+		byte[] bytes = default(byte[]);
 		if (Support.StringTable.IsFeatureEnabled(7592))
 		{
 		}
 		else
 		{
-			array = new byte[15];
-			array[0] = 65;
-			array[1] = 67;
-			array[2] = 65;
-			array[3] = 68;
-			array[4] = 43;
-			array[5] = 65;
-			array[6] = 70;
-			array[7] = 56;
+			bytes = new byte[15];
+			bytes[0] = 65;
+			bytes[1] = 67;
+			bytes[2] = 65;
+			bytes[3] = 68;
+			bytes[4] = 43;
+			bytes[5] = 65;
+			bytes[6] = 70;
+			bytes[7] = 56;
 		}
-		array[8] = 45;
-		array[9] = 70;
-		array[10] = 73;
-		array[11] = 76;
-		array[12] = 84;
-		array[13] = 69;
-		array[14] = 82;
-		return Encoding.UTF7.GetString(array);
+		bytes[8] = 45;
+		bytes[9] = 70;
+		bytes[10] = 73;
+		bytes[11] = 76;
+		bytes[12] = 84;
+		bytes[13] = 69;
+		bytes[14] = 82;
+		return Encoding.UTF7.GetString(bytes);
 	}
 
 	public static void HandleBlockReference(Transaction e, BlockReference z)
@@ -542,37 +542,37 @@ public sealed partial class BlockBoundsTool
 	/// </summary>
 	public static string GetClipDictionaryKey()
 	{
-		byte[] array = default(byte[]);
+		byte[] bytes = default(byte[]);
 		if (Support.StringTable.IsFeatureEnabled(7612))
 		{
 		}
 		else
 		{
-			array = new byte[22];
-			array[0] = 65;
-			array[1] = 0;
-			array[2] = 67;
-			array[3] = 0;
-			array[4] = 65;
-			array[5] = 0;
-			array[6] = 68;
-			array[7] = 0;
-			array[8] = 95;
-			array[9] = 0;
-			array[10] = 70;
+			bytes = new byte[22];
+			bytes[0] = 65;
+			bytes[1] = 0;
+			bytes[2] = 67;
+			bytes[3] = 0;
+			bytes[4] = 65;
+			bytes[5] = 0;
+			bytes[6] = 68;
+			bytes[7] = 0;
+			bytes[8] = 95;
+			bytes[9] = 0;
+			bytes[10] = 70;
 		}
-		array[11] = 0;
-		array[12] = 73;
-		array[13] = 0;
-		array[14] = 76;
-		array[15] = 0;
-		array[16] = 84;
-		array[17] = 0;
-		array[18] = 69;
-		array[19] = 0;
-		array[20] = 82;
-		array[21] = 0;
-		return Encoding.GetEncoding(Support.StringTable.GetCodePage(0)).GetString(array);
+		bytes[11] = 0;
+		bytes[12] = 73;
+		bytes[13] = 0;
+		bytes[14] = 76;
+		bytes[15] = 0;
+		bytes[16] = 84;
+		bytes[17] = 0;
+		bytes[18] = 69;
+		bytes[19] = 0;
+		bytes[20] = 82;
+		bytes[21] = 0;
+		return Encoding.GetEncoding(Support.StringTable.GetCodePage(0)).GetString(bytes);
 	}
 
 	/// <summary>
@@ -580,43 +580,43 @@ public sealed partial class BlockBoundsTool
 	/// </summary>
 	public static string GetClipEntryKey()
 	{
-		byte[] array = default(byte[]);
+		byte[] bytes = default(byte[]);
 		if (Support.StringTable.IsFeatureEnabled(7616))
 		{
 		}
 		else
 		{
-			array = new byte[28];
-			array[0] = 83;
-			array[1] = 0;
-			array[2] = 0;
-			array[3] = 0;
-			array[4] = 80;
-			array[5] = 0;
-			array[6] = 0;
-			array[7] = 0;
-			array[8] = 65;
-			array[9] = 0;
-			array[10] = 0;
-			array[11] = 0;
-			array[12] = 84;
-			array[13] = 0;
+			bytes = new byte[28];
+			bytes[0] = 83;
+			bytes[1] = 0;
+			bytes[2] = 0;
+			bytes[3] = 0;
+			bytes[4] = 80;
+			bytes[5] = 0;
+			bytes[6] = 0;
+			bytes[7] = 0;
+			bytes[8] = 65;
+			bytes[9] = 0;
+			bytes[10] = 0;
+			bytes[11] = 0;
+			bytes[12] = 84;
+			bytes[13] = 0;
 		}
-		array[14] = 0;
-		array[15] = 0;
-		array[16] = 73;
-		array[17] = 0;
-		array[18] = 0;
-		array[19] = 0;
-		array[20] = 65;
-		array[21] = 0;
-		array[22] = 0;
-		array[23] = 0;
-		array[24] = 76;
-		array[25] = 0;
-		array[26] = 0;
-		array[27] = 0;
-		return Encoding.UTF32.GetString(array);
+		bytes[14] = 0;
+		bytes[15] = 0;
+		bytes[16] = 73;
+		bytes[17] = 0;
+		bytes[18] = 0;
+		bytes[19] = 0;
+		bytes[20] = 65;
+		bytes[21] = 0;
+		bytes[22] = 0;
+		bytes[23] = 0;
+		bytes[24] = 76;
+		bytes[25] = 0;
+		bytes[26] = 0;
+		bytes[27] = 0;
+		return Encoding.UTF32.GetString(bytes);
 	}
 
 	public static void ResolveBlockReference(Transaction e, BlockReference z)
