@@ -23,13 +23,13 @@ public sealed partial class BlockBoundsTool
 	/// Returns true as soon as any matching filter entry under a matching extension-dictionary key
 	/// is enabled. A reference with no extension dictionary returns false.
 	/// </summary>
-	public static bool HasEnabledSpatialFilter5(Transaction e, BlockReference z)
+	public static bool HasEnabledSpatialFilter5(Transaction transaction, BlockReference blockReference)
 	{
-		if (z.ExtensionDictionary != ObjectId.Null)
+		if (blockReference.ExtensionDictionary != ObjectId.Null)
 		{
 			// The extension dictionary is opened read-only, not opening erased objects, and forced
 			// open even on a locked layer.
-			DBDictionary extensionDictionary = (DBDictionary)e.GetObject(z.ExtensionDictionary, OpenMode.ForRead, false, true);
+			DBDictionary extensionDictionary = (DBDictionary)transaction.GetObject(blockReference.ExtensionDictionary, OpenMode.ForRead, false, true);
 			foreach (DBDictionaryEntry entry in extensionDictionary)
 			{
 				// Matching uses a substring test on the entry's string form, so any entry whose
@@ -167,7 +167,7 @@ public sealed partial class BlockBoundsTool
 	/// Merges the extents of the objects this proxy references, for the four supported entity types
 	/// only. The work runs only when flag 7600 is on, the opposite sense from ComputeBlockExtents.
 	/// </summary>
-	public static void CollectProxyExtents(Transaction e, ProxyEntity z)
+	public static void CollectProxyExtents(Transaction transaction, ProxyEntity proxy)
 	{
 		if (Support.StringTable.IsFeatureEnabled(7600))
 		{
@@ -175,10 +175,10 @@ public sealed partial class BlockBoundsTool
 			double minY = double.MaxValue;
 			double maxX = double.MinValue;
 			double maxY = double.MinValue;
-			DBObjectReferenceCollection references = z.GetReferences();
+			DBObjectReferenceCollection references = proxy.GetReferences();
 			foreach (DBObjectReference reference in references)
 			{
-				DBObject referencedObject = e.GetObject(reference.ObjectId, OpenMode.ForRead);
+				DBObject referencedObject = transaction.GetObject(reference.ObjectId, OpenMode.ForRead);
 				if (referencedObject == null || (!(referencedObject is Line) && !(referencedObject is Polyline) && !(referencedObject is Polyline2d) && !(referencedObject is DBText)))
 				{
 					continue;
@@ -260,7 +260,7 @@ public sealed partial class BlockBoundsTool
 	/// in the reference's space, and hands the box to the current plot layout. When flag 7604 is
 	/// on, nothing is measured.
 	/// </summary>
-	public static void ComputeBlockExtents(Transaction e, BlockReference z)
+	public static void ComputeBlockExtents(Transaction transaction, BlockReference blockReference)
 	{
 		if (Support.StringTable.IsFeatureEnabled(7604))
 		{
@@ -272,17 +272,17 @@ public sealed partial class BlockBoundsTool
 		double minY = double.MaxValue;
 		double maxX = double.MinValue;
 		double maxY = double.MinValue;
-		ObjectId blockTableRecord = z.BlockTableRecord;
+		ObjectId blockTableRecord = blockReference.BlockTableRecord;
 		// A reference with no block record has nothing to measure, so the method returns without
 		// reporting a box.
 		if (blockTableRecord.IsNull)
 		{
 			return;
 		}
-		BlockTableRecord record = (BlockTableRecord)e.GetObject(z.BlockTableRecord, OpenMode.ForRead);
+		BlockTableRecord record = (BlockTableRecord)transaction.GetObject(blockReference.BlockTableRecord, OpenMode.ForRead);
 		foreach (ObjectId entityId in record)
 		{
-			DBObject entityObject = e.GetObject(entityId, OpenMode.ForRead);
+			DBObject entityObject = transaction.GetObject(entityId, OpenMode.ForRead);
 			if (entityObject == null)
 			{
 				continue;
@@ -297,14 +297,14 @@ public sealed partial class BlockBoundsTool
 				// Nested references are skipped when their record id is null or IsFilterEnabled
 				// reports true. Only one nesting level is measured, because deeper references
 				// inside nestedRecord fail the type filter at 310.
-				if (nestedReference.BlockTableRecord.IsNull || IsFilterEnabled(e, nestedReference))
+				if (nestedReference.BlockTableRecord.IsNull || IsFilterEnabled(transaction, nestedReference))
 				{
 					continue;
 				}
-				BlockTableRecord nestedRecord = (BlockTableRecord)e.GetObject(nestedReference.BlockTableRecord, OpenMode.ForRead);
+				BlockTableRecord nestedRecord = (BlockTableRecord)transaction.GetObject(nestedReference.BlockTableRecord, OpenMode.ForRead);
 				foreach (ObjectId nestedId in nestedRecord)
 				{
-					DBObject nestedObject = e.GetObject(nestedId, OpenMode.ForRead);
+					DBObject nestedObject = transaction.GetObject(nestedId, OpenMode.ForRead);
 					if (nestedObject == null || (!(nestedObject is Line) && !(nestedObject is Polyline) && !(nestedObject is Polyline2d) && !(nestedObject is DBText)))
 					{
 						continue;
@@ -326,7 +326,7 @@ public sealed partial class BlockBoundsTool
 					}
 					// Corners are mapped through the nested block's transform first and then the
 					// outer one. Reversing the order places nested geometry in the wrong space.
-					Extents3d box = TransformExtents(new Extents3d(minPoint, maxPoint), z.BlockTransform * nestedReference.BlockTransform);
+					Extents3d box = TransformExtents(new Extents3d(minPoint, maxPoint), blockReference.BlockTransform * nestedReference.BlockTransform);
 					minPoint = box.MinPoint;
 					maxPoint = box.MaxPoint;
 					double x = minPoint.X;
@@ -369,7 +369,7 @@ public sealed partial class BlockBoundsTool
 					continue;
 				}
 				// Direct children need only the outer block transform.
-				Extents3d box = TransformExtents(new Extents3d(minPoint, maxPoint), z.BlockTransform);
+				Extents3d box = TransformExtents(new Extents3d(minPoint, maxPoint), blockReference.BlockTransform);
 				minPoint = box.MinPoint;
 				maxPoint = box.MaxPoint;
 				double x3 = minPoint.X;
@@ -429,7 +429,7 @@ public sealed partial class BlockBoundsTool
 	/// <summary>
 	/// Same merge as CollectProxyExtents, switched by flag 7608 instead.
 	/// </summary>
-	public static void MeasureProxyReferences(Transaction e, ProxyEntity z)
+	public static void MeasureProxyReferences(Transaction transaction, ProxyEntity proxy)
 	{
 		if (Support.StringTable.IsFeatureEnabled(7608))
 		{
@@ -437,10 +437,10 @@ public sealed partial class BlockBoundsTool
 			double minY = double.MaxValue;
 			double maxX = double.MinValue;
 			double maxY = double.MinValue;
-			DBObjectReferenceCollection references = z.GetReferences();
+			DBObjectReferenceCollection references = proxy.GetReferences();
 			foreach (DBObjectReference reference in references)
 			{
-				DBObject referencedObject = e.GetObject(reference.ObjectId, OpenMode.ForRead);
+				DBObject referencedObject = transaction.GetObject(reference.ObjectId, OpenMode.ForRead);
 				if (referencedObject == null || (!(referencedObject is Line) && !(referencedObject is Polyline) && !(referencedObject is Polyline2d) && !(referencedObject is DBText)))
 				{
 					continue;
@@ -507,11 +507,11 @@ public sealed partial class BlockBoundsTool
 	/// Same search as HasEnabledSpatialFilter5, but its keys come from GetClipDictionaryKey and
 	/// GetClipEntryKey.
 	/// </summary>
-	public static bool HasEnabledClipFilter(Transaction e, BlockReference z)
+	public static bool HasEnabledClipFilter(Transaction transaction, BlockReference blockReference)
 	{
-		if (z.ExtensionDictionary != ObjectId.Null)
+		if (blockReference.ExtensionDictionary != ObjectId.Null)
 		{
-			DBDictionary extensionDictionary = (DBDictionary)e.GetObject(z.ExtensionDictionary, OpenMode.ForRead, false, true);
+			DBDictionary extensionDictionary = (DBDictionary)transaction.GetObject(blockReference.ExtensionDictionary, OpenMode.ForRead, false, true);
 			foreach (DBDictionaryEntry entry in extensionDictionary)
 			{
 				if (entry.ToString().Contains(GetClipDictionaryKey()))
