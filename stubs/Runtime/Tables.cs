@@ -1,7 +1,6 @@
 // Stand-in for the obfuscator's runtime helpers (not the project's code): see README.
-// The ids whose switch answers true, one table per runtime class. Generated from the notes' table
-// of predicate call sites (the value each site needs for its job's code to run), plus the
-// call sites written with global:: that the notes missed, classified the same way.
+// The ids whose switch answers true, one table per runtime class: for each predicate call site
+// (those written with global:: included), the value that its job's code needs to run.
 namespace App.GeometryExport { partial class FeatureFlags { static readonly System.Collections.Generic.HashSet<long> On = ObfuscatorRuntime.Ids.Set(
     2224, 2228, 2268, 2272, 2352, 2356, 2384, 2404); } }
 namespace App.Sketching.Snapping { partial class FeatureFlags { static readonly System.Collections.Generic.HashSet<long> On = ObfuscatorRuntime.Ids.Set(
