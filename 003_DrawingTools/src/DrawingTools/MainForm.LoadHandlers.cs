@@ -48,9 +48,9 @@ namespace DrawingTools
             // The flag is negated, so the first part of the buffer is allocated and filled only
             // while 38848 is off. The tail from index 21 on is always written into that same
             // array.
-            bool flag = !FeatureFlags.ConfigHelper.IsEnabled(38848);
+            bool disabled = !FeatureFlags.ConfigHelper.IsEnabled(38848);
             byte[] array = null;
-            if (flag)
+            if (disabled)
             {
                 array = new byte[42];
                 array[0] = 78;
@@ -105,9 +105,9 @@ namespace DrawingTools
         {
             // The buffer is created only while flag 38852 is off. Indices 15 to 28 complete the
             // 29-byte message.
-            bool flag = !FeatureFlags.ConfigHelper.IsEnabled(38852);
+            bool disabled = !FeatureFlags.ConfigHelper.IsEnabled(38852);
             byte[] array = null;
-            if (flag)
+            if (disabled)
             {
                 array = new byte[29];
                 array[0] = 78;
@@ -147,8 +147,8 @@ namespace DrawingTools
 
         public static void InsertLineAtChosenSpace()
         {
-            bool flag = FeatureFlags.ConfigHelper.IsEnabled(38856);
-            if (flag)
+            bool enabled = FeatureFlags.ConfigHelper.IsEnabled(38856);
+            if (enabled)
             {
                 Document mdiActiveDocument = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument;
                 Database database = mdiActiveDocument.Database;
@@ -175,15 +175,15 @@ namespace DrawingTools
                     // The reply is compared with DecodeModelText and GetPaperLabel5, not with the
                     // strings registered as keywords. Whether a keyword matches therefore depends
                     // on those helpers returning the same text.
-                    bool flag2 = keywords.StringResult == DecodeModelText();
-                    if (flag2)
+                    bool modelChosen = keywords.StringResult == DecodeModelText();
+                    if (modelChosen)
                     {
                         blockTableRecord = (transaction.GetObject(blockTable[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord);
                     }
                     else
                     {
-                        bool flag3 = keywords.StringResult == GetPaperLabel5();
-                        if (flag3)
+                        bool paperChosen = keywords.StringResult == GetPaperLabel5();
+                        if (paperChosen)
                         {
                             blockTableRecord = (transaction.GetObject(blockTable[BlockTableRecord.PaperSpace], OpenMode.ForWrite) as BlockTableRecord);
                         }
@@ -212,8 +212,8 @@ namespace DrawingTools
         public static void AddDisplacedCircle4()
         {
             // The circle is created only when flag 38860 is on.
-            bool flag = FeatureFlags.ConfigHelper.IsEnabled(38860);
-            if (flag)
+            bool enabled = FeatureFlags.ConfigHelper.IsEnabled(38860);
+            if (enabled)
             {
                 Database database = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Database;
                 using (Transaction transaction = database.TransactionManager.StartTransaction())
@@ -247,8 +247,8 @@ namespace DrawingTools
         public static void AddTwoSolids()
         {
             // The flag is negated, so both solids are added only while 38864 is off.
-            bool flag = !FeatureFlags.ConfigHelper.IsEnabled(38864);
-            if (flag)
+            bool disabled = !FeatureFlags.ConfigHelper.IsEnabled(38864);
+            if (disabled)
             {
                 Database database = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Database;
                 using (Transaction transaction = database.TransactionManager.StartTransaction())
@@ -293,18 +293,18 @@ namespace DrawingTools
 
         public static void RunSelectionDemo()
         {
-            bool flag = FeatureFlags.ConfigHelper.IsEnabled(38868);
-            if (flag)
+            bool enabled = FeatureFlags.ConfigHelper.IsEnabled(38868);
+            if (enabled)
             {
                 Autodesk.AutoCAD.EditorInput.Editor editor = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
                 // SelectImplied reads the pickfirst set, meaning objects already selected before
                 // the command ran. Its status is OK only when that set is non-empty.
                 PromptSelectionResult promptSelectionResult = editor.SelectImplied();
-                bool flag2 = promptSelectionResult.Status == PromptStatus.OK;
-                if (flag2)
+                bool hasPickfirst = promptSelectionResult.Status == PromptStatus.OK;
+                if (hasPickfirst)
                 {
-                    SelectionSet value = promptSelectionResult.Value;
-                    Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetSelectedCountText() + value.Count.ToString());
+                    SelectionSet selectionSet = promptSelectionResult.Value;
+                    Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetSelectedCountText() + selectionSet.Count.ToString());
                 }
                 else
                 {
@@ -313,16 +313,16 @@ namespace DrawingTools
                 // The array is empty. It is passed to SetImpliedSelection
                 // before the interactive GetSelection, so the count shown next comes from that
                 // second prompt.
-                ObjectId[] value2 = new ObjectId[0];
-                editor.SetImpliedSelection(value2);
+                ObjectId[] ids = new ObjectId[0];
+                editor.SetImpliedSelection(ids);
                 promptSelectionResult = editor.GetSelection();
                 // A cancelled or empty selection reaches the else branch and shows a message
                 // instead of a count.
-                bool flag3 = promptSelectionResult.Status == PromptStatus.OK;
-                if (flag3)
+                bool hasSelection = promptSelectionResult.Status == PromptStatus.OK;
+                if (hasSelection)
                 {
-                    SelectionSet value = promptSelectionResult.Value;
-                    Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetObjectCountPrefix2() + value.Count.ToString());
+                    SelectionSet selectionSet = promptSelectionResult.Value;
+                    Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetObjectCountPrefix2() + selectionSet.Count.ToString());
                 }
                 else
                 {
@@ -371,9 +371,9 @@ namespace DrawingTools
         public static string GetHeaderText()
         {
             // The buffer is created only while flag 38872 is off.
-            bool flag = !FeatureFlags.ConfigHelper.IsEnabled(38872);
+            bool disabled = !FeatureFlags.ConfigHelper.IsEnabled(38872);
             byte[] array = null;
-            if (flag)
+            if (disabled)
             {
                 array = new byte[24];
                 array[0] = 67;
@@ -435,8 +435,8 @@ namespace DrawingTools
 
         public static void AddSolidQuads()
         {
-            bool flag = FeatureFlags.ConfigHelper.IsEnabled(38876);
-            if (flag)
+            bool enabled = FeatureFlags.ConfigHelper.IsEnabled(38876);
+            if (enabled)
             {
                 Database database = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Database;
                 using (Transaction transaction = database.TransactionManager.StartTransaction())
@@ -463,9 +463,9 @@ namespace DrawingTools
         public static string GetStatusLabel()
         {
             // The first seven bytes are written only while flag 38880 is off.
-            bool flag = !FeatureFlags.ConfigHelper.IsEnabled(38880);
+            bool disabled = !FeatureFlags.ConfigHelper.IsEnabled(38880);
             byte[] array = null;
-            if (flag)
+            if (disabled)
             {
                 array = new byte[13];
                 array[0] = 66;
@@ -488,9 +488,9 @@ namespace DrawingTools
         public static string GetObjectsRejectedText()
         {
             // Indices 0 to 13 are filled only while flag 38884 is off.
-            bool flag = !FeatureFlags.ConfigHelper.IsEnabled(38884);
+            bool disabled = !FeatureFlags.ConfigHelper.IsEnabled(38884);
             byte[] array = null;
-            if (flag)
+            if (disabled)
             {
                 array = new byte[28];
                 array[0] = 78;
@@ -537,8 +537,8 @@ namespace DrawingTools
 
         public static void AddCircleWithDisplacement()
         {
-            bool flag = FeatureFlags.ConfigHelper.IsEnabled(38888);
-            if (flag)
+            bool enabled = FeatureFlags.ConfigHelper.IsEnabled(38888);
+            if (enabled)
             {
                 Database database = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Database;
                 using (Transaction transaction = database.TransactionManager.StartTransaction())
@@ -567,9 +567,9 @@ namespace DrawingTools
             // The prefix bytes are written only while flag 38892 is off. The bytes match
             // GetObjectsRejectedText, but this method decodes them with the configured encoding
             // instead of UTF-8.
-            bool flag = !FeatureFlags.ConfigHelper.IsEnabled(38892);
+            bool disabled = !FeatureFlags.ConfigHelper.IsEnabled(38892);
             byte[] array = null;
-            if (flag)
+            if (disabled)
             {
                 array = new byte[28];
                 array[0] = 78;
