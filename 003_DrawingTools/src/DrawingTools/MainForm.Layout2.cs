@@ -19,8 +19,8 @@ namespace DrawingTools
 		/// </summary>
 		public static void AddRadialDimension()
 		{
-			bool flag = FeatureFlags.FeatureFlags.Hum3LrZcNfp(38400);
-			if (!flag)
+			bool enabled = FeatureFlags.FeatureFlags.Hum3LrZcNfp(38400);
+			if (!enabled)
 			{
 				Database database = Application.DocumentManager.MdiActiveDocument.Database;
 				using (Transaction transaction = database.TransactionManager.StartTransaction())
@@ -52,9 +52,9 @@ namespace DrawingTools
 
 		public static string GetUtf7Text4()
 		{
-			bool flag = FeatureFlags.FeatureFlags.Hum3LrZcNfp(38404);
+			bool enabled = FeatureFlags.FeatureFlags.Hum3LrZcNfp(38404);
 			byte[] bytes;
-			if (flag)
+			if (enabled)
 			{
 				bytes = null;
 			}
@@ -87,8 +87,8 @@ namespace DrawingTools
 		/// </summary>
 		public static void AddHatchedShapes()
 		{
-			bool flag = FeatureFlags.FeatureFlags.Hum3LrZcNfp(38408);
-			if (flag)
+			bool enabled = FeatureFlags.FeatureFlags.Hum3LrZcNfp(38408);
+			if (enabled)
 			{
 				Database database = Application.DocumentManager.MdiActiveDocument.Database;
 				using (Transaction transaction = database.TransactionManager.StartTransaction())
@@ -147,8 +147,8 @@ namespace DrawingTools
 		/// </summary>
 		public void InitializeComponent2()
 		{
-			bool flag = FeatureFlags.FeatureFlags.Hum3LrZcNfp(38412);
-			if (flag)
+			bool enabled = FeatureFlags.FeatureFlags.Hum3LrZcNfp(38412);
+			if (enabled)
 			{
 				ComponentResourceManager resources = new ComponentResourceManager(typeof(MainForm));
 				this.OkButton = new Button();
@@ -247,9 +247,9 @@ namespace DrawingTools
 
 		public static string GetCodePageMessage()
 		{
-			bool flag = FeatureFlags.FeatureFlags.Hum3LrZcNfp(38416);
+			bool enabled = FeatureFlags.FeatureFlags.Hum3LrZcNfp(38416);
 			byte[] bytes;
-			if (flag)
+			if (enabled)
 			{
 				bytes = null;
 			}
@@ -295,8 +295,8 @@ namespace DrawingTools
 		/// </summary>
 		public static void CreateNamedView()
 		{
-			bool flag = FeatureFlags.FeatureFlags.Hum3LrZcNfp(38420);
-			if (flag)
+			bool enabled = FeatureFlags.FeatureFlags.Hum3LrZcNfp(38420);
+			if (enabled)
 			{
 				Document mdiActiveDocument = Application.DocumentManager.MdiActiveDocument;
 				Database database = mdiActiveDocument.Database;
@@ -305,8 +305,8 @@ namespace DrawingTools
 					ViewTable viewTable = transaction.GetObject(database.ViewTableId, OpenMode.ForRead) as ViewTable;
 					// When the name already exists, the transaction is disposed without Commit and
 					// the drawing stays unchanged.
-					bool flag2 = !viewTable.Has(GetViewLabel());
-					if (flag2)
+					bool viewMissing = !viewTable.Has(GetViewLabel());
+					if (viewMissing)
 					{
 						// The view table was opened for read, so it must be upgraded before a
 						// record can be added.
@@ -338,11 +338,11 @@ namespace DrawingTools
 			values[4] = new TypedValue(2, BuildUtf8TextE());
 			SelectionFilter filter = new SelectionFilter(values);
 			PromptSelectionResult selection = editor.GetSelection(filter);
-			bool flag = selection.Status == PromptStatus.OK;
-			if (flag)
+			bool hasSelection = selection.Status == PromptStatus.OK;
+			if (hasSelection)
 			{
-				SelectionSet value = selection.Value;
-				Application.ShowAlertDialog(GetEncodedMessageF() + value.Count.ToString());
+				SelectionSet selectionSet = selection.Value;
+				Application.ShowAlertDialog(GetEncodedMessageF() + selectionSet.Count.ToString());
 			}
 			else
 			{
@@ -352,9 +352,9 @@ namespace DrawingTools
 
 		public static string GetUtf8Message3()
 		{
-			bool flag = FeatureFlags.FeatureFlags.Hum3LrZcNfp(38424);
+			bool enabled = FeatureFlags.FeatureFlags.Hum3LrZcNfp(38424);
 			byte[] bytes;
-			if (flag)
+			if (enabled)
 			{
 				bytes = null;
 			}
@@ -402,8 +402,8 @@ namespace DrawingTools
 		/// </summary>
 		public static void DrawPolyline2()
 		{
-			bool flag = FeatureFlags.FeatureFlags.Hum3LrZcNfp(38428);
-			if (flag)
+			bool enabled = FeatureFlags.FeatureFlags.Hum3LrZcNfp(38428);
+			if (enabled)
 			{
 				Document mdiActiveDocument = Application.DocumentManager.MdiActiveDocument;
 				Database database = mdiActiveDocument.Database;
@@ -436,9 +436,9 @@ namespace DrawingTools
 
 		public static string GetUnicodeMessage()
 		{
-			bool flag = FeatureFlags.FeatureFlags.Hum3LrZcNfp(38432);
+			bool enabled = FeatureFlags.FeatureFlags.Hum3LrZcNfp(38432);
 			byte[] bytes;
-			if (flag)
+			if (enabled)
 			{
 				bytes = null;
 			}
@@ -543,9 +543,9 @@ namespace DrawingTools
 
 		public static string GetUtf32Text()
 		{
-			bool flag = FeatureFlags.FeatureFlags.Hum3LrZcNfp(38436);
+			bool enabled = FeatureFlags.FeatureFlags.Hum3LrZcNfp(38436);
 			byte[] bytes;
-			if (flag)
+			if (enabled)
 			{
 				bytes = null;
 			}
@@ -592,9 +592,9 @@ namespace DrawingTools
 
 		public static string GetCircleName()
 		{
-			bool flag = FeatureFlags.FeatureFlags.Hum3LrZcNfp(38440);
+			bool enabled = FeatureFlags.FeatureFlags.Hum3LrZcNfp(38440);
 			byte[] bytes;
-			if (flag)
+			if (enabled)
 			{
 				bytes = null;
 			}
@@ -621,9 +621,9 @@ namespace DrawingTools
 
 		public static string GetUtf8Prompt()
 		{
-			bool flag = FeatureFlags.FeatureFlags.Hum3LrZcNfp(38444);
+			bool enabled = FeatureFlags.FeatureFlags.Hum3LrZcNfp(38444);
 			byte[] bytes;
-			if (flag)
+			if (enabled)
 			{
 				bytes = null;
 			}
@@ -660,8 +660,8 @@ namespace DrawingTools
 		/// </summary>
 		public static void PickPolylineArea()
 		{
-			bool flag = FeatureFlags.FeatureFlags.Hum3LrZcNfp(38448);
-			if (!flag)
+			bool enabled = FeatureFlags.FeatureFlags.Hum3LrZcNfp(38448);
+			if (!enabled)
 			{
 				Document mdiActiveDocument = Application.DocumentManager.MdiActiveDocument;
 				Point2dCollection point2dCollection = new Point2dCollection();
@@ -672,12 +672,12 @@ namespace DrawingTools
 				PromptPointResult point = mdiActiveDocument.Editor.GetPoint(promptPointOptions);
 				point2dCollection.Add(new Point2d(point.Value.X, point.Value.Y));
 				// A cancel on the first pick ends the command without prompting further.
-				bool flag2 = point.Status != PromptStatus.Cancel;
-				if (flag2)
+				bool firstPicked = point.Status != PromptStatus.Cancel;
+				if (firstPicked)
 				{
-					for (int num = 5; num <= 5; num++)
+					for (int i = 5; i <= 5; i++)
 					{
-						switch (num)
+						switch (i)
 						{
 						case 1:
 							promptPointOptions.Message = FeatureFlags.FeatureFlags.aBX3LmO8o8Q(1050);
@@ -700,8 +700,8 @@ namespace DrawingTools
 						point2dCollection.Add(new Point2d(point.Value.X, point.Value.Y));
 						// A cancel on any later pick returns without building the polyline or
 						// showing an area.
-						bool flag3 = point.Status == PromptStatus.Cancel;
-						if (flag3)
+						bool cancelled = point.Status == PromptStatus.Cancel;
+						if (cancelled)
 						{
 							return;
 						}
