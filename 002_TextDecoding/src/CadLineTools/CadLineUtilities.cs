@@ -242,12 +242,12 @@ namespace CadLineTools
                 // Opening for write throws if the id is null, or if the object is already erased.
                 // Callers must not erase the same id twice.
                 DBObject
-                    obj =
+                    item =
                 tr.GetObject(id, OpenMode.ForWrite)
                 ;
                 Entity
                     entity =
-                obj as Entity
+                item as Entity
                 ;
                 // Erase(true) marks the object as erased rather than purging it. It can be brought
                 // back with Erase(false) while the database is open, and the id stays known to the
@@ -279,12 +279,12 @@ namespace CadLineTools
                 BlockTable bt = tr.GetObject(db.BlockTableId, OpenMode.ForRead) as BlockTable;
                 tr.GetObject(bt[BlockTableRecord.ModelSpace], OpenMode.ForWrite);
                 DBObject
-                    obj =
+                    item =
                 tr.GetObject(id, OpenMode.ForWrite)
                 ;
                 Entity
                     entity =
-                obj as Entity
+                item as Entity
                 ;
                 entity.Erase(true);
                 tr.Commit();
@@ -348,12 +348,12 @@ namespace CadLineTools
                 BlockTable bt = tr.GetObject(db.BlockTableId, OpenMode.ForRead) as BlockTable;
                 tr.GetObject(bt[BlockTableRecord.ModelSpace], OpenMode.ForWrite);
                 DBObject
-                    obj =
+                    item =
                 tr.GetObject(id, OpenMode.ForWrite)
                 ;
                 Entity
                     entity =
-                obj as Entity
+                item as Entity
                 ;
                 entity.Erase(true);
                 tr.Commit();
@@ -435,12 +435,12 @@ namespace CadLineTools
                 BlockTable bt = tr.GetObject(db.BlockTableId, OpenMode.ForRead) as BlockTable;
                 tr.GetObject(bt[BlockTableRecord.ModelSpace], OpenMode.ForWrite);
                 DBObject
-                    obj =
+                    item =
                 tr.GetObject(id, OpenMode.ForWrite)
                 ;
                 Entity
                     entity =
-                obj as Entity
+                item as Entity
                 ;
                 entity.Erase(true);
                 tr.Commit();
@@ -590,12 +590,12 @@ namespace CadLineTools
                 BlockTable bt = tr.GetObject(db.BlockTableId, OpenMode.ForRead) as BlockTable;
                 tr.GetObject(bt[BlockTableRecord.ModelSpace], OpenMode.ForWrite);
                 DBObject
-                    obj =
+                    item =
                 tr.GetObject(id, OpenMode.ForWrite)
                 ;
                 Entity
                     entity =
-                obj as Entity
+                item as Entity
                 ;
                 entity.Erase(true);
                 tr.Commit();
@@ -630,12 +630,12 @@ namespace CadLineTools
                 BlockTable bt = tr.GetObject(db.BlockTableId, OpenMode.ForRead) as BlockTable;
                 tr.GetObject(bt[BlockTableRecord.ModelSpace], OpenMode.ForWrite);
                 DBObject
-                    obj =
+                    item =
                 tr.GetObject(id, OpenMode.ForWrite)
                 ;
                 Entity
                     entity =
-                obj as Entity
+                item as Entity
                 ;
                 entity.Erase(true);
                 tr.Commit();
@@ -787,12 +787,12 @@ namespace CadLineTools
                 BlockTable bt = tr.GetObject(db.BlockTableId, OpenMode.ForRead) as BlockTable;
                 tr.GetObject(bt[BlockTableRecord.ModelSpace], OpenMode.ForWrite);
                 DBObject
-                    obj =
+                    item =
                 tr.GetObject(id, OpenMode.ForWrite)
                 ;
                 Entity
                     entity =
-                obj as Entity
+                item as Entity
                 ;
                 entity.Erase(true);
                 tr.Commit();
@@ -815,12 +815,12 @@ namespace CadLineTools
                 BlockTable bt = tr.GetObject(db.BlockTableId, OpenMode.ForRead) as BlockTable;
                 tr.GetObject(bt[BlockTableRecord.ModelSpace], OpenMode.ForWrite);
                 DBObject
-                    obj =
+                    item =
                 tr.GetObject(id, OpenMode.ForWrite)
                 ;
                 Entity
                     entity =
-                obj as Entity
+                item as Entity
                 ;
                 entity.Erase(true);
                 tr.Commit();
@@ -929,12 +929,12 @@ namespace CadLineTools
                 BlockTable bt = tr.GetObject(db.BlockTableId, OpenMode.ForRead) as BlockTable;
                 tr.GetObject(bt[BlockTableRecord.ModelSpace], OpenMode.ForWrite);
                 DBObject
-                    obj =
+                    item =
                 tr.GetObject(id, OpenMode.ForWrite)
                 ;
                 Entity
                     entity =
-                obj as Entity
+                item as Entity
                 ;
                 entity.Erase(true);
                 tr.Commit();
@@ -1013,12 +1013,12 @@ namespace CadLineTools
                 BlockTable bt = tr.GetObject(db.BlockTableId, OpenMode.ForRead) as BlockTable;
                 tr.GetObject(bt[BlockTableRecord.ModelSpace], OpenMode.ForWrite);
                 DBObject
-                    obj =
+                    item =
                 tr.GetObject(id, OpenMode.ForWrite)
                 ;
                 Entity
                     entity =
-                obj as Entity
+                item as Entity
                 ;
                 entity.Erase(true);
                 tr.Commit();
@@ -1085,12 +1085,12 @@ namespace CadLineTools
                 BlockTable bt = tr.GetObject(db.BlockTableId, OpenMode.ForRead) as BlockTable;
                 tr.GetObject(bt[BlockTableRecord.ModelSpace], OpenMode.ForWrite);
                 DBObject
-                    obj =
+                    item =
                 tr.GetObject(id, OpenMode.ForWrite)
                 ;
                 Entity
                     entity =
-                obj as Entity
+                item as Entity
                 ;
                 entity.Erase(true);
                 tr.Commit();
