@@ -9,11 +9,11 @@ namespace AutoCadSamples {
 	public partial class ListViewItemComparer : System.Collections.IComparer {
 		public static void CountSelectedEntities3() {
 			Editor inst = Application.DocumentManager.MdiActiveDocument.Editor;
-			TypedValue[] val = new TypedValue[2];
-			val.SetValue(new TypedValue((int)DxfCode.Start, GetStartTypeName()), val.Length - 1);
-			val.SetValue(new TypedValue((int)DxfCode.Handle, GetTheMarker()),
-				val.Length - 2);
-			SelectionFilter filter = new SelectionFilter(val);
+			TypedValue[] values = new TypedValue[2];
+			values.SetValue(new TypedValue((int)DxfCode.Start, GetStartTypeName()), values.Length - 1);
+			values.SetValue(new TypedValue((int)DxfCode.Handle, GetTheMarker()),
+				values.Length - 2);
+			SelectionFilter filter = new SelectionFilter(values);
 			// GetSelection asks the user to pick objects; only objects matching every filter entry
 			// can be picked.
 			PromptSelectionResult selRes = inst.GetSelection(filter);
@@ -287,14 +287,14 @@ namespace AutoCadSamples {
 			if (!FeatureFlags.FeatureFlags.Hum3LrZcNfp(40668)) {
 				Editor inst = Application.DocumentManager.MdiActiveDocument.
 					Editor;
-				TypedValue[] val = new TypedValue[3];
-				val.SetValue(new TypedValue((int)DxfCode.Color, 6), val.Length
+				TypedValue[] values = new TypedValue[3];
+				values.SetValue(new TypedValue((int)DxfCode.Color, 6), values.Length
 					- 2);
-				val.SetValue(new TypedValue((int)DxfCode.Start, GetCircleTypeName()),
-					val.Length - 3);
-				val.SetValue(new TypedValue((int)DxfCode.CLShapeText,
-					GetShapeTextValue()), val.Length - 1);
-				SelectionFilter filter = new SelectionFilter(val);
+				values.SetValue(new TypedValue((int)DxfCode.Start, GetCircleTypeName()),
+					values.Length - 3);
+				values.SetValue(new TypedValue((int)DxfCode.CLShapeText,
+					GetShapeTextValue()), values.Length - 1);
+				SelectionFilter filter = new SelectionFilter(values);
 				PromptSelectionResult selRes = inst.GetSelection(filter);
 				if (selRes.Status == PromptStatus.OK) {
 					SelectionSet selSet = selRes.Value;
@@ -327,14 +327,14 @@ namespace AutoCadSamples {
 			if (FeatureFlags.FeatureFlags.Hum3LrZcNfp(40676)) {
 				Editor inst = Application.DocumentManager.MdiActiveDocument.
 					Editor;
-				TypedValue[] val = new TypedValue[6];
-				val.SetValue(new TypedValue((int)DxfCode.Color, 7), val.Length
+				TypedValue[] values = new TypedValue[6];
+				values.SetValue(new TypedValue((int)DxfCode.Color, 7), values.Length
 					- 4);
-				val.SetValue(new TypedValue((int)DxfCode.AttributePrompt,
-					GetCircleTypeName3()), val.Length - 3);
-				val.SetValue(new TypedValue((int)DxfCode.LayerName,
-					GetLayerFilterName()), val.Length - 2);
-				SelectionFilter filter = new SelectionFilter(val);
+				values.SetValue(new TypedValue((int)DxfCode.AttributePrompt,
+					GetCircleTypeName3()), values.Length - 3);
+				values.SetValue(new TypedValue((int)DxfCode.LayerName,
+					GetLayerFilterName()), values.Length - 2);
+				SelectionFilter filter = new SelectionFilter(values);
 				PromptSelectionResult selRes = inst.GetSelection(filter);
 				if (selRes.Status == PromptStatus.OK) {
 					SelectionSet selSet = selRes.Value;
