@@ -246,14 +246,14 @@ return System.Text.Encoding.UTF7.GetString(array);}
             // The layer table is opened read-only, which is enough for the Has lookup. It is
             // upgraded only if a record must be added.
             Autodesk.AutoCAD.DatabaseServices.LayerTable layerTable=(transaction.GetObject(database.LayerTableId, Autodesk.AutoCAD.DatabaseServices.OpenMode.ForRead) as Autodesk.AutoCAD.DatabaseServices.LayerTable);
-            string text=GetAbcText();
+            string layerName=GetAbcText();
             Autodesk.AutoCAD.DatabaseServices.LayerTableRecord layerTableRecord;
             // Checking Has first avoids adding a second record with the same name, which the layer
             // table rejects.
-            if((!layerTable.Has(text)))
+            if((!layerTable.Has(layerName)))
             {
                 layerTableRecord=new Autodesk.AutoCAD.DatabaseServices.LayerTableRecord();
-                layerTableRecord.Name=text;
+                layerTableRecord.Name=layerName;
                 (layerTable as Autodesk.AutoCAD.DatabaseServices.DBObject).UpgradeOpen();
                 layerTable.Add(layerTableRecord);
                 // The new record has to be registered with the transaction after Add, or it is not
@@ -261,7 +261,7 @@ return System.Text.Encoding.UTF7.GetString(array);}
                 transaction.AddNewlyCreatedDBObject(layerTableRecord, true);
             }else{
                 // An existing record is opened ForWrite so its IsLocked flag can be changed.
-                layerTableRecord=(transaction.GetObject(layerTable[text], Autodesk.AutoCAD.DatabaseServices.OpenMode.ForWrite) as Autodesk.AutoCAD.DatabaseServices.LayerTableRecord);
+                layerTableRecord=(transaction.GetObject(layerTable[layerName], Autodesk.AutoCAD.DatabaseServices.OpenMode.ForWrite) as Autodesk.AutoCAD.DatabaseServices.LayerTableRecord);
             }
             // This runs for both new and existing layers. Running the command again leaves an
             // already locked layer locked.
@@ -406,17 +406,17 @@ return System.Text.Encoding.UTF32.GetString(array);}
         using(Autodesk.AutoCAD.DatabaseServices.Transaction transaction=database.TransactionManager.StartTransaction())
         {
             Autodesk.AutoCAD.DatabaseServices.LayerTable layerTable=(transaction.GetObject(database.LayerTableId, Autodesk.AutoCAD.DatabaseServices.OpenMode.ForRead) as Autodesk.AutoCAD.DatabaseServices.LayerTable);
-            string text=GetShortCodeLabel();
+            string layerName=GetShortCodeLabel();
             Autodesk.AutoCAD.DatabaseServices.LayerTableRecord layerTableRecord;
-            if((!layerTable.Has(text)))
+            if((!layerTable.Has(layerName)))
             {
                 layerTableRecord=new Autodesk.AutoCAD.DatabaseServices.LayerTableRecord();
-                layerTableRecord.Name=text;
+                layerTableRecord.Name=layerName;
                 (layerTable as Autodesk.AutoCAD.DatabaseServices.DBObject).UpgradeOpen();
                 layerTable.Add(layerTableRecord);
                 transaction.AddNewlyCreatedDBObject(layerTableRecord, true);
             }else{
-                layerTableRecord=(transaction.GetObject(layerTable[text], Autodesk.AutoCAD.DatabaseServices.OpenMode.ForWrite) as Autodesk.AutoCAD.DatabaseServices.LayerTableRecord);
+                layerTableRecord=(transaction.GetObject(layerTable[layerName], Autodesk.AutoCAD.DatabaseServices.OpenMode.ForWrite) as Autodesk.AutoCAD.DatabaseServices.LayerTableRecord);
             }
             layerTableRecord.IsLocked=true;
             transaction.Commit();
@@ -482,19 +482,19 @@ return System.Text.Encoding.UTF32.GetString(array);}
             transaction.AddNewlyCreatedDBObject(polyline, true);
             // Clone gives a separate entity that is not in the database. It has to be appended and
             // registered on its own.
-            Autodesk.AutoCAD.DatabaseServices.Polyline polyline2=((polyline as Autodesk.AutoCAD.Runtime.RXObject).Clone() as Autodesk.AutoCAD.DatabaseServices.Polyline);
+            Autodesk.AutoCAD.DatabaseServices.Polyline mirrored=((polyline as Autodesk.AutoCAD.Runtime.RXObject).Clone() as Autodesk.AutoCAD.DatabaseServices.Polyline);
             // Color index 9 sets the copy apart from the source, which keeps the color from
             // SetDatabaseDefaults.
-            polyline2.ColorIndex=9;
-            Autodesk.AutoCAD.Geometry.Point3d point3d=new Autodesk.AutoCAD.Geometry.Point3d(0.00,5.29,0.10);
-            Autodesk.AutoCAD.Geometry.Point3d point3d2=new Autodesk.AutoCAD.Geometry.Point3d(4.30,8.26,4.30);
-            Autodesk.AutoCAD.Geometry.Line3d line3d=new Autodesk.AutoCAD.Geometry.Line3d(point3d, point3d2);
+            mirrored.ColorIndex=9;
+            Autodesk.AutoCAD.Geometry.Point3d mirrorStart=new Autodesk.AutoCAD.Geometry.Point3d(0.00,5.29,0.10);
+            Autodesk.AutoCAD.Geometry.Point3d mirrorEnd=new Autodesk.AutoCAD.Geometry.Point3d(4.30,8.26,4.30);
+            Autodesk.AutoCAD.Geometry.Line3d mirrorLine=new Autodesk.AutoCAD.Geometry.Line3d(mirrorStart, mirrorEnd);
             // Mirroring is about a 3D line through two points with different Z values. The copy
             // can therefore leave the plane the source lies in.
-            polyline2.TransformBy(Autodesk.AutoCAD.Geometry.Matrix3d.Mirroring(line3d));
+            mirrored.TransformBy(Autodesk.AutoCAD.Geometry.Matrix3d.Mirroring(mirrorLine));
             
-            blockTableRecord.AppendEntity(polyline2);
-            transaction.AddNewlyCreatedDBObject(polyline2, true);
+            blockTableRecord.AppendEntity(mirrored);
+            transaction.AddNewlyCreatedDBObject(mirrored, true);
             transaction.Commit();
         }
     }}
@@ -604,11 +604,11 @@ return System.Text.Encoding.GetEncoding(FeatureFlags.FeatureFlags.aBX3LmO8o8Q(16
     /// </summary>
     public static  void SelectEntitiesAndReport()
     {Autodesk.AutoCAD.EditorInput.Editor editor=Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
-            Autodesk.AutoCAD.DatabaseServices.TypedValue[] array=new Autodesk.AutoCAD.DatabaseServices.TypedValue[2];
-            array.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(0, GetMTextTypeNameWide()), 0);
-            array.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(5, GetHandleFilterValue()), 1);
+            Autodesk.AutoCAD.DatabaseServices.TypedValue[] values=new Autodesk.AutoCAD.DatabaseServices.TypedValue[2];
+            values.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(0, GetMTextTypeNameWide()), 0);
+            values.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(5, GetHandleFilterValue()), 1);
             // Entries in the selection filter are matched as DXF group-code and value pairs.
-            Autodesk.AutoCAD.EditorInput.SelectionFilter selectionFilter=new Autodesk.AutoCAD.EditorInput.SelectionFilter(array);
+            Autodesk.AutoCAD.EditorInput.SelectionFilter selectionFilter=new Autodesk.AutoCAD.EditorInput.SelectionFilter(values);
             Autodesk.AutoCAD.EditorInput.PromptSelectionResult promptSelectionResult=editor.GetSelection(selectionFilter);
             // Cancel, an empty pick or any status other than OK skips the count and shows the
             // fallback message.
