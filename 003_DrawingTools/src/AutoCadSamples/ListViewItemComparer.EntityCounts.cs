@@ -251,11 +251,11 @@ namespace AutoCadSamples
     {
       // SortColumn must be a valid subitem index for both rows, or SubItems throws
       // ArgumentOutOfRangeException.
-      string text1 = ((System.Windows.Forms.ListViewItem) a).SubItems[this.SortColumn].Text;
-      string text2 = ((System.Windows.Forms.ListViewItem) b).SubItems[this.SortColumn].Text;
+      string textA = ((System.Windows.Forms.ListViewItem) a).SubItems[this.SortColumn].Text;
+      string textB = ((System.Windows.Forms.ListViewItem) b).SubItems[this.SortColumn].Text;
       // Descending order is produced by swapping the operands rather than negating the result.
       // string.Compare is culture-sensitive and sorts null before any string.
-      return !this.Ascending ? string.Compare(text2, text1) : string.Compare(text1, text2);
+      return !this.Ascending ? string.Compare(textB, textA) : string.Compare(textA, textB);
     }
 
     public static void CountEntitiesByNameAndLayer()
@@ -303,9 +303,9 @@ namespace AutoCadSamples
           // adding a duplicate name.
           if (!layerTable.Has(name))
           {
-            LayerTableRecord object1 = new LayerTableRecord();
-            object1.Name = name;
-            layerTableRecord = object1;
+            LayerTableRecord newLayer = new LayerTableRecord();
+            newLayer.Name = name;
+            layerTableRecord = newLayer;
             // The layer table was opened ForRead. It must be upgraded to write before Add, or Add
             // throws.
             layerTable.UpgradeOpen();
@@ -447,11 +447,11 @@ namespace AutoCadSamples
 
     public int Compare3(object a, object b)
     {
-      string text1 = ((System.Windows.Forms.ListViewItem) a).SubItems[this.SortColumn].Text;
-      string text2 = ((System.Windows.Forms.ListViewItem) b).SubItems[this.SortColumn].Text;
+      string textA = ((System.Windows.Forms.ListViewItem) a).SubItems[this.SortColumn].Text;
+      string textB = ((System.Windows.Forms.ListViewItem) b).SubItems[this.SortColumn].Text;
       // This is the same rule as Compare8: the operands are swapped for descending order, and the
       // comparison is culture-sensitive.
-      return !this.Ascending ? string.Compare(text2, text1) : string.Compare(text1, text2);
+      return !this.Ascending ? string.Compare(textB, textA) : string.Compare(textA, textB);
     }
 
     public static string GetSelectedObjectsMessage()
