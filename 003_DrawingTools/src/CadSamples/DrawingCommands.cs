@@ -357,15 +357,15 @@ namespace CadSamples
 					// The layer table is opened ForRead first and upgraded only when a new layer
 					// has to be added.
 					LayerTable layerTable = transaction.GetObject(database.LayerTableId, OpenMode.ForRead) as LayerTable;
-					string text = AbcTextUtf16Copy();
+					string layerName = AbcTextUtf16Copy();
 					LayerTableRecord layerTableRecord;
 					// The name is looked up first, so an existing layer of that name is reused
 					// rather than added a second time.
-					if (!layerTable.Has(text))
+					if (!layerTable.Has(layerName))
 					{
-						LayerTableRecord layerTableRecord2 = new LayerTableRecord();
-						layerTableRecord2.Name = text;
-						layerTableRecord = layerTableRecord2;
+						LayerTableRecord newLayer = new LayerTableRecord();
+						newLayer.Name = layerName;
+						layerTableRecord = newLayer;
 						// Add requires the table to be open for write, so UpgradeOpen has to come
 						// before it.
 						layerTable.UpgradeOpen();
@@ -375,7 +375,7 @@ namespace CadSamples
 					else
 					{
 						// An existing layer is opened ForWrite so that IsLocked can be set on it.
-						layerTableRecord = (transaction.GetObject(layerTable[text], OpenMode.ForWrite) as LayerTableRecord);
+						layerTableRecord = (transaction.GetObject(layerTable[layerName], OpenMode.ForWrite) as LayerTableRecord);
 					}
 					// The lock is set on both paths, so running the command again leaves a single
 					// locked layer.
@@ -463,13 +463,13 @@ namespace CadSamples
 				using (Transaction transaction = database.TransactionManager.StartTransaction())
 				{
 					LayerTable layerTable = transaction.GetObject(database.LayerTableId, OpenMode.ForRead) as LayerTable;
-					string text = GetFrozenLayerName();
+					string layerName = GetFrozenLayerName();
 					LayerTableRecord layerTableRecord;
-					if (!layerTable.Has(text))
+					if (!layerTable.Has(layerName))
 					{
-						LayerTableRecord layerTableRecord2 = new LayerTableRecord();
-						layerTableRecord2.Name = text;
-						layerTableRecord = layerTableRecord2;
+						LayerTableRecord newLayer = new LayerTableRecord();
+						newLayer.Name = layerName;
+						layerTableRecord = newLayer;
 						// UpgradeOpen is needed before Add because the table was opened ForRead.
 						layerTable.UpgradeOpen();
 						layerTable.Add(layerTableRecord);
@@ -477,7 +477,7 @@ namespace CadSamples
 					}
 					else
 					{
-						layerTableRecord = (transaction.GetObject(layerTable[text], OpenMode.ForWrite) as LayerTableRecord);
+						layerTableRecord = (transaction.GetObject(layerTable[layerName], OpenMode.ForWrite) as LayerTableRecord);
 					}
 					// Freezing applies to both a new and an existing layer of that name.
 					layerTableRecord.IsFrozen = true;
@@ -503,18 +503,18 @@ namespace CadSamples
 		public static void ShowSelectionCount()
 		{
 			Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
-			TypedValue[] array = new TypedValue[1];
-			array.SetValue(new TypedValue(0, GetCircleTypeName4()), 0);
-			SelectionFilter filter = new SelectionFilter(array);
+			TypedValue[] values = new TypedValue[1];
+			values.SetValue(new TypedValue(0, GetCircleTypeName4()), 0);
+			SelectionFilter filter = new SelectionFilter(values);
 			// Only what passes the filter can be picked.
 			PromptSelectionResult selection = editor.GetSelection(filter);
 			// A cancel, an empty pick or any other non-OK status skips the count and shows the
 			// alternative message.
 			if (selection.Status == PromptStatus.OK)
 			{
-				SelectionSet value = selection.Value;
+				SelectionSet selectionSet = selection.Value;
 				// The count is appended to the prefix text with the current culture's ToString.
-				Application.ShowAlertDialog(SelectionMessageUtf7() + value.Count.ToString());
+				Application.ShowAlertDialog(SelectionMessageUtf7() + selectionSet.Count.ToString());
 				return;
 			}
 			Application.ShowAlertDialog(GetNoSelectionText());
@@ -587,47 +587,47 @@ namespace CadSamples
 		{
 			// The margin stays 0 when flag 41288 is on, so only strict containment in the raw
 			// extents is tested then.
-			double num = 0.0;
+			double margin = 0.0;
 			if (!FeatureFlags.FeatureFlags.IsEnabled(41288))
 			{
 				// The margin is the scale times 2.8. For example, scale 1.5 gives 4.2, so with X
 				// extents 0..20 the X coordinate must lie strictly between 4.2 and 15.8.
-				num = GetScale() * 2.8;
+				margin = GetScale() * 2.8;
 				Point2d point2d = GetPosition2();
 				// When the flag is off, GetPosition2 must pass the same test before GetPosition is
 				// checked, so both positions have to be inside.
-				if (!(point2d.X > extents.GetMinPoint().X + num))
+				if (!(point2d.X > extents.GetMinPoint().X + margin))
 				{
 					return false;
 				}
 				point2d = GetPosition2();
-				if (!(point2d.X < extents.GetMaxPoint().X - num))
+				if (!(point2d.X < extents.GetMaxPoint().X - margin))
 				{
 					return false;
 				}
 				point2d = GetPosition2();
-				if (!(point2d.Y > extents.GetMinPoint().Y + num))
+				if (!(point2d.Y > extents.GetMinPoint().Y + margin))
 				{
 					return false;
 				}
 				point2d = GetPosition2();
-				if (!(point2d.Y < extents.GetMaxPoint().Y - num))
+				if (!(point2d.Y < extents.GetMaxPoint().Y - margin))
 				{
 					return false;
 				}
 			}
 			Point2d point2d2 = GetPosition();
 			// The comparisons are strict, so a point exactly on the shrunk boundary returns false.
-			if (point2d2.X > extents.GetMinPoint().X + num)
+			if (point2d2.X > extents.GetMinPoint().X + margin)
 			{
 				point2d2 = GetPosition();
-				if (point2d2.X < extents.GetMaxPoint().X - num)
+				if (point2d2.X < extents.GetMaxPoint().X - margin)
 				{
 					point2d2 = GetPosition();
-					if (point2d2.Y > extents.GetMinPoint().Y + num)
+					if (point2d2.Y > extents.GetMinPoint().Y + margin)
 					{
 						point2d2 = GetPosition();
-						if (point2d2.Y < extents.GetMaxPoint().Y - num)
+						if (point2d2.Y < extents.GetMaxPoint().Y - margin)
 						{
 							return true;
 						}
