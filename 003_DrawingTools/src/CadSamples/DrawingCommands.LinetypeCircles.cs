@@ -333,48 +333,48 @@ namespace CadSamples
 
         public bool IsPointInsideBounds(GeometryExtents.ViewExtents extents)
         {
-            double num = 0;
+            double margin = 0;
             Point2d centerPoint;
             Point2d obj1;
             Point2d centerPoint1;
             Point2d obj11;
             if (!FeatureFlags.FeatureFlags.IsEnabled(41904))
             {
-                // This margin applies only when flag 41904 is off. When the flag is on, num stays
+                // This margin applies only when flag 41904 is off. When the flag is on, margin stays
                 // 0 and the later checks become plain strict containment inside the extents.
-                num = GetScale () * 2.7 ;
+                margin = GetScale () * 2.7 ;
                 centerPoint = GetPosition2() ;
                 // The margin scales with GetScale(): at a scale of 1 it is 2.7, so with extents
                 // running from 0 to 10 on X, a point passes only when its X lies strictly between
                 // 2.7 and 7.3.
-                if ( !( centerPoint . X > extents . GetMinPoint () . X + num ) )
+                if ( !( centerPoint . X > extents . GetMinPoint () . X + margin ) )
                     return false ;
                 obj1 = GetPosition2() ;
-                if ( !( obj1 . X < extents . GetMaxPoint () . X - num ) )
+                if ( !( obj1 . X < extents . GetMaxPoint () . X - margin ) )
                     return false ;
                 centerPoint1 = GetPosition2() ;
-                if ( !( centerPoint1 . Y > extents . GetMinPoint () . Y + num ) )
+                if ( !( centerPoint1 . Y > extents . GetMinPoint () . Y + margin ) )
                     return false ;
                 obj11 = GetPosition2() ;
-                if ( !( obj11 . Y < extents . GetMaxPoint () . Y - num ) )
+                if ( !( obj11 . Y < extents . GetMaxPoint () . Y - margin ) )
                     return false ;
             }
             // In every case GetPosition() must also lie inside the extents, reduced by the same
             // margin. When flag 41904 is off, both GetPosition2() and GetPosition() must pass for
             // the method to return true.
             Point2d position = GetPosition() ;
-            if ( position . X > extents . GetMinPoint () . X + num )
+            if ( position . X > extents . GetMinPoint () . X + margin )
             {
                 Point2d position1 = GetPosition() ;
-                if ( position1 . X < extents . GetMaxPoint () . X - num )
+                if ( position1 . X < extents . GetMaxPoint () . X - margin )
                 {
                     Point2d position2 = GetPosition() ;
-                    if ( position2 . Y > extents . GetMinPoint () . Y + num )
+                    if ( position2 . Y > extents . GetMinPoint () . Y + margin )
                     {
                         Point2d position3 = GetPosition() ;
                         // All four comparisons are strict, so a point lying exactly on a shrunken
                         // edge counts as outside.
-                        if ( position3 . Y < extents . GetMaxPoint () . Y - num )
+                        if ( position3 . Y < extents . GetMaxPoint () . Y - margin )
                             return true ;
                     }
                 }
