@@ -35,17 +35,17 @@ namespace TextDecoding
 				this.MainToolTip.ShowAlways = false;
 				ToolTip toolTip = new ToolTip();
 				toolTip.SetToolTip(this.ItemsListView, Support.StringTable.GetCodePage(1254));
-				string text = Assembly.GetExecutingAssembly().GetName().Version.ToString();
+				string version = Assembly.GetExecutingAssembly().GetName().Version.ToString();
 				// An absent value reads as an empty string, so a first run always differs from the
 				// current version and triggers the deferred setup.
-				string text2 = (string)Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(1272), "");
-				bool flag2 = text2 != text;
-				if (flag2)
+				string storedVersion = (string)Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(1272), "");
+				bool versionChanged = storedVersion != version;
+				if (versionChanged)
 				{
 					this.RunDeferredSetup();
 					// The version is written only after RunDeferredSetup returns. If setup throws,
 					// nothing is stored and the setup runs again on the next call.
-					Registry.SetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(1272), text, RegistryValueKind.String);
+					Registry.SetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(1272), version, RegistryValueKind.String);
 				}
 			}
 		}
@@ -93,10 +93,10 @@ namespace TextDecoding
 		public void PopulateLayoutItems()
 		{
 			this.LayoutsCheckedList.Items.Clear();
-			string[] array = this.GetTemplateNames();
-			for (int i = 0; i <= array.Length - 1; i++)
+			string[] templateNames = this.GetTemplateNames();
+			for (int i = 0; i <= templateNames.Length - 1; i++)
 			{
-				this.LayoutsCheckedList.Items.Add(array[i]);
+				this.LayoutsCheckedList.Items.Add(templateNames[i]);
 			}
 		}
 
@@ -148,12 +148,12 @@ namespace TextDecoding
 		/// </summary>
 		public void OnCheckboxToggled(object e, EventArgs z)
 		{
-			bool flag = !this.AllowCustomCheck.Checked;
-			this.ModeCombo.Enabled = flag;
-			this.NameTextBox2.Enabled = flag;
-			this.LabelTextBox.Enabled = flag;
-			this.CustomScaleLabel.Enabled = flag;
-			this.CaptionLabel.Enabled = flag;
+			bool enabled = !this.AllowCustomCheck.Checked;
+			this.ModeCombo.Enabled = enabled;
+			this.NameTextBox2.Enabled = enabled;
+			this.LabelTextBox.Enabled = enabled;
+			this.CustomScaleLabel.Enabled = enabled;
+			this.CaptionLabel.Enabled = enabled;
 		}
 
 		/// <summary>
@@ -172,22 +172,22 @@ namespace TextDecoding
 				Database database = mdiActiveDocument.Database;
 				using (Transaction transaction = database.TransactionManager.StartTransaction())
 				{
-					TypedValue[] array = new TypedValue[1];
-					array.SetValue(new TypedValue(0, Support.StringTable.GetCodePage(1198)), 0);
-					SelectionFilter filter = new SelectionFilter(array);
+					TypedValue[] filterValues = new TypedValue[1];
+					filterValues.SetValue(new TypedValue(0, Support.StringTable.GetCodePage(1198)), 0);
+					SelectionFilter filter = new SelectionFilter(filterValues);
 					PromptSelectionResult selection = mdiActiveDocument.Editor.GetSelection(filter);
-					bool flag2 = selection.Status == PromptStatus.OK;
-					if (flag2)
+					bool selectionOk = selection.Status == PromptStatus.OK;
+					if (selectionOk)
 					{
-						SelectionSet value = selection.Value;
-						foreach (SelectedObject selectedObject in value)
+						SelectionSet selectionSet = selection.Value;
+						foreach (SelectedObject selectedObject in selectionSet)
 						{
-							bool flag3 = selectedObject != null;
-							if (flag3)
+							bool hasObject = selectedObject != null;
+							if (hasObject)
 							{
 								BlockReference blockReference = (BlockReference)transaction.GetObject(selectedObject.ObjectId, OpenMode.ForRead);
-								bool flag4 = blockReference != null;
-								if (flag4)
+								bool hasBlock = blockReference != null;
+								if (hasBlock)
 								{
 									BlockTableRecord blockTableRecord = (BlockTableRecord)transaction.GetObject(blockReference.BlockTableRecord, OpenMode.ForRead);
 									this.BlockNameTextBox.Text = blockTableRecord.Name;
@@ -223,8 +223,8 @@ namespace TextDecoding
 		/// </summary>
 		public string[] GetLayerNames7()
 		{
-			string[] array = null;
-			int num = -1;
+			string[] names = null;
+			int lastIndex = -1;
 			Document mdiActiveDocument = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
 			Database database = mdiActiveDocument.Database;
 			using (Transaction transaction = database.TransactionManager.StartTransaction())
@@ -233,12 +233,12 @@ namespace TextDecoding
 				foreach (ObjectId objectId in layerTable)
 				{
 					LayerTableRecord layerTableRecord = (LayerTableRecord)transaction.GetObject(objectId, OpenMode.ForRead);
-					num++;
-					Array.Resize<string>(ref array, num + 1);
-					array[num] = layerTableRecord.Name;
+					lastIndex++;
+					Array.Resize<string>(ref names, lastIndex + 1);
+					names[lastIndex] = layerTableRecord.Name;
 				}
 			}
-			return array;
+			return names;
 		}
 
 		public string[] GetPlotStyleNames2()
@@ -256,18 +256,18 @@ namespace TextDecoding
 			bool flag = Support.StringTable.IsFeatureEnabled(1744);
 			if (flag)
 			{
-				bool @checked = this.MultiFrameCheck.Checked;
-				if (@checked)
+				bool multiFrame = this.MultiFrameCheck.Checked;
+				if (multiFrame)
 				{
-					bool checked2 = this.ModelSpaceRadio.Checked;
-					if (checked2)
+					bool modelSpace = this.ModelSpaceRadio.Checked;
+					if (modelSpace)
 					{
 						this.FramePreview.Image = QuickPlot.Properties.Resources.SpaceModelMultiFrame;
 					}
 					else
 					{
-						bool checked3 = this.LayoutSpaceRadio.Checked;
-						if (checked3)
+						bool layoutSpace = this.LayoutSpaceRadio.Checked;
+						if (layoutSpace)
 						{
 							this.FramePreview.Image = QuickPlot.Properties.Resources.SpaceLayoutMultiFrame;
 						}
@@ -279,15 +279,15 @@ namespace TextDecoding
 				}
 				else
 				{
-					bool checked4 = this.ModelSpaceRadio.Checked;
-					if (checked4)
+					bool modelSpace = this.ModelSpaceRadio.Checked;
+					if (modelSpace)
 					{
 						this.FramePreview.Image = QuickPlot.Properties.Resources.SpaceModelOneFrame;
 					}
 					else
 					{
-						bool checked5 = this.LayoutSpaceRadio.Checked;
-						if (checked5)
+						bool layoutSpace = this.LayoutSpaceRadio.Checked;
+						if (layoutSpace)
 						{
 							this.FramePreview.Image = QuickPlot.Properties.Resources.SpaceLayoutOneFrame;
 						}
@@ -297,8 +297,8 @@ namespace TextDecoding
 						}
 					}
 				}
-				bool flag2 = !this.ModelSpaceRadio.Checked;
-				if (flag2)
+				bool outsideModelSpace = !this.ModelSpaceRadio.Checked;
+				if (outsideModelSpace)
 				{
 					this.LayoutOptionCheck.Checked = true;
 					this.AutoSaveCheck.Checked = false;
@@ -323,8 +323,8 @@ namespace TextDecoding
 		/// </summary>
 		public void OnEnableStampChecked(object e, EventArgs z)
 		{
-			bool flag = !this.AutoDefaultCheck.Checked;
-			if (flag)
+			bool autoDefaultCleared = !this.AutoDefaultCheck.Checked;
+			if (autoDefaultCleared)
 			{
 				this.PrimaryCheckBox.Checked = true;
 			}
@@ -332,8 +332,8 @@ namespace TextDecoding
 
 		public void OnDisableStampChecked(object e, EventArgs z)
 		{
-			bool flag = !this.PrimaryCheckBox.Checked;
-			if (flag)
+			bool primaryCleared = !this.PrimaryCheckBox.Checked;
+			if (primaryCleared)
 			{
 				this.AutoDefaultCheck.Checked = true;
 			}
@@ -372,17 +372,17 @@ namespace TextDecoding
 			{
 				Graphics graphics = this.PreviewPanel.CreateGraphics();
 				graphics.Clear(this.BackColor);
-				Brush[] array = new Brush[5];
+				Brush[] brushes = new Brush[5];
 				for (int i = 0; i <= 4; i++)
 				{
-					array[i] = Brushes.LightSteelBlue;
+					brushes[i] = Brushes.LightSteelBlue;
 				}
-				array[this.TipIndex] = Brushes.DeepSkyBlue;
-				graphics.FillRectangle(array[0], new Rectangle(0, 48, 15, 15));
-				graphics.FillRectangle(array[1], new Rectangle(48, 48, 15, 15));
-				graphics.FillRectangle(array[2], new Rectangle(0, 0, 15, 15));
-				graphics.FillRectangle(array[3], new Rectangle(48, 0, 15, 15));
-				graphics.FillRectangle(array[4], new Rectangle(24, 24, 15, 15));
+				brushes[this.TipIndex] = Brushes.DeepSkyBlue;
+				graphics.FillRectangle(brushes[0], new Rectangle(0, 48, 15, 15));
+				graphics.FillRectangle(brushes[1], new Rectangle(48, 48, 15, 15));
+				graphics.FillRectangle(brushes[2], new Rectangle(0, 0, 15, 15));
+				graphics.FillRectangle(brushes[3], new Rectangle(48, 0, 15, 15));
+				graphics.FillRectangle(brushes[4], new Rectangle(24, 24, 15, 15));
 				graphics.DrawRectangle(Pens.Green, new Rectangle(7, 7, 50, 50));
 			}
 		}
@@ -433,20 +433,20 @@ namespace TextDecoding
 			if (flag)
 			{
 				this.CategoryComboBox.BeginUpdate();
-				object obj = null;
-				string text = this.CategoryComboBox.Text;
-				bool flag2 = !this.ValidateName(this.TypeComboBox.Text);
-				if (flag2)
+				object registryValue = null;
+				string previousCategory = this.CategoryComboBox.Text;
+				bool typeNameInvalid = !this.ValidateName(this.TypeComboBox.Text);
+				if (typeNameInvalid)
 				{
-					bool flag3 = this.TypeComboBox.Text != Support.StringTable.GetCodePage(1402) && this.ValidateName(Support.StringTable.GetCodePage(1402));
-					if (flag3)
+					bool firstFallbackFits = this.TypeComboBox.Text != Support.StringTable.GetCodePage(1402) && this.ValidateName(Support.StringTable.GetCodePage(1402));
+					if (firstFallbackFits)
 					{
 						this.TypeComboBox.Text = Support.StringTable.GetCodePage(1402);
 					}
 					else
 					{
-						bool flag4 = this.TypeComboBox.Text != Support.StringTable.GetCodePage(1326) && this.ValidateName(Support.StringTable.GetCodePage(1326));
-						if (flag4)
+						bool secondFallbackFits = this.TypeComboBox.Text != Support.StringTable.GetCodePage(1326) && this.ValidateName(Support.StringTable.GetCodePage(1326));
+						if (secondFallbackFits)
 						{
 							this.TypeComboBox.Text = Support.StringTable.GetCodePage(1326);
 						}
@@ -461,47 +461,47 @@ namespace TextDecoding
 				for (int i = 0; i <= App.Registry.PlotSettings2.PlotJobs.Count - 1; i++)
 				{
 					this.CategoryComboBox.Items.Add(App.Registry.PlotSettings2.PlotJobs[i].DisplayName);
-					bool flag5 = text == App.Registry.PlotSettings2.PlotJobs[i].DisplayName;
-					if (flag5)
+					bool sameCategory = previousCategory == App.Registry.PlotSettings2.PlotJobs[i].DisplayName;
+					if (sameCategory)
 					{
 						this.CategoryComboBox.SelectedIndex = i;
 					}
 				}
 				// No display name matched the old text, so the first job is selected. With no
 				// PlotJobs the list stays without a selection.
-				bool flag6 = this.CategoryComboBox.SelectedIndex == -1 && this.CategoryComboBox.Items.Count > 0;
-				if (flag6)
+				bool noneSelected = this.CategoryComboBox.SelectedIndex == -1 && this.CategoryComboBox.Items.Count > 0;
+				if (noneSelected)
 				{
 					this.CategoryComboBox.SelectedIndex = 0;
 				}
 				// When the device must plot to file, or can never plot to file, the checkbox is
 				// fixed and disabled. Only a device that supports both ways reads the saved
 				// choice, and a missing registry value means unchecked.
-				bool flag7 = App.Registry.PlotSettings2.PlotToFileSupport == PlotToFileCapability.MustPlotToFile;
-				if (flag7)
+				bool mustPlotToFile = App.Registry.PlotSettings2.PlotToFileSupport == PlotToFileCapability.MustPlotToFile;
+				if (mustPlotToFile)
 				{
 					this.PlotToFileCheckBox.Checked = true;
 					this.PlotToFileCheckBox.Enabled = false;
 				}
 				else
 				{
-					bool flag8 = App.Registry.PlotSettings2.PlotToFileSupport == PlotToFileCapability.NoPlotToFile;
-					if (flag8)
+					bool noPlotToFile = App.Registry.PlotSettings2.PlotToFileSupport == PlotToFileCapability.NoPlotToFile;
+					if (noPlotToFile)
 					{
 						this.PlotToFileCheckBox.Checked = false;
 						this.PlotToFileCheckBox.Enabled = false;
 					}
 					else
 					{
-						obj = Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(1498), null);
-						bool flag9 = obj == null;
-						if (flag9)
+						registryValue = Registry.GetValue(App.Registry.PlotSettings2.SettingsKeyPath, Support.StringTable.GetCodePage(1498), null);
+						bool noStoredValue = registryValue == null;
+						if (noStoredValue)
 						{
 							this.PlotToFileCheckBox.Checked = false;
 						}
 						else
 						{
-							this.PlotToFileCheckBox.Checked = Convert.ToBoolean(obj);
+							this.PlotToFileCheckBox.Checked = Convert.ToBoolean(registryValue);
 						}
 						this.PlotToFileCheckBox.Enabled = true;
 					}
@@ -509,11 +509,11 @@ namespace TextDecoding
 				// Pixel units add a third entry and select it at index 2. Other units remove that
 				// entry and fall back to index 1. This assumes the combo already holds two fixed
 				// entries ahead of it.
-				bool flag10 = App.Registry.PlotSettings2.PaperUnits == PlotPaperUnit.Pixels;
-				if (flag10)
+				bool pixelUnits = App.Registry.PlotSettings2.PaperUnits == PlotPaperUnit.Pixels;
+				if (pixelUnits)
 				{
-					bool flag11 = !this.PaperUnitsCombo.Items.Contains(Support.StringTable.GetCodePage(1532));
-					if (flag11)
+					bool pixelEntryMissing = !this.PaperUnitsCombo.Items.Contains(Support.StringTable.GetCodePage(1532));
+					if (pixelEntryMissing)
 					{
 						this.PaperUnitsCombo.Items.Add(Support.StringTable.GetCodePage(1532));
 					}
@@ -620,37 +620,37 @@ namespace TextDecoding
 			if (flag)
 			{
 				this.StatusLabel2.Visible = (this.LocationComboBox.SelectedIndex != 0);
-				string folderPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-				string folderPath2 = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
-				bool flag2 = this.LocationComboBox.SelectedIndex == 0;
-				if (flag2)
+				string documentsPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+				string desktopPath = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
+				bool noFolderSelected = this.LocationComboBox.SelectedIndex == 0;
+				if (noFolderSelected)
 				{
 					this.StatusLabel2.Text = "";
 				}
 				else
 				{
-					bool flag3 = this.LocationComboBox.SelectedIndex == 1;
-					if (flag3)
+					bool documentsSelected = this.LocationComboBox.SelectedIndex == 1;
+					if (documentsSelected)
 					{
-						this.StatusLabel2.Text = folderPath;
+						this.StatusLabel2.Text = documentsPath;
 					}
 					else
 					{
-						bool flag4 = this.LocationComboBox.SelectedIndex == 2;
-						if (flag4)
+						bool desktopSelected = this.LocationComboBox.SelectedIndex == 2;
+						if (desktopSelected)
 						{
-							this.StatusLabel2.Text = folderPath2;
+							this.StatusLabel2.Text = desktopPath;
 						}
 						else
 						{
-							bool flag5 = this.LocationComboBox.SelectedIndex == 3;
-							if (flag5)
+							bool browseSelected = this.LocationComboBox.SelectedIndex == 3;
+							if (browseSelected)
 							{
-								bool flag6 = e.ToString() != Support.StringTable.GetCodePage(1124);
-								if (flag6)
+								bool senderDiffers = e.ToString() != Support.StringTable.GetCodePage(1124);
+								if (senderDiffers)
 								{
-									bool flag7 = this.FolderBrowser.ShowDialog() == DialogResult.OK;
-									if (flag7)
+									bool folderPicked = this.FolderBrowser.ShowDialog() == DialogResult.OK;
+									if (folderPicked)
 									{
 										// The trailing backslash is trimmed so the chosen path can
 										// equal the GetFolderPath results, which carry none, in
@@ -663,22 +663,22 @@ namespace TextDecoding
 									// Maps a browsed path back onto a preset index. Setting
 									// SelectedIndex raises this handler again. A path matching
 									// none of the presets stays at index 3.
-									bool flag8 = this.StatusLabel2.Text == folderPath;
-									if (flag8)
+									bool pathIsDocuments = this.StatusLabel2.Text == documentsPath;
+									if (pathIsDocuments)
 									{
 										this.LocationComboBox.SelectedIndex = 1;
 									}
 									else
 									{
-										bool flag9 = this.StatusLabel2.Text == folderPath2;
-										if (flag9)
+										bool pathIsDesktop = this.StatusLabel2.Text == desktopPath;
+										if (pathIsDesktop)
 										{
 											this.LocationComboBox.SelectedIndex = 2;
 										}
 										else
 										{
-											bool flag10 = this.StatusLabel2.Text == "";
-											if (flag10)
+											bool pathIsEmpty = this.StatusLabel2.Text == "";
+											if (pathIsEmpty)
 											{
 												this.LocationComboBox.SelectedIndex = 0;
 											}
@@ -696,11 +696,11 @@ namespace TextDecoding
 							}
 							else
 							{
-								bool flag12 = this.LocationComboBox.SelectedIndex == 4;
-								if (flag12)
+								bool storedNameSelected = this.LocationComboBox.SelectedIndex == 4;
+								if (storedNameSelected)
 								{
-									bool flag13 = e.ToString() != Support.StringTable.GetCodePage(1124);
-									if (flag13)
+									bool senderDiffers = e.ToString() != Support.StringTable.GetCodePage(1124);
+									if (senderDiffers)
 									{
 										// Shows the stored name before and after the modal picker,
 										// since the picker changes it through the shared settings
@@ -730,8 +730,8 @@ namespace TextDecoding
 
 		public void UpdatePaperLabels2(object e, EventArgs z)
 		{
-			bool flag = this.ModeCombo.SelectedIndex == 0;
-			if (flag)
+			bool firstModeSelected = this.ModeCombo.SelectedIndex == 0;
+			if (firstModeSelected)
 			{
 				this.TitleLabel.Text = Support.StringTable.GetCodePage(1786);
 				this.DescriptionLabel.Text = Support.StringTable.GetCodePage(1800);
@@ -841,18 +841,18 @@ namespace TextDecoding
 		{
 			try
 			{
-				string text = HelpLinks.HelpUrlProvider.GetUpdateUrl();
-				bool flag = text != "";
-				if (flag)
+				string url = HelpLinks.HelpUrlProvider.GetUpdateUrl();
+				bool hasUrl = url != "";
+				if (hasUrl)
 				{
-					bool flag2 = text.StartsWith(Support.StringTable.GetCodePage(1364));
-					if (flag2)
+					bool opensAsLink = url.StartsWith(Support.StringTable.GetCodePage(1364));
+					if (opensAsLink)
 					{
-						Process.Start(text);
+						Process.Start(url);
 					}
 					else
 					{
-						MessageBox.Show(text, Support.StringTable.GetCodePage(1376));
+						MessageBox.Show(url, Support.StringTable.GetCodePage(1376));
 					}
 				}
 				else
@@ -887,15 +887,15 @@ namespace TextDecoding
 		/// </summary>
 		public string[] GetCheckedItems()
 		{
-			string[] array = null;
-			int num = -1;
+			string[] names = null;
+			int lastIndex = -1;
 			for (int i = 0; i <= this.LayoutsCheckedList.CheckedItems.Count - 1; i++)
 			{
-				num++;
-				Array.Resize<string>(ref array, num + 1);
-				array[num] = this.LayoutsCheckedList.CheckedItems[i].ToString();
+				lastIndex++;
+				Array.Resize<string>(ref names, lastIndex + 1);
+				names[lastIndex] = this.LayoutsCheckedList.CheckedItems[i].ToString();
 			}
-			return array;
+			return names;
 		}
 
 		public void OnSelectAllLayouts(object e, EventArgs z)
