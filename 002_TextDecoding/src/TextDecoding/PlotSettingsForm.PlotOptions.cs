@@ -763,13 +763,13 @@ namespace TextDecoding
                 }
             }
             CategoryComboBox.Items.Clear();
-            for (int num = 0; num <= PlotSettings2.PlotJobs.Count - 1; num++)
+            for (int index = 0; index <= PlotSettings2.PlotJobs.Count - 1; index++)
             {
-                CategoryComboBox.Items.Add(PlotSettings2.PlotJobs[num].Name);
+                CategoryComboBox.Items.Add(PlotSettings2.PlotJobs[index].Name);
                 // reselects the previous selection after updating the list
-                if (strPrinterName == PlotSettings2.PlotJobs[num].Name)
+                if (strPrinterName == PlotSettings2.PlotJobs[index].Name)
                 {
-                    CategoryComboBox.SelectedIndex = num;
+                    CategoryComboBox.SelectedIndex = index;
                 }
             }
             // If no job name matches, the first entry is selected. When PlotSettings2.PlotJobs is
