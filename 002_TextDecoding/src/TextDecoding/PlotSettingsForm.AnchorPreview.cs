@@ -34,8 +34,8 @@ namespace TextDecoding
 
 			// The array grows by one slot for each layer, which costs O(n²) copies. It stays null
 			// only if the layer table is empty, and the database always holds layer "0".
-			string[] array = null;
-			int num = -1;
+			string[] names = null;
+			int lastIndex = -1;
 			Document mdiActiveDocument = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
 			Database database = mdiActiveDocument.Database;
 			// The transaction is never committed. That is fine here because everything is opened
@@ -46,12 +46,12 @@ namespace TextDecoding
 				foreach (ObjectId current in layerTable)
 				{
 					LayerTableRecord layerTableRecord = (LayerTableRecord)transaction.GetObject(current, OpenMode.ForRead, false);
-					num++;
-					Array.Resize<string>(ref array, num + 1);
-					array[num] = layerTableRecord.Name;
+					lastIndex++;
+					Array.Resize<string>(ref names, lastIndex + 1);
+					names[lastIndex] = layerTableRecord.Name;
 				}
 			}
-			return array;
+			return names;
         }
 
 		public void OnRefreshLayoutsClick(object sender, System.EventArgs e) {
@@ -137,10 +137,10 @@ namespace TextDecoding
 			// The list is cleared first, so reloading replaces the items instead of adding to
 			// them. Any existing check marks are lost.
 			LayoutsCheckedList.Items.Clear();
-			string[] array = GetTemplateNames();
-			for (int i = 0; i <= array.Length - 1; i++)
+			string[] templateNames = GetTemplateNames();
+			for (int i = 0; i <= templateNames.Length - 1; i++)
 			{
-				LayoutsCheckedList.Items.Add(array[i]);
+				LayoutsCheckedList.Items.Add(templateNames[i]);
 			}
         }
 
@@ -751,22 +751,22 @@ namespace TextDecoding
 				// panel erases it. The Graphics object is never disposed here.
 				Graphics graphics = PreviewPanel.CreateGraphics();
 				graphics.Clear(base.BackColor);
-				Brush[] array = new Brush[5];
+				Brush[] brushes = new Brush[5];
 				for (int i = 0; i <= 4; i++)
 				{
-					array[i] = Brushes.LightSteelBlue;
+					brushes[i] = Brushes.LightSteelBlue;
 				}
 				// TipIndex picks the highlighted square and must be in 0..4, or the array access
 				// throws. The other four squares keep the pale brush.
-				array[TipIndex] = Brushes.DeepSkyBlue;
+				brushes[TipIndex] = Brushes.DeepSkyBlue;
 				// The squares are 15 px on a 63 px grid: 0 is bottom-left, 1 bottom-right, 2
 				// top-left, 3 top-right, and 4 sits centred at (24,24). The green frame runs from
 				// 7 to 57, so its corners pass through the centres of the corner squares.
-				graphics.FillRectangle(array[0], new Rectangle(0, 48, 15, 15));
-				graphics.FillRectangle(array[1], new Rectangle(48, 48, 15, 15));
-				graphics.FillRectangle(array[2], new Rectangle(0, 0, 15, 15));
-				graphics.FillRectangle(array[3], new Rectangle(48, 0, 15, 15));
-				graphics.FillRectangle(array[4], new Rectangle(24, 24, 15, 15));
+				graphics.FillRectangle(brushes[0], new Rectangle(0, 48, 15, 15));
+				graphics.FillRectangle(brushes[1], new Rectangle(48, 48, 15, 15));
+				graphics.FillRectangle(brushes[2], new Rectangle(0, 0, 15, 15));
+				graphics.FillRectangle(brushes[3], new Rectangle(48, 0, 15, 15));
+				graphics.FillRectangle(brushes[4], new Rectangle(24, 24, 15, 15));
 				graphics.DrawRectangle(Pens.Green, new Rectangle(7, 7, 50, 50));
 			}
         }
