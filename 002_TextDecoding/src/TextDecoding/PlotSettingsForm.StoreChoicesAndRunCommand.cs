@@ -175,11 +175,11 @@ namespace TextDecoding
 				{
 					PlotSettings2.PlotOptions |= PlotSettings2.PlotOptionSet.Confirm;
 				}
-				string[] array = GetLayoutItems();
-				if (array != null)
+				string[] styleNames = GetLayoutItems();
+				if (styleNames != null)
 				{
-					PlotSettings2.PlotStyleNames = new string[checked(array.Length - 1) + 1];
-					PlotSettings2.PlotStyleNames = array;
+					PlotSettings2.PlotStyleNames = new string[checked(styleNames.Length - 1) + 1];
+					PlotSettings2.PlotStyleNames = styleNames;
 				}
 				else
 				{
@@ -212,8 +212,8 @@ namespace TextDecoding
 				string[] entries = new string[0];
 				// Each row must have at least four subitems. Names take column 1; entries join
 				// columns 0 to 3 with the same separator string.
-				int num = ItemsListView.Items.Count - 1;
-				for (int i = 0; i <= num; i = checked(i + 1))
+				int lastRow = ItemsListView.Items.Count - 1;
+				for (int i = 0; i <= lastRow; i = checked(i + 1))
 				{
 					Array.Resize(ref names, checked(i + 1));
 					names[i] = ItemsListView.Items[i].SubItems[1].Text;
