@@ -675,9 +675,9 @@ namespace TextDecoding
             {
                 // Indexes 0, 1 and 2 are fixed modes, so the two custom fields are locked. Index 3
                 // and above leave them editable.
-                bool flag = ((this.ModeComboBox.SelectedIndex == 0) || (this.ModeComboBox.SelectedIndex == 1)) || (this.ModeComboBox.SelectedIndex == 2);
-                this.PlotUnitsTextBox.Enabled = !flag;
-                this.AmountTextBox.Enabled = !flag;
+                bool fixedMode = ((this.ModeComboBox.SelectedIndex == 0) || (this.ModeComboBox.SelectedIndex == 1)) || (this.ModeComboBox.SelectedIndex == 2);
+                this.PlotUnitsTextBox.Enabled = !fixedMode;
+                this.AmountTextBox.Enabled = !fixedMode;
                 // Index 3 leaves the fields as the user typed them. Above 3, the entry text is
                 // split into the two fields.
                 if (this.ModeComboBox.SelectedIndex > 3)
