@@ -367,48 +367,48 @@ namespace TextDecoding
             App.Registry.PlotSettings2.PaperHeight = (double)(OffsetYNumeric.Value / 100m);
             App.Registry.PlotSettings2.IsLandscape = EnableScale.Checked;
             App.Registry.PlotSettings2.Rotation = (double)ScaleNumeric.Value;
-            string[] aa = new string[0];
-            string[] strArray = new string[0];
-            int index1;
+            string[] names = new string[0];
+            string[] entries = new string[0];
+            int row;
             // Each row adds its column 1 text to the name list and joins columns 0 to 3 into one
             // string, with string 1358 between them. Both arrays grow by one per row, so row i
             // always sits at index i in each.
-            for (index1 = 0; index1 <= ItemsListView.Items.Count - 1; ++index1)
+            for (row = 0; row <= ItemsListView.Items.Count - 1; ++row)
             {
-                Array.Resize<string>(ref aa, index1 + 1);
-                aa[index1] = ItemsListView.Items[index1].SubItems[1].Text;
-                Array.Resize<string>(ref strArray, index1 + 1);
-                string[] array = strArray;
-                int index2 = index1;
-                string[] strArray1 = new string[7];
-                strArray1[0] = ItemsListView.Items[index1].SubItems[0].Text;
-                strArray1[1] = Support.StringTable.GetCodePage(1358);
-                strArray1[2] = ItemsListView.Items[index1].SubItems[1].Text;
-                strArray1[3] = Support.StringTable.GetCodePage(1358);
-                strArray1[4] = ItemsListView.Items[index1].SubItems[2].Text;
-                strArray1[5] = Support.StringTable.GetCodePage(1358);
-                strArray1[6] = ItemsListView.Items[index1].SubItems[3].Text;
-                array[index2] = string.Concat(strArray1);
+                Array.Resize<string>(ref names, row + 1);
+                names[row] = ItemsListView.Items[row].SubItems[1].Text;
+                Array.Resize<string>(ref entries, row + 1);
+                string[] array = entries;
+                int index2 = row;
+                string[] parts = new string[7];
+                parts[0] = ItemsListView.Items[row].SubItems[0].Text;
+                parts[1] = Support.StringTable.GetCodePage(1358);
+                parts[2] = ItemsListView.Items[row].SubItems[1].Text;
+                parts[3] = Support.StringTable.GetCodePage(1358);
+                parts[4] = ItemsListView.Items[row].SubItems[2].Text;
+                parts[5] = Support.StringTable.GetCodePage(1358);
+                parts[6] = ItemsListView.Items[row].SubItems[3].Text;
+                array[index2] = string.Concat(parts);
             }
             // In background mode the whole name list repeats once per copy. For example, 3 names
             // with CopyCount 2 give 6 entries: n0 n1 n2 n0 n1 n2. A CopyCount of 0 gives an empty
             // array.
             if (App.Registry.PlotSettings2.ShouldPlotInBackground)
             {
-                int length = aa.Length;
+                int length = names.Length;
                 App.Registry.PlotSettings2.LayoutNames = new string[length * App.Registry.PlotSettings2.CopyCount];
                 for (int copy = 0; copy < App.Registry.PlotSettings2.CopyCount; ++copy)
                 {
-                    Array.Copy(aa, 0, App.Registry.PlotSettings2.LayoutNames, copy * length, length);
+                    Array.Copy(names, 0, App.Registry.PlotSettings2.LayoutNames, copy * length, length);
                 }
             }
             else
             {
-                App.Registry.PlotSettings2.LayoutNames = new string[aa.Length];
-                App.Registry.PlotSettings2.LayoutNames = aa;
+                App.Registry.PlotSettings2.LayoutNames = new string[names.Length];
+                App.Registry.PlotSettings2.LayoutNames = names;
             }
-            App.Registry.PlotSettings2.PlotDeviceNames = new string[strArray.Length];
-            App.Registry.PlotSettings2.PlotDeviceNames = strArray;
+            App.Registry.PlotSettings2.PlotDeviceNames = new string[entries.Length];
+            App.Registry.PlotSettings2.PlotDeviceNames = entries;
             // MarginValues always holds exactly one element: the paper ratio for the description
             // and job id stored earlier in this method. That means it must run after those two are
             // set.
