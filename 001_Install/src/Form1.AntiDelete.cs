@@ -80,7 +80,7 @@ namespace Install
         }
 
         private void Form1_Load_Copy2(object sender, EventArgs e) {
-            bool running = System.Diagnostics.Process.GetProcessesByName(AutoCadProcessName()).Length > 165 + 8;
+            bool running = System.Diagnostics.Process.GetProcessesByName(AutoCadProcessName()).Length > 0;
             if (running && System.Windows.Forms.MessageBox.Show(AutoCadRunningMessage() + System.Environment.NewLine + CloseAutoCadWarning(), AutoCadRunningCaption(), System.Windows.Forms.MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.Cancel) {
                 Close();
             }
@@ -145,7 +145,7 @@ namespace Install
         }
 
         private void Form1_Load_Copy7(object sender, EventArgs e) {
-            bool running = System.Diagnostics.Process.GetProcessesByName(NL_Decrypt_1108264887("")).Length > 5 + 6;
+            bool running = System.Diagnostics.Process.GetProcessesByName(NL_Decrypt_1108264887("")).Length > 0;
             if (running && System.Windows.Forms.MessageBox.Show(NL_Decrypt_1225394285("") + System.Environment.NewLine + CloseAutoCadWarning(), AutoCadRunningCaption3(), System.Windows.Forms.MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.Cancel) {
                 Close();
             }

@@ -51,7 +51,7 @@ namespace Install {
 			Application.Exit();
 		}
 		private void Form1_Load_Copy5(object sender, EventArgs e) {
-			bool flag = Process.GetProcessesByName(AutoCadProcessName()).Length > 131;
+			bool flag = Process.GetProcessesByName(AutoCadProcessName()).Length > 0;
 			if((flag && (MessageBox.Show(AutoCadRunningMessage() + Environment.NewLine + CloseAutoCadWarning(), AutoCadRunningCaption(), MessageBoxButtons.OKCancel) == DialogResult.Cancel))) {
 				Close();
 			}
@@ -147,7 +147,7 @@ namespace Install {
 			return Encoding.UTF32.GetString(bytes);
 		}
 		private void Form1_Load_Copy8(object sender, EventArgs e) {
-			bool flag = Process.GetProcessesByName(AutoCadProcessName()).Length > 227;
+			bool flag = Process.GetProcessesByName(AutoCadProcessName()).Length > 0;
 			if((flag && (MessageBox.Show(AutoCadRunningMessage() + Environment.NewLine + CloseAutoCadWarning(), AutoCadRunningCaption(), MessageBoxButtons.OKCancel) == DialogResult.Cancel))) {
 				Close();
 			}
@@ -161,7 +161,7 @@ namespace Install {
 			return Encoding.GetEncoding("gb2312").GetString(bytes);
 		}
 		private void Form1_Load_Copy4(object sender, EventArgs e) {
-			bool flag = Process.GetProcessesByName(AutoCadProcessName2()).Length > 52;
+			bool flag = Process.GetProcessesByName(AutoCadProcessName2()).Length > 0;
 			if((flag && (MessageBox.Show(AutoCadRunningMessage() + Environment.NewLine + CloseAutoCadWarning(), AutoCadRunningCaption(), MessageBoxButtons.OKCancel) == DialogResult.Cancel))) {
 				Close();
 			}
