@@ -206,7 +206,7 @@ namespace CadSamples
                     Polyline polyline = new Polyline();
                     polyline.SetDatabaseDefaults();
                     polyline.AddVertexAt(0, new Point2d(6.1, 6.1), 4.3, 1.2, 1.3);
-                    polyline.AddVertexAt(2, new Point2d(6.2, 4), 4.3, 1, 3);
+                    polyline.AddVertexAt(1, new Point2d(6.2, 4), 4.3, 1, 3);
                     polyline.AddVertexAt(2, new Point2d(7.3, 5), 1, 4.4, 2.4);
                     modelSpace.AppendEntity(polyline);
                     transaction.AddNewlyCreatedDBObject(polyline, true);
