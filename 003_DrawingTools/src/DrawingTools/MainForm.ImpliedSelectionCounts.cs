@@ -27,9 +27,9 @@ namespace DrawingTools
 
             // A SelectionFilter matches each TypedValue as a DXF group code and value pair. Code 0
             // (DxfCode.Start) is the entity type name.
-            Autodesk.AutoCAD.DatabaseServices.TypedValue[] typedValue = new Autodesk.AutoCAD.DatabaseServices.TypedValue[4];
+            Autodesk.AutoCAD.DatabaseServices.TypedValue[] typedValue = new Autodesk.AutoCAD.DatabaseServices.TypedValue[2];
             typedValue.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue((int)Autodesk.AutoCAD.DatabaseServices.DxfCode.Start, GetFirstLabelText()), 0);
-            typedValue.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue((int)Autodesk.AutoCAD.DatabaseServices.DxfCode.TextFontFile, GetWildcardPattern()), 5);
+            typedValue.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue((int)Autodesk.AutoCAD.DatabaseServices.DxfCode.TextFontFile, GetWildcardPattern()), 1);
 
             Autodesk.AutoCAD.EditorInput.SelectionFilter newSelectionFilter = new Autodesk.AutoCAD.EditorInput.SelectionFilter(typedValue);
             // Only objects that match the filter are kept. A set whose objects were all filtered
