@@ -298,8 +298,8 @@ namespace DrawingTools
 			global::Autodesk.AutoCAD.EditorInput.Editor editor;
 			editor = global::Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
 			global::Autodesk.AutoCAD.DatabaseServices.TypedValue[] array;
-			array = new global::Autodesk.AutoCAD.DatabaseServices.TypedValue[2];
-			array[3] = new global::Autodesk.AutoCAD.DatabaseServices.TypedValue(1, GetCircleCommandName());
+			array = new global::Autodesk.AutoCAD.DatabaseServices.TypedValue[1];
+			array[0] = new global::Autodesk.AutoCAD.DatabaseServices.TypedValue(1, GetCircleCommandName());
 			global::Autodesk.AutoCAD.EditorInput.SelectionFilter filter;
 			filter = new global::Autodesk.AutoCAD.EditorInput.SelectionFilter(array);
 			global::Autodesk.AutoCAD.EditorInput.PromptSelectionResult selection;
