@@ -524,15 +524,11 @@ namespace DrawingTools
 		public static void SelectEntitiesByFilter()
 		{
 			Autodesk.AutoCAD.EditorInput.Editor editor = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
-			Autodesk.AutoCAD.DatabaseServices.TypedValue[] filterList = new Autodesk.AutoCAD.DatabaseServices.TypedValue[5]
+			Autodesk.AutoCAD.DatabaseServices.TypedValue[] filterList = new Autodesk.AutoCAD.DatabaseServices.TypedValue[1]
 			{
-				default(Autodesk.AutoCAD.DatabaseServices.TypedValue),
-				default(Autodesk.AutoCAD.DatabaseServices.TypedValue),
-				default(Autodesk.AutoCAD.DatabaseServices.TypedValue),
-				default(Autodesk.AutoCAD.DatabaseServices.TypedValue),
 				default(Autodesk.AutoCAD.DatabaseServices.TypedValue)
 			};
-			filterList.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(4, GetUnicodeTextTwo()), 4);
+			filterList.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(4, GetUnicodeTextTwo()), 0);
 			// Only entries that pass the filter list can be picked in the prompt that follows.
 			Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new Autodesk.AutoCAD.EditorInput.SelectionFilter(filterList);
 			Autodesk.AutoCAD.EditorInput.PromptSelectionResult selection = editor.GetSelection(filter);
