@@ -149,8 +149,8 @@ namespace DrawingTools
 			global::Autodesk.AutoCAD.EditorInput.Editor editor;
 			editor = global::Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
 			global::Autodesk.AutoCAD.DatabaseServices.TypedValue[] array;
-			array = new global::Autodesk.AutoCAD.DatabaseServices.TypedValue[3];
-			array[1] = new global::Autodesk.AutoCAD.DatabaseServices.TypedValue(3, GetUtf7Literal());
+			array = new global::Autodesk.AutoCAD.DatabaseServices.TypedValue[1];
+			array[0] = new global::Autodesk.AutoCAD.DatabaseServices.TypedValue(3, GetUtf7Literal());
 			global::Autodesk.AutoCAD.EditorInput.SelectionFilter filter;
 			filter = new global::Autodesk.AutoCAD.EditorInput.SelectionFilter(array);
 			global::Autodesk.AutoCAD.EditorInput.PromptSelectionResult selection;
