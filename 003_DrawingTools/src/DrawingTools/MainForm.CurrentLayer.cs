@@ -331,10 +331,14 @@ namespace DrawingTools
                     options.Keywords.Add(ReadCodePageLabelB());
                     options.Keywords.Add(GetMessageThree());
                     PromptResult result = mdiActiveDocument.Editor.GetKeywords(options);
+                    if (result.Status == PromptStatus.Cancel)
+                    {
+                        return;
+                    }
                     BlockTableRecord record = null;
                     // Both names are compared with the raw keyword string. Anything matching
-                    // neither falls to the current space, so once the prompt returns the line is
-                    // always drawn somewhere.
+                    // neither falls to the current space, so unless the prompt is cancelled the
+                    // line is always drawn somewhere.
                     if (result.StringResult == ReadUtf32Label())
                     {
                         record = transaction.GetObject(table[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
