@@ -191,9 +191,9 @@ namespace DrawingTools
 
         public static void CountSelectedEntities8() {
             Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
-            TypedValue[] values = new TypedValue[2];
-            // The filter entry uses group code 1 and sits at index 1 of a two-element array.
-            values.SetValue(new TypedValue(1, GetHeaderText()), 1);
+            TypedValue[] values = new TypedValue[1];
+            // The filter entry uses group code 1 and sits at index 0 of a one-element array.
+            values.SetValue(new TypedValue(1, GetHeaderText()), 0);
             SelectionFilter filter = new SelectionFilter(values);
             // Blocks until the user finishes or cancels the selection.
             PromptSelectionResult result = editor.GetSelection(filter);
