@@ -103,10 +103,10 @@ namespace DrawingTools
 		public static void CountFilteredObjects()
 		{
 			Editor ed = Application.DocumentManager.MdiActiveDocument.Editor;
-			TypedValue[] filList = new TypedValue[5];
-			filList.SetValue(new TypedValue(3, GetCircleTypeName2()), 3);
-			filList.SetValue(new TypedValue(-5, GetUtf7Text5()), 5);
-			filList.SetValue(new TypedValue(41, 9), 5);
+			TypedValue[] filList = new TypedValue[3];
+			filList.SetValue(new TypedValue(0, GetCircleTypeName2()), 0);
+			filList.SetValue(new TypedValue(-5, GetUtf7Text5()), 1);
+			filList.SetValue(new TypedValue(41, 9), 2);
 			SelectionFilter filter = new SelectionFilter(filList);
 			// Only a status of OK carries a selection set. Cancel, an empty pick or an error all
 			// show the other message.
