@@ -262,10 +262,10 @@ namespace DrawingTools
 		public static void CountSelectedBlocks()
 		{
 			Editor ed = Application.DocumentManager.MdiActiveDocument.Editor;
-			TypedValue[] filList = new TypedValue[4];
-			filList.SetValue(new TypedValue(2, GetCircleText()), 2);
-			filList.SetValue(new TypedValue(-7, GetFirstLiteral()), 2);
-			filList.SetValue(new TypedValue(44, 7), 6);
+			TypedValue[] filList = new TypedValue[3];
+			filList.SetValue(new TypedValue(2, GetCircleText()), 0);
+			filList.SetValue(new TypedValue(-7, GetFirstLiteral()), 1);
+			filList.SetValue(new TypedValue(44, 7), 2);
 			SelectionFilter filter = new SelectionFilter(filList);
 			PromptSelectionResult selRes = ed.GetSelection(filter);
 			if (selRes.Status == PromptStatus.OK)
