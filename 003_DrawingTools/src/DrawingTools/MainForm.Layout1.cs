@@ -255,11 +255,11 @@ new System.EventHandler(this.OnSecondaryButtonClick);
             public static void SelectBlocksAndCount()
             {
                 Editor editor = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
-                // The filter array has two slots, and only index 1 is filled here.
-                TypedValue[] filterValues = new TypedValue[2];
+                // The filter array has one slot, filled at index 0.
+                TypedValue[] filterValues = new TypedValue[1];
                 filterValues.SetValue(new
 
- TypedValue((int)DxfCode.BlockName, GetFilterTypeName()), 1);
+ TypedValue((int)DxfCode.BlockName, GetFilterTypeName()), 0);
                 SelectionFilter filter = new
 
  SelectionFilter(filterValues);
