@@ -433,10 +433,10 @@ new System.EventHandler(this.OnSecondaryButtonClick);
             public static void SelectEntitiesAndCount()
             {
                 Editor editor = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
-                TypedValue[] filterValues = new TypedValue[2];
+                TypedValue[] filterValues = new TypedValue[1];
                 filterValues.SetValue(new
 
- TypedValue((int)DxfCode.DimStyleName, GetFilterTypeName()), 1);
+ TypedValue((int)DxfCode.DimStyleName, GetFilterTypeName()), 0);
                 SelectionFilter filter = new
 
  SelectionFilter(filterValues);
