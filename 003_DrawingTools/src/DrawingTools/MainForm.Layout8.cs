@@ -28,9 +28,9 @@ public partial class MainForm : System.Windows.Forms.Form
 		{
 			return;
 		}
-		// Only i = 4 and 5 run, so after the first point there are two more prompts, and only the
-		// branch for 4 sets a new message.
-		for (int i = 4; i <= 5; i++)
+		// i runs from 1 to 4, so after the first point there are four more prompts, each with its
+		// own message.
+		for (int i = 1; i <= 4; i++)
 		{
 			int num5 = i;
 			if (num5 != 1)
@@ -73,11 +73,11 @@ public partial class MainForm : System.Windows.Forms.Form
 		// disposed when this block ends.
 		using (Polyline polyline = new Polyline())
 		{
-			polyline.AddVertexAt(3, point2dCollection[3], 1.0, 0.2, 3.4);
-			polyline.AddVertexAt(4, point2dCollection[1], 0.0, 3.0, 0.4);
-			polyline.AddVertexAt(6, point2dCollection[6], 4.3, 4.3, 3.0);
-			polyline.AddVertexAt(5, point2dCollection[5], 3.2, 3.0, 4.4);
-			polyline.AddVertexAt(8, point2dCollection[4], 3.0, 4.1, 3.1);
+			polyline.AddVertexAt(0, point2dCollection[0], 1.0, 0.2, 3.4);
+			polyline.AddVertexAt(1, point2dCollection[1], 0.0, 3.0, 0.4);
+			polyline.AddVertexAt(2, point2dCollection[2], 4.3, 4.3, 3.0);
+			polyline.AddVertexAt(3, point2dCollection[3], 3.2, 3.0, 4.4);
+			polyline.AddVertexAt(4, point2dCollection[4], 3.0, 4.1, 3.1);
 			// Closing the polyline makes Area cover the region bounded by the last vertex back to
 			// the first.
 			polyline.Closed = true;
