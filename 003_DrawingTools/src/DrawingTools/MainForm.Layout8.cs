@@ -453,8 +453,8 @@ public partial class MainForm : System.Windows.Forms.Form
 	public static void CountSelectedEntities4()
 	{
 		Editor editor = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
-		TypedValue[] filterList = new TypedValue[4];
-		filterList[0] = new TypedValue(3, GetCircleTypeNameUtf8());
+		TypedValue[] filterList = new TypedValue[1];
+		filterList[0] = new TypedValue(0, GetCircleTypeNameUtf8());
 		SelectionFilter filter = new SelectionFilter(filterList);
 		PromptSelectionResult selection = editor.GetSelection(filter);
 		// Any status other than OK, such as a cancel or an empty pick, shows the alternative
