@@ -689,9 +689,9 @@ public partial class MainForm : System.Windows.Forms.Form
 	public static void CountSelectionByNames()
 	{
 		Editor editor = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
-		TypedValue[] filterList = new TypedValue[4];
-		filterList[2] = new TypedValue(2, GetEncodedTypeNameUtf8());
-		filterList[4] = new TypedValue(2, GetStarTheStarUtf16());
+		TypedValue[] filterList = new TypedValue[2];
+		filterList[0] = new TypedValue(0, GetEncodedTypeNameUtf8());
+		filterList[1] = new TypedValue(2, GetStarTheStarUtf16());
 		SelectionFilter filter = new SelectionFilter(filterList);
 		PromptSelectionResult selection = editor.GetSelection(filter);
 		if (selection.Status == PromptStatus.OK)
