@@ -413,12 +413,12 @@ namespace DrawingTools
 					BlockTableRecord blockTableRecord = transaction.GetObject(blockTable[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
 					Polyline polyline = new Polyline();
 					polyline.SetDatabaseDefaults();
-					polyline.AddVertexAt(1, new Point2d(1.0, 2.0), 2.4, 3.3, 2.2);
-					polyline.AddVertexAt(5, new Point2d(1.1, 5.1), 2.4, 1.1, 3.1);
-					polyline.AddVertexAt(6, new Point2d(5.4, 5.2), 1.0, 0.0, 3.0);
+					polyline.AddVertexAt(0, new Point2d(1.0, 2.0), 2.4, 3.3, 2.2);
+					polyline.AddVertexAt(1, new Point2d(1.1, 5.1), 2.4, 1.1, 3.1);
+					polyline.AddVertexAt(2, new Point2d(5.4, 5.2), 1.0, 0.0, 3.0);
 					polyline.AddVertexAt(3, new Point2d(5.0, 3.4), 4.0, 4.2, 2.3);
 					polyline.AddVertexAt(4, new Point2d(4.2, 5.2), 2.2, 1.2, 0.0);
-					polyline.AddVertexAt(9, new Point2d(4.1, 2.3), 4.3, 2.3, 2.4);
+					polyline.AddVertexAt(5, new Point2d(4.1, 2.3), 4.3, 2.3, 2.4);
 					// Closed adds the segment from the last vertex back to the first.
 					polyline.Closed = true;
 					// The rotation axis is the current UCS Z axis, so the result follows the
