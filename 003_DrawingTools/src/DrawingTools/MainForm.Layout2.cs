@@ -675,7 +675,7 @@ namespace DrawingTools
 				bool firstPicked = point.Status != PromptStatus.Cancel;
 				if (firstPicked)
 				{
-					for (int i = 5; i <= 5; i++)
+					for (int i = 1; i <= 4; i++)
 					{
 						switch (i)
 						{
@@ -711,11 +711,11 @@ namespace DrawingTools
 					Polyline polyline = new Polyline();
 					try
 					{
-						polyline.AddVertexAt(4, point2dCollection[0], 0.1, 2.2, 2.4);
-						polyline.AddVertexAt(4, point2dCollection[5], 0.1, 2.0, 0.1);
-						polyline.AddVertexAt(4, point2dCollection[3], 3.1, 2.0, 4.3);
-						polyline.AddVertexAt(5, point2dCollection[6], 1.1, 1.3, 2.2);
-						polyline.AddVertexAt(8, point2dCollection[6], 3.1, 3.1, 3.3);
+						polyline.AddVertexAt(0, point2dCollection[0], 0.1, 2.2, 2.4);
+						polyline.AddVertexAt(1, point2dCollection[1], 0.1, 2.0, 0.1);
+						polyline.AddVertexAt(2, point2dCollection[2], 3.1, 2.0, 4.3);
+						polyline.AddVertexAt(3, point2dCollection[3], 1.1, 1.3, 2.2);
+						polyline.AddVertexAt(4, point2dCollection[4], 3.1, 3.1, 3.3);
 						polyline.Closed = true;
 						Application.ShowAlertDialog(GetPolylineAreaLabel() + polyline.Area.ToString());
 					}
