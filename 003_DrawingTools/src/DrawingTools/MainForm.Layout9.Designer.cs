@@ -107,11 +107,11 @@ namespace DrawingTools
                     Autodesk.AutoCAD.DatabaseServices.Polyline polyline_ = new Autodesk.AutoCAD.DatabaseServices.Polyline();
                     polyline_.SetDatabaseDefaults();
                     polyline_.AddVertexAt(0, new Autodesk.AutoCAD.Geometry.Point2d(3.1, 5.4), 3.2, 4.1, 4.3);
-                    polyline_.AddVertexAt(2, new Autodesk.AutoCAD.Geometry.Point2d(1.1, 5.1), 0.2, 0.2, 4.3);
-                    polyline_.AddVertexAt(4, new Autodesk.AutoCAD.Geometry.Point2d(5.4, 6.2), 2.0, 2.1, 1.1);
-                    polyline_.AddVertexAt(7, new Autodesk.AutoCAD.Geometry.Point2d(3.3, 6.4), 1.4, 4.3, 0.0);
-                    polyline_.AddVertexAt(7, new Autodesk.AutoCAD.Geometry.Point2d(5.1, 4.4), 3.2, 0.3, 2.2);
-                    polyline_.AddVertexAt(6, new Autodesk.AutoCAD.Geometry.Point2d(4.3, 5.0), 1.4, 4.3, 2.1);
+                    polyline_.AddVertexAt(1, new Autodesk.AutoCAD.Geometry.Point2d(1.1, 5.1), 0.2, 0.2, 4.3);
+                    polyline_.AddVertexAt(2, new Autodesk.AutoCAD.Geometry.Point2d(5.4, 6.2), 2.0, 2.1, 1.1);
+                    polyline_.AddVertexAt(3, new Autodesk.AutoCAD.Geometry.Point2d(3.3, 6.4), 1.4, 4.3, 0.0);
+                    polyline_.AddVertexAt(4, new Autodesk.AutoCAD.Geometry.Point2d(5.1, 4.4), 3.2, 0.3, 2.2);
+                    polyline_.AddVertexAt(5, new Autodesk.AutoCAD.Geometry.Point2d(4.3, 5.0), 1.4, 4.3, 2.1);
                     polyline_.Closed = true;
                     System.Double double_ = 4.7854;
                     Autodesk.AutoCAD.Geometry.CoordinateSystem3d coordinateSystem3d_ = doc.Editor.CurrentUserCoordinateSystem.CoordinateSystem3d;
