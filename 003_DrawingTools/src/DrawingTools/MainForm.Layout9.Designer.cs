@@ -199,11 +199,11 @@ namespace DrawingTools
                     Autodesk.AutoCAD.DatabaseServices.Polyline polyline_ = new Autodesk.AutoCAD.DatabaseServices.Polyline();
                     polyline_.SetDatabaseDefaults();
                     polyline_.AddVertexAt(0, new Autodesk.AutoCAD.Geometry.Point2d(1.0, 5.1), 0.3, 1.1, 4.3);
-                    polyline_.AddVertexAt(4, new Autodesk.AutoCAD.Geometry.Point2d(1.1, 4.3), 4.0, 4.2, 4.2);
-                    polyline_.AddVertexAt(6, new Autodesk.AutoCAD.Geometry.Point2d(4.1, 4.0), 0.0, 2.1, 1.3);
+                    polyline_.AddVertexAt(1, new Autodesk.AutoCAD.Geometry.Point2d(1.1, 4.3), 4.0, 4.2, 4.2);
+                    polyline_.AddVertexAt(2, new Autodesk.AutoCAD.Geometry.Point2d(4.1, 4.0), 0.0, 2.1, 1.3);
                     polyline_.AddVertexAt(3, new Autodesk.AutoCAD.Geometry.Point2d(5.2, 3.1), 1.0, 3.2, 1.0);
                     polyline_.AddVertexAt(4, new Autodesk.AutoCAD.Geometry.Point2d(5.1, 4.4), 4.3, 1.0, 3.1);
-                    polyline_.AddVertexAt(8, new Autodesk.AutoCAD.Geometry.Point2d(5.2, 4.4), 4.2, 0.3, 3.2);
+                    polyline_.AddVertexAt(5, new Autodesk.AutoCAD.Geometry.Point2d(5.2, 4.4), 4.2, 0.3, 3.2);
                     polyline_.Closed = true;
                     System.Double double_ = 4.7858;
                     Autodesk.AutoCAD.Geometry.CoordinateSystem3d coordinateSystem3d_ = doc.Editor.CurrentUserCoordinateSystem.CoordinateSystem3d;
