@@ -563,7 +563,7 @@ namespace DrawingTools
                 {
                     Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(LoadEncodedMessage());
                 }
-                Autodesk.AutoCAD.DatabaseServices.ObjectId[] objectIDArray_ = new Autodesk.AutoCAD.DatabaseServices.ObjectId[3];
+                Autodesk.AutoCAD.DatabaseServices.ObjectId[] objectIDArray_ = new Autodesk.AutoCAD.DatabaseServices.ObjectId[0];
                 editor.SetImpliedSelection(objectIDArray_);
                 promptSelectionResult_ = editor.GetSelection();
                 if (promptSelectionResult_.Status == PromptStatus.OK)
