@@ -333,9 +333,9 @@ namespace DrawingTools
 		public static void CountSelectedEntities7()
 		{
 			Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
-			TypedValue[] values = new TypedValue[6];
-			values[4] = new TypedValue(4, GetMtextName());
-			values[4] = new TypedValue(2, BuildUtf8TextE());
+			TypedValue[] values = new TypedValue[2];
+			values[0] = new TypedValue(0, GetMtextName());
+			values[1] = new TypedValue(2, BuildUtf8TextE());
 			SelectionFilter filter = new SelectionFilter(values);
 			PromptSelectionResult selection = editor.GetSelection(filter);
 			bool hasSelection = selection.Status == PromptStatus.OK;
