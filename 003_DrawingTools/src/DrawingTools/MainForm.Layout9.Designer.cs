@@ -368,10 +368,10 @@ namespace DrawingTools
             if (FeatureFlags.ConfigHelper.IsFlagSet(38484))
             {
                 Autodesk.AutoCAD.EditorInput.Editor editor = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
-                Autodesk.AutoCAD.DatabaseServices.TypedValue[] typedValue_ = new Autodesk.AutoCAD.DatabaseServices.TypedValue[7];
-                typedValue_.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(3, GetFilterTypeName()), 3);
-                typedValue_.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(-5, LoadPromptLiteral()), 2);
-                typedValue_.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(41, 5), 3);
+                Autodesk.AutoCAD.DatabaseServices.TypedValue[] typedValue_ = new Autodesk.AutoCAD.DatabaseServices.TypedValue[3];
+                typedValue_.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(0, GetFilterTypeName()), 0);
+                typedValue_.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(-5, LoadPromptLiteral()), 1);
+                typedValue_.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(41, 5), 2);
                 Autodesk.AutoCAD.EditorInput.SelectionFilter selectionFilter_ = new Autodesk.AutoCAD.EditorInput.SelectionFilter(typedValue_);
                 Autodesk.AutoCAD.EditorInput.PromptSelectionResult promptSelectionResult_ = editor.GetSelection(selectionFilter_);
                 if (promptSelectionResult_.Status == PromptStatus.OK)
