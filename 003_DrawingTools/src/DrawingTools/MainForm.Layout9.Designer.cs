@@ -524,6 +524,10 @@ namespace DrawingTools
                     promptKeywordOptions_.AllowNone = false;
                     promptKeywordOptions_.AppendKeywordsToMessage = true;
                     Autodesk.AutoCAD.EditorInput.PromptResult promptResult_ = doc.Editor.GetKeywords(promptKeywordOptions_);
+                    if (promptResult_.Status == PromptStatus.Cancel)
+                    {
+                        return;
+                    }
                     if (promptResult_.StringResult == GetModelLabel2())
                     {
                         blockTableRecord_ = transaction_.GetObject(blockTable_[Autodesk.AutoCAD.DatabaseServices.BlockTableRecord.ModelSpace], OpenMode.ForWrite) as Autodesk.AutoCAD.DatabaseServices.BlockTableRecord;
