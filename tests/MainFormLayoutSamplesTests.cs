@@ -9,7 +9,7 @@ using AcApp = Autodesk.AutoCAD.ApplicationServices.Application;
 
 public class MainFormLayoutSamplesTests
 {
-    // Five picks give area 4; circles are counted; the name filter and selection report run; six-vertex polylines are drawn.
+    // Five picks give area 4; circles are counted; the name filter and selection report run; six-vertex polylines are drawn; a cancelled space prompt draws no line.
     [Fact]
     public void PolylinesAreaFiltersAndImpliedSelectionWork()
     {
@@ -31,6 +31,7 @@ public class MainFormLayoutSamplesTests
             MainForm.DrawPolyline2();
             MainForm.DrawClosedPolyline();
             MainForm.DrawOffsetPolyline6();
+            MainForm.DrawLineWithKeywords3();
         }
         finally { HostConsole.Input = input; HostConsole.Output = output; }
         string text = console.ToString();
@@ -40,5 +41,6 @@ public class MainFormLayoutSamplesTests
         Assert.NotEqual(PromptStatus.OK, doc.Editor.SelectImplied().Status);
         var polylines = doc.Editor.SelectAll(new SelectionFilter(new[] { new TypedValue(0, "LWPOLYLINE") }));
         Assert.Equal(3, polylines.Value.Count);
+        Assert.Equal(6, doc.Editor.SelectAll(null).Value.Count);
     }
 }
