@@ -84,12 +84,12 @@ namespace DrawingTools
                     // The AddVertexAt arguments are the vertex index, the 2D point, the bulge, the
                     // start width and the end width. A bulge of 0 means a straight segment, and
                     // other values make an arc.
-                    pl.AddVertexAt(3, new Autodesk.AutoCAD.Geometry.Point2d(5.1, 2.2), 2.1, 3.3, 4.4);
-                    pl.AddVertexAt(2, new Autodesk.AutoCAD.Geometry.Point2d(5.2, 5.1), 0.1, 1.1, 2.4);
-                    pl.AddVertexAt(6, new Autodesk.AutoCAD.Geometry.Point2d(3.3, 5.1), 3.2, 4.4, 0.2);
-                    pl.AddVertexAt(6, new Autodesk.AutoCAD.Geometry.Point2d(6.1, 4.0), 4.3, 2.2, 0.2);
-                    pl.AddVertexAt(7, new Autodesk.AutoCAD.Geometry.Point2d(4.3, 8.3), 2.4, 3.3, 1.0);
-                    pl.AddVertexAt(9, new Autodesk.AutoCAD.Geometry.Point2d(4.0, 4.3), 0.3, 0.3, 4.4);
+                    pl.AddVertexAt(0, new Autodesk.AutoCAD.Geometry.Point2d(5.1, 2.2), 2.1, 3.3, 4.4);
+                    pl.AddVertexAt(1, new Autodesk.AutoCAD.Geometry.Point2d(5.2, 5.1), 0.1, 1.1, 2.4);
+                    pl.AddVertexAt(2, new Autodesk.AutoCAD.Geometry.Point2d(3.3, 5.1), 3.2, 4.4, 0.2);
+                    pl.AddVertexAt(3, new Autodesk.AutoCAD.Geometry.Point2d(6.1, 4.0), 4.3, 2.2, 0.2);
+                    pl.AddVertexAt(4, new Autodesk.AutoCAD.Geometry.Point2d(4.3, 8.3), 2.4, 3.3, 1.0);
+                    pl.AddVertexAt(5, new Autodesk.AutoCAD.Geometry.Point2d(4.0, 4.3), 0.3, 0.3, 4.4);
 
                     // AppendEntity and AddNewlyCreatedDBObject go together. The first places the
                     // entity in the block, and the second hands it to the transaction so that it
