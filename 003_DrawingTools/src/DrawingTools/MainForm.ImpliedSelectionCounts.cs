@@ -195,6 +195,10 @@ namespace DrawingTools
                     // from GetText(550) carries no choices of its own.
                     pKeyOpts.AppendKeywordsToMessage = true;
                     Autodesk.AutoCAD.EditorInput.PromptResult pkey_res = doc.Editor.GetKeywords(pKeyOpts);
+                    if (pkey_res.Status == Autodesk.AutoCAD.EditorInput.PromptStatus.Cancel)
+                    {
+                        return;
+                    }
 
                     if (pkey_res.StringResult == GetModelNameUtf7())
                     {
@@ -220,8 +224,8 @@ namespace DrawingTools
                     else
                     {
 
-                        // Any other result, including a cancelled prompt, falls through to the
-                        // space that is active at the moment, whether model or paper.
+                        // Any other result falls through to the space that is active at the
+                        // moment, whether model or paper. A cancelled prompt returned above.
                         btr = transaction.GetObject(currentDoc.CurrentSpaceId,
                                                    Autodesk.AutoCAD.DatabaseServices.OpenMode.ForWrite)
                          as
