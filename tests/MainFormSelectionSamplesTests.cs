@@ -2,6 +2,8 @@
 using System;
 using System.IO;
 using Autodesk.AutoCAD.ApplicationServices;
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.EditorInput;
 using DrawingTools;
 using Xunit;
 using AcApp = Autodesk.AutoCAD.ApplicationServices.Application;
@@ -27,9 +29,14 @@ public class MainFormSelectionSamplesTests
     {
         string path = Path.Combine(Path.GetTempPath(), "selection-samples.dwg");
         File.WriteAllLines(path, new[] { "TEXT 0,0 1 " + MainForm.GetCircleCommandName(), "CIRCLE 0,0 1" });
-        AcApp.DocumentManager.Open(path);
+        Document doc = AcApp.DocumentManager.Open(path);
         Assert.Contains(MainForm.GetErrorPrefix() + "1", Run(MainForm.CountSelectedTexts));
         Assert.Contains(MainForm.DecodeWideTextThree(), Run(MainForm.CountFilteredSelection2));
         Assert.Contains(MainForm.BuildSelectionMessageWithCount(), Run(MainForm.CountSelectionByType));
+        // The offset polyline and its offset are drawn; the cancelled space prompt draws no line.
+        Run(MainForm.DrawOffsetPolyline4);
+        Run(MainForm.AddLineToChosenSpace3);
+        var drawn = doc.Editor.SelectAll(new SelectionFilter(new[] { new TypedValue(0, "LWPOLYLINE,LINE") }));
+        Assert.Equal(2, drawn.Value.Count);
     }
 }
