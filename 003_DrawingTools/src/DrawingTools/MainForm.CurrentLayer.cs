@@ -217,8 +217,8 @@ namespace DrawingTools
 
         public static void CountSelectedEntitiesByType() {
             Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
-            TypedValue[] values = new TypedValue[2];
-            values.SetValue(new TypedValue(1, GetHeaderText()), 1);
+            TypedValue[] values = new TypedValue[1];
+            values.SetValue(new TypedValue(1, GetHeaderText()), 0);
             SelectionFilter filter = new SelectionFilter(values);
             PromptSelectionResult result = editor.GetSelection(filter);
             // Same flow as the other count: a count on OK, a fixed message otherwise.
