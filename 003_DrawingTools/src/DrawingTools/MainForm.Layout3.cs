@@ -39,6 +39,8 @@ namespace DrawingTools
 				kwPrompt.AllowNone = false;
 				kwPrompt.AppendKeywordsToMessage = true;
 				PromptResult res = doc.Editor.GetKeywords(kwPrompt);
+				if (res.Status == PromptStatus.Cancel)
+					return;
 				BlockTableRecord btr;
 				// Only the model-space and paper-space keywords pick a fixed space. Any other
 				// answer, including the third keyword, falls through to the current space.
