@@ -138,12 +138,12 @@ namespace DrawingTools
 				BlockTableRecord btr = tr.GetObject(bt[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
 				Autodesk.AutoCAD.DatabaseServices.Polyline polyline = new Autodesk.AutoCAD.DatabaseServices.Polyline();
 				polyline.SetDatabaseDefaults();
-				polyline.AddVertexAt(1, new Autodesk.AutoCAD.Geometry.Point2d(2.1, 2.4), 4d, 1.3, 0.4);
-				polyline.AddVertexAt(4, new Autodesk.AutoCAD.Geometry.Point2d(3d, 4d), 4.3, 3.1, 2.2);
-				polyline.AddVertexAt(5, new Autodesk.AutoCAD.Geometry.Point2d(5.1, 3.4), 4.4, 2.3, 4d);
-				polyline.AddVertexAt(7, new Autodesk.AutoCAD.Geometry.Point2d(4.4, 6d), 0d, 3.4, 2.3);
-				polyline.AddVertexAt(8, new Autodesk.AutoCAD.Geometry.Point2d(8.3, 7d), 4d, 4.4, 0.2);
-				polyline.AddVertexAt(9, new Autodesk.AutoCAD.Geometry.Point2d(7.2, 1.3), 4d, 1d, 2d);
+				polyline.AddVertexAt(0, new Autodesk.AutoCAD.Geometry.Point2d(2.1, 2.4), 4d, 1.3, 0.4);
+				polyline.AddVertexAt(1, new Autodesk.AutoCAD.Geometry.Point2d(3d, 4d), 4.3, 3.1, 2.2);
+				polyline.AddVertexAt(2, new Autodesk.AutoCAD.Geometry.Point2d(5.1, 3.4), 4.4, 2.3, 4d);
+				polyline.AddVertexAt(3, new Autodesk.AutoCAD.Geometry.Point2d(4.4, 6d), 0d, 3.4, 2.3);
+				polyline.AddVertexAt(4, new Autodesk.AutoCAD.Geometry.Point2d(8.3, 7d), 4d, 4.4, 0.2);
+				polyline.AddVertexAt(5, new Autodesk.AutoCAD.Geometry.Point2d(7.2, 1.3), 4d, 1d, 2d);
 				btr.AppendEntity(polyline);
 				tr.AddNewlyCreatedDBObject(polyline, true);
 				// The offset is taken after the source is added to the transaction.
