@@ -312,8 +312,8 @@ namespace DrawingTools
 				BlockTableRecord btr = tr.GetObject(bt[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
 				Autodesk.AutoCAD.DatabaseServices.Polyline polyline = new Autodesk.AutoCAD.DatabaseServices.Polyline();
 				polyline.SetDatabaseDefaults();
-				polyline.AddVertexAt(1, new Autodesk.AutoCAD.Geometry.Point2d(1.4, 3.3), 3.4, 0.4, 3.2);
-				polyline.AddVertexAt(5, new Autodesk.AutoCAD.Geometry.Point2d(2d, 3.3), 4.3, 3.1, 1.1);
+				polyline.AddVertexAt(0, new Autodesk.AutoCAD.Geometry.Point2d(1.4, 3.3), 3.4, 0.4, 3.2);
+				polyline.AddVertexAt(1, new Autodesk.AutoCAD.Geometry.Point2d(2d, 3.3), 4.3, 3.1, 1.1);
 				polyline.AddVertexAt(2, new Autodesk.AutoCAD.Geometry.Point2d(6.1, 3.1), 2.2, 0.1, 4.1);
 				polyline.AddVertexAt(3, new Autodesk.AutoCAD.Geometry.Point2d(6.4, 3.4), 2.2, 4.3, 4.4);
 				polyline.AddVertexAt(4, new Autodesk.AutoCAD.Geometry.Point2d(7.2, 6d), 1.2, 2.4, 3d);
