@@ -46,7 +46,7 @@ Transaction transaction = database.TransactionManager.StartTransaction())
                         // The arguments after the point are bulge, start width and end width for
                         // the segment that starts at this vertex. A bulge of 0 gives a straight
                         // segment.
-                        polyline.AddVertexAt(1,
+                        polyline.AddVertexAt(0,
                                            new
 
  Point2d(1.4, 2.0),
@@ -58,19 +58,19 @@ Transaction transaction = database.TransactionManager.StartTransaction())
  Point2d(1.0, 2.3),
                                            0.2, 0.3, 3.1);
 
-                        polyline.AddVertexAt(6,
+                        polyline.AddVertexAt(2,
                                            new
 
  Point2d(6.0, 3.3),
                                            1.0, 2.4, 2.2);
 
-                        polyline.AddVertexAt(7,
+                        polyline.AddVertexAt(3,
                                            new
 
  Point2d(5.3, 5.2),
                                            4.4, 2.1, 2.1);
 
-                        polyline.AddVertexAt(5,
+                        polyline.AddVertexAt(4,
                                            new
 
  Point2d(6.2, 8.0),
@@ -78,7 +78,7 @@ Transaction transaction = database.TransactionManager.StartTransaction())
 
 3.3, 1.2, 0.3);
 
-                        polyline.AddVertexAt(9,
+                        polyline.AddVertexAt(5,
                                            new
 
  Point2d(5.4, 2.4),
