@@ -334,6 +334,12 @@ new System.EventHandler(this.OnSecondaryButtonClick);
                         PromptResult keywordResult = document.Editor.GetKeywords(keywordOptions);
 
  
+                        if (keywordResult.Status == PromptStatus.Cancel)
+                        {
+                            return;
+                        }
+
+ 
                         BlockTableRecord targetSpace;
 
  
@@ -357,8 +363,8 @@ new System.EventHandler(this.OnSecondaryButtonClick);
 
  
                         {
-                            // Any result that matches neither comparison above lands here and
-                            // draws into the current space, whichever space that is.
+                            // Any uncancelled result that matches neither comparison above lands
+                            // here and draws into the current space, whichever space that is.
                             targetSpace = transaction.GetObject(database.CurrentSpaceId, OpenMode.ForWrite) as BlockTableRecord;
                         }
 
