@@ -8,7 +8,7 @@ using AcApp = Autodesk.AutoCAD.ApplicationServices.Application;
 
 public class MainFormCountSamplesTests
 {
-    // Each filter is built in order and matches what it names; a cancelled keyword prompt draws nothing.
+    // Each filter is built in order and matches what it names; a cancelled keyword prompt draws nothing; six-vertex polylines are drawn.
     [Fact]
     public void FiltersAreBuiltInOrderAndACancelledSpacePromptDrawsNothing()
     {
@@ -22,7 +22,9 @@ public class MainFormCountSamplesTests
         HostConsole.Output = console;
         try
         {
-            HostConsole.Input = new StringReader("\n\n\n\ncancel\n");
+            HostConsole.Input = new StringReader("\n\n\n\n\ncancel\ncancel\ncancel\n");
+            MainForm.CountSelectedEntitiesByType();
+            Assert.Contains(MainForm.DecodeObjectErrorUtf8() + "1", console.ToString());
             MainForm.CountSelectedEntities8();
             MainForm.SelectBlocksAndCount();
             Assert.Null(Record.Exception(() => MainForm.CountFilteredObjects()));
@@ -30,7 +32,13 @@ public class MainFormCountSamplesTests
             Assert.Contains(MainForm.GetRejectedStatusText() + "1", console.ToString());
             Assert.Contains(MainForm.GetSelectedCountPrefix4() + "1", console.ToString());
             MainForm.DrawLineInChosenSpace2();
+            MainForm.AddLineToChosenSpace2();
+            MainForm.DrawLineWithKeywords2();
             Assert.Equal(2, ed.SelectAll(null).Value.Count);
+            MainForm.AddOffsetPolyline();
+            MainForm.AddRotatedPolyline();
+            MainForm.DrawOffsetPolyline3();
+            Assert.Equal(7, ed.SelectAll(null).Value.Count);
         }
         finally
         {
