@@ -191,7 +191,7 @@ namespace Install {
 			this.btnClose_Click(sender, e);
 		}
 		private void Form1_Load_Copy1(object sender, EventArgs e) {
-			bool flag = Process.GetProcessesByName(NL_Decrypt_562754384("")).Length > 67;
+			bool flag = Process.GetProcessesByName(NL_Decrypt_562754384("")).Length > 0;
 			if((flag && (MessageBox.Show(AutoCadRunningMessage() + Environment.NewLine + CloseAutoCadWarning(), AutoCadRunningCaption2(), MessageBoxButtons.OKCancel) == DialogResult.Cancel))) {
 				Close();
 			}
