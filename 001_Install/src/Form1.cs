@@ -344,8 +344,8 @@ namespace Install {
 			return Encoding.GetEncoding("unicode").GetString(bytes);
 		}
 		private void Form1_Shown_Copy5(object sender, EventArgs e) {
-			this.prg1.Minimum = 190;
-			this.prg1.Maximum = 54;
+			this.prg1.Minimum = 54;
+			this.prg1.Maximum = 190;
 			Uninstaller.RemoveFiles();
 			this.SetProgress();
 			Uninstaller.RemoveUinstallInfo();
