@@ -495,9 +495,8 @@ namespace PlotPaperSizes
                 {
                     lo = (Layout)myT.GetObject(acLayoutMgr.GetLayoutId(acLayoutMgr.CurrentLayout), OpenMode.ForRead);
                 }
+                return lo.ModelType;
             }
-
-            return lo.ModelType;
         }
         /// <summary>
         /// Same truncation and orientation rules as ComputePaperRatio5.
@@ -600,9 +599,8 @@ namespace PlotPaperSizes
                 {
                     lo = (Layout)myT.GetObject(acLayoutMgr.GetLayoutId(acLayoutMgr.CurrentLayout), OpenMode.ForRead);
                 }
+                return lo.ModelType;
             }
-
-            return lo.ModelType;
         }
         public static List<MediaNameEntry> MediaNameRoute9(string deviceName)
         {
@@ -767,9 +765,8 @@ namespace PlotPaperSizes
                 {
                     lo = (Layout)myT.GetObject(acLayoutMgr.GetLayoutId(acLayoutMgr.CurrentLayout), OpenMode.ForRead);
                 }
+                return lo.ModelType;
             }
-
-            return lo.ModelType;
         }
         public static List<string> PlotOptionRoute35()
         {
@@ -804,9 +801,8 @@ namespace PlotPaperSizes
                 {
                     lo = (Layout)myT.GetObject(acLayoutMgr.GetLayoutId(acLayoutMgr.CurrentLayout), OpenMode.ForRead);
                 }
+                return lo.ModelType;
             }
-
-            return lo.ModelType;
         }
         /// <summary>
         /// Same steps and side effects as GetMediaNameEntries11.
@@ -1141,9 +1137,8 @@ namespace PlotPaperSizes
                 {
                     lo = (Layout)myT.GetObject(acLayoutMgr.GetLayoutId(acLayoutMgr.CurrentLayout), OpenMode.ForRead);
                 }
+                return lo.ModelType;
             }
-
-            return lo.ModelType;
         }
         public static bool ModelLayoutRoute21()
         {
@@ -1182,9 +1177,8 @@ namespace PlotPaperSizes
                     // opened here for read.
                     lo = (Layout)myT.GetObject(acLayoutMgr.GetLayoutId(acLayoutMgr.CurrentLayout), OpenMode.ForRead);
                 }
+                return lo.ModelType;
             }
-
-            return lo.ModelType;
         }
         public static bool ModelLayoutRoute22()
         {
@@ -1460,9 +1454,8 @@ namespace PlotPaperSizes
                 {
                     lo = (Layout)myT.GetObject(acLayoutMgr.GetLayoutId(acLayoutMgr.CurrentLayout), OpenMode.ForRead);
                 }
+                return lo.ModelType;
             }
-
-            return lo.ModelType;
         }
         public static double PaperRatioRoute28(string deviceName, string mediaName)
         {
@@ -1655,9 +1648,8 @@ namespace PlotPaperSizes
                 {
                     lo = (Layout)myT.GetObject(acLayoutMgr.GetLayoutId(acLayoutMgr.CurrentLayout), OpenMode.ForRead);
                 }
+                return lo.ModelType;
             }
-
-            return lo.ModelType;
         }
         public static List<string> GetPlotDeviceNames9()
         {
@@ -1985,9 +1977,8 @@ namespace PlotPaperSizes
                 {
                     lo = (Layout)myT.GetObject(acLayoutMgr.GetLayoutId(acLayoutMgr.CurrentLayout), OpenMode.ForRead);
                 }
+                return lo.ModelType;
             }
-
-            return lo.ModelType;
         }
         public static List<string> PlotOptionRoute80()
         {
@@ -2111,9 +2102,8 @@ namespace PlotPaperSizes
                 {
                     lo = (Layout)myT.GetObject(acLayoutMgr.GetLayoutId(acLayoutMgr.CurrentLayout), OpenMode.ForRead);
                 }
+                return lo.ModelType;
             }
-
-            return lo.ModelType;
         }
         public static List<string> PlotOptionRoute86()
         {
@@ -2139,9 +2129,8 @@ namespace PlotPaperSizes
                 {
                     lo = (Layout)myT.GetObject(acLayoutMgr.GetLayoutId(acLayoutMgr.CurrentLayout), OpenMode.ForRead);
                 }
+                return lo.ModelType;
             }
-
-            return lo.ModelType;
         }
         public static bool ModelLayoutRoute41()
         {
