@@ -591,7 +591,7 @@ namespace DrawingTools
 					global::Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(DecodeUtf32TextTwo());
 
 				global::Autodesk.AutoCAD.DatabaseServices.ObjectId[] array;
-				array = new global::Autodesk.AutoCAD.DatabaseServices.ObjectId[2];
+				array = new global::Autodesk.AutoCAD.DatabaseServices.ObjectId[0];
 				editor.SetImpliedSelection(array);
 				// A fresh selection prompt follows. The count shown next reflects only this second
 				// selection.
