@@ -422,7 +422,7 @@ namespace DrawingTools
                 }
                 else
                     Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(DecodeUtf32TextTwo());
-                ObjectId[] ids = new ObjectId[2];
+                ObjectId[] ids = new ObjectId[0];
                 ed.SetImpliedSelection(ids);
                 PromptSelectionResult res2 = ed.GetSelection();
                 if (res2.Status == PromptStatus.OK)
