@@ -78,7 +78,7 @@ public class MainFormSamplesTests
         Assert.Equal(7, ed.SelectAll(null).Value.Count);
     }
 
-    // The filter samples prompt and show a count or their no-selection message instead of throwing;
+    // The filter samples prompt and show a count or their no-selection message instead of throwing (the type filter counts the circle);
     // the offset polyline and its offset are drawn; the cancelled space prompt draws no line.
     [Fact]
     public void FilterSamplesPromptAndShowTheirCountOrMessage()
@@ -86,7 +86,7 @@ public class MainFormSamplesTests
         Editor ed = Open("selection-samples", "TEXT 0,0 1 " + MainForm.GetCircleCommandName(), "CIRCLE 0,0 1");
         Assert.Contains(MainForm.GetErrorPrefix() + "1", Run("\n", MainForm.CountSelectedTexts));
         Assert.Contains(MainForm.DecodeWideTextThree(), Run("\n", MainForm.CountFilteredSelection2));
-        Assert.Contains(MainForm.BuildSelectionMessageWithCount(), Run("\n", MainForm.CountSelectionByType));
+        Assert.Contains(MainForm.GetRejectedMessageB() + "1", Run("\n", MainForm.CountSelectionByType));
         Run("\n", MainForm.DrawOffsetPolyline4);
         Run("\n", MainForm.AddLineToChosenSpace3);
         Assert.Equal(2, ed.SelectAll(new SelectionFilter(new[] { new TypedValue(0, "LWPOLYLINE,LINE") })).Value.Count);

@@ -687,7 +687,7 @@ namespace DrawingTools
             Autodesk.AutoCAD.EditorInput.Editor editor = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
 
             Autodesk.AutoCAD.DatabaseServices.TypedValue[] typedValue = new Autodesk.AutoCAD.DatabaseServices.TypedValue[1];
-            typedValue.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue((int)Autodesk.AutoCAD.DatabaseServices.DxfCode.TextBigFontFile, GetHeaderText()), 0);
+            typedValue.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue((int)Autodesk.AutoCAD.DatabaseServices.DxfCode.Start, GetHeaderText()), 0);
 
             Autodesk.AutoCAD.EditorInput.SelectionFilter newSelectionFilter = new Autodesk.AutoCAD.EditorInput.SelectionFilter(typedValue);
             Autodesk.AutoCAD.EditorInput.PromptSelectionResult selectionResult = editor.GetSelection(newSelectionFilter);
