@@ -12,11 +12,11 @@ namespace AutoCadSamples
     public static void CountEntitiesOnLayerAndLinetype()
     {
       Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
-      TypedValue[] typedValueArray1 = new TypedValue[5];
-      // Only the slots given a value here carry a filter code. The other slots keep the default
-      // TypedValue.
-      typedValueArray1.SetValue(new TypedValue(3, GetMTextUtf32()), 1);
-      typedValueArray1.SetValue(new TypedValue(4, GetStarredWordUnicode()), 2);
+      TypedValue[] typedValueArray1 = new TypedValue[2];
+      // The entity type name under DXF code 0 and the text pattern under code 1: only objects
+      // matching both are picked.
+      typedValueArray1.SetValue(new TypedValue(0, GetMTextUtf32()), 0);
+      typedValueArray1.SetValue(new TypedValue(1, GetStarredWordUnicode()), 1);
       SelectionFilter filter = new SelectionFilter(typedValueArray1);
       PromptSelectionResult selection = editor.GetSelection(filter);
       // A cancelled or failed selection falls through to the else branch, which shows a different
