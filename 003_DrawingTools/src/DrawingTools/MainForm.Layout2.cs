@@ -335,7 +335,7 @@ namespace DrawingTools
 			Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
 			TypedValue[] values = new TypedValue[2];
 			values[0] = new TypedValue(0, GetMtextName());
-			values[1] = new TypedValue(2, BuildUtf8TextE());
+			values[1] = new TypedValue(1, BuildUtf8TextE());
 			SelectionFilter filter = new SelectionFilter(values);
 			PromptSelectionResult selection = editor.GetSelection(filter);
 			bool hasSelection = selection.Status == PromptStatus.OK;

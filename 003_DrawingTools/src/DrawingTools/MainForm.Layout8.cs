@@ -683,15 +683,15 @@ public partial class MainForm : System.Windows.Forms.Form
 	}
 
 	/// <summary>
-	/// Asks for a selection filtered on names and reports the count. A non-OK result shows a
-	/// separate message.
+	/// Asks for a selection filtered on a type name and a text pattern and reports the count. A
+	/// non-OK result shows a separate message.
 	/// </summary>
 	public static void CountSelectionByNames()
 	{
 		Editor editor = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
 		TypedValue[] filterList = new TypedValue[2];
 		filterList[0] = new TypedValue(0, GetEncodedTypeNameUtf8());
-		filterList[1] = new TypedValue(2, GetStarTheStarUtf16());
+		filterList[1] = new TypedValue(1, GetStarTheStarUtf16());
 		SelectionFilter filter = new SelectionFilter(filterList);
 		PromptSelectionResult selection = editor.GetSelection(filter);
 		if (selection.Status == PromptStatus.OK)
