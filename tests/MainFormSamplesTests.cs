@@ -1,5 +1,5 @@
 // Tests of the DrawingTools.MainForm sample commands (started by nothing in this version): polylines, point picks,
-// selection filters, implied selection and keyword prompts.
+// selection filters, implied selection and keyword prompts; and the same filter sample in AutoCadSamples.ListViewItemComparer.
 using System;
 using System.IO;
 using Autodesk.AutoCAD.ApplicationServices;
@@ -53,6 +53,11 @@ public class MainFormSamplesTests
         Assert.Contains(MainForm.GetPolylineAreaLabel() + "4", text);
         Assert.Contains(MainForm.GetObjectCountLabel() + "2", text);
         Assert.NotEqual(PromptStatus.OK, ed.SelectImplied().Status);
+        foreach (Action clears in new Action[] { MainForm.RunSelectionDemo2, MainForm.ReportSelectionCounts })
+        {
+            Run("\n", clears);
+            Assert.NotEqual(PromptStatus.OK, ed.SelectImplied().Status);
+        }
         Assert.Equal(3, ed.SelectAll(new SelectionFilter(new[] { new TypedValue(0, "LWPOLYLINE") })).Value.Count);
         Assert.Equal(6, ed.SelectAll(null).Value.Count);
     }
@@ -90,5 +95,16 @@ public class MainFormSamplesTests
         Run("\n", MainForm.DrawOffsetPolyline4);
         Run("\n", MainForm.AddLineToChosenSpace3);
         Assert.Equal(2, ed.SelectAll(new SelectionFilter(new[] { new TypedValue(0, "LWPOLYLINE,LINE") })).Value.Count);
+    }
+
+    // The type name and text pattern samples count the MTEXT whose text matches their patterns, not the TEXT.
+    [Fact]
+    public void TypeAndTextPatternFiltersCountTheMatchingMText()
+    {
+        Open("pattern-samples", "MTEXT 0,0 1 10 " + MainForm.GetStarTheStarUtf16(), "MTEXT 0,5 1 10 " + MainForm.BuildUtf8TextE(),
+            "TEXT 0,9 1 " + MainForm.GetStarTheStarUtf16());
+        Assert.Contains(MainForm.GetSelectedCountPrefix() + "1", Run("\n", MainForm.CountSelectionByNames));
+        Assert.Contains(MainForm.GetEncodedMessageF() + "1", Run("\n", MainForm.CountSelectedEntities7));
+        Assert.Contains(AutoCadSamples.ListViewItemComparer.GetUnicodeSelectedMessage() + "1", Run("\n", AutoCadSamples.ListViewItemComparer.CountEntitiesOnLayerAndLinetype));
     }
 }
