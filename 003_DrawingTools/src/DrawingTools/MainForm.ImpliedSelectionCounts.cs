@@ -248,7 +248,7 @@ namespace DrawingTools
             }
         }
         /// <summary>
-        /// Shows the size of the pickfirst set, replaces that set with a new array of ids, then
+        /// Shows the size of the pickfirst set, clears that set with an empty id array, then
         /// shows the size of a fresh selection. Runs only while flag 38684 is set.
         /// </summary>
         public static void CountImpliedSelectionWithFourIds()
@@ -271,10 +271,10 @@ namespace DrawingTools
                     Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetUtf7Status2());
                 }
 
-                Autodesk.AutoCAD.DatabaseServices.ObjectId[] myIDs = new Autodesk.AutoCAD.DatabaseServices.ObjectId[4];
+                Autodesk.AutoCAD.DatabaseServices.ObjectId[] myIDs = new Autodesk.AutoCAD.DatabaseServices.ObjectId[0];
 
-                // SetImpliedSelection makes these ids the pickfirst set, and the GetSelection call
-                // that follows takes it as its starting set.
+                // The empty array clears the pickfirst set, so the GetSelection call that follows
+                // starts with nothing selected.
                 editor.SetImpliedSelection(myIDs);
 
                 // The same result variable is reused here. From this point it holds the second
@@ -294,8 +294,8 @@ namespace DrawingTools
 
 
         /// <summary>
-        /// Works in the same way as the four-id version, but with an array of one id. Runs only
-        /// while flag 38708 is not set.
+        /// Works in the same way as CountImpliedSelectionWithFourIds. Runs only while flag 38708
+        /// is not set.
         /// </summary>
         public static void CountImpliedSelectionWithOneId()
         {
@@ -320,7 +320,7 @@ namespace DrawingTools
                     Autodesk.AutoCAD.ApplicationServices.Core.Application.ShowAlertDialog(GetPickfirstPromptWithOne());
                 }
 
-                Autodesk.AutoCAD.DatabaseServices.ObjectId[] myIDs = new Autodesk.AutoCAD.DatabaseServices.ObjectId[1];
+                Autodesk.AutoCAD.DatabaseServices.ObjectId[] myIDs = new Autodesk.AutoCAD.DatabaseServices.ObjectId[0];
 
                 editor.SetImpliedSelection(myIDs);
 
