@@ -31,7 +31,7 @@ public class MainFormSamplesTests
         return AcApp.DocumentManager.Open(path).Editor;
     }
 
-    // Five picks give area 4; circles are counted; the name filter and selection report run; six-vertex polylines are drawn; a cancelled space prompt draws no line.
+    // Five picks give area 4; circles are counted; the name filter runs; the selection reports leave no implied selection; six-vertex polylines are drawn; a cancelled space prompt draws no line.
     [Fact]
     public void PolylinesAreaFiltersAndImpliedSelectionWork()
     {
@@ -53,7 +53,7 @@ public class MainFormSamplesTests
         Assert.Contains(MainForm.GetPolylineAreaLabel() + "4", text);
         Assert.Contains(MainForm.GetObjectCountLabel() + "2", text);
         Assert.NotEqual(PromptStatus.OK, ed.SelectImplied().Status);
-        foreach (Action clears in new Action[] { MainForm.RunSelectionDemo2, MainForm.ReportSelectionCounts })
+        foreach (Action clears in new Action[] { MainForm.RunSelectionDemo2, MainForm.ReportSelectionCounts, MainForm.CountImpliedSelectionWithFourIds, MainForm.CountImpliedSelectionWithOneId })
         {
             Run("\n", clears);
             Assert.NotEqual(PromptStatus.OK, ed.SelectImplied().Status);
