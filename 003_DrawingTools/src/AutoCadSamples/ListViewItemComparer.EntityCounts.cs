@@ -261,11 +261,11 @@ namespace AutoCadSamples
     public static void CountEntitiesByNameAndLayer()
     {
       Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
-      TypedValue[] typedValueArray1 = new TypedValue[5];
-      // Slot 4 is filled before slot 2. The array order, not the order of the calls, is what the
-      // filter sees.
-      typedValueArray1.SetValue(new TypedValue(2, GetMtextStyleName()), 4);
-      typedValueArray1.SetValue(new TypedValue(3, GetTextFilterValue()), 2);
+      TypedValue[] typedValueArray1 = new TypedValue[2];
+      // The entity type name under DXF code 0 and the text pattern under code 1, as in
+      // CountEntitiesOnLayerAndLinetype.
+      typedValueArray1.SetValue(new TypedValue(0, GetMtextStyleName()), 0);
+      typedValueArray1.SetValue(new TypedValue(1, GetTextFilterValue()), 1);
       SelectionFilter filter = new SelectionFilter(typedValueArray1);
       PromptSelectionResult selection = editor.GetSelection(filter);
       if (selection.Status == PromptStatus.OK)
@@ -402,9 +402,9 @@ namespace AutoCadSamples
     public static void CountEntitiesMatchingTypeFilter()
     {
       Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
-      TypedValue[] typedValueArray1 = new TypedValue[6];
-      typedValueArray1.SetValue(new TypedValue(4, GetEntityTypeName2()), 3);
-      typedValueArray1.SetValue(new TypedValue(3, GetEncodedLabel3()), 1);
+      TypedValue[] typedValueArray1 = new TypedValue[2];
+      typedValueArray1.SetValue(new TypedValue(0, GetEntityTypeName2()), 0);
+      typedValueArray1.SetValue(new TypedValue(1, GetEncodedLabel3()), 1);
       SelectionFilter filter = new SelectionFilter(typedValueArray1);
       PromptSelectionResult selection = editor.GetSelection(filter);
       if (selection.Status == PromptStatus.OK)
