@@ -19,7 +19,7 @@ namespace DrawingTools
 				// A SelectionFilter combines its TypedValue entries as AND by default, so an
 				// object must meet all three conditions to be picked.
 				Autodesk.AutoCAD.DatabaseServices.TypedValue[] fTypes = new Autodesk.AutoCAD.DatabaseServices.TypedValue[3];
-				fTypes.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(3, GetEncodedTypeNameAscii()), 0);
+				fTypes.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(0, GetEncodedTypeNameAscii()), 0);
 				fTypes.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(-8, LoadPromptLiteral()), 1);
 				fTypes.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(41, 6), 2);
 				Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new Autodesk.AutoCAD.EditorInput.SelectionFilter(fTypes);
