@@ -102,9 +102,11 @@ public class MainFormSamplesTests
     public void TypeAndTextPatternFiltersCountTheMatchingMText()
     {
         Open("pattern-samples", "MTEXT 0,0 1 10 " + MainForm.GetStarTheStarUtf16(), "MTEXT 0,5 1 10 " + MainForm.BuildUtf8TextE(),
-            "TEXT 0,9 1 " + MainForm.GetStarTheStarUtf16());
+            "MTEXT 0,9 1 10 " + AutoCadSamples.ListViewItemComparer.GetTextFilterValue(), "TEXT 0,9 1 " + MainForm.GetStarTheStarUtf16());
         Assert.Contains(MainForm.GetSelectedCountPrefix() + "1", Run("\n", MainForm.CountSelectionByNames));
         Assert.Contains(MainForm.GetEncodedMessageF() + "1", Run("\n", MainForm.CountSelectedEntities7));
         Assert.Contains(AutoCadSamples.ListViewItemComparer.GetUnicodeSelectedMessage() + "1", Run("\n", AutoCadSamples.ListViewItemComparer.CountEntitiesOnLayerAndLinetype));
+        Assert.Contains(AutoCadSamples.ListViewItemComparer.GetSelectedPromptText() + "1", Run("\n", AutoCadSamples.ListViewItemComparer.CountEntitiesByNameAndLayer));
+        Assert.Contains(AutoCadSamples.ListViewItemComparer.GetSelectionCountLabel2() + "1", Run("\n", AutoCadSamples.ListViewItemComparer.CountEntitiesMatchingTypeFilter));
     }
 }
